@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+
+namespace CallaRix.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
+{
+    /// <summary>
+    /// Логика взаимодействия для MeasurementNearDetailsView.xaml
+    /// </summary>
+    public partial class MeasurementNearDetailsView : UserControl
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML; all behaviour comes from bindings.
+        /// </summary>
+        public MeasurementNearDetailsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

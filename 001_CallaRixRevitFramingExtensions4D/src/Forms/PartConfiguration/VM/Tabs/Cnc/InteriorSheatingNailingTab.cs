@@ -1,0 +1,33 @@
+using CallaRix.Revit.FramingExtensions4D.Classes.CNC.ExportConfig;
+using CallaRix.Revit.FramingExtensions4D.Classes.Utils;
+
+namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
+{
+    /// <summary>
+    /// Interior sheathing nailing tab. The caller supplies the caption keys and their fallback
+    /// texts.
+    /// </summary>
+    public class InteriorSheatingNailingTab : MouseMoveChangeImageTabBase
+    {
+        public InteriorSheatingNailingTab(string displayNameMlCode, string displayNameDefault, string groupBoxNameMlCode, string groupBoxNameDefault)
+        {
+            TAG = "InteriorSheatingNailingTab";
+            // The default text is shown when the key has no translation.
+            DisplayName = FramingLocalizationUtils.GetString(displayNameMlCode, displayNameDefault);
+            GroupBoxDisplayName = FramingLocalizationUtils.GetString(groupBoxNameMlCode, groupBoxNameDefault);
+
+            BaseImagePath =
+                "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
+            BaseImageName = "CNC_Nailing_Tab1";
+            SetDefaultImages();
+        }
+
+        /// <summary>
+        /// Does nothing. The settings passed in are not used.
+        /// </summary>
+        public void RefreshTabImages(AdvancedConfigVM settings)
+        {
+           
+        }
+    }
+}

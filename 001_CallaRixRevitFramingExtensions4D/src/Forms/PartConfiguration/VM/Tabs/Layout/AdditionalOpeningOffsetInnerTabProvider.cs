@@ -1,0 +1,37 @@
+using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
+using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
+using CallaRix.Wpf.Extensions.Base;
+using CallaRix.Wpf.Extensions.EventsHandlers.WeakAction;
+using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
+using System.Xml.Serialization;
+using CallaRix.Revit.FramingExtensions4D.Classes.Utils;
+using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View.Sheathing;
+
+namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Layout
+{
+    /// <summary>
+    /// Inner-sheathing tab for additional opening offset. The inner layout tabs share the Tab1
+    /// pictures.
+    /// </summary>
+    public class AdditionalOpeningOffsetInnerTabProvider : MouseMoveChangeImageTabBase
+    {
+        public AdditionalOpeningOffsetInnerTabProvider()
+        {
+            TAG = "AdditionalOpeningOffsetTab";
+            // An empty fallback means a missing translation yields an empty tab caption.
+            DisplayName = FramingLocalizationUtils.GetString("globalCaptionInnerSheating", "");
+            BaseImagePath =
+                "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\SheathingLayout\\";
+            BaseImageName = "Sheathing_LayoutTree_Tab1";
+            SetDefaultImages();
+        }
+
+        /// <summary>
+        /// Does nothing. The settings passed in are not used.
+        /// </summary>
+        public void RefreshTabImages(SheathingConfigurationVM settings)
+        {
+          
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Revit.Proxy.DB.Analysis
+{
+  /// <summary>
+  ///     Managed proxy class for Autodesk::Revit::DB::Analysis::MEPNetworkSegmentData (native).
+  /// </summary>
+  public class MEPNetworkSegmentDataProxy
+  {
+  }
+}

@@ -1,0 +1,48 @@
+using RuntimeMarshalAttribute = System.Runtime.InteropServices.MarshalAsAttribute;
+namespace Autodesk.Revit.Proxy.DB.Electrical
+{
+	/// <summary>
+	/// The release hook is empty; cleanup is left to the element type base.
+	/// </summary>
+	internal class DistributionSysTypeProxy : ElementTypeProxy
+	{
+		private void DisposeNative()
+		{
+			ReleaseUnmanagedResources(true);
+		}
+
+		private void FinalizeNative()
+		{
+			ReleaseUnmanagedResources(false);
+		}
+
+		internal virtual void ReleaseUnmanagedResources([RuntimeMarshal(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		{
+		}
+
+		protected override void Dispose([RuntimeMarshal(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				// The base dispose is guaranteed by finally.
+				try
+				{
+					DisposeNative();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+				return;
+			}
+			try
+			{
+				FinalizeNative();
+			}
+			finally
+			{
+				base.Dispose(false);
+			}
+		}
+	}
+}

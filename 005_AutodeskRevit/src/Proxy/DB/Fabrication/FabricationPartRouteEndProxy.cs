@@ -1,0 +1,9 @@
+namespace Autodesk.Revit.Proxy.DB.Fabrication
+{
+  /// <summary>
+  ///     Proxy structure class for Autodesk::Revit::DB::Fabrication::FabricationPartRouteEnd
+  /// </summary>
+  public class FabricationPartRouteEndProxy
+  {
+  }
+}

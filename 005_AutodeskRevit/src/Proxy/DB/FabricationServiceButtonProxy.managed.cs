@@ -1,0 +1,146 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using System.Diagnostics.CodeAnalysis;
+using Autodesk.Revit;
+using Autodesk.Revit.Proxy;
+using Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.Exceptions;
+
+namespace Autodesk.Revit.Proxy.DB
+{
+partial class FabricationServiceButtonProxy : global::System.IDisposable
+{
+   #region Constructors and Destructors
+
+   ~FabricationServiceButtonProxy()
+   {
+      Dispose(false);
+   }
+
+   #endregion // Constructors and Destructors
+
+   #region Common
+   /// <summary>
+   /// Owned memory is freed first. The weak reference is released even if that throws.
+   /// </summary>
+   protected virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+   {
+      if (disposing)
+      {
+         try
+         {
+            ReleaseUnmanagedResources(true);
+         }
+         finally
+         {
+            m_wpRefObject.Dispose();
+         }
+      }
+      else
+      {
+         // The finalizer path leaves the weak reference to its own finalizer.
+         ReleaseUnmanagedResources(false);
+      }
+   }
+
+   public void Dispose()
+   {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+      GC.KeepAlive(this);
+   }
+
+   public unsafe bool IsValidObject
+   {
+      // Owned objects are always valid. Borrowed ones are valid only while their native target
+      // lives.
+      [return: MarshalAs(UnmanagedType.U1)] get { bool valid; if (m_pOwnedObject != null) valid = true; else valid = m_wpRefObject.isValid(); GC.KeepAlive(this); return valid; }
+   }
+
+   #endregion //Common
+
+   // Member variables
+   protected readonly ServiceButtonHandle m_wpRefObject;
+
+   protected unsafe global::FabricationServiceButton * m_pOwnedObject;
+
+   // GetValidObject
+   protected unsafe global::FabricationServiceButton * getValidObject( ) {
+            // Tries the owned pointer first, then the weak handle. If both are null, it throws.
+            global::FabricationServiceButton * pValidObject = m_pOwnedObject;
+            if (pValidObject == null) {
+                pValidObject = m_wpRefObject.getValidPtr();
+            }
+            if (pValidObject == null) {
+                throw new InvalidObjectExceptionProxy(new FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\BuildingSystems\\BuildingSystemsDBAPI\\gensrc\\APIFabricationServiceButtonProxy.cpp", 519, "Autodesk::Revit::Proxy::DB::FabricationServiceButtonProxy::getValidObject"), "Cannot access disposed object of type FabricationServiceButton.");
+            }
+            GC.KeepAlive(this);
+            return pValidObject;
+}
+
+   // Casting to this type.
+   internal unsafe global::FabricationServiceButton * getNativeObjectAsFabricationServiceButton() { return getValidObject(); }
+
+}
+}
+
+namespace Autodesk.Revit
+{
+
+partial class ServiceButtonHandle : global::System.IDisposable
+{
+   private unsafe ServiceButtonWeakPointer * m_weakPtr;
+
+   /// <summary>
+   /// The finalizer frees the native weak pointer if Dispose was skipped.
+   /// </summary>
+   ~ServiceButtonHandle()
+   {
+      Dispose(false);
+   }
+
+   internal unsafe global::FabricationServiceButton * getValidPtr()
+   {
+      // Checks the weak pointer, resolves it, then checks the target. The result is null once the
+      // target has been deleted.
+      NativeModule.validateManagedInstance((void*)m_weakPtr);
+      global::FabricationServiceButton * validPtr = (global::FabricationServiceButton *)NativeModule.getProxyLinkTarget((global::ProxyLink *)m_weakPtr);
+      NativeModule.validateNativeInstance((void*)validPtr);
+      // Holds off finalization, which would otherwise free m_weakPtr during resolution.
+      GC.KeepAlive(this);
+      return validPtr;
+   }
+
+   private unsafe void deleteWeakPointer()
+   {
+      try
+      {
+         ServiceButtonWeakPointer * weakPtr = m_weakPtr;
+         if (weakPtr != null)
+         {
+            NativeModule.destroyWeakPointer(weakPtr, 1u);
+         }
+      }
+      finally
+      {
+         // Nulled in finally, so the pointer is never destroyed twice.
+         m_weakPtr = null;
+      }
+   }
+
+   protected virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+   {
+      deleteWeakPointer();
+   }
+
+   public void Dispose()
+   {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+      GC.KeepAlive(this);
+   }
+}
+
+}

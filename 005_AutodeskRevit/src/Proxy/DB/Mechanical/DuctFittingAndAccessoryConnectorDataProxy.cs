@@ -1,0 +1,11 @@
+using Autodesk.Revit.DB.Mechanical;
+
+namespace Autodesk.Revit.Proxy.DB.Mechanical
+{
+  /// <summary>
+  ///     Managed proxy class for Autodesk::Revit::DB::DuctFittingAndAccessoryConnectorData (native).
+  /// </summary>
+  public class DuctFittingAndAccessoryConnectorDataProxy
+  {
+  }
+}

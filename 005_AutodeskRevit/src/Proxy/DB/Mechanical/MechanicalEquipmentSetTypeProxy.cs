@@ -1,0 +1,60 @@
+using Autodesk.Revit;
+using Autodesk.Revit.Proxy.Bases;
+using Autodesk.Revit.Proxy.DB.Mechanical;
+using Autodesk.Revit.Proxy.UI;
+using Autodesk.Revit.Marshaling;
+using Autodesk.Revit.Exceptions;
+using Autodesk.Revit.Proxy.Exceptions;
+
+namespace Autodesk.Revit.Proxy.DB.Mechanical
+{
+  /// <summary>
+  /// Adds no native state; dispose always chains to the element type base.
+  /// </summary>
+  internal class MechanicalEquipmentSetTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypeProxy
+  {
+	  #region Constructors
+	  #endregion
+
+
+	  #region Destructors
+	  internal virtual void ReleaseUnmanagedResources(bool disposing)
+	  {
+	  }
+    #endregion
+
+    #region Dispose methods
+    /// <summary>
+    /// Base cleanup runs in finally on both paths, even if release throws.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        try
+        {
+          ReleaseUnmanagedResources(true);
+        }
+        finally
+        {
+          base.Dispose(true);
+        }
+      }
+      else
+      {
+        try
+        {
+          ReleaseUnmanagedResources(false);
+        }
+        finally
+        {
+          base.Dispose(false);
+        }
+      }
+    }
+    #endregion
+
+    #region ------- Special properties -------
+    #endregion
+  }
+}

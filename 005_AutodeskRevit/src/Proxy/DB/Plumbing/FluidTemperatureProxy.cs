@@ -1,0 +1,9 @@
+namespace Autodesk.Revit.Proxy.DB.Plumbing
+{
+  /// <summary>
+  ///     Managed proxy class for Autodesk::Revit::DB::Plumbing::FluidTemperature (native).
+  /// </summary>
+  public class FluidTemperatureProxy
+  {
+  }
+}

@@ -1,0 +1,11 @@
+using Autodesk.Revit.Proxy.DB.Plumbing;
+
+namespace Autodesk.Revit.Proxy.DB.Plumbing
+{
+  /// <summary>
+  ///     Proxy structure class for Autodesk::Revit::DB::PipeFittingAndAccessoryPressureDropItem
+  /// </summary>
+  public class PipeFittingAndAccessoryPressureDropItemProxy
+  {
+  }
+}

@@ -1,0 +1,63 @@
+using System;
+
+
+namespace Autodesk.Revit
+{
+  internal partial class RoutingPreferenceManagerWeakReference: IDisposable
+  {
+    #region data members
+
+    private unsafe NativeRoutingPreferenceManager* m_weakPtr;
+
+    #endregion
+
+    #region Destructors
+
+    /// <summary>
+    /// Clears the pointer in finally so that repeated disposal does nothing; the manager itself is
+    /// never freed here.
+    /// </summary>
+    unsafe void deleteWeakPointer()
+    {
+      try
+      {
+        if (m_weakPtr != null)
+        {
+          Module1.omp(m_weakPtr, 1);
+        }
+      }
+      finally
+      {
+        m_weakPtr = (NativeRoutingPreferenceManager*)(0);
+      }
+    }
+
+    #endregion
+
+    #region Dispose methods
+
+    /// <summary>
+    /// Both paths drop only the weak handle, which is allowed from the finalizer.
+    /// </summary>
+    protected virtual void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        deleteWeakPointer();
+      }
+      else
+      {
+        deleteWeakPointer();
+      }
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+      GC.KeepAlive(this);
+    }
+    #endregion
+
+  }
+}

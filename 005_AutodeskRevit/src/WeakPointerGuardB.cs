@@ -1,0 +1,50 @@
+using System;
+
+namespace Autodesk.Revit
+{
+    internal class WeakPointerGuardB : IDisposable
+    {
+        private unsafe global::WeakPointerTargetB* m_weakPtr;
+
+        /// <summary>
+        /// Delete the weak pointer m_weakPtr if it is not null.
+        /// </summary>
+        private unsafe void deleteWeakPointer()
+        {
+            try
+            {
+                global::WeakPointerTargetB* weakPtr = m_weakPtr;
+                if (weakPtr != null)
+                {
+                    // The finally clears the field even if deletion throws, so a repeated dispose
+                    // does nothing.
+                    global::Module1.ood(weakPtr, 1u);
+                }
+            }
+            finally
+            {
+                m_weakPtr = null;
+            }
+        }
+
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                // The link is native memory, so it is freed on the finalizer path as well.
+                deleteWeakPointer();
+            }
+            else
+            {
+                deleteWeakPointer();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+    }
+}

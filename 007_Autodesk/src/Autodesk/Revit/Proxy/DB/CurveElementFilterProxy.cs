@@ -1,0 +1,38 @@
+namespace Autodesk.Revit.Proxy.DB;
+
+
+/// <summary>
+/// Holds no native state beyond the slow filter base class, which is always disposed in finally.
+/// </summary>
+internal class CurveElementFilterProxy : ElementSlowFilterProxy
+{
+    internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    {
+    }
+
+    protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    {
+        if (disposing)
+        {
+            try
+            {
+                ReleaseUnmanagedResources(disposing: true);
+            }
+            finally
+            {
+                base.Dispose(true);
+            }
+        }
+        else
+        {
+            try
+            {
+                ReleaseUnmanagedResources(disposing: false);
+            }
+            finally
+            {
+                base.Dispose(false);
+            }
+        }
+    }
+}

@@ -1,0 +1,119 @@
+namespace Autodesk.Revit.Proxy.DB {
+    using System;
+    using System.Runtime.InteropServices;
+    using Autodesk.Revit.Core.Exceptions;
+    using Autodesk.Revit.Proxy.Core;
+    using Autodesk.Revit.Proxy.Exceptions;
+    using Autodesk.Revit.GeometryConverter;
+
+    /// <summary>
+    /// Linear dimension geometry options proxy; the native pointer is upcast and stored by
+    /// DimensionGeometryOptionsProxy.
+    /// </summary>
+    internal class LinearDimensionGeometryOptionsProxy
+        : DimensionGeometryOptionsProxy
+    {
+        /// <summary>
+        /// Construct from native pointer
+        /// </summary>
+        internal unsafe LinearDimensionGeometryOptionsProxy(LinearDimensionGeometryOptions* @object, bool owned)
+            : base((DimensionGeometryOptions*)@object, owned)
+        {}
+
+        /// <summary>
+        /// Construct from native pointer
+        /// </summary>
+        internal unsafe LinearDimensionGeometryOptionsProxy(LinearDimensionGeometryOptions* @object)
+            : base((DimensionGeometryOptions*)@object)
+        {}
+
+        /// <summary>
+        /// Finalizer
+        /// </summary>
+        ~LinearDimensionGeometryOptionsProxy()
+        {
+            // The finalizer runs this level's release with false; the base finalizer handles the
+            // base fields separately.
+            ReleaseUnmanagedResources(false);
+        }
+
+        /// <summary>
+        /// Release the underlying unmanaged resources.
+        /// </summary>
+        /// <param name="disposing">The managed object is being disposed</param>
+        /// <remarks>
+        /// The Managed object doesn't exist any more but other objects may be pointing at it so
+        /// proxies still exist that contain a pointer to this Managed object.  The unmanaged
+        /// object itself probably hasn't been destroyed yet but any actual dereference would
+        /// cause a crash.  We have to mark them as invalid as a result.  
+        ///```
+        ///class Foo 
+        ///{
+        /// Bar m_bar;
+        /// public Foo(Bar bar)
+        /// {
+        ///   m_bar = bar;
+        /// }
+        /// public Bar GetBar()
+        /// {
+        ///   return m_bar;
+        /// }
+        ///}
+        ///
+        ///{
+        ///  Bar bar = new Bar(0);
+        ///  using(Foo foo = new Foo(bar))
+        ///  {
+        ///   Bar foo_bar = foo.GetBar();
+        ///  }
+        ///  // foo_bar is not usable here.  You must not hold onto a proxy when the real object goes out of scope
+        ///  // Proxy users must ensure that the managed object is alive while they use the proxy.
+        ///  // In other words, the proxy is always valid because the managed object is alive.  You must not use a proxy of this object after the managed object dies.
+        /// }
+        /// ```
+        /// </remarks>
+        internal virtual void ReleaseUnmanagedResources(bool disposing)
+        {}
+
+        #region IDisposable implementation
+        /// <summary>
+        /// Implementation of disposable pattern.  This is called either by Dispose(void) or, rarely, by the Finalizer.
+        /// </summary>
+        /// <param name="manager">True if deterministic cleanup or False if finalizer cleanup</param>
+        protected override void Dispose(bool manager)
+        {
+            // Dispose goes from derived to base. The base frees the owned pointer and, when
+            // disposing, the weak handle.
+            if (manager)
+            { // Deterministic cleanup
+                // The try/finally makes sure base.Dispose runs even if this level's release
+                // throws.
+                try
+                {
+                    ReleaseUnmanagedResources(true);
+                }
+                finally
+                {
+                    // The base has to run to free the weak handle; without it the handle would
+                    // only be released by its finalizer.
+                    base.Dispose(true);
+                }
+            }
+            else
+            { // Non Deterministic cleanup
+                // On the finalizer path, base.Dispose(false) leaves the weak handle for its own
+                // finalizer.
+                try
+                {
+                    ReleaseUnmanagedResources(false);
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+    /// <summary>
+    /// Proxy for a sheet collection. It keeps no pointer of its own; the base class owns the
+    /// element.
+    /// </summary>
+    internal class SheetCollectionProxy : ElementProxy
+    {
+        private void ReleaseOnDispose()
+        {
+            ReleaseUnmanagedResources(true);
+        }
+
+        private void ReleaseOnFinalize()
+        {
+            ReleaseUnmanagedResources(false);
+        }
+
+        internal virtual void ReleaseUnmanagedResources(bool disposing)
+        {
+        }
+
+        /// <summary>
+        /// The base release is in finally, so it runs even if this level throws.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            checked
+            {
+                if (disposing)
+                {
+                    try
+                    {
+                        ReleaseOnDispose();
+                    }
+                    finally
+                    {
+                        base.Dispose(true);
+                    }
+                    // Return so the base is disposed only once.
+                    return;
+                }
+                try
+                {
+                    ReleaseOnFinalize();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace Autodesk.Revit.Proxy.DB;
+
+
+/// <summary>
+/// Holds no native state of its own; every release step runs first and the base class always runs
+/// in finally, even if that step throws.
+/// </summary>
+internal class SketchPlaneProxy : ElementProxy
+{
+    internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    {
+    }
+
+    protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    {
+        if (disposing)
+        {
+            try
+            {
+                ReleaseUnmanagedResources(disposing: true);
+            }
+            finally
+            {
+                base.Dispose(true);
+            }
+        }
+        else
+        {
+            try
+            {
+                ReleaseUnmanagedResources(disposing: false);
+            }
+            finally
+            {
+                base.Dispose(false);
+            }
+        }
+    }
+}

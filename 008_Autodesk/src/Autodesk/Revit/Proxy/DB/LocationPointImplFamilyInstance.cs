@@ -1,0 +1,13 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+	/// <summary>
+	/// Point location used for family instances; all behaviour comes from LocationPointImpl.
+	/// </summary>
+	internal class LocationPointImplFamilyInstance : LocationPointImpl
+	{
+		public LocationPointImplFamilyInstance(LocationProxy pLocation)
+			: base(pLocation)
+		{
+		}
+	}
+}

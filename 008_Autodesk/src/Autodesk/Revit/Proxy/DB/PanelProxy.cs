@@ -1,0 +1,21 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+	/// <summary>
+	/// Curtain panel type over a native FamilyInstance; ownership follows the base class.
+	/// </summary>
+	internal class PanelProxy : FamilyInstanceProxy
+	{
+		internal unsafe PanelProxy(FamilyInstance* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+			: base(@object, owned)
+		{
+		}
+
+		/// <summary>
+		/// Leaves ownership to the base constructor's default.
+		/// </summary>
+		internal unsafe PanelProxy(FamilyInstance* @object)
+			: base(@object)
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Reflection;
+using System.Resources;
+namespace vc.cppcli.attributes.z
+{
+  /// <summary>
+  /// Marker attribute that may appear many times per assembly. The constructor ignores its
+  /// argument.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+  internal class CppInlineNamespaceAttribute : Attribute
+  {
+    public CppInlineNamespaceAttribute(string A_0)
+    {
+    }
+  }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace vc.cppcli.attributes.m
+{
+    /// <summary>
+    /// Marker attribute; the constructor argument is not stored.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string name)
+        {
+        }
+    }
+}

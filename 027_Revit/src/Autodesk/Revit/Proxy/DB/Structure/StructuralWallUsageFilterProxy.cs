@@ -1,0 +1,44 @@
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.DB.Structure;
+namespace Autodesk.Revit.Proxy.DB.Structure
+{
+    /// <summary>
+    /// Holds no native memory of its own; all release is left to ElementSlowFilterProxy.
+    /// </summary>
+    internal class StructuralWallUsageFilterProxy : ElementSlowFilterProxy
+    {
+        internal virtual void ReleaseUnmanagedResources(bool disposing)
+        {
+        }
+
+        /// <summary>
+        /// The empty release hook still runs first, so a subclass override is honoured before the
+        /// base tears down.
+        /// </summary>
+        protected override void Dispose(bool A_0)
+        {
+            if (A_0)
+            {
+                try
+                {
+                    ReleaseUnmanagedResources(true);
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    ReleaseUnmanagedResources(false);
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using Autodesk;
+using Autodesk.Revit;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.ExtensibleStorage;
+using Autodesk.Revit.DB.ExternalService;
+using Autodesk.Revit.Exceptions;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.Proxy.Collections;
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.DB.Structure;
+using P_S_RXClass = System.IntPtr;
+using Result_S = System.Int32;
+using static Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy;
+
+namespace Autodesk.Revit.Proxy.DB.Structure;
+
+/// <summary>
+/// Wraps a native fixed-segment-direction constraint; ownership and release are handled by the
+/// constraint base proxy.
+/// </summary>
+internal class RebarShapeConstraintFixedSegmentDirProxy : RebarShapeConstraintProxy
+{
+  internal unsafe RebarShapeConstraintFixedSegmentDirProxy(RebarShapeConstraintFixedEdgeDir* @object, bool owned): base((RebarShapeConstraint*)@object, owned)
+  {
+  }
+
+  internal unsafe RebarShapeConstraintFixedSegmentDirProxy(RebarShapeConstraintFixedEdgeDir* @object): base((RebarShapeConstraint*)@object)
+  {
+  }
+
+  /// <summary>
+  /// Creates a new native constraint from the direction and always takes ownership, so disposal
+  /// releases it.
+  /// </summary>
+  internal unsafe RebarShapeConstraintFixedSegmentDirProxy(UVProxy dir)
+    : base((RebarShapeConstraint*)Module1.iis(dir), owned: true)
+  {
+  }
+
+  internal virtual void ReleaseUnmanagedResources(bool disposing)
+  {
+  }
+
+  /// <summary>
+  /// Releases this level first, then the base in a finally block, so the base still releases its
+  /// native object if the derived step throws.
+  /// </summary>
+  protected override void Dispose(bool disposing)
+  {
+    if (disposing)
+    {
+      try
+      {
+        ReleaseUnmanagedResources(disposing: true);
+      }
+      finally
+      {
+        base.Dispose(disposing: true);
+      }
+    }
+    else
+    {
+      try
+      {
+        ReleaseUnmanagedResources(disposing: false);
+      }
+      finally
+      {
+        base.Dispose(disposing: false);
+      }
+    }
+  }
+}

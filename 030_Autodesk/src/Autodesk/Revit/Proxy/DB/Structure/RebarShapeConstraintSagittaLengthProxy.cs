@@ -1,0 +1,75 @@
+using System;
+using Autodesk;
+using Autodesk.Revit;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.ExtensibleStorage;
+using Autodesk.Revit.DB.ExternalService;
+using Autodesk.Revit.Exceptions;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.Proxy.Collections;
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.DB.Structure;
+using P_S_RXClass = System.IntPtr;
+using Result_S = System.Int32;
+using static Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy;
+
+namespace Autodesk.Revit.Proxy.DB.Structure;
+
+/// <summary>
+/// Wraps a native sagitta-length constraint; ownership and release are handled by the constraint
+/// base proxy.
+/// </summary>
+internal class RebarShapeConstraintSagittaLengthProxy : RebarShapeConstraintProxy
+{
+  internal unsafe RebarShapeConstraintSagittaLengthProxy(RebarShapeConstraintSagittaLength* @object, bool owned): base((RebarShapeConstraint*)@object, owned)
+  {
+  }
+
+  internal unsafe RebarShapeConstraintSagittaLengthProxy(RebarShapeConstraintSagittaLength* @object): base((RebarShapeConstraint*)@object)
+  {
+  }
+
+  /// <summary>
+  /// Creates a new native constraint for the given parameter and always takes ownership, so
+  /// disposal releases it.
+  /// </summary>
+  internal unsafe RebarShapeConstraintSagittaLengthProxy(ElementIdProxy paramId)
+    : base((RebarShapeConstraint*)Module1.ijf(paramId), owned: true)
+  {
+  }
+
+  internal virtual void ReleaseUnmanagedResources(bool disposing)
+  {
+  }
+
+  /// <summary>
+  /// Releases this level first, then the base in a finally block, so the base still releases its
+  /// native object if the derived step throws.
+  /// </summary>
+  protected override void Dispose(bool disposing)
+  {
+    if (disposing)
+    {
+      try
+      {
+        ReleaseUnmanagedResources(disposing: true);
+      }
+      finally
+      {
+        base.Dispose(disposing: true);
+      }
+    }
+    else
+    {
+      try
+      {
+        ReleaseUnmanagedResources(disposing: false);
+      }
+      finally
+      {
+        base.Dispose(disposing: false);
+      }
+    }
+  }
+}

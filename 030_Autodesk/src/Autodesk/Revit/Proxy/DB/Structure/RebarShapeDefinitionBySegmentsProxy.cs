@@ -1,0 +1,71 @@
+using System;
+using Autodesk;
+using Autodesk.Revit;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.ExtensibleStorage;
+using Autodesk.Revit.DB.ExternalService;
+using Autodesk.Revit.Exceptions;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.Proxy.Collections;
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.DB.Structure;
+using P_S_RXClass = System.IntPtr;
+using Result_S = System.Int32;
+using static Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy;
+
+namespace Autodesk.Revit.Proxy.DB.Structure;
+
+/// <summary>
+/// Wraps a native segment-based shape definition; ownership and release are handled by the
+/// definition base proxy.
+/// </summary>
+internal class RebarShapeDefinitionBySegmentsProxy : RebarShapeDefinitionProxy
+{
+  internal unsafe RebarShapeDefinitionBySegmentsProxy(RebarShapeDefinitionBySegments* @object, bool owned): base((RebarShapeDefinition*)@object, owned)
+  {
+  }
+
+  /// <summary>
+  /// Builds a new native definition with the given segment count in the document, and always takes
+  /// ownership of it.
+  /// </summary>
+  internal unsafe RebarShapeDefinitionBySegmentsProxy(DocumentProxy doc, int numberOfSegments)
+    : base((RebarShapeDefinition*)Module1.ijs(doc, numberOfSegments), owned: true)
+  {
+  }
+
+  internal virtual void ReleaseUnmanagedResources(bool disposing)
+  {
+  }
+
+  /// <summary>
+  /// Releases this level first, then the base in a finally block, so the base still releases if the
+  /// derived step throws.
+  /// </summary>
+  protected override void Dispose(bool disposing)
+  {
+    if (disposing)
+    {
+      try
+      {
+        ReleaseUnmanagedResources(disposing: true);
+      }
+      finally
+      {
+        base.Dispose(disposing: true);
+      }
+    }
+    else
+    {
+      try
+      {
+        ReleaseUnmanagedResources(disposing: false);
+      }
+      finally
+      {
+        base.Dispose(disposing: false);
+      }
+    }
+  }
+}

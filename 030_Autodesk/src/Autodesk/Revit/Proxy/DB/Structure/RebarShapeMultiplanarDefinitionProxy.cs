@@ -1,0 +1,133 @@
+using System;
+using System.Runtime.InteropServices;
+using Autodesk;
+using Autodesk.Revit;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.ExtensibleStorage;
+using Autodesk.Revit.DB.ExternalService;
+using Autodesk.Revit.Exceptions;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.Proxy.Collections;
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.DB.Structure;
+using P_S_RXClass = System.IntPtr;
+using Result_S = System.Int32;
+using static Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy;
+
+namespace Autodesk.Revit.Proxy.DB.Structure;
+
+/// <summary>
+/// Wraps a native multiplanar definition that is either owned, and freed here, or reached only
+/// through a weak reference.
+/// </summary>
+internal class RebarShapeMultiplanarDefinitionProxy : IDisposable
+{
+  protected readonly RebarShapeMultiplanarWeakRef m_wpRefObject;
+
+  protected unsafe RebarShapeMultiplanarDefinition* m_pOwnedObject;
+
+  /// <summary>
+  /// Without disposing, ownership goes to the deferred-cleanup store when one exists; otherwise it
+  /// is freed only when the fallback check allows. The pointer is cleared on every path so later
+  /// access fails in getValidObject.
+  /// </summary>
+  internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
+  {
+    RebarShapeMultiplanarDefinition* pOwnedObject = m_pOwnedObject;
+    if (pOwnedObject == null)
+    {
+      return;
+    }
+    if (disposing)
+    {
+      // Explicit dispose frees the definition at once.
+      RebarShapeMultiplanarDefinition* ptr = pOwnedObject;
+      Module1.loc(ptr);
+      Module1.lnx(ptr);
+    }
+    else if (Module1.ngr() != null)
+    {
+      DiscardedObjectsHospice* pDiscardedObjects = Module1.liu(Module1.ngr());
+      pOwnedObject = m_pOwnedObject;
+      Module1.jpr(pDiscardedObjects, pOwnedObject);
+    }
+    else if (Module1.ngq())
+    {
+      pOwnedObject = m_pOwnedObject;
+      RebarShapeMultiplanarDefinition* ptr2 = pOwnedObject;
+      if (ptr2 != null)
+      {
+        Module1.loc(ptr2);
+        Module1.lnx(ptr2);
+      }
+    }
+    m_pOwnedObject = null;
+  }
+
+  public unsafe bool IsValidObject
+  {
+    [return: MarshalAs(UnmanagedType.U1)]
+    get
+    {
+      // An owned pointer counts as valid; otherwise validity comes from the weak reference.
+      bool result = ((m_pOwnedObject != null) ? true : m_wpRefObject.isValid());
+      GC.KeepAlive(this);
+      return result;
+    }
+  }
+
+  /// <summary>
+  /// The owned pointer wins; only when it is null is the weak reference resolved. A null result
+  /// means the object was released and throws.
+  /// </summary>
+  protected unsafe RebarShapeMultiplanarDefinition* getValidObject()
+  {
+    RebarShapeMultiplanarDefinition* result = ((m_pOwnedObject == null) ? m_wpRefObject.getValidPtr() : m_pOwnedObject);
+    if (result == null)
+    {
+      throw new InvalidObjectExceptionProxy(new FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Rebar\\RebarDBAPI\\gensrc\\APIRebarShapeMultiplanarDefinitionProxy.cpp", 237, "Autodesk::Revit::Proxy::DB::Structure::RebarShapeMultiplanarDefinitionProxy::getValidObject"), "Cannot access disposed object of type RebarShapeMultiplanarDefinition.");
+    }
+    GC.KeepAlive(this);
+    return result;
+  }
+
+  internal unsafe RebarShapeMultiplanarDefinition* getNativeObjectAsRebarShapeMultiplanarDefinition()
+  {
+    return getValidObject();
+  }
+
+  /// <summary>
+  /// The weak reference is disposed in finally so it is released even if freeing the owned
+  /// definition throws; the finalizer path leaves it alone.
+  /// </summary>
+  protected virtual void Dispose(bool disposing)
+  {
+    if (disposing)
+    {
+      try
+      {
+        ReleaseUnmanagedResources(disposing: true);
+      }
+      finally
+      {
+        m_wpRefObject.Dispose();
+      }
+    }
+    else
+    {
+      ReleaseUnmanagedResources(disposing: false);
+    }
+  }
+
+  /// <summary>
+  /// Suppresses finalization after explicit release, and KeepAlive keeps the wrapper reachable
+  /// until disposal completes.
+  /// </summary>
+  public void Dispose()
+  {
+    Dispose(disposing: true);
+    GC.SuppressFinalize(this);
+    GC.KeepAlive(this);
+  }
+}

@@ -1,0 +1,55 @@
+using System;
+
+namespace Autodesk.Revit;
+
+/// <summary>
+/// Holds a weak link to a native segment that this wrapper does not own.
+/// </summary>
+internal class RebarShapeEdgeWeakRef : IDisposable
+{
+  private unsafe NativeEdgeLink* m_weakPtr;
+
+  /// <summary>
+  /// Both the link and the native object it resolves to are validated; KeepAlive stops the link
+  /// from being freed mid-call.
+  /// </summary>
+  internal unsafe RebarShapeEdge* getValidPtr()
+  {
+    Module1.validateManagedInstance(m_weakPtr);
+    RebarShapeEdge* ptr = (RebarShapeEdge*)Module1.lrf((ProxyLink*)m_weakPtr);
+    Module1.validateNativeInstance(ptr);
+    GC.KeepAlive(this);
+    return ptr;
+  }
+
+  /// <summary>
+  /// The field is cleared in finally so a second dispose never releases the same link twice.
+  /// </summary>
+  private unsafe void deleteWeakPointer()
+  {
+    try
+    {
+      NativeEdgeLink* weakPtr = m_weakPtr;
+      if (weakPtr != null)
+      {
+        Module1.izi(weakPtr, 1u);
+      }
+    }
+    finally
+    {
+      m_weakPtr = null;
+    }
+  }
+
+  protected virtual void Dispose(bool disposing)
+  {
+    deleteWeakPointer();
+  }
+
+  public void Dispose()
+  {
+    Dispose(disposing: true);
+    GC.SuppressFinalize(this);
+    GC.KeepAlive(this);
+  }
+}

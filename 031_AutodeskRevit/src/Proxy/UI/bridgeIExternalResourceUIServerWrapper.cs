@@ -1,0 +1,81 @@
+namespace Autodesk.Revit.Proxy.UI
+{
+	/// <summary>
+	/// Registers itself under IExternalResourceUIServerBase when create runs; s_bridgeCreator keeps
+	/// that instance alive.
+	/// </summary>
+	internal class IExternalResourceUIServerBridgeCreator : InterfaceBridgeCreator
+	{
+		private static IExternalResourceUIServerBridgeCreator s_bridgeCreator;
+
+		public static void create()
+		{
+			s_bridgeCreator = new IExternalResourceUIServerBridgeCreator();
+		}
+
+		private IExternalResourceUIServerBridgeCreator()
+		{
+			// Registration happens inside the private constructor, so each call to create adds
+			// another entry.
+			MapOfBridgeCreators.add(typeof(IExternalResourceUIServerBase), this);
+		}
+	}
+
+	/// <summary>
+	/// Holds no native state of its own; cleanup goes to the external-server base wrapper.
+	/// </summary>
+	internal class IExternalResourceUIServerNativeWrapper : Autodesk.Revit.Proxy.DB.ExternalService.IExternalServerNativeWrapper, IExternalResourceUIServerBase
+	{
+		//-----------------------------------------------------------------------------
+		private void DestroyResources()
+		{
+			ReleaseUnmanagedResources(true);
+		}
+
+		private void FinalizeResources()
+		{
+			ReleaseUnmanagedResources(false);
+		}
+
+		//-----------------------------------------------------------------------------
+		/// <summary>
+		/// Releases unmanaged resources and performs other cleanup operations.
+		/// </summary>
+		protected virtual void ReleaseUnmanagedResources(bool disposing)
+		{
+		}
+
+		//-----------------------------------------------------------------------------
+		/// <summary>
+		/// Releases unmanaged and - optionally - managed resources
+		/// </summary>
+		/// <param name="disposing"><c>true</c> to release both managed and unmanaged resources; <c>false</c> to release only unmanaged resources.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DestroyResources();
+				}
+				finally
+				{
+					// The base class is disposed in finally so it is still reached if this class's
+					// cleanup throws.
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				try
+				{
+					FinalizeResources();
+				}
+				finally
+				{
+					base.Dispose(false);
+				}
+			}
+		}
+	}
+}

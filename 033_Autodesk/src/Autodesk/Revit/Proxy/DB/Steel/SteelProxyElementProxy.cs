@@ -1,0 +1,42 @@
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using Autodesk.Revit.Proxy;
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.Internal;
+
+namespace Autodesk.Revit.Proxy.DB.Steel
+{
+    internal class SteelProxyElementProxy : ElementProxy
+    {
+
+        /// <summary>
+        /// Releases this class's resources first, and the ElementProxy base still runs if that
+        /// throws.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) {
+                try {
+
+                    ReleaseUnmanagedResources(true);
+                } finally {
+                    base.Dispose(true);
+                }
+            } else {
+                try {
+                    ReleaseUnmanagedResources(false);
+                } finally {
+                    base.Dispose(false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Does nothing here; subclasses override it.
+        /// </summary>
+        virtual internal void ReleaseUnmanagedResources(bool disposing)
+        {
+        }
+    }
+
+}

@@ -1,0 +1,41 @@
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using Autodesk.Revit.Proxy;
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.Internal;
+
+namespace Autodesk.Revit.Proxy.DB.Structure
+{
+    internal class StructuralConnectionTypeProxy : ElementTypeProxy
+    {
+
+        /// <summary>
+        /// Releases this class's resources and then always chains to ElementTypeProxy.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) {
+                try {
+
+                    ReleaseUnmanagedResources(true);
+                } finally {
+                    base.Dispose(true);
+                }
+            } else {
+                try {
+                    ReleaseUnmanagedResources(false);
+                } finally {
+                    base.Dispose(false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Does nothing here; subclasses override it.
+        /// </summary>
+        virtual internal void ReleaseUnmanagedResources(bool disposing)
+        {
+        }
+    }
+
+}

@@ -1,0 +1,42 @@
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using Autodesk.Revit.Proxy;
+using Autodesk.Revit.Proxy.Exceptions;
+using Autodesk.Revit.Proxy.Internal;
+
+namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
+{
+    internal class StructuralSectionRectangularProxy : StructuralSectionProxy
+    {
+
+        /// <summary>
+        /// Releases this class's resources first, and StructuralSectionProxy disposal runs even if
+        /// that throws.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) {
+                try {
+
+                    ReleaseUnmanagedResources(true);
+                } finally {
+                    base.Dispose(true);
+                }
+            } else {
+                try {
+                    ReleaseUnmanagedResources(false);
+                } finally {
+                    base.Dispose(false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Does nothing here; StructuralSectionHotRolledProxy and other subclasses override it.
+        /// </summary>
+        virtual internal void ReleaseUnmanagedResources(bool disposing)
+        {
+        }
+    }
+
+}
