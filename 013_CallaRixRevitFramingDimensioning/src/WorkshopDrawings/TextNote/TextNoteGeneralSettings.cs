@@ -1,0 +1,7 @@
+namespace CallaRix.WorkshopDrawings.TextNote
+{
+    /// <summary>General settings of the text notes placed with a rule.</summary>
+    public class TextNoteGeneralSettings
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CallaRix.ElementExtentions.StorageClasses
+{
+    /// <summary>
+    /// A stored key and its value.
+    /// </summary>
+    public class KeyValue
+    {
+    }
+}

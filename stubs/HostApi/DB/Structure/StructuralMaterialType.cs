@@ -1,0 +1,15 @@
+// Stand-in for the host program's API: the structural material of a member.
+namespace Autodesk.Revit.DB.Structure
+{
+    public enum StructuralMaterialType
+    {
+        Undefined,
+        Steel,
+        Concrete,
+        Wood,
+        Other,
+        PrecastConcrete,
+        Generic,
+        Aluminum
+    }
+}

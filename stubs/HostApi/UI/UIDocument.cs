@@ -1,0 +1,22 @@
+// Stand-in for the host program's API: the document open in the user interface, with its active view.
+using Autodesk.Revit.DB;
+
+namespace Autodesk.Revit.UI
+{
+    public class UIDocument
+    {
+        public UIDocument(Document document)
+        {
+            Document = document;
+        }
+
+        public Document Document { get; }
+
+        /// <summary>The document's active view.</summary>
+        public View ActiveView
+        {
+            get => Document.ActiveView;
+            set => Document.ActiveView = value;
+        }
+    }
+}
