@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using _Res = CallaRix.Revit.Extentions.Resources.RevitExtentions;
 
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
 
-using CallaRix.GlobalConstants;
 using CallaRix.Wpf.Styles;
 
 namespace CallaRix.Revit.Extentions.Forms

@@ -1,0 +1,7 @@
+namespace CallaRix.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

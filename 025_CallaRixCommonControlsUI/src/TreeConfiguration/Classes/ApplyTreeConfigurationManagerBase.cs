@@ -1,0 +1,36 @@
+using System.Windows;
+using Autodesk.Revit.UI;
+
+namespace CallaRix.CommonControls.UI.TreeConfiguration.Classes
+{
+    /// <summary>
+    /// Base of the handlers that apply the configuration chosen in a configuration tree window to the model.
+    /// </summary>
+    public abstract class ApplyTreeConfigurationManagerBase
+    {
+        protected readonly Window _window;
+        protected readonly UIApplication _uiApp;
+        protected readonly string _commandId;
+
+        protected ApplyTreeConfigurationManagerBase(Window window, UIApplication uiApp, string commandId)
+        {
+            _window = window;
+            _uiApp = uiApp;
+            _commandId = commandId;
+        }
+
+        /// <summary>
+        /// Applies the chosen configuration; the base does nothing.
+        /// </summary>
+        protected virtual void OnApply()
+        {
+        }
+
+        /// <summary>
+        /// Runs when the window is shown for the first time; the base does nothing.
+        /// </summary>
+        protected virtual void OnFirstTimeShowing()
+        {
+        }
+    }
+}
