@@ -59,7 +59,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         [SpecialName]
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static bool op_Equality(FailureDefinitionIdProxy first, FailureDefinitionIdProxy second)
+        public static bool operator ==(FailureDefinitionIdProxy first, FailureDefinitionIdProxy second)
         {
             bool result;
 
@@ -86,9 +86,9 @@ namespace Autodesk.Revit.Proxy.DB
 
         [SpecialName]
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static bool op_Inequality(FailureDefinitionIdProxy first, FailureDefinitionIdProxy second)
+        public static bool operator !=(FailureDefinitionIdProxy first, FailureDefinitionIdProxy second)
         {
-            return !op_Equality(first, second);
+            return !(first == second);
         }
     }
 
@@ -406,6 +406,23 @@ namespace Autodesk.Revit.Proxy.DB.Architecture
         protected readonly TopographyLinkWeakReference m_wpRefObject;
 
         protected unsafe TopographyLinkLoadOption* m_pOwnedObject;
+
+        internal unsafe TopographyLinkLoadOptionProxy(TopographyLinkLoadOption* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new TopographyLinkWeakReference();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+        }
+
+        internal unsafe TopographyLinkLoadOptionProxy(TopographyLinkLoadOption* @object) : this(@object, false)
+        {
+        }
 
         ~TopographyLinkLoadOptionProxy()
         {

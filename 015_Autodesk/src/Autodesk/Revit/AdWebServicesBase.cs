@@ -19,12 +19,12 @@ public class AdWebServicesBase : IDisposable
     m_proxy = proxy as Autodesk.Revit.Proxy.AdWebServicesBaseProxy;
   }
 
-  protected Autodesk.Revit.Proxy.AdWebServicesBaseProxy GetProxy()
+  private protected Autodesk.Revit.Proxy.AdWebServicesBaseProxy GetProxy()
   {
     return m_proxy;
   }
 
-  protected void SetProxy(Autodesk.Revit.Proxy.AdWebServicesBaseProxy proxy)
+  private protected void SetProxy(Autodesk.Revit.Proxy.AdWebServicesBaseProxy proxy)
   {
     m_proxy = proxy;
   }

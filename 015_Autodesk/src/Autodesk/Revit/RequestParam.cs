@@ -28,12 +28,12 @@ public class RequestParam : IDisposable
     GC.KeepAlive(this);
   }
 
-  protected Autodesk.Revit.Proxy.RequestParamProxy GetProxy()
+  private protected Autodesk.Revit.Proxy.RequestParamProxy GetProxy()
   {
     return m_proxy;
   }
 
-  protected void SetProxy(Autodesk.Revit.Proxy.RequestParamProxy proxy)
+  private protected void SetProxy(Autodesk.Revit.Proxy.RequestParamProxy proxy)
   {
     m_proxy = proxy;
   }

@@ -87,6 +87,15 @@ namespace Autodesk.Revit
         /// The field is cleared in finally so a throwing release still leaves no dangling link, and
         /// a second call does nothing.
         /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+            Module1.validateManagedInstance(this.m_weakPtr);
+            bool valid = Module1.GetProxyTarget((ProxyLink*)this.m_weakPtr) != null;
+            GC.KeepAlive(this);
+            return valid;
+        }
+
         private unsafe void deleteWeakPointer()
         {
             try

@@ -60,6 +60,13 @@ namespace Autodesk.Revit {
             return target;
         }
 
+        internal unsafe bool isValid() {
+            Module1.validateManagedInstance(m_weakPtr);
+            bool valid = Module1.dta((ProxyLink*)m_weakPtr) != null;
+            System.GC.KeepAlive(this);
+            return valid;
+        }
+
         private unsafe void deleteWeakPointer() {
             try {
                 ElementComparerByParameterWeakPointer* weakPointer = m_weakPtr;

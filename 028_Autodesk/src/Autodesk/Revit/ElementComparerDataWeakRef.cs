@@ -16,6 +16,49 @@ namespace Autodesk.Revit {
         /// Nulling in finally makes repeated Dispose or a Dispose followed by finalization
         /// harmless.
         /// </summary>
+        internal unsafe void assign(ElementComparerData* pObject) {
+            deleteWeakPointer();
+            ElementComparerDataWeakPointer* allocated = (ElementComparerDataWeakPointer*)Module1.@new(8ul);
+            bool constructed = false;
+            ElementComparerDataWeakPointer* weakPointer;
+            try {
+                if (allocated != null) {
+                    ReferenceableClass* target;
+                    if (pObject != null) {
+                        target = Module1.dtc((ReferenceableClass*)pObject);
+                    } else {
+                        target = null;
+                    }
+                    Module1.dtd((ProxyLink*)allocated, target);
+                    weakPointer = allocated;
+                } else {
+                    weakPointer = null;
+                }
+                constructed = true;
+            } finally {
+                if (!constructed) {
+                    Module1.delete(allocated, 8ul);
+                }
+            }
+            m_weakPtr = weakPointer;
+            System.GC.KeepAlive(this);
+        }
+
+        internal unsafe bool isValid() {
+            Module1.validateManagedInstance(m_weakPtr);
+            bool valid = Module1.dta((ProxyLink*)m_weakPtr) != null;
+            System.GC.KeepAlive(this);
+            return valid;
+        }
+
+        internal unsafe ElementComparerData* getValidPtr() {
+            Module1.validateManagedInstance(m_weakPtr);
+            ElementComparerData* target = (ElementComparerData*)Module1.dta((ProxyLink*)m_weakPtr);
+            Module1.validateNativeInstance(target);
+            System.GC.KeepAlive(this);
+            return target;
+        }
+
         private unsafe void deleteWeakPointer() {
             try {
                 ElementComparerDataWeakPointer* weakPointer = m_weakPtr;

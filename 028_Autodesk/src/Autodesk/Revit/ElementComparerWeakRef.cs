@@ -31,6 +31,34 @@ namespace Autodesk.Revit {
         /// Idempotent: the field is nulled even if the native delete throws, so a second call never
         /// frees twice.
         /// </summary>
+        internal unsafe void assign(IElementComparer* pObject) {
+            deleteWeakPointer();
+            ElementComparerWeakPointer* allocated = (ElementComparerWeakPointer*)Module1.@new(8ul);
+            bool constructed = false;
+            ElementComparerWeakPointer* weakPointer;
+            try {
+                if (allocated != null) {
+                    ReferenceableClass* target;
+                    if (pObject != null) {
+                        target = Module1.dtc((ReferenceableClass*)pObject);
+                    } else {
+                        target = null;
+                    }
+                    Module1.dtd((ProxyLink*)allocated, target);
+                    weakPointer = allocated;
+                } else {
+                    weakPointer = null;
+                }
+                constructed = true;
+            } finally {
+                if (!constructed) {
+                    Module1.delete(allocated, 8ul);
+                }
+            }
+            m_weakPtr = weakPointer;
+            System.GC.KeepAlive(this);
+        }
+
         private unsafe void deleteWeakPointer() {
             try {
                 ElementComparerWeakPointer* weakPointer = m_weakPtr;

@@ -19,6 +19,34 @@ internal class IAdWebServicesAccessTokenCallbackProxy : IAdWebServicesAccessToke
     m_proxy = pNativeWrapper as IAdWebServicesAccessTokenCallbackNativeWrapper;
   }
 
+  public virtual String GetOAuth2AccessToken()
+  {
+    String retVal = m_proxy.GetOAuth2AccessToken();
+    GC.KeepAlive(this);
+    return retVal;
+  }
+
+  public virtual bool IsOAuth2TokenExpired()
+  {
+    bool retVal = m_proxy.IsOAuth2TokenExpired();
+    GC.KeepAlive(this);
+    return retVal;
+  }
+
+  public virtual int GetOAuth2TokenExpiryDate()
+  {
+    int retVal = m_proxy.GetOAuth2TokenExpiryDate();
+    GC.KeepAlive(this);
+    return retVal;
+  }
+
+  public virtual bool RefreshOAuth2Token(bool waitToFinish)
+  {
+    bool retVal = m_proxy.RefreshOAuth2Token(waitToFinish);
+    GC.KeepAlive(this);
+    return retVal;
+  }
+
   protected virtual void ReleaseUnmanagedResources(bool disposing)
   {
     if (disposing)

@@ -4,7 +4,7 @@ using Autodesk.Revit.Proxy.SSONET;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.SSONET;
 
-internal class Module1
+internal partial class Module1
 {
 	/// <summary>
 	/// Converts a public callback to its proxy form. Null maps to null; a public object that
@@ -115,6 +115,37 @@ namespace Autodesk.Revit.SSONET
 		internal IAdWebServicesObserverProxy(object pNativeWrapper)
 		{
 			m_proxy = pNativeWrapper as IAdWebServicesObserverNativeWrapper;
+		}
+
+		public virtual Guid GetId()
+		{
+			Guid result = m_proxy.GetId();
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		public virtual void LoggedIn()
+		{
+			m_proxy.LoggedIn();
+			GC.KeepAlive(this);
+		}
+
+		public virtual void LoggedOut()
+		{
+			m_proxy.LoggedOut();
+			GC.KeepAlive(this);
+		}
+
+		public virtual void TokenRefreshed()
+		{
+			m_proxy.TokenRefreshed();
+			GC.KeepAlive(this);
+		}
+
+		public virtual void ServerChanged()
+		{
+			m_proxy.ServerChanged();
+			GC.KeepAlive(this);
 		}
 
 		private void ReleaseManaged()

@@ -24,7 +24,7 @@ namespace Autodesk.Revit.Proxy.DB
 		
 		internal unsafe TextRangeProxy(TextRangeProxy other)
 		{
-			m_pOwnedObject = Module1.bur(other);
+			m_pOwnedObject = Module1.bur(other.getNativeObjectAsTextRange());
 			GC.KeepAlive(this);
 		}
 		

@@ -42,7 +42,7 @@ namespace Autodesk.Revit.Proxy.DB {
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 
-        internal static bool op_Equality(NumberingSchemaTypeProxy first, NumberingSchemaTypeProxy second) {
+        public static bool operator ==(NumberingSchemaTypeProxy first, NumberingSchemaTypeProxy second) {
             // Casts to object compare references, avoiding a recursive call to this operator; two
             // nulls are equal.
             if (null == (object)first) {
@@ -59,9 +59,9 @@ namespace Autodesk.Revit.Proxy.DB {
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 
-        internal static bool op_Inequality(NumberingSchemaTypeProxy first, NumberingSchemaTypeProxy second) {
+        public static bool operator !=(NumberingSchemaTypeProxy first, NumberingSchemaTypeProxy second) {
             // Defined through op_Equality so the two can never disagree, including on null.
-            return !op_Equality(first, second);
+            return !(first == second);
         }
     }
 }

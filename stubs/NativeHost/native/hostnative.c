@@ -1,0 +1,22 @@
+/* Stand-in for the host program's native library: exports for the first commit's extern declarations that a
+   job reaches. memmove needs no export: binding looks it up through this library's dependency on libc.
+   Layouts match stubs/NativeHost (Links.cs, Strings.cs). Add an export as: a plain C function under the
+   declared extern name, with a one-line comment naming the part and what it stands in for. */
+#include <stdint.h>
+#include <stdlib.h>
+
+static const uint16_t empty_chars[1] = { 0 };
+
+/* A proxy link is eight bytes holding the address of a link block whose first field is the target. */
+static void *link_target(void *link) {
+    void **block;
+    if (link == NULL) return NULL;
+    block = *(void ***)link;
+    return block != NULL ? block[0] : NULL;
+}
+
+/* A native string is eight bytes holding a NUL-terminated UTF-16 buffer. */
+static const uint16_t *string_chars(void *text) {
+    const uint16_t *chars = text != NULL ? *(const uint16_t **)text : NULL;
+    return chars != NULL ? chars : empty_chars;
+}

@@ -1,0 +1,30 @@
+extern alias Part019;
+using Part019::Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.Exceptions;
+using Xunit;
+
+namespace ApiLayer.Tests {
+    public unsafe class Part019Tests {
+        [Fact]
+        public void TextRangeFromStartAndLengthIsCopied() {
+            var original = new TextRangeProxy(3, 5);
+            var copy = new TextRangeProxy(original);
+            Part019::TextRange* copied = copy.getNativeObjectAsTextRange();
+
+            Assert.True(copied != original.getNativeObjectAsTextRange());
+            Assert.Equal(*(long*)new TextRangeProxy(3, 5).getNativeObjectAsTextRange(), *(long*)copied);
+            Assert.NotEqual(*(long*)new TextRangeProxy(3, 6).getNativeObjectAsTextRange(), *(long*)copied);
+
+            original.Dispose();
+            Assert.Equal(*(long*)new TextRangeProxy(3, 5).getNativeObjectAsTextRange(), *(long*)copy.getNativeObjectAsTextRange());
+            copy.Dispose();
+        }
+
+        [Fact]
+        public void CopyingADisposedRangeThrowsInvalidObject() {
+            var disposed = new TextRangeProxy(1, 2);
+            disposed.Dispose();
+            Assert.Throws<InvalidObjectExceptionProxy>(() => new TextRangeProxy(disposed));
+        }
+    }
+}

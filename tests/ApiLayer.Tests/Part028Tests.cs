@@ -1,0 +1,59 @@
+extern alias Part028;
+using Part028::Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.Exceptions;
+using Xunit;
+
+namespace ApiLayer.Tests {
+    public unsafe class Part028Tests {
+        [Fact]
+        public void ComparerByIdDataOwnsItsNativeDataAndReleasesItOnDispose() {
+            var owner = new ElementComparerByIdDataProxy();
+            Part028::ElementComparerData* data = owner.getNativeObjectAsElementComparerData();
+            var borrower = new ElementComparerByIdDataProxy((Part028::ElementComparerByIdData*)data);
+            Assert.True(borrower.IsValidObject);
+
+            owner.Dispose();
+
+            Assert.False(owner.IsValidObject);
+            Assert.False(borrower.IsValidObject);
+            Assert.Throws<InvalidObjectExceptionProxy>(() => { borrower.getNativeObjectAsElementComparerData(); });
+            borrower.Dispose();
+        }
+
+        [Fact]
+        public void BorrowedComparerDataIsNotFreedWhenTheBorrowerIsDisposed() {
+            var owner = new ElementComparerByIdDataProxy();
+            var borrower = new ElementComparerByIdDataProxy((Part028::ElementComparerByIdData*)owner.getNativeObjectAsElementComparerData());
+
+            borrower.Dispose();
+
+            Assert.True(owner.IsValidObject);
+            owner.Dispose();
+        }
+
+        [Fact]
+        public void IntegerRangeRejectsNull() {
+            var error = Assert.Throws<ArgumentNullExceptionProxy>(() => new IntegerRangeProxy(null));
+            Assert.Equal("object", error.ParamName);
+        }
+
+        [Fact]
+        public void DisposedIntegerRangeThrowsInvalidObject() {
+            var range = new IntegerRangeProxy((Part028::IntegerRange*)Part028::Module1.@new(8ul));
+            range.Dispose();
+            Assert.Throws<InvalidObjectExceptionProxy>(() => { range.getNativeObjectAsIntegerRange(); });
+        }
+
+        [Fact]
+        public void NumberingSchemaTypesAreEqualByGuid() {
+            var guid = System.Guid.NewGuid();
+            var fromGuid = new NumberingSchemaTypeProxy(guid);
+            var fromString = new NumberingSchemaTypeProxy(guid.ToString());
+
+            Assert.True(fromGuid == fromString);
+            Assert.False(fromGuid != fromString);
+            Assert.True(fromGuid != new NumberingSchemaTypeProxy(System.Guid.NewGuid()));
+            Assert.False(fromGuid == null);
+        }
+    }
+}
