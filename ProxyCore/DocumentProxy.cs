@@ -12,6 +12,16 @@ namespace Autodesk.Revit.Proxy.DB {
         internal unsafe global::ADocument* getNativeObjectAsADocument() { return (global::ADocument*)getValidObject(); }
         internal unsafe global::ADocument* getADocument() { return getNativeObjectAsADocument(); }
 
+        /// <summary>Whether the document is a family document.</summary>
+        internal unsafe bool IsFamilyDocument {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get {
+                bool result = global::NativeHost.Documents.IsFamilyDocument(getNativeObjectAsADocument());
+                System.GC.KeepAlive(this);
+                return result;
+            }
+        }
+
         internal unsafe global::ControlledConstDocAccess* getNativeObjectAsControlledConstDocAccess() {
             global::ADocument* document = getNativeObjectAsADocument();
             if (m_pConstAccess == null) {

@@ -10,6 +10,24 @@ namespace Autodesk.Revit.Proxy.DB {
 
         internal unsafe global::Element* getNativeObjectAsElement() { return (global::Element*)getValidObject(); }
         internal unsafe global::Element* getElement() { return getNativeObjectAsElement(); }
+
+        /// <summary>The element's id in its document.</summary>
+        internal unsafe ElementIdProxy Id {
+            get {
+                ElementIdProxy id = new ElementIdProxy(global::NativeHost.Elements.IdOf(getNativeObjectAsElement()));
+                System.GC.KeepAlive(this);
+                return id;
+            }
+        }
+
+        /// <summary>The document that holds the element, borrowed.</summary>
+        internal unsafe DocumentProxy Document {
+            get {
+                DocumentProxy document = new DocumentProxy((global::ADocument*)global::NativeHost.Elements.DocumentOf(getNativeObjectAsElement()));
+                System.GC.KeepAlive(this);
+                return document;
+            }
+        }
     }
 
     internal class ElementTypeProxy : ElementProxy {

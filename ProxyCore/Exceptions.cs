@@ -31,7 +31,7 @@ namespace Autodesk.Revit.Proxy.Exceptions {
 
     internal class ArgumentExceptionProxy : ApplicationExceptionProxy {
         internal ArgumentExceptionProxy(FunctionIdProxy functionId, string message) : base(functionId, message) { }
-        internal ArgumentExceptionProxy(FunctionIdProxy functionId, string paramName, string message) : base(functionId, message) {
+        internal ArgumentExceptionProxy(FunctionIdProxy functionId, string message, string paramName) : base(functionId, message) {
             ParamName = paramName;
         }
 
@@ -39,8 +39,8 @@ namespace Autodesk.Revit.Proxy.Exceptions {
     }
 
     internal class ArgumentNullExceptionProxy : ArgumentExceptionProxy {
-        internal ArgumentNullExceptionProxy(FunctionIdProxy functionId, string paramName) : base(functionId, paramName, "Value cannot be null. Parameter name: " + paramName) { }
-        internal ArgumentNullExceptionProxy(FunctionIdProxy functionId, string paramName, string message) : base(functionId, paramName, message) { }
+        internal ArgumentNullExceptionProxy(FunctionIdProxy functionId, string paramName) : base(functionId, "Value cannot be null. Parameter name: " + paramName, paramName) { }
+        internal ArgumentNullExceptionProxy(FunctionIdProxy functionId, string paramName, string message) : base(functionId, message, paramName) { }
     }
 
     internal class InvalidOperationExceptionProxy : ApplicationExceptionProxy {

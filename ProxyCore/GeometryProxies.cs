@@ -20,6 +20,7 @@ namespace Autodesk.Revit.Proxy.DB {
         internal unsafe LineProxy(global::GLine* @object) : base((global::GCurve*)@object) { }
 
         internal unsafe global::GLine* getNativeObjectAsConstGLine() { return (global::GLine*)getValidObject(); }
+        internal unsafe global::GLine* getNativeObjectAsGLine() { return getNativeObjectAsConstGLine(); }
     }
 
     internal class FaceProxy : GeometryObjectProxy {
@@ -27,6 +28,15 @@ namespace Autodesk.Revit.Proxy.DB {
         internal unsafe FaceProxy(global::GFace* @object) : base((global::GNode*)@object) { }
 
         internal unsafe global::GFace* getNativeObjectAsConstGFace() { return (global::GFace*)getValidObject(); }
+
+        /// <summary>The face's reference; null when the face was obtained without references.</summary>
+        internal unsafe ReferenceProxy Reference {
+            get {
+                global::Pick* pick = (global::Pick*)global::NativeHost.Faces.Reference(getNativeObjectAsConstGFace());
+                System.GC.KeepAlive(this);
+                return pick == null ? null : new ReferenceProxy(pick, false);
+            }
+        }
 
         /// <summary>Set once a face comes from native code, whose face the proxy must not change.</summary>
         internal bool m_isReadOnly;
@@ -39,6 +49,16 @@ namespace Autodesk.Revit.Proxy.DB {
         internal unsafe TransformProxy(global::Trf* @object) : base((long)@object) { }
 
         internal unsafe global::Trf* getNativeObjectAsTrf() { return (global::Trf*)getValidObject(); }
+
+        /// <summary>The origin: a native transform is its three basis vectors, then its origin.</summary>
+        internal unsafe XYZProxy Origin {
+            get {
+                double* trf = (double*)getNativeObjectAsTrf();
+                XYZProxy origin = new XYZProxy(trf[9], trf[10], trf[11]);
+                System.GC.KeepAlive(this);
+                return origin;
+            }
+        }
     }
 
     internal class ReferenceProxy : APIObjectProxy {

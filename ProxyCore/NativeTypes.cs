@@ -34,6 +34,20 @@ internal struct DiscardedObjectsHospice {
     }
 }
 
+/// <summary>A parameter value (the base of the typed parameter values).</summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
+[System.Runtime.CompilerServices.NativeCppClass]
+internal struct ParameterValue {
+    private long storage;
+}
+
+/// <summary>Options for walking the elements of a document (parts 027, 030, 032, 033).</summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
+[System.Runtime.CompilerServices.NativeCppClass]
+internal struct ElementIterationOptions {
+    private long storage;
+}
+
 /// <summary>An element id: one 64-bit value.</summary>
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 [System.Runtime.CompilerServices.NativeCppClass]
@@ -196,7 +210,7 @@ internal struct GFace {
     private long storage;
 }
 
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 96)]
 [System.Runtime.CompilerServices.NativeCppClass]
 internal struct Trf {
     private long storage;

@@ -81,7 +81,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -160,7 +160,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -183,7 +183,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -279,7 +279,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -315,7 +315,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -359,7 +359,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -401,7 +401,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -419,7 +419,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -437,7 +437,7 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam.Option == ManagedProxyToNativeOption.AllowNullForDefaultValue)
+			if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0L;
 				return;
@@ -1044,13 +1044,13 @@ internal partial class Module1
 		if (flag)
 		{
 			long num2 = (long)num;
-			// The handle value is passed to fsh as both arguments before guo runs on it, so fsh
+			// The handle value is passed to DestroyElements as both arguments before guo runs on it, so it
 			// always sees the block while it is still live. The slot is cleared only when it was
 			// non-zero; a zero slot is left untouched.
-			fsh(num2, num2);
+			DestroyElements(num2, num2);
 			// guo receives the value re-read from the slot, which still equals num because nothing
 			// has written to it since.
-			guo(*(long*)h);
+			guo((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}

@@ -9,23 +9,19 @@ using std;
 
 internal partial class Module1
 {
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern ReferenceableClass* giq(ProxyLink* link);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void* memmove(void* destination, void* source, UInt64 count);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern char* guh(AString* text);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void guo(void* memory);
 
@@ -259,7 +255,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedColorSettingsType(AnalysisDisplayStyleColorSettingsType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleColorSettingsTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleColorSettingsTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleColorSettingsTypeProxy)(*(int*)nativeObj);
     }
 
     /// <summary>
@@ -341,7 +337,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedMarkerType(AnalysisDisplayStyleMarkerType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTypeProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeMarkerType(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTypeProxy managedObj, AnalysisDisplayStyleMarkerType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -354,7 +350,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedMarkerTextLabelType(AnalysisDisplayStyleMarkerTextLabelType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTextLabelTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTextLabelTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTextLabelTypeProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeMarkerTextLabelType(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleMarkerTextLabelTypeProxy managedObj, AnalysisDisplayStyleMarkerTextLabelType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -372,7 +368,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedDiagramFenceType(AnalysisDisplayStyleDiagramFenceType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramFenceTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramFenceTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramFenceTypeProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeDiagramFenceType(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramFenceTypeProxy managedObj, AnalysisDisplayStyleDiagramFenceType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -385,7 +381,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedDiagramTextLabelType(AnalysisDisplayStyleDiagramTextLabelType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramTextLabelTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramTextLabelTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramTextLabelTypeProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeDiagramTextLabelType(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDiagramTextLabelTypeProxy managedObj, AnalysisDisplayStyleDiagramTextLabelType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -403,7 +399,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedVectorTextType(AnalysisDisplayStyleVectorTextType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorTextTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorTextTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorTextTypeProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeVectorTextType(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorTextTypeProxy managedObj, AnalysisDisplayStyleVectorTextType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -416,7 +412,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedVectorArrowheadScale(AnalysisDisplayStyleVectorArrowheadScale.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorArrowheadScaleProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorArrowheadScaleProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorArrowheadScaleProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeVectorArrowheadScale(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorArrowheadScaleProxy managedObj, AnalysisDisplayStyleVectorArrowheadScale.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -429,7 +425,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedVectorPosition(AnalysisDisplayStyleVectorPosition.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorPositionProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorPositionProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorPositionProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeVectorPosition(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorPositionProxy managedObj, AnalysisDisplayStyleVectorPosition.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -442,7 +438,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedVectorOrientation(AnalysisDisplayStyleVectorOrientation.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorOrientationProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorOrientationProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorOrientationProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeVectorOrientation(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleVectorOrientationProxy managedObj, AnalysisDisplayStyleVectorOrientation.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -460,7 +456,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedDeformedShapeTextLabelType(AnalysisDisplayStyleDeformedShapeTextLabelType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDeformedShapeTextLabelTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDeformedShapeTextLabelTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDeformedShapeTextLabelTypeProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativeDeformedShapeTextLabelType(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleDeformedShapeTextLabelTypeProxy managedObj, AnalysisDisplayStyleDeformedShapeTextLabelType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -703,7 +699,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedPathOfTravelRequestType(PathOfTravelCalculationRequestType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationRequestTypeProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationRequestTypeProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationRequestTypeProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToNativePathOfTravelRequestType(ref Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationRequestTypeProxy managedObj, PathOfTravelCalculationRequestType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -769,7 +765,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ToManagedPathOfTravelStatus(PathOfTravelCalculationStatus.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationStatusProxy managedObj)
     {
-        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationStatusProxy)*(int*)nativeObj;
+        managedObj = (Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationStatusProxy)(*(int*)nativeObj);
     }
 
     internal unsafe static void ToManagedPathOfTravel(PathOfTravel* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelProxy managedObj)

@@ -151,7 +151,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ElementIdToNative(Autodesk.Revit.Proxy.DB.ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_elementid tag) {
-        epd(managedObj, nativeObj, convParam);
+        ConvertElementIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void BoolToNative(ref bool managedObj, bool* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_implicit tag) {
@@ -259,11 +259,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe void StringToNative(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_astring tag) {
-        epa(managedObj, nativeObj, convParam);
+        ConvertStringToNative(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void AnalysisDisplayStyleFromNative(AnalysisDisplayStyle* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayStyleProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eou(nativeObj, ref managedObj);
+        ConvertDisplayStyleToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void DocumentPointerToNative(ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
@@ -275,31 +275,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe void AnalysisDisplayColorSettingsFromNative(AnalysisDisplayColorSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayColorSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        enu(nativeObj, ref managedObj);
+        ConvertColorSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisDisplayLegendSettingsFromNative(AnalysisDisplayLegendSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayLegendSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eol(nativeObj, ref managedObj);
+        ConvertLegendSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisDisplayColoredSurfaceSettingsFromNative(AnalysisDisplayColoredSurfaceSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayColoredSurfaceSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        enx(nativeObj, ref managedObj);
+        ConvertColoredSurfaceSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisDisplayMarkersAndTextSettingsFromNative(AnalysisDisplayMarkersAndTextSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayMarkersAndTextSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eoo(nativeObj, ref managedObj);
+        ConvertMarkersAndTextSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisDisplayDiagramSettingsFromNative(AnalysisDisplayDiagramSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayDiagramSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eod(nativeObj, ref managedObj);
+        ConvertDiagramSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisDisplayVectorSettingsFromNative(AnalysisDisplayVectorSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayVectorSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eow(nativeObj, ref managedObj);
+        ConvertVectorSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisDisplayDeformedShapeSettingsFromNative(AnalysisDisplayDeformedShapeSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayDeformedShapeSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eoa(nativeObj, ref managedObj);
+        ConvertDeformedShapeSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisResultSchemaToNative(ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisResultSchemaProxy managedObj, AnalysisResultSchema** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
@@ -313,15 +313,15 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ValueAtPointToNative(ref Autodesk.Revit.Proxy.DB.Analysis.ValueAtPointProxy managedObj, ValueAtPoint** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
-        erl(managedObj, nativeObj, convParam);
+        ConvertValueAtPointToNative(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void VectorAtPointToNative(ref Autodesk.Revit.Proxy.DB.Analysis.VectorAtPointProxy managedObj, VectorAtPoint** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
-        erm(managedObj, nativeObj, convParam);
+        ConvertVectorAtPointToNative(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void XYZToNative(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_xyz tag) {
-        eqy(managedObj, nativeObj, convParam);
+        ConvertXYZToNative(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void FieldValuesToNative(ref Autodesk.Revit.Proxy.DB.Analysis.FieldValuesProxy managedObj, FieldValues** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
@@ -329,7 +329,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void GuidFromNative(GUIDvalue* nativeObj, ref System.Guid managedObj, _api_proxytype_tag_guidvalue tag) {
-        ery(nativeObj, ref managedObj);
+        ConvertGuidToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void PathOfTravelCalculationServiceDataFromNative(PathOfTravelCalculationServiceData* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationServiceDataProxy managedObj, _api_proxytype_tag_refclass tag) {
@@ -353,11 +353,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe void GuidToNative(ref System.Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guidvalue tag) {
-        erz(ref managedObj, nativeObj, convParam);
+        ConvertGuidToNative(ref managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ExternalServiceIdToNative(ref Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guid tag) {
-        esa(managedObj, nativeObj, convParam);
+        ConvertExternalServiceIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void PathOfTravelCalculationServiceDataToNative(ref Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelCalculationServiceDataProxy managedObj, PathOfTravelCalculationServiceData** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
@@ -373,7 +373,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ViewFromNative(DBView* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewProxy managedObj, _api_proxytype_tag_refclass tag) {
-        etr(nativeObj, ref managedObj);
+        ConvertViewToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ViewToNative(ref Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
@@ -397,19 +397,19 @@ internal partial class Module1 {
     }
 
     internal static unsafe void PathOfTravelFromNative(PathOfTravel* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.PathOfTravelProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eud(nativeObj, ref managedObj);
+        ConvertPathOfTravelToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ElementFromNative(Element* nativeObj, ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj, _api_proxytype_tag_refclass tag) {
-        etz(nativeObj, ref managedObj);
+        ConvertElementToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void RouteAnalysisSettingsFromNative(RouteAnalysisSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.RouteAnalysisSettingsProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eul(nativeObj, ref managedObj);
+        ConvertRouteAnalysisSettingsToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void SpatialFieldManagerFromNative(SpatialFieldManager* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.SpatialFieldManagerProxy managedObj, _api_proxytype_tag_refclass tag) {
-        euq(nativeObj, ref managedObj);
+        ConvertSpatialFieldManagerToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ReferenceToNative(ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag) {
@@ -441,11 +441,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe void AnalysisDisplayLegendFromNative(AnalysisDisplayLegend* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayLegendProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eog(nativeObj, ref managedObj);
+        ConvertLegendToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe void AnalysisResultSchemaFromNative(AnalysisResultSchema* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisResultSchemaProxy managedObj, _api_proxytype_tag_refclass tag) {
-        eqh(nativeObj, ref managedObj);
+        ConvertAnalysisResultSchemaToManaged(nativeObj, ref managedObj);
     }
 
     internal static unsafe std.NativeBufferA* AsNodeBlock(std.NativeBufferA* _Arg) {
@@ -464,11 +464,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The buffer is reinterpreted as both view and storage for fsh, so the two layouts must keep
+    /// The buffer is reinterpreted as both view and storage for DestroySpatialElements, so the two layouts must keep
     /// sharing their start address.
     /// </summary>
     internal static unsafe void DestroyNodeRange(crs.NativeAllocatorB* h, std.NativeBufferB* p) {
-        fsh((std.NativeSpatialBufferView*)p, (NativeSpatialBuffer*)p);
+        DestroySpatialElements((std.NativeSpatialBufferView*)p, (NativeSpatialBuffer*)p);
     }
 
     internal static unsafe void DestroyNodeListAt(crs.NativeAllocatorA* h, std.NativeBufferA* p) {
@@ -491,7 +491,7 @@ internal partial class Module1 {
     /// bit 0 is examined.
     /// </summary>
     internal static unsafe void* DestroyNodeRangeAndFree(std.NativeBufferB* h, uint flags) {
-        fsh((std.NativeSpatialBufferView*)h, (NativeSpatialBuffer*)h);
+        DestroySpatialElements((std.NativeSpatialBufferView*)h, (NativeSpatialBuffer*)h);
         if ((flags & 1u) != 0u) {
             // The size given to delete must match the 16-byte element size used with gup when the
             // block was obtained.
@@ -520,7 +520,7 @@ internal partial class Module1 {
     /// DestroyNodeRangeAndFree with bit 0 set.
     /// </summary>
     internal static unsafe void ClearNodeRange(std.NativeBufferB* h) {
-        fsh((std.NativeSpatialBufferView*)h, (NativeSpatialBuffer*)h);
+        DestroySpatialElements((std.NativeSpatialBufferView*)h, (NativeSpatialBuffer*)h);
     }
 
     /// <summary>

@@ -38,7 +38,6 @@ internal unsafe partial class Module1 {
   [DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
   public static extern void* EncodePointer(void* _Ptr);
 
-  [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_cexit", SetLastError = true)]
   internal static extern void _cexit();

@@ -13,7 +13,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// A null reference with no conversion parameter leaves *nativeObj untouched. With kNullAllowed
+    /// A null reference with no conversion parameter leaves *nativeObj untouched. With AllowNull
     /// it writes null, and otherwise it throws with the argument name.
     /// </summary>
     internal unsafe static void MarshalReferenceToConstPick(Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam) {
@@ -23,7 +23,7 @@ internal partial class Module1 {
             {
                 return ;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.kNullAllowed)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return ;
@@ -43,7 +43,7 @@ internal partial class Module1 {
             {
                 return ;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.kNullAllowed)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return ;
@@ -71,7 +71,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// A null view with no parameter leaves *nativeObj unchanged, kNullAllowed writes null, and
+    /// A null view with no parameter leaves *nativeObj unchanged, AllowNull writes null, and
     /// anything else throws.
     /// </summary>
     internal unsafe static void MarshalViewToNativeDBView(Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam) {
@@ -81,7 +81,7 @@ internal partial class Module1 {
             {
                 return ;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.kNullAllowed)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return ;
@@ -106,7 +106,7 @@ internal partial class Module1 {
             {
                 return ;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.kNullAllowed)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return ;
@@ -810,7 +810,7 @@ internal partial class Module1 {
         MarshalViewToNativeDBView(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void XyzToNative(ref Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XyzPoint* nativeObj, ManagedProxyToNativeParameter convParam) {
+    internal unsafe static void XyzToNative(ref Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam) {
         MarshalXyzToNative(managedObj, nativeObj, convParam);
     }
 

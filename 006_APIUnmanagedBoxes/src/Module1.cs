@@ -327,7 +327,7 @@ internal partial class Module1
 
     /// <summary>
     /// A null managed object with no convParam returns without writing, so *nativeObj keeps
-    /// whatever value it had before. With NULL_OR_EMPTY, a null is written. Any other option throws
+    /// whatever value it had before. With AllowNull, a null is written. Any other option throws
     /// ArgumentNullExceptionProxy.
     /// </summary>
     unsafe internal static void ManagedToNativeBuildingEnvelopeOptions(BuildingEnvelopeAnalyzerOptionsProxy managedObj, BuildingEnvelopeAnalyzerOptions** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -338,7 +338,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.NULL_OR_EMPTY)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -350,7 +350,7 @@ internal partial class Module1
 
     /// <summary>
     /// The null handling here is the same as in ManagedToNativeBuildingEnvelopeOptions: no
-    /// convParam leaves *nativeObj untouched, NULL_OR_EMPTY writes null, and anything else throws.
+    /// convParam leaves *nativeObj untouched, AllowNull writes null, and anything else throws.
     /// </summary>
     unsafe internal static void ManagedToNativeDocument(DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
     {
@@ -360,7 +360,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.NULL_OR_EMPTY)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -475,7 +475,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.NULL_OR_EMPTY)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -519,7 +519,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.NULL_OR_EMPTY)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -709,12 +709,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The target is zeroed before flj runs, so flj never sees leftover contents in a.
+    /// The target is zeroed before AssignNativeHandle runs, so it never sees leftover contents in a.
     /// </summary>
     unsafe internal static NativeHandle* InitializeFromOther(NativeHandle* a, NativeHandle* other)
     {
         *(long*)a = 0L;
-        flj(a, other);
+        AssignNativeHandle(a, other);
         return a;
     }
 
@@ -1086,17 +1086,17 @@ internal partial class Module1
 
     unsafe internal static void ReadNativeTime(ATime* nativeObj, ref DateTime managedObj)
     {
-        fgs(nativeObj, ref managedObj);
+        NativeToManagedTime(nativeObj, ref managedObj);
     }
 
     unsafe internal static void WriteNativeString(ref string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        fgr(managedObj, nativeObj, convParam);
+        ManagedToNativeString(managedObj, nativeObj, convParam);
     }
 
     unsafe internal static void ReadViewSystemsAnalysisReport(DBViewSystemsAnalysisReport* nativeObj, ref ViewSystemsAnalysisReportProxy managedObj)
     {
-        fhr(nativeObj, ref managedObj);
+        NativeToManagedViewReport(nativeObj, ref managedObj);
     }
 
     unsafe internal static void WriteSystemsAnalysisOptionsRef(ref SystemsAnalysisOptionsProxy managedObj, SystemsAnalysisOptions** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1106,7 +1106,7 @@ internal partial class Module1
 
     unsafe internal static void WriteElementIdRef(ref ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        fht(managedObj, nativeObj, convParam);
+        ManagedToNativeElementId(managedObj, nativeObj, convParam);
     }
 
     unsafe internal static void ReadElementIdRef(ElementId* nativeObj, ref ElementIdProxy managedObj)

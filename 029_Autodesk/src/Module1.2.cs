@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.ExternalService;
-using Autodesk.Revit.Proxy.DB.ForgeDM;
 
 #pragma warning disable 1591
 

@@ -19,7 +19,7 @@ internal sealed partial class Module1
 		{
 			if ((object)convParam != null)
 			{
-				if (convParam.Option == Autodesk.Revit.Proxy.ManagedProxyToNativeOption.InputNullAsDefault)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 				}
@@ -64,7 +64,7 @@ internal sealed partial class Module1
 		{
 			if ((object)convParam != null)
 			{
-				if (convParam.Option == Autodesk.Revit.Proxy.ManagedProxyToNativeOption.InputNullAsDefault)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 				}
@@ -137,7 +137,7 @@ internal sealed partial class Module1
 		{
 			if ((object)convParam != null)
 			{
-				if (convParam.Option == Autodesk.Revit.Proxy.ManagedProxyToNativeOption.InputNullAsDefault)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 				}
@@ -159,7 +159,7 @@ internal sealed partial class Module1
 		{
 			if ((object)convParam != null)
 			{
-				if (convParam.Option == Autodesk.Revit.Proxy.ManagedProxyToNativeOption.InputNullAsDefault)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 				}
@@ -271,7 +271,7 @@ internal sealed partial class Module1
 		{
 			if ((object)convParam != null)
 			{
-				if (convParam.Option == Autodesk.Revit.Proxy.ManagedProxyToNativeOption.InputNullAsDefault)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 				}
@@ -751,7 +751,7 @@ internal sealed partial class Module1
 
 	internal static unsafe CloudProjectInfo* GetCloudProjectInfoFromLink(ProxyLinkHandle* h)
 	{
-		return (CloudProjectInfo*)lmd((ProxyLink*)h);
+		return (CloudProjectInfo*)GetAssociatedObject((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -760,8 +760,8 @@ internal sealed partial class Module1
 	/// </summary>
 	internal static unsafe ProxyLinkHandle* SetCloudProjectInfoOnLink(ProxyLinkHandle* h, CloudProjectInfo* ptr)
 	{
-		ReferenceableClass* parameter = ((ptr != null) ? lmh((ReferenceableClass*)ptr) : null);
-		lmi((ProxyLink*)h, parameter);
+		ReferenceableClass* parameter = ((ptr != null) ? GetReferenceableBase((ReferenceableClass*)ptr) : null);
+		CreateWeakProxyLink((ProxyLink*)h, parameter);
 		return h;
 	}
 
@@ -781,25 +781,25 @@ internal sealed partial class Module1
 
 	internal static unsafe TranslationUtility* GetTranslationUtilityFromLink(TranslationUtilityLinkHandle* h)
 	{
-		return (TranslationUtility*)lmd((ProxyLink*)h);
+		return (TranslationUtility*)GetAssociatedObject((ProxyLink*)h);
 	}
 
 	internal static unsafe TranslationUtilityLinkHandle* SetTranslationUtilityOnLink(TranslationUtilityLinkHandle* h, TranslationUtility* ptr)
 	{
-		ReferenceableClass* parameter = ((ptr != null) ? lmh((ReferenceableClass*)ptr) : null);
-		lmi((ProxyLink*)h, parameter);
+		ReferenceableClass* parameter = ((ptr != null) ? GetReferenceableBase((ReferenceableClass*)ptr) : null);
+		CreateWeakProxyLink((ProxyLink*)h, parameter);
 		return h;
 	}
 
-	internal static unsafe EntitlementExternalServiceUtils* GetEntitlementUtilsFromLink(EntitlementUtilsLinkHandle* h)
+	internal static unsafe EntitlementExternalServiceUtils* GetEntitlementUtilsFromLink(EntitlementExternalServiceUtilsWeakPointer* h)
 	{
-		return (EntitlementExternalServiceUtils*)lmd((ProxyLink*)h);
+		return (EntitlementExternalServiceUtils*)GetAssociatedObject((ProxyLink*)h);
 	}
 
-	internal static unsafe EntitlementUtilsLinkHandle* SetEntitlementUtilsOnLink(EntitlementUtilsLinkHandle* h, EntitlementExternalServiceUtils* ptr)
+	internal static unsafe EntitlementExternalServiceUtilsWeakPointer* SetEntitlementUtilsOnLink(EntitlementExternalServiceUtilsWeakPointer* h, EntitlementExternalServiceUtils* ptr)
 	{
-		ReferenceableClass* parameter = ((ptr != null) ? lmh((ReferenceableClass*)ptr) : null);
-		lmi((ProxyLink*)h, parameter);
+		ReferenceableClass* parameter = ((ptr != null) ? GetReferenceableBase((ReferenceableClass*)ptr) : null);
+		CreateWeakProxyLink((ProxyLink*)h, parameter);
 		return h;
 	}
 
@@ -809,13 +809,13 @@ internal sealed partial class Module1
 
 	internal static unsafe ProjectParameterAccess* GetProjectParameterAccessFromLink(NativeWeakPointer* h)
 	{
-		return (ProjectParameterAccess*)lmd((ProxyLink*)h);
+		return (ProjectParameterAccess*)GetAssociatedObject((ProxyLink*)h);
 	}
 
 	internal static unsafe NativeWeakPointer* SetProjectParameterAccessOnLink(NativeWeakPointer* h, ProjectParameterAccess* ptr)
 	{
-		ReferenceableClass* parameter = ((ptr != null) ? lmh((ReferenceableClass*)ptr) : null);
-		lmi((ProxyLink*)h, parameter);
+		ReferenceableClass* parameter = ((ptr != null) ? GetReferenceableBase((ReferenceableClass*)ptr) : null);
+		CreateWeakProxyLink((ProxyLink*)h, parameter);
 		return h;
 	}
 
@@ -858,15 +858,15 @@ internal sealed partial class Module1
 		return h;
 	}
 
-	internal static unsafe FilteredWorksetCollector* GetWorksetCollectorFromLink(WorksetCollectorLinkHandle* h)
+	internal static unsafe FilteredWorksetCollector* GetWorksetCollectorFromLink(FilteredWorksetCollectorWeakPointer* h)
 	{
-		return (FilteredWorksetCollector*)lmd((ProxyLink*)h);
+		return (FilteredWorksetCollector*)GetAssociatedObject((ProxyLink*)h);
 	}
 
-	internal static unsafe WorksetCollectorLinkHandle* SetWorksetCollectorOnLink(WorksetCollectorLinkHandle* h, FilteredWorksetCollector* ptr)
+	internal static unsafe FilteredWorksetCollectorWeakPointer* SetWorksetCollectorOnLink(FilteredWorksetCollectorWeakPointer* h, FilteredWorksetCollector* ptr)
 	{
-		ReferenceableClass* parameter = ((ptr != null) ? lmh((ReferenceableClass*)ptr) : null);
-		lmi((ProxyLink*)h, parameter);
+		ReferenceableClass* parameter = ((ptr != null) ? GetReferenceableBase((ReferenceableClass*)ptr) : null);
+		CreateWeakProxyLink((ProxyLink*)h, parameter);
 		return h;
 	}
 
@@ -900,7 +900,7 @@ internal sealed partial class Module1
 		return (void*)h;
 	}
 
-	internal static unsafe void* DestroyLinkYx(GenericLinkHandle* h, uint A_0)
+	internal static unsafe void* DestroyLinkYx(WorksetFilterWeakPointer* h, uint A_0)
 	{
 		lrf((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
@@ -910,7 +910,7 @@ internal sealed partial class Module1
 		return (void*)h;
 	}
 
-	internal static unsafe void* DestroyWorksetCollectorLink(WorksetCollectorLinkHandle* h, uint A_0)
+	internal static unsafe void* DestroyWorksetCollectorLink(FilteredWorksetCollectorWeakPointer* h, uint A_0)
 	{
 		lrf((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
@@ -920,7 +920,7 @@ internal sealed partial class Module1
 		return (void*)h;
 	}
 
-	internal static unsafe void* DestroyEntitlementUtilsLink(EntitlementUtilsLinkHandle* h, uint A_0)
+	internal static unsafe void* DestroyEntitlementUtilsLink(EntitlementExternalServiceUtilsWeakPointer* h, uint A_0)
 	{
 		lrf((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
@@ -955,12 +955,12 @@ internal sealed partial class Module1
 		lrf((ProxyLink*)h);
 	}
 
-	internal static unsafe void ReleaseLinkYx(GenericLinkHandle* h)
+	internal static unsafe void ReleaseLinkYx(WorksetFilterWeakPointer* h)
 	{
 		lrf((ProxyLink*)h);
 	}
 
-	internal static unsafe void ReleaseEntitlementUtilsLink(EntitlementUtilsLinkHandle* h)
+	internal static unsafe void ReleaseEntitlementUtilsLink(EntitlementExternalServiceUtilsWeakPointer* h)
 	{
 		lrf((ProxyLink*)h);
 	}
@@ -1090,12 +1090,12 @@ internal sealed partial class Module1
 
 	internal static unsafe FirstLinkedObject* GetAfeFromLink(FirstLinkHandle* h)
 	{
-		return (FirstLinkedObject*)lmd((ProxyLink*)h);
+		return (FirstLinkedObject*)GetAssociatedObject((ProxyLink*)h);
 	}
 
 	internal static unsafe SecondLinkedObject* GetAffFromLink(SecondLinkHandle* h)
 	{
-		return (SecondLinkedObject*)lmd((ProxyLink*)h);
+		return (SecondLinkedObject*)GetAssociatedObject((ProxyLink*)h);
 	}
 
 	internal static unsafe crs.FilterAllocator* AsFilterHandle(crs.FilterElementVector* h)
@@ -1132,22 +1132,22 @@ internal sealed partial class Module1
 	{
 		// The managed string is copied out of the pointer that lri returns, so later changes to
 		// the native AString do not affect it.
-		managedObj = new string(lri(nativeObj));
+		managedObj = new string(GetAStringChars(nativeObj));
 	}
 
 	internal static unsafe void StringToAString(ref string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		jsy(managedObj, nativeObj, convParam);
+		UnwrapString(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void GuidValueToGuid(GUIDvalue* nativeObj, ref Guid managedObj)
 	{
-		jsz(nativeObj, ref managedObj);
+		GuidFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void GuidToGuidValue(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		jta(ref managedObj, nativeObj, convParam);
+		UnwrapGuid(ref managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void IntFromNative(int* nativeObj, ref int managedObj)
@@ -1165,7 +1165,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void DocumentToNative(ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		jtp(managedObj, nativeObj, convParam);
+		UnwrapDocument(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void BoolToNative(ref bool managedObj, bool* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1181,12 +1181,12 @@ internal sealed partial class Module1
 
 	internal static unsafe void EntitlementServerFromNative(IEntitlementExternalServer* nativeObj, ref Autodesk.Revit.Proxy.DB.IEntitlementExternalServerBase managedObj)
 	{
-		jtt(nativeObj, ref managedObj);
+		WrapEntitlementServer(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void CloudModelUIServerFromNative(ICloudModelUIServer* nativeObj, ref Autodesk.Revit.Proxy.DB.ICloudModelUIServerBase managedObj)
 	{
-		jtr(nativeObj, ref managedObj);
+		WrapCloudModelUIServer(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void EntitlementServerToNative(ref Autodesk.Revit.Proxy.DB.IEntitlementExternalServerBase managedObj, EntitlementServerSlot* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1204,17 +1204,17 @@ internal sealed partial class Module1
 
 	internal static unsafe void PartitionIdToWorksetId(PartitionId* nativeObj, ref Autodesk.Revit.Proxy.DB.WorksetIdProxy managedObj)
 	{
-		managedObj = new Autodesk.Revit.Proxy.DB.WorksetIdProxy(lks(nativeObj));
+		managedObj = new Autodesk.Revit.Proxy.DB.WorksetIdProxy(GetPartitionIdValue(nativeObj));
 	}
 
 	internal static unsafe void PartitionToWorkset(PartitionInterface* nativeObj, ref Autodesk.Revit.Proxy.DB.WorksetProxy managedObj)
 	{
-		jug(nativeObj, ref managedObj);
+		WrapWorkset(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void WorksetFilterToNative(ref Autodesk.Revit.Proxy.DB.WorksetFilterProxy managedObj, WorksetFilter** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		juh(managedObj, nativeObj, convParam);
+		UnwrapWorksetFilter(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void FilteredWorksetCollectorFromNative(FilteredWorksetCollector* nativeObj, ref Autodesk.Revit.Proxy.DB.FilteredWorksetCollectorProxy managedObj)

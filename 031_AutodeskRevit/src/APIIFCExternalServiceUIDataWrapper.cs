@@ -36,6 +36,12 @@ namespace Autodesk.Revit
 		}
 
 		//-----------------------------------------------------------------------------
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
+		}
+
 		private unsafe void deleteWeakPointer()
 		{
 			try

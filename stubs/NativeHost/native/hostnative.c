@@ -20,3 +20,8 @@ static const uint16_t *string_chars(void *text) {
     const uint16_t *chars = text != NULL ? *(const uint16_t **)text : NULL;
     return chars != NULL ? chars : empty_chars;
 }
+
+/* 003: proxy link target (giq) */ void *giq(void *link) { return link_target(link); }
+/* 003: native string characters (guh) */ const uint16_t *guh(void *text) { return string_chars(text); }
+/* 003: free (guo) */ void guo(void *memory) { free(memory); }
+/* 005: sized native delete (delete); the one-argument declaration shares it and leaves the size unread */ void delete(void *memory, uint64_t size) { free(memory); }

@@ -29,10 +29,16 @@ namespace Autodesk.Revit
         /// Both the link and the target it resolves to are validated, so a disposed handle or an
         /// expired target fails here rather than yielding a dangling pointer.
         /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+            return getValidPtr() != null;
+        }
+
         unsafe internal EntitlementExternalServiceUtils* getValidPtr()
         {
             Module1.validateManagedInstance(m_weakPtr);
-            EntitlementExternalServiceUtils* ptr = (EntitlementExternalServiceUtils*)Module1.lmd((ProxyLink*)m_weakPtr);
+            EntitlementExternalServiceUtils* ptr = (EntitlementExternalServiceUtils*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(ptr);
             GC.KeepAlive(this);
             return ptr;
@@ -110,9 +116,9 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.lkq(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
-                else if (Module1.lre() != null)
+                else if (Module1.GetCurrentTls() != null)
                 {
-                    DiscardedObjectsHospice* ptr4 = Module1.lki(Module1.lre());
+                    DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
                     Module1.kgl(ptr4, ptr);
                 }

@@ -45,8 +45,8 @@ namespace Autodesk.Revit
             {
                 if (link != null)
                 {
-                    ReferenceableClass* target = (pObject != null) ? Module1.lmh((ReferenceableClass*)pObject) : null;
-                    Module1.lmi((ProxyLink*)link, target);
+                    ReferenceableClass* target = (pObject != null) ? Module1.GetReferenceableBase((ReferenceableClass*)pObject) : null;
+                    Module1.CreateWeakProxyLink((ProxyLink*)link, target);
                     created = link;
                 }
                 else
@@ -74,10 +74,16 @@ namespace Autodesk.Revit
         /// Throws when the handle is disposed or the target is gone, so callers never receive a
         /// dangling pointer.
         /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+            return getValidPtr() != null;
+        }
+
         unsafe internal FilteredWorksetCollector* getValidPtr()
         {
             Module1.validateManagedInstance(m_weakPtr);
-            FilteredWorksetCollector* ptr = (FilteredWorksetCollector*)Module1.lmd((ProxyLink*)m_weakPtr);
+            FilteredWorksetCollector* ptr = (FilteredWorksetCollector*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(ptr);
             GC.KeepAlive(this);
             return ptr;
@@ -122,6 +128,34 @@ namespace Autodesk.Revit
     internal class WorksetFilterWeakHandle : IDisposable
     {
         unsafe private WorksetFilterWeakPointer* m_weakPtr;
+
+        /// <summary>
+        /// Any previous link is destroyed first; a null pObject still creates a link, one with no
+        /// target.
+        /// </summary>
+        unsafe internal void assign(WorksetFilter* pObject)
+        {
+            deleteWeakPointer();
+            WorksetFilterWeakPointer* link = (WorksetFilterWeakPointer*)Module1.@new(8uL);
+            Module1.CreateWeakProxyLink((ProxyLink*)link, (pObject != null) ? Module1.GetReferenceableBase((ReferenceableClass*)pObject) : null);
+            m_weakPtr = link;
+            GC.KeepAlive(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+            return getValidPtr() != null;
+        }
+
+        unsafe internal WorksetFilter* getValidPtr()
+        {
+            Module1.validateManagedInstance(m_weakPtr);
+            WorksetFilter* ptr = (WorksetFilter*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
+            Module1.validateNativeInstance(ptr);
+            GC.KeepAlive(this);
+            return ptr;
+        }
 
         private void Destroy()
         {
@@ -210,9 +244,9 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.lkx(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
-                else if (Module1.lre() != null)
+                else if (Module1.GetCurrentTls() != null)
                 {
-                    DiscardedObjectsHospice* ptr4 = Module1.lki(Module1.lre());
+                    DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
                     Module1.kgr(ptr4, ptr);
                 }
@@ -311,9 +345,9 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.lky(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
-                else if (Module1.lre() != null)
+                else if (Module1.GetCurrentTls() != null)
                 {
-                    DiscardedObjectsHospice* ptr4 = Module1.lki(Module1.lre());
+                    DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
                     Module1.kgt(ptr4, ptr);
                 }
@@ -375,6 +409,20 @@ namespace Autodesk.Revit.Proxy.DB
         unsafe protected FilteredWorksetCollector* m_pOwnedObject;
         protected readonly Autodesk.Revit.FilteredWorksetCollectorWeakHandle m_wpRefObject;
 
+        unsafe internal FilteredWorksetCollectorProxy(FilteredWorksetCollector* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new Autodesk.Revit.FilteredWorksetCollectorWeakHandle();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
         private void Destroy()
         {
             ReleaseUnmanagedResources(true);
@@ -401,9 +449,9 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.lpv(ptr3);
                     Module1.delete(ptr3, 56uL);
                 }
-                else if (Module1.lre() != null)
+                else if (Module1.GetCurrentTls() != null)
                 {
-                    DiscardedObjectsHospice* ptr4 = Module1.lki(Module1.lre());
+                    DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
                     Module1.kgv(ptr4, ptr);
                 }
@@ -485,6 +533,52 @@ namespace Autodesk.Revit.Proxy.DB
     {
         unsafe protected WorksetFilter* m_pOwnedObject;
         protected readonly Autodesk.Revit.WorksetFilterWeakHandle m_wpRefObject;
+
+        unsafe internal WorksetFilterProxy(WorksetFilter* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new Autodesk.Revit.WorksetFilterWeakHandle();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
+        unsafe internal WorksetFilterProxy(WorksetFilter* @object)
+            : this(@object, false)
+        {
+        }
+
+        /// <summary>
+        /// Same release rule as the other owned proxies: delete when disposing, hospice or direct
+        /// delete when finalizing, then clear the field.
+        /// </summary>
+        unsafe internal virtual void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            WorksetFilter* ptr = m_pOwnedObject;
+            if (ptr != null)
+            {
+                if (disposing)
+                {
+                    Module1.DestroyWorksetFilter(ptr);
+                    Module1.delete(ptr, 16uL);
+                }
+                else if (Module1.GetCurrentTls() != null)
+                {
+                    Module1.DiscardWorksetFilter(Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls()), ptr);
+                }
+                else if (Module1.HasPendingWork())
+                {
+                    Module1.DestroyWorksetFilter(ptr);
+                    Module1.delete(ptr, 16uL);
+                }
+                m_pOwnedObject = null;
+            }
+        }
 
         private void Destroy()
         {

@@ -68,6 +68,12 @@ namespace Autodesk.Revit
       GC.KeepAlive((object) this);
     }
 
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe bool isValid()
+    {
+        return getValidPtr() != null;
+    }
+
     internal unsafe CloudProjectInfo* getValidPtr()
     {
       Module1.validateManagedInstance((void*) this.m_weakPtr);

@@ -25,6 +25,12 @@ namespace Autodesk.Revit
     /// Validates both the link and the target it resolves to, so a dead or expired target fails
     /// here instead of being returned.
     /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe bool isValid()
+    {
+        return getValidPtr() != null;
+    }
+
     internal unsafe TranslationUtility* getValidPtr()
     {
       Module1.validateManagedInstance((void*) this.m_weakPtr);

@@ -11,12 +11,30 @@ namespace Autodesk.Revit
     {
         unsafe private NativeWeakPointer* m_weakPtr;
 
+        /// <summary>
+        /// Replaces any existing link; a null pObject still creates a link, one with no target.
+        /// </summary>
+        internal unsafe void assign(ProjectParameterAccess* pObject)
+        {
+            deleteWeakPointer();
+            NativeWeakPointer* link = (NativeWeakPointer*)Module1.@new(8UL);
+            Module1.CreateWeakProxyLink((ProxyLink*)link, (pObject != null) ? Module1.GetReferenceableBase((ReferenceableClass*)pObject) : null);
+            m_weakPtr = link;
+            global::System.GC.KeepAlive(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+            return getValidPtr() != null;
+        }
+
         internal unsafe ProjectParameterAccess* getValidPtr()
         {
             // Both the holder and the object the link resolves to are validated before the pointer
             // is returned.
             Module1.validateManagedInstance((void*)m_weakPtr);
-            ProjectParameterAccess* ptrVal = (ProjectParameterAccess*)Module1.lmd((ProxyLink*)m_weakPtr);
+            ProjectParameterAccess* ptrVal = (ProjectParameterAccess*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)ptrVal);
             global::System.GC.KeepAlive(this);
             return ptrVal;

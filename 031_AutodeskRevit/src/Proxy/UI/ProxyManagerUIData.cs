@@ -267,6 +267,12 @@ internal partial class PlugInManagerUIWeakPointer : IDisposable
 		GC.KeepAlive(this);
 	}
 
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe bool isValid()
+	{
+		return getValidPtr() != null;
+	}
+
 	private unsafe void deleteWeakPointer()
 	{
 		try
@@ -516,6 +522,12 @@ internal partial class RevisionsOnSheetUIWeakPointer : IDisposable
 		Dispose(false);
 	}
 
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe bool isValid()
+	{
+		return getValidPtr() != null;
+	}
+
 	private unsafe void deleteWeakPointer()
 	{
 		try
@@ -756,6 +768,12 @@ internal partial class SiteLinkerUIWeakPointer : IDisposable
 		Dispose(false);
 	}
 
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe bool isValid()
+	{
+		return getValidPtr() != null;
+	}
+
 	private unsafe void deleteWeakPointer()
 	{
 		try
@@ -991,6 +1009,12 @@ internal partial class ViewSheetSetUIWeakPointer : IDisposable
 		Dispose(false);
 	}
 
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe bool isValid()
+	{
+		return getValidPtr() != null;
+	}
+
 	private unsafe void deleteWeakPointer()
 	{
 		try
@@ -1167,6 +1191,12 @@ internal class MacroManagerUIWeakPointer : IDisposable
 	~MacroManagerUIWeakPointer()
 	{
 		Dispose(false);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe bool isValid()
+	{
+		return getValidPtr() != null;
 	}
 
 	private unsafe void deleteWeakPointer()

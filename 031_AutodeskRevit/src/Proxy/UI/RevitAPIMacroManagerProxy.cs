@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Autodesk.Internal;
-using Autodesk.Revit.Exceptions;
-using Autodesk.Revit.Interop;
-using Autodesk.Revit.Invocation;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB.Events;
 using Autodesk.Revit.Proxy.Exceptions;
@@ -192,6 +188,33 @@ namespace Autodesk.Revit
 		~ModScopeWeakRef()
 		{
 			deleteWeakPointer();
+		}
+
+		/// <summary>
+		/// Drops any earlier link first; a null target still gets a link, one that links to nothing.
+		/// </summary>
+		internal unsafe void assign(ModScope* pObject)
+		{
+			deleteWeakPointer();
+			ModScopeNative* link = (ModScopeNative*)Module1.@new(8ul);
+			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			m_weakPtr = link;
+			GC.KeepAlive(this);
+		}
+
+		internal unsafe ModScope* getValidPtr()
+		{
+			Module1.validateManagedInstance(m_weakPtr);
+			ModScope* nativePointer = (ModScope*)Module1.GetReferenceableFromProxy((ProxyLink*)m_weakPtr);
+			Module1.validateNativeInstance(nativePointer);
+			GC.KeepAlive(this);
+			return nativePointer;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
 		}
 
 		private unsafe void deleteWeakPointer()

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Autodesk.Internal;
-using Autodesk.Revit.Exceptions;
-using Autodesk.Revit.Interop;
-using Autodesk.Revit.Invocation;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit.Proxy.UI;
@@ -230,6 +226,12 @@ namespace Autodesk.Revit
 			Module1.validateNativeInstance(nativePointer);
 			GC.KeepAlive(this);
 			return nativePointer;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
 		}
 
 		private unsafe void deleteWeakPointer()

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Autodesk.Internal;
-using Autodesk.Revit.Exceptions;
-using Autodesk.Revit.Interop;
-using Autodesk.Revit.Invocation;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit.Proxy.UI;

@@ -14,6 +14,16 @@ namespace Autodesk.Revit.Proxy
     protected readonly CloudProjectInfoWeakRef m_wpRefObject;
     protected unsafe CloudProjectInfo* m_pOwnedObject;
 
+    internal unsafe CloudProjectInfoProxy(CloudProjectInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      this.m_wpRefObject = new CloudProjectInfoWeakRef();
+      if (owned)
+        this.m_pOwnedObject = @object;
+      else
+        this.m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
+
     private void DestroyInstance()
     {
       this.ReleaseUnmanagedResources(true);

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Autodesk.Internal;
-using Autodesk.Revit.Exceptions;
-using Autodesk.Revit.Interop;
-using Autodesk.Revit.Invocation;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB.Events;
 using Autodesk.Revit.Proxy.Exceptions;
@@ -22,6 +18,20 @@ namespace Autodesk.Revit.Proxy.UI.Selection
 		protected readonly ModScopeWeakRef m_wpRefObject;
 
 		protected unsafe ModScope* m_pOwnedObject;
+
+		internal unsafe SelectionProxy(ModScope* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new ModScopeWeakRef();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
 
 		~SelectionProxy()
 		{
@@ -155,6 +165,12 @@ namespace Autodesk.Revit
 			Module1.validateNativeInstance(nativePointer);
 			GC.KeepAlive(this);
 			return nativePointer;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
 		}
 
 		private unsafe void deleteWeakPointer()
@@ -363,6 +379,21 @@ namespace Autodesk.Revit
 			deleteWeakPointer();
 		}
 
+		internal unsafe SelectionUIOptions* getValidPtr()
+		{
+			Module1.validateManagedInstance(m_weakPtr);
+			SelectionUIOptions* nativePointer = (SelectionUIOptions*)Module1.GetReferenceableFromProxy((ProxyLink*)m_weakPtr);
+			Module1.validateNativeInstance(nativePointer);
+			GC.KeepAlive(this);
+			return nativePointer;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
+		}
+
 		private unsafe void deleteWeakPointer()
 		{
 			try
@@ -518,6 +549,21 @@ namespace Autodesk.Revit
 		~ThinLinesOptionsWeakRef()
 		{
 			deleteWeakPointer();
+		}
+
+		internal unsafe ThinLinesOptions* getValidPtr()
+		{
+			Module1.validateManagedInstance(m_weakPtr);
+			ThinLinesOptions* nativePointer = (ThinLinesOptions*)Module1.GetReferenceableFromProxy((ProxyLink*)m_weakPtr);
+			Module1.validateNativeInstance(nativePointer);
+			GC.KeepAlive(this);
+			return nativePointer;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
 		}
 
 		private unsafe void deleteWeakPointer()

@@ -12,6 +12,12 @@ namespace Autodesk.Revit.Proxy.DB
   {
     protected unsafe AccountDownloadResult* m_pOwnedObject;
 
+    /// <summary>Takes over a native object handed out by the native side.</summary>
+    internal unsafe AccountDownloadResultProxy(AccountDownloadResult* @object)
+    {
+        m_pOwnedObject = @object;
+    }
+
     internal unsafe AccountDownloadResultProxy(string name)
     {
       this.m_pOwnedObject = Module1.CreateAccountDownloadResult(name);
@@ -44,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB
         if (disposing)
         {
           AccountDownloadResult* accountDownloadResultPtr = pOwnedObject;
-          Module1.DestroyAccountDownloadResult(accountDownloadResultPtr);
+          Module1.lln(accountDownloadResultPtr);
           // The size 24 has to match the native allocation of AccountDownloadResult.
           Module1.delete((void*) accountDownloadResultPtr, 24UL);
         }
@@ -60,7 +66,7 @@ namespace Autodesk.Revit.Proxy.DB
           AccountDownloadResult* accountDownloadResultPtr = pOwnedObject;
           if (accountDownloadResultPtr != null)
           {
-            Module1.DestroyAccountDownloadResult(accountDownloadResultPtr);
+            Module1.lln(accountDownloadResultPtr);
             Module1.delete((void*) accountDownloadResultPtr, 24UL);
           }
         }

@@ -12,6 +12,12 @@ namespace Autodesk.Revit.Proxy.DB
   {
     protected unsafe BindingsDownloadResult* m_pOwnedObject;
 
+    /// <summary>Takes over a native object handed out by the native side.</summary>
+    internal unsafe BindingsDownloadResultProxy(BindingsDownloadResult* @object)
+    {
+        m_pOwnedObject = @object;
+    }
+
     internal unsafe BindingsDownloadResultProxy(ParameterDownloadOptionsProxy bindings)
     {
       this.m_pOwnedObject = Module1.CreateBindingsDownloadResult(bindings);
@@ -44,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB
         if (disposing)
         {
           BindingsDownloadResult* downloadResultPtr = pOwnedObject;
-          Module1.DestroyBindingsDownloadResult(downloadResultPtr);
+          Module1.lll(downloadResultPtr);
           // The size 40 has to match the native allocation of BindingsDownloadResult.
           Module1.delete((void*) downloadResultPtr, 40UL);
         }
@@ -60,7 +66,7 @@ namespace Autodesk.Revit.Proxy.DB
           BindingsDownloadResult* downloadResultPtr = pOwnedObject;
           if (downloadResultPtr != null)
           {
-            Module1.DestroyBindingsDownloadResult(downloadResultPtr);
+            Module1.lll(downloadResultPtr);
             Module1.delete((void*) downloadResultPtr, 40UL);
           }
         }

@@ -12,7 +12,13 @@ namespace Autodesk.Revit.Proxy.DB
     {
         unsafe protected global::ParameterDownloadOptions* m_pOwnedObject;
 
-        internal unsafe ParameterDownloadOptionsProxy(ISet<Autodesk.Revit.Proxy.DB.ApplicationAccess.ElementIdProxy> categories, [MarshalAs(UnmanagedType.U1)] bool isInstance, [MarshalAs(UnmanagedType.U1)] bool visible, Autodesk.Revit.Proxy.DB.ApplicationAccess.ForgeTypeIdProxy groupTypeId)
+        /// <summary>Takes over a native object handed out by the native side.</summary>
+        internal unsafe ParameterDownloadOptionsProxy(global::ParameterDownloadOptions* @object)
+        {
+            m_pOwnedObject = @object;
+        }
+
+        internal unsafe ParameterDownloadOptionsProxy(ISet<Autodesk.Revit.Proxy.DB.ElementIdProxy> categories, [MarshalAs(UnmanagedType.U1)] bool isInstance, [MarshalAs(UnmanagedType.U1)] bool visible, Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy groupTypeId)
         {
             m_pOwnedObject = global::Module1.kad(categories, isInstance, visible, groupTypeId);
             // Keeps this proxy reachable until the native pointer is stored, so a finalizer cannot
@@ -40,8 +46,8 @@ namespace Autodesk.Revit.Proxy.DB
                     // The 24 passed here must match the size given on the finalizer path below.
                     global::Module1.delete(native, 24UL);
                 } else {
-                    if (global::Module1.lre() != null) {
-                        global::DiscardedObjectsHospice* collector = global::Module1.lki(global::Module1.lre());
+                    if (global::Module1.GetCurrentTls() != null) {
+                        global::DiscardedObjectsHospice* collector = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetCurrentTls());
                         unsafeMgdObjPtr = m_pOwnedObject;
                         global::Module1.kit(collector, unsafeMgdObjPtr);
                     } else if (global::Module1.HasPendingWork()) {

@@ -12,7 +12,13 @@ namespace Autodesk.Revit.Proxy.DB
     {
         unsafe protected global::ParameterSelectionResult* m_pOwnedObject;
 
-        internal unsafe ParameterSelectionResultProxy(IList<Autodesk.Revit.Proxy.AbstractGeom.ForgeSchemaClosureProxy> closureArr)
+        /// <summary>Takes over a native object handed out by the native side.</summary>
+        internal unsafe ParameterSelectionResultProxy(global::ParameterSelectionResult* @object)
+        {
+            m_pOwnedObject = @object;
+        }
+
+        internal unsafe ParameterSelectionResultProxy(IList<Autodesk.Revit.Proxy.DB.ForgeSchemaClosureProxy> closureArr)
         {
             m_pOwnedObject = global::Module1.jxr(closureArr);
             // Keeps this proxy reachable until the native pointer is stored, so a finalizer cannot
@@ -41,8 +47,8 @@ namespace Autodesk.Revit.Proxy.DB
                     // The 16 passed here must match the size given on the finalizer path below.
                     global::Module1.delete(native, 16UL);
                 } else {
-                    if (global::Module1.lre() != null) {
-                        global::DiscardedObjectsHospice* collector = global::Module1.lki(global::Module1.lre());
+                    if (global::Module1.GetCurrentTls() != null) {
+                        global::DiscardedObjectsHospice* collector = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetCurrentTls());
                         // The field is read again rather than reused so that the collector
                         // receives the current owned pointer.
                         unsafeMgdObjPtr = m_pOwnedObject;

@@ -12,6 +12,17 @@ namespace Autodesk.Revit.Proxy.DB
         protected readonly global::Autodesk.Revit.WeakParameterAccessHolder m_wpRefObject;
         unsafe protected global::ProjectParameterAccess* m_pOwnedObject;
 
+        internal unsafe ProjectParameterAccessProxy(global::ProjectParameterAccess* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new global::Autodesk.Revit.WeakParameterAccessHolder();
+            if (owned) {
+                m_pOwnedObject = @object;
+            } else {
+                m_wpRefObject.assign(@object);
+            }
+            global::System.GC.KeepAlive(this);
+        }
+
         /// <summary>
         /// Same release rules as the other owned proxies; the size passed to delete here is 56.
         /// </summary>
@@ -24,8 +35,8 @@ namespace Autodesk.Revit.Proxy.DB
                     global::Module1.llp(native);
                     global::Module1.delete(native, 56UL);
                 } else {
-                    if (global::Module1.lre() != null) {
-                        global::DiscardedObjectsHospice* collector = global::Module1.lki(global::Module1.lre());
+                    if (global::Module1.GetCurrentTls() != null) {
+                        global::DiscardedObjectsHospice* collector = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetCurrentTls());
                         unsafeMgdObjPtr = m_pOwnedObject;
                         global::Module1.kjb(collector, unsafeMgdObjPtr);
                     } else if (global::Module1.HasPendingWork()) {

@@ -12,6 +12,12 @@ namespace Autodesk.Revit.Proxy.DB
   {
     protected unsafe SchemaDownloadResult* m_pOwnedObject;
 
+    /// <summary>Takes over a native object handed out by the native side.</summary>
+    internal unsafe SchemaDownloadResultProxy(SchemaDownloadResult* @object)
+    {
+        m_pOwnedObject = @object;
+    }
+
     internal unsafe SchemaDownloadResultProxy(string schema)
     {
       this.m_pOwnedObject = Module1.CreateSchemaDownloadResult(schema);
@@ -46,7 +52,7 @@ namespace Autodesk.Revit.Proxy.DB
         if (disposing)
         {
           SchemaDownloadResult* schemaDownloadResultPtr = pOwnedObject;
-          Module1.DestroySchemaDownloadResult(schemaDownloadResultPtr);
+          Module1.llk(schemaDownloadResultPtr);
           // The 16 passed here is the native object's size and has to match its allocation.
           Module1.delete((void*) schemaDownloadResultPtr, 16UL);
         }
@@ -62,7 +68,7 @@ namespace Autodesk.Revit.Proxy.DB
           SchemaDownloadResult* schemaDownloadResultPtr = pOwnedObject;
           if (schemaDownloadResultPtr != null)
           {
-            Module1.DestroySchemaDownloadResult(schemaDownloadResultPtr);
+            Module1.llk(schemaDownloadResultPtr);
             Module1.delete((void*) schemaDownloadResultPtr, 16UL);
           }
         }

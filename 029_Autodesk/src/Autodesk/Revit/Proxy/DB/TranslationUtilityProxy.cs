@@ -43,9 +43,9 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.lkm(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
-                else if (Module1.lre() != null)
+                else if (Module1.GetCurrentTls() != null)
                 {
-                    DiscardedObjectsHospice* ptr4 = Module1.lki(Module1.lre());
+                    DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
                     Module1.kgh(ptr4, ptr);
                 }

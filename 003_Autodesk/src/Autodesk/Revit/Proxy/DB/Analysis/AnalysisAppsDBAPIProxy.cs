@@ -215,7 +215,7 @@ GC.KeepAlive(this);
 /// Wraps an element and keeps no native pointer of its own, so its release step is empty and all
 /// cleanup comes from ElementProxy.
 /// </summary>
-internal class AnalysisDisplayStyleProxy : ElementProxy {
+internal partial class AnalysisDisplayStyleProxy : ElementProxy {
 private void ReleaseOnDispose() {
 ReleaseUnmanagedResources(true);
 }
@@ -263,7 +263,7 @@ base.Dispose(false);
 /// Like the display style wrapper, this one adds no native state and only passes disposal on to
 /// ElementProxy.
 /// </summary>
-internal class AnalysisDisplayLegendProxy : ElementProxy {
+internal partial class AnalysisDisplayLegendProxy : ElementProxy {
 private void ReleaseOnDispose() {
 ReleaseUnmanagedResources(true);
 }
@@ -402,7 +402,7 @@ namespace Autodesk.Revit {
 /// Holds a native weak pointer to an object this wrapper does not own. Both disposal and
 /// finalization only destroy the weak link, never the object it points to.
 /// </summary>
-internal class WeakPointerHolder : IDisposable {
+internal partial class WeakPointerHolder : IDisposable {
 private unsafe NativeWeakPointer* m_weakPtr;
 
 private void ReleaseOnDispose() {
@@ -716,7 +716,7 @@ namespace Autodesk.Revit {
 /// Same as WeakPointerHolder, but for a value weak pointer: it releases only the link, never the
 /// target.
 /// </summary>
-internal class WeakPointerReleaser : IDisposable {
+internal partial class WeakPointerReleaser : IDisposable {
 private unsafe NativeValueWeakPointer* m_weakPtr;
 
 private void ReleaseOnDispose() {

@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
     /// <summary>
     /// Owns no native object of its own; release work is left to overrides and to the base class.
     /// </summary>
-    internal class RouteAnalysisSettingsProxy : ElementProxy
+    internal partial class RouteAnalysisSettingsProxy : ElementProxy
     {
         private void ReleaseFromDispose()
         {

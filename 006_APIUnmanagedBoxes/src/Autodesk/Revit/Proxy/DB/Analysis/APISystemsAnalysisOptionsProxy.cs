@@ -141,7 +141,7 @@ namespace Autodesk.Revit
     /// This class holds a native proxy-link handle and deletes it once on dispose or finalize, in
     /// the same way either way.
     /// </summary>
-    internal class AppWeakReference : System.IDisposable
+    internal partial class AppWeakReference : System.IDisposable
     {
 		private unsafe void deleteWeakPointer()
 		{
@@ -192,7 +192,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 	/// Their Dispose runs that hook and always passes the same disposing flag to the base, even if
 	/// the hook throws.
 	/// </summary>
-	internal class EnergyAnalysisConstructionProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisConstructionProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
@@ -337,7 +337,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
 {
-	internal class EnergyAnalysisDetailModelProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisDetailModelProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
@@ -383,7 +383,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
 {
-	internal class EnergyAnalysisMaterialProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisMaterialProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
@@ -429,7 +429,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
 {
-	internal class EnergyAnalysisOpeningProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisOpeningProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
@@ -475,7 +475,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
 {
-	internal class EnergyAnalysisSpaceProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisSpaceProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
@@ -521,7 +521,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
 {
-	internal class EnergyAnalysisSurfaceProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisSurfaceProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
@@ -567,7 +567,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
 {
-	internal class EnergyAnalysisWindowTypeProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisWindowTypeProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
@@ -617,7 +617,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 	/// A polyloop proxy either owns its native object or refers to one through a weak reference.
 	/// The owned pointer, when it is not null, always takes precedence.
 	/// </summary>
-	internal class PolyloopProxy : global::System.IDisposable
+	internal partial class PolyloopProxy : global::System.IDisposable
 	{
 		/// <summary>
 		/// An owned object is always valid. Otherwise validity depends on whether the weak
@@ -751,7 +751,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
 {
-	internal class EnergyAnalysisZoneProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
+	internal partial class EnergyAnalysisZoneProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
 	{
 		private void __dtor()
 		{
