@@ -3,12 +3,10 @@ using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
 using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel;
 using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Noggings;
-using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Openings;
 using CallaRix.Revit.FramingExtensions4D.Classes.Mark;
 using CallaRix.Revit.FramingExtensions4D.Classes.Utils;
 using CallaRix.Revit.FramingExtensions4D.Forms.RP;
 using CallaRix.Wpf.Extensions.ObservableCollections;
-using CallaRix.Wpf.Extensions.ObservableCollections.Extensions;
 using Autodesk.Revit.DB.Structure;
 using System;
 using System.Linq;
@@ -47,7 +45,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms
             set => _wallFraming = value; }
 
         TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM( FramingLocalizationUtils.GetString("globalCaptionWindowFraming", ""),
-            "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png", "WindowFraming", "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png");
+            "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png", "WindowFraming", "OpeningFrame");
         public TreeNodeInfoVM WindowFraming {
             get => _windowFraming;
             set => _windowFraming = value;
@@ -213,11 +211,8 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms
                 _nogging.PreviewResourceImage = "Bridging";
                 _nogging2.ResourceImage = "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Bridging.png";
                 _nogging2.TAG = "Nogging";
+                _nogging2.PreviewResourceImage = "Bridging";
             }
-            // This runs for every material and host, and it runs after the floor or roof setup
-            // above. The copied Nogging2 node had its preview set to "FloorBridging" or
-            // "RoofBridging" there, and this line replaces that with the plain "Bridging".
-            _nogging2.PreviewResourceImage = "Bridging";
             // This step comes after the steel branch, so a floor or roof host always ends with
             // host-specific nogging icons, even for steel. The folder name is the enum name:
             // FloorFrame gives Tree\FloorFrame\Noging.png and

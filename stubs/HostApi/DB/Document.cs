@@ -30,6 +30,9 @@ namespace Autodesk.Revit.DB
             return new ElementId(++_lastId);
         }
 
+        /// <summary>The in-memory model keeps no derived geometry, so there is nothing to bring up to date.</summary>
+        public void Regenerate() { }
+
         public Element GetElement(ElementId id) => _elements.FirstOrDefault(element => element.Id == id);
 
         public Element GetElement(string uniqueId) => _elements.FirstOrDefault(element => element.UniqueId == uniqueId);

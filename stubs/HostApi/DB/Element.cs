@@ -31,6 +31,20 @@ namespace Autodesk.Revit.DB
         public Parameter LookupParameter(string name) =>
             _parameters.FirstOrDefault(parameter => parameter.Definition.Name == name);
 
+        /// <summary>Where the element stands; null for an element without a location.</summary>
+        public Location Location { get; set; }
+
+        private ElementId _typeId = ElementId.InvalidElementId;
+
+        /// <summary>The id of the element's type, or InvalidElementId when it has none.</summary>
+        public ElementId GetTypeId() => _typeId;
+
+        public ElementId ChangeTypeId(ElementId typeId)
+        {
+            _typeId = typeId;
+            return Id;
+        }
+
         internal void AddParameter(Parameter parameter) => _parameters.Add(parameter);
     }
 }

@@ -8,7 +8,10 @@ namespace Autodesk.Revit.UI
         public UIDocument(Document document)
         {
             Document = document;
+            Selection = new Selection.Selection(document);
         }
+
+        public Selection.Selection Selection { get; }
 
         public Document Document { get; }
 

@@ -3,7 +3,6 @@ using CallaRix.Revit.FramingExtensions4D.Forms.AssemblyErrorReport;
 using CallaRix.Revit.FramingExtensions4D.Resources.ML;
 using CallaRix.WorkshopDrawings.Assembly.Log;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Attributes;
 using View = Autodesk.Revit.DB.View;
 
 namespace CallaRix.Revit.FramingExtensions4D.Classes.WorkShop
@@ -16,11 +15,11 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.WorkShop
             {
                 if (view != null && !string.IsNullOrWhiteSpace(viewNamePrefix + name))
                 {
+                    string startName = name;
                     if (tryToSetOtherNameIfFailedToSetPassedOne)
                     {
                         //---------- Поиск по всем вариантам названия. Стартовое название не меняется при каждой новой попытке
                         // что бы при смене префикса/окончания (в новой попытке) заново проверять стартовое 
-                        string startName = name;
                         // Trailing digits are stripped so that retries number from a clean base.
                         // For example, "Section 12" becomes "Section " and the retries are
                         // "Section 1", "Section 2", and so on.
@@ -56,7 +55,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.WorkShop
                     else view.SetViewName(viewNamePrefix + name);
 
                     //---------- Если в результате все попытки закончились неудачей - возвращаем отрицательный результат и выводим предупреждение
-                    if (view.GetViewName() != viewNamePrefix + name)
+                    if (view.GetViewName() != viewNamePrefix + startName)
                     {
                         // The warning shows the requested name, prefix included.
                         if (addErrorsToLog) AssemblyErrorLoger.Log(ReportItemType.Other, view, string.Format(SmartAssembliesML.GetString(SmartAssemblies.warnSettingAssemblyViewNameFailed), viewNamePrefix + name));

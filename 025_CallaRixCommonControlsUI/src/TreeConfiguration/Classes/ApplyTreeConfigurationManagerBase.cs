@@ -1,4 +1,5 @@
 using System.Windows;
+using System.Windows.Controls.Primitives;
 using Autodesk.Revit.UI;
 
 namespace CallaRix.CommonControls.UI.TreeConfiguration.Classes
@@ -17,6 +18,21 @@ namespace CallaRix.CommonControls.UI.TreeConfiguration.Classes
             _window = window;
             _uiApp = uiApp;
             _commandId = commandId;
+
+            // The window's Apply button runs OnApply; OnFirstTimeShowing runs once, when the window is first shown.
+            if (window?.FindName("buttonApply") is ButtonBase applyButton)
+            {
+                applyButton.Visibility = Visibility.Visible;
+                applyButton.Click += (sender, args) => OnApply();
+            }
+            if (window != null)
+                window.Loaded += OnWindowLoaded;
+        }
+
+        private void OnWindowLoaded(object sender, RoutedEventArgs e)
+        {
+            _window.Loaded -= OnWindowLoaded;
+            OnFirstTimeShowing();
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
 using System.Windows;
-using Ac.Mui.Controls;
-using Ac.Mui.ViewModels;
 using CallaRix.Wpf.Preload;
 using GongSolutions.Wpf.DragDrop;
 

@@ -1,8 +1,5 @@
 using System.Windows.Controls;
-using MessageBoxEx.Styles;
-using Ac.Mui.Controls;
 using CallaRix.Wpf.Extensions;
-using CallaRix.Wpf.VievModels;
 
 namespace CallaRix.Revit.FramingExtensions4D.Classes.Library.View;
 

@@ -12,7 +12,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Split.PlateSplitFromFrameEn
         public int SplitAtStudPossition { get; set; }
         public bool BuildInPlace { get; set; }
         public bool ConnectToLinkedWall { get; set; }
-        public bool CutEndByConnectionAngle { get => true; set => _cutEndByConnectionAngle = value; }
+        public bool CutEndByConnectionAngle { get => _cutEndByConnectionAngle; set => _cutEndByConnectionAngle = value; }
         public LengthenShortenByConnectedLayerWidth LengthenShortenByConnectedLayer {get; set;}
 
         bool _cutEndByConnectionAngle = true;

@@ -1,7 +1,6 @@
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
 using CallaRix.Common.Excecutors.AppDomainBasedStatic;
 using CallaRix.ProgressBar;
-using CallaRix.Revit.Extentions.InsertElements;
 using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses;
 using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.Opening;

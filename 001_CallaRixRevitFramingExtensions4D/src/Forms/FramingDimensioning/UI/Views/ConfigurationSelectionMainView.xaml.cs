@@ -36,7 +36,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
         private void ViewClosing(object sender, CancelEventArgs e)
         {
-            ((ViewModels.ConfigurationSelectionMainViewModel)DataContext).Close -= CloseView;
+            ((ViewModelBaseForDetails)DataContext).Close -= CloseView;
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
         /// </summary>
         private void CloseView(bool result)
         {
-            ((ViewModels.ConfigurationSelectionMainViewModel)DataContext).Close -= CloseView;
+            ((ViewModelBaseForDetails)DataContext).Close -= CloseView;
             DialogResult = result;
             Close();
         }

@@ -1,7 +1,5 @@
 using CallaRix.CommonControls.UI.CheckedListControl;
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
 using CallaRix.Wpf.Extensions.Base;
 using CallaRix.Wpf.Extensions.EventsHandlers.WeakAction;
 using Autodesk.Revit.DB;
@@ -76,7 +74,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
                     $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\Images";
                 // Floor hosts, meaning any host other than Wall, pick a metal or wood floor
                 // folder.
-                if (GLOBAL_STATE.FRAME_HOST_TYPE != FrameHostType.Wall)
+                if (GLOBAL_STATE.FRAME_HOST_TYPE != FrameHostType.WallFrame)
                     if (GLOBAL_STATE.IsSteelTool())
                         return BaseImagePath.Replace(DEF_BASE,
                             $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\ImagesFloorMetal");
@@ -92,7 +90,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             else
             {
                 // Every host other than Wall is treated as a floor here.
-                if (GLOBAL_STATE.FRAME_HOST_TYPE != FrameHostType.Wall)
+                if (GLOBAL_STATE.FRAME_HOST_TYPE != FrameHostType.WallFrame)
                     if (GLOBAL_STATE.IsSteelTool())
                         return BaseImagePath.Replace(DEF_BASE,
                             $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\ImagesFloorMetal");

@@ -2,13 +2,7 @@ using CallaRix.Wpf.Extensions.EventsHandlers.WeakAction;
 using System.Xml.Serialization;
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
 using CallaRix.Wpf.Extensions.Base;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection.Sheathing;
-using CallaRix.Revit.FramingExtensions4D.Classes.Sheathing;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
-using CallaRix.BimTreeCore.Models;
 using CallaRix.Revit.FramingExtensions4D.Classes;
-using CallaRix.Revit.FramingExtensions4D.Classes.Sheathing.Helper;
 using Ac.Mui;
 
 namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs

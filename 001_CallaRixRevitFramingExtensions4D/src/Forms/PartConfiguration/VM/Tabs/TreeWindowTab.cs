@@ -1,5 +1,4 @@
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
 
 namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
 {

@@ -1,4 +1,5 @@
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
+using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 using System.Runtime.InteropServices;
 using static CallaRix.Revit.FramingExtensions4D.Classes.Utils.LocalizedFileNameProvider;
 using WeakFunc = CallaRix.Wpf.Extensions.EventsHandlers.WeakAction.WeakFunc<bool>;
@@ -19,7 +20,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
     [DllImport("gdi32.dll")]
     public static extern bool DeleteObject(nint hObject);
 
-    public PointEndFacesTab(WeakActionAddRemoveTabProvider addTabAction, WeakActionAddRemoveTabProvider removeTabAction, WeakFunc canAddTab, WeakFunc canRemoveTab) : base(addTabAction, removeTabAction, canAddTab, canRemoveTab)
+    public PointEndFacesTab(WeakActionAddRemoveTabProvider addTabAction, WeakActionAddRemoveTabProvider removeTabAction, WeakFunc canAddTab, WeakFunc canRemoveTab) : base(addTabAction, removeTabAction)
     {
       // TAG is set from the class name, so renaming the class changes the tag value.
       TAG = nameof(PointEndFacesTab);
@@ -35,7 +36,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
     [DllImport("gdi32.dll")]
     public static extern bool DeleteObject(nint hObject);
 
-    public PointSideFacesTab(WeakActionAddRemoveTabProvider addTabAction, WeakActionAddRemoveTabProvider removeTabAction, WeakFunc canAddTab, WeakFunc canRemoveTab) : base(addTabAction, removeTabAction, canAddTab, canRemoveTab)
+    public PointSideFacesTab(WeakActionAddRemoveTabProvider addTabAction, WeakActionAddRemoveTabProvider removeTabAction, WeakFunc canAddTab, WeakFunc canRemoveTab) : base(addTabAction, removeTabAction)
     {
       // Distinct tag from the end faces tab, taken from this class name.
       TAG = nameof(PointSideFacesTab);

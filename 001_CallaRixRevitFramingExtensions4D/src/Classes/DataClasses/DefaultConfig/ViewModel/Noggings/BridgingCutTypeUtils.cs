@@ -83,7 +83,7 @@ public static class BridgingCutTypeUtils
                     // The bracing caption changes with the frame host type, read from global state
                     // at call time.
                     if (cutType is BridgingCutType.BridgingElementCutsOtherElements)
-                        return GLOBAL_STATE.FRAME_HOST_TYPE == FRAME_HOST_TYPE.FH_DEFAULT
+                        return GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.WallFrame
                             ? FramingLocalizationUtils.GetString("globalCaptionBracingCutBridgingNogging", "")
                             : FramingLocalizationUtils.GetString("globalCaptionBracingCutBridgingNoggingBlocking", "");
                     break;
@@ -103,7 +103,7 @@ public static class BridgingCutTypeUtils
                     }
 
                     if (cutType is BridgingCutType.OtherElementsCutsBridgingElement)
-                        return GLOBAL_STATE.FRAME_HOST_TYPE == FRAME_HOST_TYPE.FH_DEFAULT
+                        return GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.WallFrame
                             ? FramingLocalizationUtils.GetString("globalCaptionCutNogging", "")
                             : FramingLocalizationUtils.GetString("globalCaptionBracingCutBridgingNoggingBlocking", "");
                     if (cutType is BridgingCutType.BridgingElementCutsOtherElements) return FramingLocalizationUtils.GetString("globalCaptionCutStuds", "");

@@ -1,4 +1,3 @@
-using CallaRix.BimTreeCore.Models;
 using CallaRix.Revit.FramingExtensions4D.Classes.CNC.ExportConfig;
 using CallaRix.Revit.FramingExtensions4D.Classes.Utils;
 

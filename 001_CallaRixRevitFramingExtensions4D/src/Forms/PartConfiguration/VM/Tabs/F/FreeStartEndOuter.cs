@@ -1,8 +1,6 @@
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using CallaRix.Wpf.Extensions.Base;
 using CallaRix.Wpf.Extensions.EventsHandlers.WeakAction;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
 using System.Xml.Serialization;
 using Ac.Mui;
 

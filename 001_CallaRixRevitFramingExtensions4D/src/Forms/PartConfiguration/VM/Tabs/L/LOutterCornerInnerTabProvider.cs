@@ -1,13 +1,7 @@
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using CallaRix.Wpf.Extensions.Base;
 using CallaRix.Wpf.Extensions.EventsHandlers.WeakAction;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
 using System.Xml.Serialization;
-using CallaRix.Revit.FramingExtensions4D.Classes.Sheathing;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection.LCorner;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection.TCorner;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection.VCorner;
 using Ac.Mui;
 
 namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.L

@@ -1,11 +1,8 @@
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using CallaRix.Wpf.Extensions.Base;
 using CallaRix.Wpf.Extensions.EventsHandlers.WeakAction;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
 using System.Xml.Serialization;
 using CallaRix.Revit.FramingExtensions4D.Classes.Utils;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View.Sheathing;
 
 namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Layout
 {

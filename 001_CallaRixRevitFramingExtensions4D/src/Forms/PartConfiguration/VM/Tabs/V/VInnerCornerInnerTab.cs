@@ -1,10 +1,7 @@
 using CallaRix.CommonControls.UI.TreeConfiguration.Classes;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using CallaRix.Wpf.Extensions.Base;
 using CallaRix.Wpf.Extensions.EventsHandlers.WeakAction;
 using System.Xml.Serialization;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection.VCorner;
-using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.SiblingConnection;
 using Ac.Mui;
 
 namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.V

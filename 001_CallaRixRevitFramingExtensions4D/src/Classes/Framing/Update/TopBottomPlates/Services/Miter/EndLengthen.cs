@@ -31,14 +31,14 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPla
         }
 
         /// <summary>
-        /// Always returns a new instance marked as externally lengthened. The origin moves by
-        /// normal * distance, so a non-unit normal scales the shift: normal (2,0,0) with distance 3
-        /// moves it by (6,0,0).
+        /// Always returns a new instance marked as externally lengthened, keeping the settings of
+        /// the given one. The origin moves by normal * distance, so a non-unit normal scales the
+        /// shift: normal (2,0,0) with distance 3 moves it by (6,0,0).
         /// </summary>
         public static EndLengthen CreateOrSetToPoint(EndLengthen endLengthen, XYZ origin, XYZ normal, double distance)
         {
             return new EndLengthen(normal, origin + normal * distance, 
-                EndLengthenType.ExternallyLengthenedByOtherElements);
+                EndLengthenType.ExternallyLengthenedByOtherElements) { Settings = endLengthen?.Settings };
         }
 
         public void SetSetting<T>(string key, T value)

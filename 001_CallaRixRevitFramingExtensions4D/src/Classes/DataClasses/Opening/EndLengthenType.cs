@@ -1,0 +1,8 @@
+namespace CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.Opening
+{
+    public enum EndLengthenType
+    {
+        AutoCalculatedFromProfile,
+        ExternallyLengthenedByOtherElements
+    }
+}

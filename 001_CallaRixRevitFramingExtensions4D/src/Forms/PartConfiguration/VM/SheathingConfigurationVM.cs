@@ -1,0 +1,9 @@
+namespace CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
+{
+    /// <summary>
+    /// Sheathing settings that the sheathing tabs are shown for.
+    /// </summary>
+    public class SheathingConfigurationVM
+    {
+    }
+}

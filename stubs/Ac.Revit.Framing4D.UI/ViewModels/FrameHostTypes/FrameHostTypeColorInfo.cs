@@ -1,0 +1,14 @@
+// Stand-in for the outside framing UI library: the colour configured for the frames of one host type.
+namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
+{
+    public class FrameHostTypeColorInfo
+    {
+        public string HostTypeName { get; set; }
+
+        public byte Red { get; set; }
+
+        public byte Green { get; set; }
+
+        public byte Blue { get; set; }
+    }
+}

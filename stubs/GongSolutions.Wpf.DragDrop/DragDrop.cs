@@ -1,0 +1,19 @@
+// Stand-in for the outside WPF drag-and-drop library: the attached properties that mark an element as a drag
+// source and a drop target.
+using System.Windows;
+
+namespace GongSolutions.Wpf.DragDrop
+{
+    public static class DragDrop
+    {
+        public static readonly DependencyProperty IsDragSourceProperty =
+            DependencyProperty.RegisterAttached("IsDragSource", typeof(bool), typeof(DragDrop), new PropertyMetadata(false));
+
+        public static readonly DependencyProperty IsDropTargetProperty =
+            DependencyProperty.RegisterAttached("IsDropTarget", typeof(bool), typeof(DragDrop), new PropertyMetadata(false));
+
+        public static void SetIsDragSource(UIElement target, bool value) => target.SetValue(IsDragSourceProperty, value);
+
+        public static void SetIsDropTarget(UIElement target, bool value) => target.SetValue(IsDropTargetProperty, value);
+    }
+}
