@@ -1,17 +1,30 @@
 using System;
 using System.Runtime.InteropServices;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy.DB;
-using Autodesk.Revit.Proxy.DB.Analysis.Component;
 
 namespace Autodesk.Revit {
 /// <summary>
 /// Weak link to a conduit size set owned elsewhere; it frees only the link, never the set itself.
 /// </summary>
 internal class ConduitSizeSetWeakRef : System.IDisposable {
+    internal unsafe void assign(global::ConduitSizeSet* pObject)
+    {
+      deleteWeakPointer();
+      global::ConduitSizeSetLinkHandle* pwkPtr = (global::ConduitSizeSetLinkHandle*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
  private unsafe ConduitSizeSetLinkHandle* m_weakPtr;
 private void OnDispose() {
 deleteWeakPointer();

@@ -13,6 +13,14 @@ namespace Autodesk.Revit
   /// </summary>
   internal class ConfigurationReloadInfoWeakRef : IDisposable
   {
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     private unsafe ConfigurationReloadInfoLink* m_weakPtr;
 
     ~ConfigurationReloadInfoWeakRef()

@@ -14,6 +14,14 @@ namespace Autodesk.Revit
   /// </summary>
   internal class ConnectionValidationInfoWeakRef : IDisposable
   {
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     private unsafe ConnectionValidationInfoLink* m_weakPtr;
 
     ~ConnectionValidationInfoWeakRef()

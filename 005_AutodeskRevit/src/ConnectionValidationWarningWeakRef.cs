@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy.DB;
-using Autodesk.Revit.Proxy.DB.Analysis.Component;
 
 namespace Autodesk.Revit {
 /// <summary>
@@ -13,6 +9,14 @@ namespace Autodesk.Revit {
 /// called.
 /// </summary>
 internal class ConnectionValidationWarningWeakRef : System.IDisposable {
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
  private unsafe NativeConnectionValidationWarningWeakPointer* m_weakPtr;
  internal unsafe ConnectionValidationWarningWeakRef() {
 this.m_weakPtr = ((NativeConnectionValidationWarningWeakPointer*)0);

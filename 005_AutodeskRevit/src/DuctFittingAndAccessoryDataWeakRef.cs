@@ -9,6 +9,23 @@ namespace Autodesk.Revit
     /// </summary>
     internal class DuctFittingAndAccessoryDataWeakRef : IDisposable
     {
+    internal unsafe void assign(global::DuctFittingAndAccessoryData* pObject)
+    {
+      deleteWeakPointer();
+      global::DuctFittingAndAccessoryDataWeakHandle* pwkPtr = (global::DuctFittingAndAccessoryDataWeakHandle*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
         private unsafe DuctFittingAndAccessoryDataWeakHandle* m_weakPtr;
         
         /// <summary>

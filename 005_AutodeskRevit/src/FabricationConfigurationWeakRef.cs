@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy.DB;
-using Autodesk.Revit.Proxy.DB.Analysis.Component;
 
 namespace Autodesk.Revit {
 /// <summary>
@@ -13,6 +9,32 @@ namespace Autodesk.Revit {
 /// configuration.
 /// </summary>
 internal class FabricationConfigurationWeakRef : System.IDisposable {
+    internal unsafe void assign(global::FabricationConfigurationInfo* pObject)
+    {
+      deleteWeakPointer();
+      global::NativeFabricationConfigurationWeakPointer* pwkPtr = (global::NativeFabricationConfigurationWeakPointer*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::FabricationConfigurationInfo* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::FabricationConfigurationInfo* pObject = (global::FabricationConfigurationInfo*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
  private unsafe NativeFabricationConfigurationWeakPointer* m_weakPtr;
 private void OnDispose() {
 deleteWeakPointer();

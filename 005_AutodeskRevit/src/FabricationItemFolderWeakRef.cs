@@ -7,6 +7,23 @@ namespace Autodesk.Revit
 	/// </summary>
 	internal class FabricationItemFolderWeakRef : IDisposable
 	{
+    internal unsafe void assign(global::FabricationItemFolder* pObject)
+    {
+      deleteWeakPointer();
+      global::FabricationItemFolderLink* pwkPtr = (global::FabricationItemFolderLink*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
 		private unsafe FabricationItemFolderLink* m_weakPtr;
 
 		internal unsafe global::FabricationItemFolder* getValidPtr()

@@ -10,6 +10,23 @@ namespace Autodesk.Revit
   /// </summary>
   internal unsafe class PipePressureDropWeakRef : IDisposable
   {
+    internal unsafe void assign(global::PipePressureDropData* pObject)
+    {
+      deleteWeakPointer();
+      global::PipePressureDropNativeHandle* pwkPtr = (global::PipePressureDropNativeHandle*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     private unsafe PipePressureDropNativeHandle* m_weakPtr;
             /// <summary>
             /// Checks the handle, then the native object it resolves to, before returning the
@@ -68,6 +85,32 @@ namespace Autodesk.Revit
   /// </summary>
   internal unsafe class MEPAnalyticalModelWeakRef : IDisposable
   {
+    internal unsafe void assign(global::MEPAnalyticalModelCell* pObject)
+    {
+      deleteWeakPointer();
+      global::MEPAnalyticalModelNativeHandle* pwkPtr = (global::MEPAnalyticalModelNativeHandle*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::MEPAnalyticalModelCell* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::MEPAnalyticalModelCell* pObject = (global::MEPAnalyticalModelCell*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
     private unsafe MEPAnalyticalModelNativeHandle* m_weakPtr;
 
             /// <summary>
@@ -107,6 +150,32 @@ namespace Autodesk.Revit
   /// </summary>
   internal unsafe class MEPAnalyticalNodeWeakRef : IDisposable
   {
+    internal unsafe void assign(global::MEPAnalyticalNode* pObject)
+    {
+      deleteWeakPointer();
+      global::MEPAnalyticalNodeNativeHandle* pwkPtr = (global::MEPAnalyticalNodeNativeHandle*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::MEPAnalyticalNode* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::MEPAnalyticalNode* pObject = (global::MEPAnalyticalNode*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
     private unsafe MEPAnalyticalNodeNativeHandle* m_weakPtr;
             /// <summary>
             /// A null handle is skipped, and the field is cleared in every case.
@@ -145,6 +214,32 @@ namespace Autodesk.Revit
   /// </summary>
   internal unsafe class MEPAnalyticalSegmentWeakRef : IDisposable
   {
+    internal unsafe void assign(global::MEPAnalyticalSegment* pObject)
+    {
+      deleteWeakPointer();
+      global::MEPAnalyticalSegmentNativeHandle* pwkPtr = (global::MEPAnalyticalSegmentNativeHandle*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::MEPAnalyticalSegment* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::MEPAnalyticalSegment* pObject = (global::MEPAnalyticalSegment*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
     private unsafe MEPAnalyticalSegmentNativeHandle* m_weakPtr;
 
             unsafe void deleteWeakPointer()
@@ -181,6 +276,32 @@ namespace Autodesk.Revit
   /// </summary>
   internal unsafe class NetworkSegmentWeakRef : IDisposable
   {
+    internal unsafe void assign(global::NetworkSegmentData* pObject)
+    {
+      deleteWeakPointer();
+      global::NetworkSegmentNativeHandle* pwkPtr = (global::NetworkSegmentNativeHandle*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::NetworkSegmentData* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::NetworkSegmentData* pObject = (global::NetworkSegmentData*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
     private unsafe NetworkSegmentNativeHandle* m_weakPtr;
     internal unsafe NetworkSegmentWeakRef()
     {

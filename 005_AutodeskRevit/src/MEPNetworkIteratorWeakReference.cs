@@ -6,6 +6,14 @@ namespace Autodesk.Revit
 {
   internal partial class MEPNetworkIteratorWeakReference: IDisposable
   {
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     #region data members
 
     private unsafe NativeMEPNetworkIterator* m_weakPtr;

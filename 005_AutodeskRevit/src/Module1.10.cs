@@ -12,8 +12,7 @@ internal partial class Module1
     /// is declared explicitly, and the last OS error is captured after the call.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", ExactSpelling = false, CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", ExactSpelling = false, CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     internal static unsafe extern char* GetAStringChars(global::AString* p0);
 
     /// <summary>
@@ -24,7 +23,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalAirCoolingCoilTypeFromNative(global::AirCoolingCoilType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.AirCoolingCoilTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Mechanical.AirCoolingCoilTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Mechanical.AirCoolingCoilTypeProxy)(*(int*) nativeObj);
 
     /// <summary>
     /// Writes the proxy enum's numeric value as a 4-byte int into the native slot. The numbering on
@@ -39,7 +38,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalAirFanTypeFromNative(global::AirFanType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.AirFanTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Mechanical.AirFanTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Mechanical.AirFanTypeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalAirFanTypeToNative(ref global::Autodesk.Revit.Proxy.DB.Mechanical.AirFanTypeProxy managedObj, global::AirFanType.Enum* nativeObj, global::ManagedProxyToNativeParameter _1, global::_api_proxytype_tag_enum _2)
      => *(int*)nativeObj
@@ -103,7 +102,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalElectricalConnectedPhasesFromNative(global::ElectricalConnectedPhases.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy)(*(int*) nativeObj);
 
     /// <summary>
     /// Document conversion writes a native pointer through the double pointer. The details,
@@ -147,11 +146,11 @@ internal partial class Module1
 
     internal static unsafe void MarshalPowerFactorStateTypeFromNative(global::PowerFactorStateType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.PowerFactorStateTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.PowerFactorStateTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.PowerFactorStateTypeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalElectricalLoadTypeFromNative(global::ElectricalLoadType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadTypeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalAnalyticalLoadScenariosDataFromNative(global::AnalyticalLoadCombinationData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenariosDataProxy managedObj, global::_api_proxytype_tag_refclass _1)
      => myb(nativeObj,ref managedObj);
@@ -169,7 +168,7 @@ internal partial class Module1
 
     internal static unsafe void MarshalCableTrayShapeFromNative(global::CableTrayShape.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayShapeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayShapeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayShapeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalCableTraySettingsFromNative(global::CableTraySettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy managedObj, global::_api_proxytype_tag_refclass _1)
      => mzg(nativeObj,ref managedObj);
@@ -251,22 +250,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalDesignToFabricationConverterResultFromNative(global::DesignToFabricationConverterResult.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Fabrication.DesignToFabricationConverterResultProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Fabrication.DesignToFabricationConverterResultProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Fabrication.DesignToFabricationConverterResultProxy)(*(int*) nativeObj);
 
     /// <summary>
     /// Same unchecked int cast as the converter result reader.
     /// </summary>
     internal static unsafe void MarshalDesignToFabricationMappingResultFromNative(global::DesignToFabricationMappingResult.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Fabrication.DesignToFabricationMappingResultProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Fabrication.DesignToFabricationMappingResultProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Fabrication.DesignToFabricationMappingResultProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalFlowDirectionTypeFromNative(global::FlowDirectionType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FlowDirectionTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.FlowDirectionTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.FlowDirectionTypeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalConnectorProfileTypeFromNative(global::ConnectorProfileType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ConnectorProfileTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.ConnectorProfileTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.ConnectorProfileTypeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalTransformFromNative(global::NativeTransform* nativeObj, ref global::Autodesk.Revit.Proxy.DB.TransformProxy managedObj, global::_api_proxytype_tag_refclass _1)
      => nck(nativeObj,ref managedObj);
@@ -279,11 +278,11 @@ internal partial class Module1
 
     internal static unsafe void MarshalPartTypeFromNative(global::PartType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.PartTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.PartTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.PartTypeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalSystemClassificationFromNative(global::SystemClassification.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPSystemClassificationProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.MEPSystemClassificationProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.MEPSystemClassificationProxy)(*(int*) nativeObj);
 
 
     internal static unsafe void MarshalEntityFromNative(global::ESEntity* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy managedObj, global::_api_proxytype_tag_refclass _1)
@@ -305,7 +304,7 @@ internal partial class Module1
 
     internal static unsafe void MarshalSystemCalculationLevelFromNative(global::SystemCalculationLevel.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.SystemCalculationLevelProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Mechanical.SystemCalculationLevelProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Mechanical.SystemCalculationLevelProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalElectricalAnalyticalLoadSetFromNative(global::ElectricalAnalyticalLoadSet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalLoadSetProxy managedObj, global::_api_proxytype_tag_refclass _1)
      => ndj(nativeObj,ref managedObj);
@@ -316,7 +315,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalElectricalDemandFactorRuleFromNative(global::ElectricalDemandFactorRule.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorRuleProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorRuleProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorRuleProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalElectricalDemandFactorRuleToNative(ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorRuleProxy managedObj, global::ElectricalDemandFactorRule.Enum* nativeObj, global::ManagedProxyToNativeParameter _1, global::_api_proxytype_tag_enum _2)
      => *(int*)nativeObj
@@ -341,7 +340,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalCircuitNamingFromNative(global::CircuitNaming.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalCircuitNamingToNative(ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingProxy managedObj, global::CircuitNaming.Enum* nativeObj, global::ManagedProxyToNativeParameter _1, global::_api_proxytype_tag_enum _2)
      => *(int*)nativeObj
@@ -349,7 +348,7 @@ internal partial class Module1
 
     internal static unsafe void MarshalElectricalLoadClassificationSpaceFromNative(global::ElectricalLoadClassificationSpace.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationSpaceProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationSpaceProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationSpaceProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalElectricalLoadClassificationSpaceToNative(ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationSpaceProxy managedObj, global::ElectricalLoadClassificationSpace.Enum* nativeObj, global::ManagedProxyToNativeParameter _1, global::_api_proxytype_tag_enum _2)
      => *(int*)nativeObj
@@ -371,7 +370,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalCircuitLoadCalculationMethodFromNative(global::CircuitLoadCalculationMethod.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitLoadCalculationMethodProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.CircuitLoadCalculationMethodProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.CircuitLoadCalculationMethodProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalCircuitLoadCalculationMethodToNative(ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitLoadCalculationMethodProxy managedObj, global::CircuitLoadCalculationMethod.Enum* nativeObj, global::ManagedProxyToNativeParameter _1, global::_api_proxytype_tag_enum _2)
      => *(int*)nativeObj
@@ -382,7 +381,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void MarshalCircuitSequenceFromNative(global::CircuitSequence.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitSequenceProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Electrical.CircuitSequenceProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Electrical.CircuitSequenceProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalCircuitSequenceToNative(ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitSequenceProxy managedObj, global::CircuitSequence.Enum* nativeObj, global::ManagedProxyToNativeParameter _1, global::_api_proxytype_tag_enum _2)
      => *(int*)nativeObj
@@ -393,18 +392,18 @@ internal partial class Module1
 
     internal static unsafe void MarshalFabricationAncillaryTypeFromNative(global::FabricationAncillaryType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationAncillaryTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationAncillaryTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationAncillaryTypeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalFabricationAncillaryUsageTypeFromNative(global::FabricationAncillaryUsageType.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationAncillaryUsageTypeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationAncillaryUsageTypeProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationAncillaryUsageTypeProxy)(*(int*) nativeObj);
 
     /// <summary>
     /// Unit system codes are cast without range checking.
     /// </summary>
     internal static unsafe void MarshalUnitSystemFromNative(global::UnitSystem.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.UnitSystemProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.UnitSystemProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.UnitSystemProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalFabricationConfigurationInfoToNative(ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj, global::FabricationConfigurationInfo** nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_refclass _1)
      => ToNativeFabricationConfigurationInfo(managedObj,nativeObj,convParam);
@@ -440,11 +439,11 @@ internal partial class Module1
 
     internal static unsafe void MarshalConnectionResolutionFromNative(global::ConnectionResolution.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ConnectionResolutionProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.ConnectionResolutionProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.ConnectionResolutionProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalConnectionWarningFromNative(global::ConnectionWarning.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ConnectionWarningProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
-     = (global::Autodesk.Revit.Proxy.DB.ConnectionWarningProxy) * (int*) nativeObj;
+     = (global::Autodesk.Revit.Proxy.DB.ConnectionWarningProxy)(*(int*) nativeObj);
 
     /// <summary>
     /// Non-owning wrap: null stays null, and any other pointer is wrapped with false, so releasing

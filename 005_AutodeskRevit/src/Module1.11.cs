@@ -35,7 +35,7 @@ internal partial class Module1
     // The native enum is read as a 32-bit int and cast straight to the proxy enum. This relies on
     // both enums sharing the same numeric values. There is no range check, so a value with no
     // named proxy member passes through as a bare number.
-    managedObj = (FabricationCustomDataTypeProxy) *(int*) nativeObj;
+    managedObj = (FabricationCustomDataTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeConnectorDomainType(
@@ -63,7 +63,7 @@ internal partial class Module1
   {
     // This is a direct 32-bit reinterpretation. A native value that is not a named proxy member
     // still converts without error.
-    managedObj = (ConnectorDomainTypeProxy) *(int*) nativeObj;
+    managedObj = (ConnectorDomainTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeFabricationAncillaryType(
@@ -82,7 +82,7 @@ internal partial class Module1
   {
     // The value is copied as an int with no validation. Both enums must keep identical numbering
     // for this cast to stay meaningful.
-    managedObj = (FabricationMaterialTypeProxy) *(int*) nativeObj;
+    managedObj = (FabricationMaterialTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativeFabricationDimensionType(
@@ -92,7 +92,7 @@ internal partial class Module1
   {
     // The int value passes through unchanged. If a member is added or renumbered on only one side,
     // the cast silently maps to the wrong member.
-    managedObj = (FabricationDimensionTypeProxy) *(int*) nativeObj;
+    managedObj = (FabricationDimensionTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativeFabricationDimensionUnitType(
@@ -101,7 +101,7 @@ internal partial class Module1
     _api_proxytype_tag_enum tag)
   {
     // This is the same raw int copy. Out-of-range values are preserved rather than rejected.
-    managedObj = (FabricationDimensionUnitTypeProxy) *(int*) nativeObj;
+    managedObj = (FabricationDimensionUnitTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeConnectorPointer(
@@ -138,7 +138,7 @@ internal partial class Module1
   {
     // The result code is copied numerically. Callers comparing against proxy members depend on the
     // two enums keeping matching values.
-    managedObj = (FabricationNetworkChangeServiceResultProxy) *(int*) nativeObj;
+    managedObj = (FabricationNetworkChangeServiceResultProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativeConnectorManager(
@@ -157,7 +157,7 @@ internal partial class Module1
     _api_proxytype_tag_enum tag)
   {
     // This is a raw 32-bit copy of the status value. No mapping table is involved.
-    managedObj = (ValidationStatusProxy) *(int*) nativeObj;
+    managedObj = (ValidationStatusProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativeUInt64AssetProperty(
@@ -226,7 +226,7 @@ internal partial class Module1
   {
     // The fit result is copied as an int. Values outside the proxy enum survive the cast
     // unchanged.
-    managedObj = (FabricationPartFitResultProxy) *(int*) nativeObj;
+    managedObj = (FabricationPartFitResultProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeFabricationSaveJobOptionsPointer(
@@ -573,7 +573,7 @@ internal partial class Module1
   {
     // The node type is read through an int pointer. The write back to native in the method below
     // uses the same 4-byte width, so a round trip keeps the value.
-    managedObj = (ElectricalAnalyticalNodeTypeProxy) *(int*) nativeObj;
+    managedObj = (ElectricalAnalyticalNodeTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeElectricalAnalyticalNodeType(
@@ -616,7 +616,7 @@ internal partial class Module1
   {
     // This reinterprets the domain value numerically. It pairs with the matching write back to
     // native on the other side.
-    managedObj = (AnalyticalSystemDomainProxy) *(int*) nativeObj;
+    managedObj = (AnalyticalSystemDomainProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeAnalyticalSystemDomain(
@@ -702,7 +702,7 @@ internal partial class Module1
     _api_proxytype_tag_enum tag)
   {
     // The segment type is copied as an int with no range check.
-    managedObj = (MEPAnalyticalSegmentTypeProxy) *(int*) nativeObj;
+    managedObj = (MEPAnalyticalSegmentTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeExternalServerPointer(
@@ -802,7 +802,7 @@ internal partial class Module1
     _api_proxytype_tag_enum tag)
   {
     // The classification value is copied numerically. Unknown values are kept as bare numbers.
-    managedObj = (EquipmentClassificationProxy) *(int*) nativeObj;
+    managedObj = (EquipmentClassificationProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativeMechanicalEquipmentSet(
@@ -836,7 +836,7 @@ internal partial class Module1
     _api_proxytype_tag_enum tag)
   {
     // The flow state is copied as an int. There is no validation.
-    managedObj = (PipeFlowStateProxy) *(int*) nativeObj;
+    managedObj = (PipeFlowStateProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativePanelScheduleType(
@@ -846,7 +846,7 @@ internal partial class Module1
   {
     // The schedule type is copied numerically. The write back to native below does the reverse
     // with the same width.
-    managedObj = (PanelScheduleTypeProxy) *(int*) nativeObj;
+    managedObj = (PanelScheduleTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativePanelConfiguration(
@@ -855,7 +855,7 @@ internal partial class Module1
     _api_proxytype_tag_enum tag)
   {
     // The configuration value is copied as a raw int.
-    managedObj = (PanelConfigurationProxy) *(int*) nativeObj;
+    managedObj = (PanelConfigurationProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void FromNativePanelSchedulePhaseLoadType(
@@ -865,7 +865,7 @@ internal partial class Module1
   {
     // The phase load type is copied as an int. This pairs with the write back to native further
     // down.
-    managedObj = (PanelSchedulePhaseLoadTypeProxy) *(int*) nativeObj;
+    managedObj = (PanelSchedulePhaseLoadTypeProxy)(*(int*) nativeObj);
   }
 
   internal static unsafe void ToNativeSectionType(

@@ -1,5 +1,4 @@
 using System;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.Electrical;
 using Autodesk.Revit.Proxy.DB.Mechanical;
@@ -10,12 +9,12 @@ internal partial class Module1
     /// <summary>
     /// Sized native delete: p1 must equal the byte count the block was allocated with.
     /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity]
+    [System.Runtime.InteropServices.DllImport("RevitNative"), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0, ulong p1);
     /// <summary>
     /// Unsized native delete, for blocks whose size is not tracked at the call site.
     /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity]
+    [System.Runtime.InteropServices.DllImport("RevitNative"), System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void delete(void* p0);
     /// <summary>
     /// Enum conversions copy the raw 32-bit value in both directions with no range check. An
@@ -31,7 +30,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void PanelScheduleTemplateFromNative(PanelScheduleTemplate* nativeObj, ref PanelScheduleTemplateProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PanelScheduleTemplateFromNative(nativeObj, ref managedObj);
+        ConvertPanelScheduleTemplateToManaged(nativeObj, ref managedObj);
     }
     /// <summary>
     /// The tag only selects the overload. Conversion is delegated to the three-argument form with
@@ -47,15 +46,15 @@ internal partial class Module1
     }
     internal static unsafe void PanelScheduleDataFromNative(PanelScheduleData* nativeObj, ref PanelScheduleDataProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PanelScheduleDataFromNative(nativeObj, ref managedObj);
+        ConvertPanelScheduleDataToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void TableSectionDataFromNative(TableSectionData* nativeObj, ref TableSectionDataProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        TableSectionDataFromNative(nativeObj, ref managedObj);
+        ConvertTableSectionDataToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void ElectricalSystemFromNative(RbsElectricalSystem* nativeObj, ref ElectricalSystemProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        ElectricalSystemFromNative(nativeObj, ref managedObj);
+        ConvertElectricalSystemToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void PipeFittingAndAccessoryDataFromNativeHandle(NativeQword083* nativeObj, ref PipeFittingAndAccessoryDataProxy managedObj, _api_proxytype_tag_owner _unnamed002)
     {
@@ -95,15 +94,15 @@ internal partial class Module1
     }
     internal static unsafe void PipeSegmentFromNative(PipeSegment* nativeObj, ref PipeSegmentProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PipeSegmentFromNative(nativeObj, ref managedObj);
+        ConvertPipeSegmentToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void PrimarySizeCriterionFromNative(PrimarySizeCriterion* nativeObj, ref PrimarySizeCriterionProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PrimarySizeCriterionFromNative(nativeObj, ref managedObj);
+        ConvertPrimarySizeCriterionToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void RoutingPreferenceManagerFromNative(RoutingPreferenceManager* nativeObj, ref RoutingPreferenceManagerProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        RoutingPreferenceManagerFromNative(nativeObj, ref managedObj);
+        ConvertRoutingPreferenceManagerToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void ElectricalPhaseLineFromNative(ElectricalPhaseLine.Enum* nativeObj, ref ElectricalPhaseLineProxy managedObj, _api_proxytype_tag_enum _unnamed002)
     {
@@ -115,15 +114,15 @@ internal partial class Module1
     }
     internal static unsafe void DuctFromNative(RbsDuctCurve* nativeObj, ref DuctProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        DuctFromNative(nativeObj, ref managedObj);
+        ConvertDuctCurveToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void DuctInsulationFromNative(RbsDuctInsulation* nativeObj, ref DuctInsulationProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        DuctInsulationFromNative(nativeObj, ref managedObj);
+        ConvertDuctInsulationToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void DuctLiningFromNative(RbsDuctLining* nativeObj, ref DuctLiningProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        DuctLiningFromNative(nativeObj, ref managedObj);
+        ConvertDuctLiningToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void FittingAngleUsageFromNative(FittingAngleUsage.Enum* nativeObj, ref FittingAngleUsageProxy managedObj, _api_proxytype_tag_enum _unnamed002)
     {
@@ -135,15 +134,15 @@ internal partial class Module1
     }
     internal static unsafe void DuctSettingsFromNative(RbsDuctSettingsElem* nativeObj, ref DuctSettingsProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        DuctSettingsFromNative(nativeObj, ref managedObj);
+        ConvertDuctSettingsToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void MEPCalculationServerInfoFromNative(MEPCalculationServerInfo* nativeObj, ref MEPCalculationServerInfoProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        MEPCalculationServerInfoFromNative(nativeObj, ref managedObj);
+        ConvertMepCalculationServerInfoToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void DuctSizeIteratorFromNative(DuctSizeIterator* nativeObj, ref DuctSizeIteratorProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        DuctSizeIteratorFromNative(nativeObj, ref managedObj);
+        ConvertDuctSizeIteratorToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void DuctShapeFromNative(DuctShape.Enum* nativeObj, ref DuctShapeProxy managedObj, _api_proxytype_tag_enum _unnamed002)
     {
@@ -151,15 +150,15 @@ internal partial class Module1
     }
     internal static unsafe void DuctSizeSettingsFromNative(RbsDuctSizesElem* nativeObj, ref DuctSizeSettingsProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        DuctSizeSettingsFromNative(nativeObj, ref managedObj);
+        ConvertDuctSizeSettingsToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void DuctSizeSettingIteratorFromNative(DuctSizeSettingIterator* nativeObj, ref DuctSizeSettingIteratorProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        DuctSizeSettingIteratorFromNative(nativeObj, ref managedObj);
+        ConvertDuctSizeSettingIteratorToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void WireTypeFromNative(RbsWireType* nativeObj, ref WireTypeProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        WireTypeFromNative(nativeObj, ref managedObj);
+        ConvertWireTypeToManaged(nativeObj, ref managedObj);
     }
     /// <summary>
     /// Reference-class ToNative conversions write through a double pointer, so the helper can store
@@ -200,20 +199,20 @@ internal partial class Module1
     }
     internal static unsafe void FlexDuctFromNative(RbsFlexDuctCurve* nativeObj, ref FlexDuctProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        FlexDuctFromNative(nativeObj, ref managedObj);
+        ConvertFlexDuctCurveToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void FlexPipeFromNative(RbsFlexPipeCurve* nativeObj, ref FlexPipeProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        FlexPipeFromNative(nativeObj, ref managedObj);
+        ConvertFlexPipeCurveToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void FluidTemperatureFromNative(RbsFluidTemperature* nativeObj, ref FluidTemperatureProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
         // Delegates to a separately named marshaller rather than an overload of the same name.
-        MarshalFluidTemperatureFromNative(nativeObj, ref managedObj);
+        ConvertFluidTemperatureToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void FluidTypeFromNative(RbsFluidType* nativeObj, ref FluidTypeProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        FluidTypeFromNative(nativeObj, ref managedObj);
+        ConvertFluidTypeToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void FluidTypeToNative(ref FluidTypeProxy managedObj, RbsFluidType** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass _unnamed003)
     {
@@ -243,11 +242,11 @@ internal partial class Module1
     }
     internal static unsafe void FluidTemperatureSetIteratorFromNative(FluidTemperatureSetIterator* nativeObj, ref FluidTemperatureSetIteratorProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        FluidTemperatureSetIteratorFromNative(nativeObj, ref managedObj);
+        ConvertFluidTemperatureSetIteratorToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void MechanicalSystemFromNative(RbsHvacSystem* nativeObj, ref MechanicalSystemProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        MechanicalSystemFromNative(nativeObj, ref managedObj);
+        ConvertHvacSystemToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void RiseDropSymbolFromNative(RiseDropSymbol.Enum* nativeObj, ref RiseDropSymbolProxy managedObj, _api_proxytype_tag_enum _unnamed002)
     {
@@ -259,27 +258,27 @@ internal partial class Module1
     }
     internal static unsafe void MechanicalSystemTypeFromNative(RbsHvacSystemType* nativeObj, ref MechanicalSystemTypeProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        MechanicalSystemTypeFromNative(nativeObj, ref managedObj);
+        ConvertHvacSystemTypeToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void PipeFromNative(RbsPipeCurve* nativeObj, ref PipeProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PipeFromNative(nativeObj, ref managedObj);
+        ConvertPipeCurveToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void PipeInsulationFromNative(RbsPipeInsulation* nativeObj, ref PipeInsulationProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PipeInsulationFromNative(nativeObj, ref managedObj);
+        ConvertPipeInsulationToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void PipeScheduleTypeFromNative(RbsPipeScheduleType* nativeObj, ref PipeScheduleTypeProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PipeScheduleTypeFromNative(nativeObj, ref managedObj);
+        ConvertPipeScheduleTypeToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void PipeSettingsFromNative(RbsPipeSettingsElem* nativeObj, ref PipeSettingsProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PipeSettingsFromNative(nativeObj, ref managedObj);
+        ConvertPipeSettingsToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void PipingSystemFromNative(RbsPipingSystem* nativeObj, ref PipingSystemProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PipingSystemFromNative(nativeObj, ref managedObj);
+        ConvertPipingSystemToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void FlowConversionModeToNative(ref FlowConversionModeProxy managedObj, FlowConversionMode.Enum* nativeObj, ManagedProxyToNativeParameter _unnamed002, _api_proxytype_tag_enum _unnamed003)
     {
@@ -287,7 +286,7 @@ internal partial class Module1
     }
     internal static unsafe void PipingSystemTypeFromNative(RbsPipingSystemType* nativeObj, ref PipingSystemTypeProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        PipingSystemTypeFromNative(nativeObj, ref managedObj);
+        ConvertPipingSystemTypeToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void WiringTypeFromNative(WiringType.Enum* nativeObj, ref WiringTypeProxy managedObj, _api_proxytype_tag_enum _unnamed002)
     {
@@ -299,7 +298,7 @@ internal partial class Module1
     }
     internal static unsafe void WireFromNative(RbsWireCurve* nativeObj, ref WireProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        WireFromNative(nativeObj, ref managedObj);
+        ConvertWireCurveToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void RoutingPreferenceErrorLevelToNative(ref RoutingPreferenceErrorLevelProxy managedObj, RoutingPreferenceErrorLevel.Enum* nativeObj, ManagedProxyToNativeParameter _unnamed002, _api_proxytype_tag_enum _unnamed003)
     {
@@ -323,7 +322,7 @@ internal partial class Module1
     }
     internal static unsafe void RoutingConditionFromNative(RoutingCondition* nativeObj, ref RoutingConditionProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        RoutingConditionFromNative(nativeObj, ref managedObj);
+        ConvertRoutingConditionToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void RoutingCriterionBaseToNative(ref RoutingCriterionBaseProxy managedObj, RoutingCriterionBase** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass _unnamed003)
     {
@@ -345,7 +344,7 @@ internal partial class Module1
         {
             // Only non-empty handles are forwarded to the two-argument overload, which does the
             // actual transfer.
-            RoutingPreferenceRuleFromNativeHandle(nativeObj, ref managedObj);
+            ConvertRoutingPreferenceRuleToManaged(nativeObj, ref managedObj);
         }
     }
     internal static unsafe void RoutingConditionsToNative(ref RoutingConditionsProxy managedObj, RoutingConditions** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass _unnamed003)
@@ -364,7 +363,7 @@ internal partial class Module1
         {
             // Only non-empty handles are forwarded, so the two-argument overload never sees a null
             // criterion.
-            RoutingCriterionBaseFromNativeHandle(nativeObj, ref managedObj);
+            ConvertRoutingCriterionBaseToManaged(nativeObj, ref managedObj);
         }
     }
     internal static unsafe void WaterLoopTypeFromNative(WaterLoopType.Enum* nativeObj, ref WaterLoopTypeProxy managedObj, _api_proxytype_tag_enum _unnamed002)
@@ -401,11 +400,11 @@ internal partial class Module1
     }
     internal static unsafe void ZoneEquipmentFromNative(ZoneEquipment* nativeObj, ref ZoneEquipmentProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        ZoneEquipmentFromNative(nativeObj, ref managedObj);
+        ConvertZoneEquipmentToManaged(nativeObj, ref managedObj);
     }
     internal static unsafe void ZoneEquipmentDataFromNative(ZoneEquipmentData* nativeObj, ref ZoneEquipmentDataProxy managedObj, _api_proxytype_tag_refclass _unnamed002)
     {
-        ZoneEquipmentDataFromNative(nativeObj, ref managedObj);
+        ConvertZoneEquipmentDataToManaged(nativeObj, ref managedObj);
     }
     /// <summary>
     /// The PassThrough methods return their argument unchanged. They exist so that generic native

@@ -1,26 +1,14 @@
 internal partial class Module1 {
-    [global::System.Runtime.InteropServices.DllImport("",
-                               EntryPoint = "",
+    [global::System.Runtime.InteropServices.DllImport("RevitNative",
                                SetLastError = true,
                                CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Security.SuppressUnmanagedCodeSecurity]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void snm(void* p0);
 
-    [global::System.Runtime.InteropServices.DllImport("",
-                               EntryPoint = "",
+    [global::System.Runtime.InteropServices.DllImport("RevitNative",
                                SetLastError = true,
                                CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Security.SuppressUnmanagedCodeSecurity]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void* snn(ulong p0, ulong p1, void* p2);
-
-    [global::System.Runtime.InteropServices.DllImport("",
-                               EntryPoint = "",
-                               SetLastError = true,
-                               CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [global::System.Security.SuppressUnmanagedCodeSecurity]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void* memmove(void* p0, void* p1, ulong p2);
 
     /// <summary>

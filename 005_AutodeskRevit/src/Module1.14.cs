@@ -8,7 +8,7 @@ internal partial class Module1
   /// here always pass 16 as the size. SetLastError lets a failure code be read through
   /// Marshal.GetLastPInvokeError.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport("RevitNative", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void* AllocateNative(ulong count, ulong size, void* hint);
 
@@ -16,7 +16,7 @@ internal partial class Module1
   /// The native result is a one-byte bool, marshalled as U1. The default four-byte BOOL would read
   /// garbage bytes.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport("RevitNative", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern unsafe bool NativeElementIdEquals(ElementId* left, ElementId* right);

@@ -86,14 +86,14 @@ internal partial class Module1
         // proxy type is not used.
         if ((object)managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsESEntity();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsESEntity();
             return;
         }
         // When both managedObj and convParam are null, nothing is written and no exception is
         // thrown. *nativeObj keeps whatever value it had before the call.
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -112,12 +112,12 @@ internal partial class Module1
     {
         if ((object)managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsTrf();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsTrf();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -197,12 +197,12 @@ internal partial class Module1
     {
         if ((object)managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFamilyInstance();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFamilyInstance();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -261,12 +261,12 @@ internal partial class Module1
         // part in the null test.
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsDuctFittingAndAccessoryPressureDropData();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsDuctFittingAndAccessoryPressureDropData();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -308,12 +308,12 @@ internal partial class Module1
     {
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsDuctPressureDropData();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsDuctPressureDropData();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -363,12 +363,12 @@ internal partial class Module1
     {
         if ((object)managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsRbsDistributionSysType();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsRbsDistributionSysType();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -434,12 +434,12 @@ internal partial class Module1
     {
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationConfigurationInfo();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationConfigurationInfo();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -492,12 +492,12 @@ internal partial class Module1
     {
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationItemFile();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationItemFile();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -572,12 +572,12 @@ internal partial class Module1
     {
         if ((object)managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationPart();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationPart();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -609,12 +609,12 @@ internal partial class Module1
     {
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationService();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationService();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -768,12 +768,12 @@ internal partial class Module1
     {
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationDim();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationDim();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -791,12 +791,12 @@ internal partial class Module1
     {
         if ((object)managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsConnector();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsConnector();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -844,12 +844,12 @@ internal partial class Module1
     {
         if ((object)managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationPartSizeMap();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationPartSizeMap();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -908,12 +908,12 @@ internal partial class Module1
     {
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationPartRouteEnd();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationPartRouteEnd();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;
@@ -926,12 +926,12 @@ internal partial class Module1
     {
         if (managedObj != null)
         {
-            *(long*)nativeObj = managedObj.getNativeObjectAsFabricationSaveJobOptions();
+            *(long*)nativeObj = (long)managedObj.getNativeObjectAsFabricationSaveJobOptions();
             return;
         }
         if ((object)convParam != null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.MPToNParamOptionSetNULLPointer)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(long*)nativeObj = 0L;
                 return;

@@ -256,7 +256,7 @@ internal partial class Module1
 		{
 			if( convParam != null)
 			{
-				if( (convParam.Option == ManagedProxyToNativeOption.ReturnsNull))
+				if( (convParam.Option == ManagedProxyToNativeOption.AllowNull))
 				{
 					*nativeObj = null;
 					return;
@@ -326,7 +326,7 @@ internal partial class Module1
 		{
 			if( convParam != null)
 			{
-				if( (convParam.Option == ManagedProxyToNativeOption.ReturnsNull))
+				if( (convParam.Option == ManagedProxyToNativeOption.AllowNull))
 				{
 					*nativeObj = null;
 					return;
@@ -346,7 +346,7 @@ internal partial class Module1
 		{
 			if( convParam != null)
 			{
-				if( (convParam.Option == ManagedProxyToNativeOption.ReturnsNull))
+				if( (convParam.Option == ManagedProxyToNativeOption.AllowNull))
 				{
 					*nativeObj = null;
 					return;
@@ -533,7 +533,7 @@ internal partial class Module1
 		{
 			if( convParam != null)
 			{
-				if( (convParam.Option == ManagedProxyToNativeOption.ReturnsNull))
+				if( (convParam.Option == ManagedProxyToNativeOption.AllowNull))
 				{
 					*nativeObj = null;
 					return;
@@ -563,7 +563,7 @@ internal partial class Module1
 		{
 			if( convParam != null)
 			{
-				if( (convParam.Option == ManagedProxyToNativeOption.ReturnsNull))
+				if( (convParam.Option == ManagedProxyToNativeOption.AllowNull))
 				{
 					*nativeObj = null;
 					return;
@@ -583,7 +583,7 @@ internal partial class Module1
 		{
 			if( convParam != null)
 			{
-				if( (convParam.Option == ManagedProxyToNativeOption.ReturnsNull))
+				if( (convParam.Option == ManagedProxyToNativeOption.AllowNull))
 				{
 					*nativeObj = null;
 					return;
@@ -608,7 +608,7 @@ internal partial class Module1
 		{
 			if( convParam != null)
 			{
-				if( (convParam.Option == ManagedProxyToNativeOption.ReturnsNull))
+				if( (convParam.Option == ManagedProxyToNativeOption.AllowNull))
 				{
 					*nativeObj = null;
 					return;

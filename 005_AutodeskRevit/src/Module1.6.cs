@@ -19,7 +19,7 @@ internal static partial class Module1
 			// The helper runs on the object before snm frees its memory. Reversing these two calls
 			// would hand the helper freed memory.
 			rjy(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -66,7 +66,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rjz(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -89,7 +89,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rka(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -112,7 +112,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rkb(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -156,7 +156,7 @@ internal static partial class Module1
 			// This handle kind takes a single-argument helper, unlike the two-argument helpers
 			// used by the other release methods.
 			qtj(lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -189,7 +189,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rkj(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -231,7 +231,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rkk(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -259,7 +259,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rkl(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -282,7 +282,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rkm(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -305,7 +305,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rkn(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -333,7 +333,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rks(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -371,7 +371,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rkt(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -404,7 +404,7 @@ internal static partial class Module1
 		{
 			long lVal = (long)obj;
 			rku(lVal, lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}
@@ -852,7 +852,7 @@ internal static partial class Module1
 			// Like ReleaseBsiHandle, this handle kind uses a single-argument helper before snm
 			// frees it.
 			qvu(lVal);
-			snm(*(long*)h);
+			snm((void*)*(long*)h);
 			*(long*)h = 0L;
 		}
 	}

@@ -247,7 +247,7 @@ internal partial class Module1 {
     /// storage the caller already owns.
     /// </summary>
     internal static unsafe void ConvertExternalServiceIdToNative(ref Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam) {
-        ToNativeExternalServiceId(managedObj, nativeObj, convParam);
+        MarshalExternalServiceIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertAnalyticalCurrentCalculationDataToNative(ref Autodesk.Revit.Proxy.DB.Electrical.AnalyticalCurrentCalculationDataProxy managedObj, AnalyticalCurrentCalculationData** nativeObj, ManagedProxyToNativeParameter convParam) {

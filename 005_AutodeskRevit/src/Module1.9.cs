@@ -13,9 +13,8 @@ internal partial class Module1
     /// Native allocator shared by the Allocate*Array and Allocate*WithHint helpers: p0 is the
     /// element count, p1 the element size in bytes, and p2 an optional placement hint.
     /// </summary>
-    [DllImport("", EntryPoint="", CharSet=CharSet.None, ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, PreserveSig=true, SetLastError=true)]
+    [DllImport("RevitNative", CharSet=CharSet.None, ExactSpelling=false, CallingConvention=CallingConvention.Cdecl, PreserveSig=true, SetLastError=true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void* snn(ulong p0, ulong p1, void* p2);
     
     /// <summary>

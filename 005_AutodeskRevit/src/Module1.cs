@@ -6,7 +6,7 @@ using Autodesk.Revit.Proxy.Exceptions;
 using System;
 using System.Runtime.InteropServices;
 
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Copies one 8-byte pointer value from source into _Obj and does not copy the bytes it points
@@ -298,7 +298,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -348,7 +348,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -380,7 +380,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -552,7 +552,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -602,7 +602,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -642,7 +642,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -684,7 +684,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -863,7 +863,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }
@@ -922,7 +922,7 @@ internal class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.Nullable)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0L;
                 }

@@ -3,6 +3,14 @@ namespace Autodesk.Revit {
   /// Weak link to native pressure drop data; it starts empty until assign is called.
   /// </summary>
   internal class PipeFittingAndAccessoryPressureDropDataWeakRef : System.IDisposable {
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     private unsafe global::avp* m_weakPtr;
     internal unsafe PipeFittingAndAccessoryPressureDropDataWeakRef() {
       m_weakPtr = null;

@@ -4,6 +4,23 @@ namespace Autodesk.Revit {
   /// owner.
   /// </summary>
   internal class PipeFittingAndAccessoryPressureDropItemWeakRef : System.IDisposable {
+    internal unsafe void assign(global::PipeFittingAndAccessoryPressureDropItem* pObject)
+    {
+      deleteWeakPointer();
+      global::avo* pwkPtr = (global::avo*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     private unsafe global::avo* m_weakPtr;
 
     private void OnDispose() {

@@ -5,6 +5,23 @@ namespace Autodesk.Revit
 {
   internal partial class PipeFittingConnectorWeakReference: IDisposable
   {
+    internal unsafe void assign(global::PipeFittingAndAccessoryConnectorData* pObject)
+    {
+      deleteWeakPointer();
+      global::NativePipeFittingConnectorData* pwkPtr = (global::NativePipeFittingConnectorData*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     #region data members
 
     private unsafe NativePipeFittingConnectorData* m_weakPtr;

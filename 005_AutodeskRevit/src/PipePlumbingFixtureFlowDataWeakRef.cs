@@ -3,6 +3,23 @@ namespace Autodesk.Revit {
   /// Weak link to native fixture flow data; it does not own the data.
   /// </summary>
   internal class PipePlumbingFixtureFlowDataWeakRef : System.IDisposable {
+    internal unsafe void assign(global::PipePlumbingFixtureFlowData* pObject)
+    {
+      deleteWeakPointer();
+      global::avv* pwkPtr = (global::avv*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
     private unsafe global::avv* m_weakPtr;
 
     private void OnDispose() {

@@ -149,7 +149,7 @@ internal static unsafe void DatumExtentTypeToNative(ref Autodesk.Revit.Proxy.DB.
 
 internal static unsafe void LeaderToNative(ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj, Leader** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 {
-LeaderToNative(managedObj, nativeObj, convParam);
+ConvertLeaderToNative(managedObj, nativeObj, convParam);
 }
 
 
@@ -174,7 +174,7 @@ internal static unsafe void LabelTypeToNative(ref Autodesk.Revit.Proxy.DB.LabelT
 
 internal static unsafe void FormatOptionsToNative(ref Autodesk.Revit.Proxy.DB.FormatOptionsProxy managedObj, FormatOptions** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 {
-FormatOptionsToNative(managedObj, nativeObj, convParam);
+ConvertFormatOptionsToNative(managedObj, nativeObj, convParam);
 }
 
 
@@ -257,7 +257,7 @@ ConvertArcLengthDimensionGeometryOptionsFromNative(nativeObj, ref managedObj);
 
 internal static unsafe void DimensionGeometryOptionsToNative(ref Autodesk.Revit.Proxy.DB.DimensionGeometryOptionsProxy managedObj, DimensionGeometryOptions** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 {
-DimensionGeometryOptionsToNative(managedObj, nativeObj, convParam);
+ConvertDimensionGeometryOptionsToNative(managedObj, nativeObj, convParam);
 }
 
 
@@ -300,7 +300,7 @@ ConvertOrdinateDimensionSettingFromNative(nativeObj, ref managedObj);
 
 internal static unsafe void OrdinateDimensionSettingToNative(ref Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj, OrdinateDimSetting** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 {
-OrdinateDimensionSettingToNative(managedObj, nativeObj, convParam);
+ConvertOrdinateDimensionSettingToNative(managedObj, nativeObj, convParam);
 }
 
 
@@ -312,7 +312,7 @@ ConvertElementFromNative(nativeObj, ref managedObj);
 
 internal static unsafe void SolidToNative(ref Autodesk.Revit.Proxy.DB.SolidProxy managedObj, GBRep** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 {
-SolidToNative(managedObj, nativeObj, convParam);
+ConvertSolidToNative(managedObj, nativeObj, convParam);
 }
 
 
@@ -529,7 +529,7 @@ managedObj = new Autodesk.Revit.Proxy.DB.ScheduleFieldProxy(nativeObj, false);
 
 internal static unsafe void CustomFieldNecessaryDataToNative(ref Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj, CustomFieldNecessaryData** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 {
-CustomFieldNecessaryDataToNative(managedObj, nativeObj, convParam);
+ConvertCustomFieldNecessaryDataToNative(managedObj, nativeObj, convParam);
 }
 
 

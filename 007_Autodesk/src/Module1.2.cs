@@ -364,7 +364,7 @@ internal partial class Module1
     return new BlendProxy(pNativeObj, owned);
   }
 
-  internal static unsafe void CurveLoopToNative(
+  internal static unsafe void ConvertCurveLoopToNative(
     CurveLoopProxy managedObj,
     CurveLoop** nativeObj,
     ManagedProxyToNativeParameter convParam)
@@ -627,7 +627,7 @@ internal partial class Module1
       *nativeObj = managedObj.getNativeObjectAsConstGCurve();
   }
 
-  internal static unsafe void CurveToNative(
+  internal static unsafe void ConvertCurveToNative(
     CurveProxy managedObj,
     GCurve** nativeObj,
     ManagedProxyToNativeParameter convParam)
@@ -744,7 +744,7 @@ internal partial class Module1
       *nativeObj = managedObj.getNativeObjectAsCustomFieldGraphics();
   }
 
-  internal static unsafe void CustomFieldInformationToNative(
+  internal static unsafe void ConvertCustomFieldInformationToNative(
     CustomFieldInformationProxy managedObj,
     CustomFieldInformation** nativeObj,
     ManagedProxyToNativeParameter convParam)

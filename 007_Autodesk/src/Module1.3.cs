@@ -10,7 +10,7 @@ internal partial class Module1
 	/// conversion parameter, it returns without writing. With the Managed option, it writes a zero
 	/// pointer. With any other option, it throws and names the argument.
 	/// </summary>
-	internal static unsafe void CustomFieldNecessaryDataToNative(global::Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj, CustomFieldNecessaryData** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
+	internal static unsafe void ConvertCustomFieldNecessaryDataToNative(global::Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj, CustomFieldNecessaryData** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
 	{
 		if (managedObj == null)
 		{
@@ -19,7 +19,7 @@ internal partial class Module1
 				// A missing conversion parameter means *nativeObj keeps whatever it held before.
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
@@ -28,7 +28,7 @@ internal partial class Module1
 			// which parameter was missing.
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APICustomFieldNecessaryDataProxyTypeConverter.h", 67, "APICustomFieldNecessaryDataProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsCustomFieldNecessaryData();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsCustomFieldNecessaryData();
 	}
 
 	/// <summary>
@@ -125,14 +125,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APICustomFieldValueProxyTypeConverter.h", 67, "APICustomFieldValueProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsCustomFieldValue();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsCustomFieldValue();
 	}
 
 	/// <summary>
@@ -168,14 +168,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APICustomFieldOneRowDataProxyTypeConverter.h", 72, "APICustomFieldOneRowDataProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsCustomFieldOneRowData();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsCustomFieldOneRowData();
 	}
 
 	/// <summary>
@@ -193,14 +193,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\GeomUtilAPI\inc\APIGNodeProxyTypeConverter.h", 96, "APIGNodeProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsConstGNode();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsConstGNode();
 	}
 
 	internal static unsafe void GeometryObjectToGNode(Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj, GNode** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
@@ -211,14 +211,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\GeomUtilAPI\inc\APIGNodeProxyTypeConverter.h", 115, "APIGNodeProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsGNode();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsGNode();
 	}
 
 	/// <summary>
@@ -240,14 +240,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\UtilityAPI\inc\APIBoundedSpaceProxyTypeConverter.h", 72, "APIBoundedSpaceProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsBoundedSpace();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsBoundedSpace();
 	}
 
 	internal static unsafe void RenderSettingsToNative(Autodesk.Revit.Proxy.DB.RenderingSettingsProxy managedObj, GRenderSettings** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
@@ -258,14 +258,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\GraphicsAPI\inc\APIGRenderSettingsProxyTypeConverter.h", 80, "APIGRenderSettingsProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsGRenderSettings();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsGRenderSettings();
 	}
 
 	internal static unsafe void ViewOrientation3DToNative(Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy managedObj, ViewOrientation3D** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
@@ -276,14 +276,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIViewOrientation3DProxyTypeConverter.h", 67, "APIViewOrientation3DProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsViewOrientation3D();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsViewOrientation3D();
 	}
 
 	internal static unsafe object View3DProxy_DBView3d_Creator(DBView3d *pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)
@@ -304,14 +304,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Revit\RevitDBAPI\inc\APIViewportProxyTypeConverter.h", 76, "APIViewportProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsViewport();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsViewport();
 	}
 
 	internal static unsafe object ViewSheetProxy_DBViewDrafting_Creator(DBViewDrafting *pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)
@@ -327,14 +327,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIPlanViewRangeProxyTypeConverter.h", 67, "APIPlanViewRangeProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsPlanViewRange();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsPlanViewRange();
 	}
 
 	internal static unsafe object ViewPlanProxy_DBViewPlan_Creator(DBViewPlan *pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)
@@ -350,14 +350,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIImageTypeOptionsProxyTypeConverter.h", 72, "APIImageTypeOptionsProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsImageTypeOptions();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsImageTypeOptions();
 	}
 
 	internal static unsafe object ImageViewProxy_DBViewRendering_Creator(DBViewRendering *pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)
@@ -382,7 +382,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				return;
 			}
@@ -463,14 +463,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIViewScheduleExportOptionsProxyTypeConverter.h", 67, "APIViewScheduleExportOptionsProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsViewScheduleExportOptions();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsViewScheduleExportOptions();
 	}
 
 	/// <summary>
@@ -512,7 +512,7 @@ internal partial class Module1
 		return new global::Autodesk.Revit.Proxy.DB.DatasmithRevitExporterOptionsProxy(pNativeObj, owned);
 	}
 
-	internal static unsafe void LeaderToNative(Autodesk.Revit.Proxy.DB.LeaderProxy managedObj, Leader** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
+	internal static unsafe void ConvertLeaderToNative(Autodesk.Revit.Proxy.DB.LeaderProxy managedObj, Leader** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
 	{
 		if (object.ReferenceEquals(managedObj, null))
 		{
@@ -520,14 +520,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APILeaderProxyTypeConverter.h", 76, "APILeaderProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsLeader();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsLeader();
 	}
 
 	internal static unsafe object DatumPlaneProxy_DatumPlane_Creator(DatumPlane *pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)
@@ -540,7 +540,7 @@ internal partial class Module1
 		return new global::Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy(pNativeObj, owned);
 	}
 
-	internal static unsafe void FormatOptionsToNative(Autodesk.Revit.Proxy.DB.FormatOptionsProxy managedObj, FormatOptions** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
+	internal static unsafe void ConvertFormatOptionsToNative(Autodesk.Revit.Proxy.DB.FormatOptionsProxy managedObj, FormatOptions** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
 	{
 		if (object.ReferenceEquals(managedObj, null))
 		{
@@ -548,14 +548,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\UtilityAPI\inc\APIFormatOptionsProxyTypeConverter.h", 67, "APIFormatOptionsProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsFormatOptions();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsFormatOptions();
 	}
 
 	/// <summary>
@@ -598,14 +598,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIDimensionEqualityLabelFormattingProxyTypeConverter.h", 80, "APIDimensionEqualityLabelFormattingProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsDimensionEqualityLabelFormatting();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsDimensionEqualityLabelFormatting();
 	}
 
 	/// <summary>
@@ -621,14 +621,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\GeomUtilAPI\inc\APIGLineProxyTypeConverter.h", 96, "APIGLineProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsConstGLine();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsConstGLine();
 	}
 
 	internal static unsafe void LineToNative(Autodesk.Revit.Proxy.DB.LineProxy managedObj, GLine** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
@@ -639,14 +639,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\GeomUtilAPI\inc\APIGLineProxyTypeConverter.h", 115, "APIGLineProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsGLine();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsGLine();
 	}
 
 	internal static unsafe NativeBufferHandle *ZeroBvtHandle(NativeBufferHandle *h)
@@ -679,7 +679,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe void DimensionGeometryOptionsToNative(Autodesk.Revit.Proxy.DB.DimensionGeometryOptionsProxy managedObj, DimensionGeometryOptions** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
+	internal static unsafe void ConvertDimensionGeometryOptionsToNative(Autodesk.Revit.Proxy.DB.DimensionGeometryOptionsProxy managedObj, DimensionGeometryOptions** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
 	{
 		if (managedObj == null)
 		{
@@ -687,14 +687,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIDimensionGeometryOptionsProxyTypeConverter.h", 76, "APIDimensionGeometryOptionsProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsDimensionGeometryOptions();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsDimensionGeometryOptions();
 	}
 
 	/// <summary>
@@ -712,7 +712,7 @@ internal partial class Module1
 		return new global::Autodesk.Revit.Proxy.DB.DimensionProxy(pNativeObj, owned);
 	}
 
-	internal static unsafe void OrdinateDimensionSettingToNative(Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj, OrdinateDimSetting** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
+	internal static unsafe void ConvertOrdinateDimensionSettingToNative(Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj, OrdinateDimSetting** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
 	{
 		if (managedObj == null)
 		{
@@ -720,14 +720,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIOrdinateDimSettingProxyTypeConverter.h", 80, "APIOrdinateDimSettingProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsOrdinateDimSetting();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsOrdinateDimSetting();
 	}
 
 	internal static unsafe NativeEqualityLabelList *ZeroAfvHandle(NativeEqualityLabelList *h)
@@ -749,7 +749,7 @@ internal partial class Module1
 	/// <summary>
 	/// Gives a const GBRep pointer, so the native side receives read-only access.
 	/// </summary>
-	internal static unsafe void SolidToNative(Autodesk.Revit.Proxy.DB.SolidProxy managedObj, GBRep** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
+	internal static unsafe void ConvertSolidToNative(Autodesk.Revit.Proxy.DB.SolidProxy managedObj, GBRep** nativeObj, ManagedProxyToNativeParameter convParam_ptr)
 	{
 		if ((global::Autodesk.Revit.Proxy.DB.GeometryObjectProxy)managedObj == default(global::Autodesk.Revit.Proxy.DB.GeometryObjectProxy))
 		{
@@ -757,14 +757,14 @@ internal partial class Module1
 			{
 				return;
 			}
-			if (convParam_ptr.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Managed)
+			if (convParam_ptr.Option == ManagedProxyToNativeOption.AllowNull)
 			{
 				*(long*)nativeObj = 0;
 				return;
 			}
 			throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\GeomUtilAPI\inc\APIGBRepProxyTypeConverter.h", 96, "APIGBRepProxyTypeConverter::ManagedToNative"), convParam_ptr.ArgName, convParam_ptr.ToString());
 		}
-		*(long*)nativeObj = managedObj.getNativeObjectAsConstGBRep();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsConstGBRep();
 	}
 
 	internal static unsafe object ElementIntersectsFilterProxy_ElementIntersectsFilter_Creator(ElementIntersectsFilter *pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)

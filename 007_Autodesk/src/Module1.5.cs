@@ -38,7 +38,7 @@ internal partial class Module1 {
 		// the proxy type is not used here.
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -47,7 +47,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIInitialIntensityProxyTypeConverter.h", 76, "APIInitialIntensityProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsInitialIntensity();
 	}
 
 	internal unsafe static object InitialIntensityProxy_InitialIntensity_Creator(InitialIntensity* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned) {
@@ -145,7 +145,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeLightDistribution(Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy managedObj, LightDistribution** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -154,7 +154,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APILightDistributionProxyTypeConverter.h", 76, "APILightDistributionProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsLightDistribution();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsLightDistribution();
 	}		
 	
 	internal unsafe static object LightDistributionProxy_LightDistribution_Creator(LightDistribution* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned) {
@@ -277,7 +277,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeLightShape(Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy managedObj, LightShape** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -286,7 +286,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APILightShapeProxyTypeConverter.h", 76, "APILightShapeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsLightShape();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsLightShape();
 	}		
 	
 	internal unsafe static object LightShapeProxy_LightShape_Creator(LightShape* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned) {
@@ -299,7 +299,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeLossFactor(Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy managedObj, LossFactor** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -308,7 +308,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APILossFactorProxyTypeConverter.h", 76, "APILossFactorProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsLossFactor();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsLossFactor();
 	}
 
 	/// <summary>
@@ -361,7 +361,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeMultiReferenceAnnotationType(Autodesk.Revit.Proxy.DB.MultiReferenceAnnotationTypeProxy managedObj, MultiReferenceAnnotationType** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -370,7 +370,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIMultiReferenceAnnotationTypeProxyTypeConverter.h", 76, "APIMultiReferenceAnnotationTypeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsMultiReferenceAnnotationType();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsMultiReferenceAnnotationType();
 	}		
 	
 	/// <summary>
@@ -389,7 +389,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeMultiReferenceAnnotationOptions(Autodesk.Revit.Proxy.DB.MultiReferenceAnnotationOptionsProxy managedObj, MultiReferenceAnnotationOptions** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -398,7 +398,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIMultiReferenceAnnotationOptionsProxyTypeConverter.h", 80, "APIMultiReferenceAnnotationOptionsProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsMultiReferenceAnnotationOptions();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsMultiReferenceAnnotationOptions();
 	}		
 	
 	internal unsafe static object MultiReferenceAnnotationProxy_MultiReferenceAnnotation_Creator(MultiReferenceAnnotation* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned) {
@@ -453,7 +453,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativePointCloudFilter(Autodesk.Revit.Proxy.DB.PointClouds.PointCloudFilterProxy managedObj, PointCloudFilter** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -462,7 +462,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Foundation\PointCloudAccessAPI\inc\APIPointCloudFilterProxyTypeConverter.h", 76, "APIPointCloudFilterProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsPointCloudFilter();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsPointCloudFilter();
 	}
 
 	internal unsafe static object PointCloudInstanceProxy_PointCloudInstance_Creator(PointCloudInstance* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned) {
@@ -613,7 +613,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeSchedulableField(Autodesk.Revit.Proxy.DB.SchedulableFieldProxy managedObj, SchedulableField** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if (managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -622,7 +622,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APISchedulableFieldProxyTypeConverter.h", 67, "APISchedulableFieldProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsSchedulableField();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsSchedulableField();
 	}
 
 	/// <summary>
@@ -645,7 +645,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeTableCellCombinedParameterData(Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy managedObj, TableCellCombinedParameterData** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -654,13 +654,13 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Revit\RevitDBAPI\inc\APITableCellCombinedParameterDataProxyTypeConverter.h", 80, "APITableCellCombinedParameterDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsTableCellCombinedParameterData();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsTableCellCombinedParameterData();
 	}
 
 	internal unsafe static void ManagedToNativeTableCellStyle(Autodesk.Revit.Proxy.DB.TableCellStyleProxy managedObj, TableCellStyle** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -669,7 +669,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Revit\RevitDBAPI\inc\APITableCellStyleProxyTypeConverter.h", 80, "APITableCellStyleProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsTableCellStyle();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsTableCellStyle();
 	}
 
 	/// <summary>
@@ -727,7 +727,7 @@ internal partial class Module1 {
 	internal unsafe static void ManagedToNativeScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj, ScheduleFilter** nativeObj, ManagedProxyToNativeParameter convParam) {
 		if ((object)managedObj == null) {
 			if ((object)convParam != null) {
-				if (convParam.Option == ManagedProxyToNativeOption.GiveZeroForParameterIfNull) {
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
 					*(long*)nativeObj = 0L;
 					return;
 				}
@@ -736,7 +736,7 @@ internal partial class Module1 {
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(@"F:\Ship25.1\2025_px64\Source\Essentials\EssentialsDBAPI\inc\APIScheduleFilterProxyTypeConverter.h", 67, "APIScheduleFilterProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
 		}
 
-		*(long*)nativeObj = managedObj.getNativeObjectAsScheduleFilter();
+		*(long*)nativeObj = (long)managedObj.getNativeObjectAsScheduleFilter();
 	}
 
 	internal unsafe static object ScheduleSheetInstanceProxy_ScheduleInstance_Creator(ScheduleInstance* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned) {

@@ -12,7 +12,7 @@ internal partial class Module1
     /// Cdecl calling convention. SetLastError keeps the native error code so that it can be read
     /// after the call. The returned pointer is consumed by ConvertNativeStringFromNative.
     /// </summary>
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("RevitNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* ReadNativeString(AString* /* in */ p0);
 
     /// <summary>

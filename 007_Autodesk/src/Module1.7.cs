@@ -1,17 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using Autodesk.Revit.Utility;
-using Autodesk.Revit.Generated.DB;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.UI;
-using Autodesk.Revit.Generated.UI.ExternalData;
 using System.Collections.Generic;
-using Autodesk.Revit.Interop;
 
 internal partial class Module1
 {
-    internal unsafe static void DatumExtentTypeToNative(ref Autodesk.Revit.Proxy.DB.DatumExtentTypeProxy managedObj, Autodesk.Revit.Generated.DB.DatumExtentType.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void DatumExtentTypeToNative(ref Autodesk.Revit.Proxy.DB.DatumExtentTypeProxy managedObj, global::DatumExtentType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
@@ -24,14 +20,14 @@ internal partial class Module1
         ConvertCurveToNative(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void CurveToNative(ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, Autodesk.Revit.Generated.DB.GCurve** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CurveToNative(ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, global::GCurve** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        CurveToNative(managedObj, nativeObj, convParam);
+        ConvertCurveToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void LeaderToNative(ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj, Autodesk.Revit.Generated.DB.Leader** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void LeaderToNative(ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj, global::Leader** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        LeaderToNative(managedObj, nativeObj, convParam);
+        ConvertLeaderToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void LeaderFromNative(NativeBlock074* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj)
@@ -62,24 +58,24 @@ internal partial class Module1
         return * (long*)x == 0 ? true : false;
     }
 
-    internal unsafe static void LabelTypeToNative(ref Autodesk.Revit.Proxy.DB.LabelTypeProxy managedObj, Autodesk.Revit.Generated.DB.LabelType.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void LabelTypeToNative(ref Autodesk.Revit.Proxy.DB.LabelTypeProxy managedObj, global::LabelType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
 
-    internal unsafe static void FormatOptionsToNative(ref Autodesk.Revit.Proxy.DB.FormatOptionsProxy managedObj, Autodesk.Revit.Generated.DB.FormatOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void FormatOptionsToNative(ref Autodesk.Revit.Proxy.DB.FormatOptionsProxy managedObj, global::FormatOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        FormatOptionsToNative(managedObj, nativeObj, convParam);
+        ConvertFormatOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void LabelTypeFromNative(Autodesk.Revit.Generated.DB.LabelType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.LabelTypeProxy managedObj)
+    internal unsafe static void LabelTypeFromNative(global::LabelType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.LabelTypeProxy managedObj)
     {
         // The 32-bit native value is cast with no check. An unknown native value becomes an
         // unnamed proxy enum value, and no exception is raised.
         managedObj = ((Autodesk.Revit.Proxy.DB.LabelTypeProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void FormatOptionsFromNative(Autodesk.Revit.Generated.DB.FormatOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.FormatOptionsProxy managedObj)
+    internal unsafe static void FormatOptionsFromNative(global::FormatOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.FormatOptionsProxy managedObj)
     {
         ConvertFormatOptionsFromNative(nativeObj, ref managedObj);
     }
@@ -96,7 +92,7 @@ internal partial class Module1
         return * (long*)x == 0 ? true : false;
     }
 
-    internal unsafe static void LineListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.LineProxy> managedObj, NativeLineList* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void LineListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.LineProxy> managedObj, NativeLineList* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         // As with the other list converters, the local's type picks the helper overload. The list
         // is passed by ref, so the helper may replace the caller's reference.
@@ -166,9 +162,9 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DimensionGeometryOptionsToNative(ref Autodesk.Revit.Proxy.DB.DimensionGeometryOptionsProxy managedObj, Autodesk.Revit.Generated.DB.DimensionGeometryOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void DimensionGeometryOptionsToNative(ref Autodesk.Revit.Proxy.DB.DimensionGeometryOptionsProxy managedObj, global::DimensionGeometryOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        DimensionGeometryOptionsToNative(managedObj, nativeObj, convParam);
+        ConvertDimensionGeometryOptionsToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void GeometryObjectFromNative(NativeBlock015* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
@@ -184,19 +180,19 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DimensionStyleTypeFromNative(Autodesk.Revit.Generated.DB.DimensionStyleType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionStyleTypeProxy managedObj)
+    internal unsafe static void DimensionStyleTypeFromNative(global::DimensionStyleType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionStyleTypeProxy managedObj)
     {
         // The raw 32-bit native value becomes the proxy enum as is.
         managedObj = ((Autodesk.Revit.Proxy.DB.DimensionStyleTypeProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void AlternateUnitsFromNative(Autodesk.Revit.Generated.DB.AlternateUnits.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.AlternateUnitsProxy managedObj)
+    internal unsafe static void AlternateUnitsFromNative(global::AlternateUnits.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.AlternateUnitsProxy managedObj)
     {
         // The alternate units value is cast directly from its native integer.
         managedObj = ((Autodesk.Revit.Proxy.DB.AlternateUnitsProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void AlternateUnitsToNative(ref Autodesk.Revit.Proxy.DB.AlternateUnitsProxy managedObj, Autodesk.Revit.Generated.DB.AlternateUnits.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void AlternateUnitsToNative(ref Autodesk.Revit.Proxy.DB.AlternateUnitsProxy managedObj, global::AlternateUnits.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
@@ -208,33 +204,33 @@ internal partial class Module1
         ConvertLabelFormattingToManaged(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void DimensionEqualityLabelListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy> managedObj, NativeEqualityLabelList* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void DimensionEqualityLabelListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy> managedObj, NativeEqualityLabelList* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         ConvertLabelFormattingToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void OrdinateDimensionSettingFromNative(Autodesk.Revit.Generated.DB.OrdinateDimSetting* nativeObj, ref Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj)
+    internal unsafe static void OrdinateDimensionSettingFromNative(global::OrdinateDimSetting* nativeObj, ref Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj)
     {
         ConvertOrdinateDimensionSettingFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void OrdinateDimensionSettingToNative(ref Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj, Autodesk.Revit.Generated.DB.OrdinateDimSetting** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void OrdinateDimensionSettingToNative(ref Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj, global::OrdinateDimSetting** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        OrdinateDimensionSettingToNative(managedObj, nativeObj, convParam);
+        ConvertOrdinateDimensionSettingToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ElementFromNative(Autodesk.Revit.Generated.DB.Element* nativeObj, ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj)
+    internal unsafe static void ElementFromNative(global::Element* nativeObj, ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj)
     {
         ConvertElementFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void SolidToNative(ref Autodesk.Revit.Proxy.DB.SolidProxy managedObj, Autodesk.Revit.Generated.DB.GBRep** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void SolidToNative(ref Autodesk.Revit.Proxy.DB.SolidProxy managedObj, global::GBRep** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        SolidToNative(managedObj, nativeObj, convParam);
+        ConvertSolidToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void SolidFromNative(Autodesk.Revit.Generated.DB.GBRep* nativeObj, ref Autodesk.Revit.Proxy.DB.SolidProxy managedObj)
+    internal unsafe static void SolidFromNative(global::GBRep* nativeObj, ref Autodesk.Revit.Proxy.DB.SolidProxy managedObj)
     {
         ConvertSolidFromNative(nativeObj, ref managedObj);
     }
@@ -254,22 +250,22 @@ internal partial class Module1
         return * (long*)x == 0 ? true : false;
     }
 
-    internal unsafe static void PlaneToNative(ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj, Autodesk.Revit.Generated.DB.Plane** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void PlaneToNative(ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj, global::Plane** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertPlaneToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void LineToNative(ref Autodesk.Revit.Proxy.DB.LineProxy managedObj, Autodesk.Revit.Generated.DB.GLine** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void LineToNative(ref Autodesk.Revit.Proxy.DB.LineProxy managedObj, global::GLine** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConstLineToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void TransformToNative(ref Autodesk.Revit.Proxy.DB.TransformProxy managedObj, Autodesk.Revit.Generated.DB.Trf** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void TransformToNative(ref Autodesk.Revit.Proxy.DB.TransformProxy managedObj, global::Trf** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertTransformToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void CopyPasteOptionsToNative(ref Autodesk.Revit.Proxy.DB.CopyPasteOptionsProxy managedObj, Autodesk.Revit.Generated.DB.CopyPasteOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CopyPasteOptionsToNative(ref Autodesk.Revit.Proxy.DB.CopyPasteOptionsProxy managedObj, global::CopyPasteOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertCopyPasteOptionsToNative(managedObj, nativeObj, convParam);
     }
@@ -281,22 +277,22 @@ internal partial class Module1
         ConvertTransformFromNative(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void ExternalDataManagerCommandToNative(ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj, Autodesk.Revit.Generated.UI.ExternalData.ExternalDataManagerCommand** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ExternalDataManagerCommandToNative(ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj, global::ExternalDataManagerCommand** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertExternalDataManagerCommandToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ExternalDataManagerCommandIdToNative(ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandIdProxy managedObj, Autodesk.Revit.Generated.UI.ExternalData.ExternalDataManagerCommandId* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ExternalDataManagerCommandIdToNative(ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandIdProxy managedObj, global::ExternalDataManagerCommandId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        ExternalDataManagerCommandIdToNative(managedObj, nativeObj, convParam);
+        ConvertExternalDataManagerCommandIdToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ExternalDataManagerCommandIdFromNative(Autodesk.Revit.Generated.UI.ExternalData.ExternalDataManagerCommandId* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandIdProxy managedObj)
+    internal unsafe static void ExternalDataManagerCommandIdFromNative(global::ExternalDataManagerCommandId* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandIdProxy managedObj)
     {
         ConvertExternalDataManagerCommandIdFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ExternalDataManagerDataItemToNative(ref Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy managedObj, Autodesk.Revit.Generated.UI.ExternalData.ExternalDataManagerDataItem** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ExternalDataManagerDataItemToNative(ref Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy managedObj, global::ExternalDataManagerDataItem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertExternalDataManagerDataItemToNative(managedObj, nativeObj, convParam);
     }
@@ -304,7 +300,7 @@ internal partial class Module1
     /// <summary>
     /// A 64-bit value is copied as is, with no narrowing or sign change.
     /// </summary>
-    internal unsafe static void Int64ToNative(ref long managedObj, long* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void Int64ToNative(ref long managedObj, long* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * nativeObj = managedObj;
     }
@@ -316,24 +312,24 @@ internal partial class Module1
         managedObj = * nativeObj;
     }
 
-    internal unsafe static void LinkedFileStatusFromNative(Autodesk.Revit.Generated.DB.LinkedFileStatus.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.LinkedFileStatusProxy managedObj)
+    internal unsafe static void LinkedFileStatusFromNative(global::LinkedFileStatus.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.LinkedFileStatusProxy managedObj)
     {
         // The linked file status is a direct 32-bit cast from native memory.
         managedObj = ((Autodesk.Revit.Proxy.DB.LinkedFileStatusProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void LinkedFileStatusToNative(ref Autodesk.Revit.Proxy.DB.LinkedFileStatusProxy managedObj, Autodesk.Revit.Generated.DB.LinkedFileStatus.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void LinkedFileStatusToNative(ref Autodesk.Revit.Proxy.DB.LinkedFileStatusProxy managedObj, global::LinkedFileStatus.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
 
-    internal unsafe static void PathTypeFromNative(Autodesk.Revit.Generated.DB.PathType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.PathTypeProxy managedObj)
+    internal unsafe static void PathTypeFromNative(global::PathType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.PathTypeProxy managedObj)
     {
         // The path type is cast directly from its native integer.
         managedObj = ((Autodesk.Revit.Proxy.DB.PathTypeProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void PathTypeToNative(ref Autodesk.Revit.Proxy.DB.PathTypeProxy managedObj, Autodesk.Revit.Generated.DB.PathType.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void PathTypeToNative(ref Autodesk.Revit.Proxy.DB.PathTypeProxy managedObj, global::PathType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
@@ -360,93 +356,93 @@ internal partial class Module1
         ConvertCurveLoopToNative(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void FilledRegionFromNative(Autodesk.Revit.Generated.DB.FilledRegion* nativeObj, ref Autodesk.Revit.Proxy.DB.FilledRegionProxy managedObj)
+    internal unsafe static void FilledRegionFromNative(global::FilledRegion* nativeObj, ref Autodesk.Revit.Proxy.DB.FilledRegionProxy managedObj)
     {
         ConvertFilledRegionFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ProjectPositionFromNative(Autodesk.Revit.Generated.DB.ProjectPosition* nativeObj, ref Autodesk.Revit.Proxy.DB.ProjectPositionProxy managedObj)
+    internal unsafe static void ProjectPositionFromNative(global::ProjectPosition* nativeObj, ref Autodesk.Revit.Proxy.DB.ProjectPositionProxy managedObj)
     {
         ConvertProjectPositionFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ProjectPositionToNative(ref Autodesk.Revit.Proxy.DB.ProjectPositionProxy managedObj, Autodesk.Revit.Generated.DB.ProjectPosition** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ProjectPositionToNative(ref Autodesk.Revit.Proxy.DB.ProjectPositionProxy managedObj, global::ProjectPosition** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertProjectPositionToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void SiteLocationFromNative(Autodesk.Revit.Generated.DB.GeoSite* nativeObj, ref Autodesk.Revit.Proxy.DB.SiteLocationProxy managedObj)
+    internal unsafe static void SiteLocationFromNative(global::GeoSite* nativeObj, ref Autodesk.Revit.Proxy.DB.SiteLocationProxy managedObj)
     {
         ConvertSiteLocationFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ProjectLocationFromNative(Autodesk.Revit.Generated.DB.GeoLocation* nativeObj, ref Autodesk.Revit.Proxy.DB.ProjectLocationProxy managedObj)
+    internal unsafe static void ProjectLocationFromNative(global::GeoLocation* nativeObj, ref Autodesk.Revit.Proxy.DB.ProjectLocationProxy managedObj)
     {
         ConvertProjectLocationFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void SiteLocationToNative(ref Autodesk.Revit.Proxy.DB.SiteLocationProxy managedObj, Autodesk.Revit.Generated.DB.GeoSite** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void SiteLocationToNative(ref Autodesk.Revit.Proxy.DB.SiteLocationProxy managedObj, global::GeoSite** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertSiteLocationToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void CurveLoopToNative(ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, Autodesk.Revit.Generated.DB.CurveLoop** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CurveLoopToNative(ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, global::CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        CurveLoopToNative(managedObj, nativeObj, convParam);
+        ConvertCurveLoopToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void GridToNative(ref Autodesk.Revit.Proxy.DB.GridProxy managedObj, Autodesk.Revit.Generated.DB.Grid** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void GridToNative(ref Autodesk.Revit.Proxy.DB.GridProxy managedObj, global::Grid** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertGridToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void GridFromNative(Autodesk.Revit.Generated.DB.Grid* nativeObj, ref Autodesk.Revit.Proxy.DB.GridProxy managedObj)
+    internal unsafe static void GridFromNative(global::Grid* nativeObj, ref Autodesk.Revit.Proxy.DB.GridProxy managedObj)
     {
         ConvertGridFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void OutlineFromNative(Autodesk.Revit.Generated.DB.Outline* nativeObj, ref Autodesk.Revit.Proxy.DB.OutlineProxy managedObj)
+    internal unsafe static void OutlineFromNative(global::Outline* nativeObj, ref Autodesk.Revit.Proxy.DB.OutlineProxy managedObj)
     {
         ConvertOutlineFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void OutdoorAirFlowStandardFromNative(Autodesk.Revit.Generated.DB.Analysis.OutdoorAirFlowStandard.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.OutdoorAirFlowStandardProxy managedObj)
+    internal unsafe static void OutdoorAirFlowStandardFromNative(global::OutdoorAirFlowStandard.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.OutdoorAirFlowStandardProxy managedObj)
     {
         // The outdoor air flow standard is cast directly from its native integer.
         managedObj = ((Autodesk.Revit.Proxy.DB.Analysis.OutdoorAirFlowStandardProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void OutdoorAirFlowStandardToNative(ref Autodesk.Revit.Proxy.DB.Analysis.OutdoorAirFlowStandardProxy managedObj, Autodesk.Revit.Generated.DB.Analysis.OutdoorAirFlowStandard.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void OutdoorAirFlowStandardToNative(ref Autodesk.Revit.Proxy.DB.Analysis.OutdoorAirFlowStandardProxy managedObj, global::OutdoorAirFlowStandard.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
 
-    internal unsafe static void HvacLoadSpaceTypeFromNative(Autodesk.Revit.Generated.DB.Analysis.HVACLoadSpaceTypeElem* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.HVACLoadSpaceTypeProxy managedObj)
+    internal unsafe static void HvacLoadSpaceTypeFromNative(global::HVACLoadSpaceTypeElem* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.HVACLoadSpaceTypeProxy managedObj)
     {
         ConvertHvacLoadSpaceTypeFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void HvacLoadBuildingTypeFromNative(Autodesk.Revit.Generated.DB.Analysis.HVACLoadBuildingTypeElem* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.HVACLoadBuildingTypeProxy managedObj)
+    internal unsafe static void HvacLoadBuildingTypeFromNative(global::HVACLoadBuildingTypeElem* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.HVACLoadBuildingTypeProxy managedObj)
     {
         ConvertHvacLoadBuildingTypeFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void HemisphericalLightDistributionToNative(ref Autodesk.Revit.Proxy.DB.Lighting.HemisphericalLightDistributionProxy managedObj, Autodesk.Revit.Generated.DB.Lighting.HemisphericalLightDistribution** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void HemisphericalLightDistributionToNative(ref Autodesk.Revit.Proxy.DB.Lighting.HemisphericalLightDistributionProxy managedObj, global::HemisphericalLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        HemisphericalLightDistributionToNative(managedObj, nativeObj, convParam);
+        ConvertHemisphericalLightDistributionToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void CustomFieldPropertiesFromNative(Autodesk.Revit.Generated.DB.ICustomFieldProperties* nativeObj, ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj)
+    internal unsafe static void CustomFieldPropertiesFromNative(global::ICustomFieldProperties* nativeObj, ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj)
     {
         ConvertCustomFieldPropertiesFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void CustomFieldInformationToNative(ref Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy managedObj, Autodesk.Revit.Generated.DB.CustomFieldInformation** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CustomFieldInformationToNative(ref Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy managedObj, global::CustomFieldInformation** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        CustomFieldInformationToNative(managedObj, nativeObj, convParam);
+        ConvertCustomFieldInformationToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ScheduleFieldFromNative(Autodesk.Revit.Generated.DB.ScheduleField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFieldProxy managedObj)
+    internal unsafe static void ScheduleFieldFromNative(global::ScheduleField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFieldProxy managedObj)
     {
         // Unlike the handle-based checks above, this tests the pointer itself. A null pointer
         // gives null, and any other pointer is wrapped directly.
@@ -462,9 +458,9 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void CustomFieldNecessaryDataToNative(ref Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj, Autodesk.Revit.Generated.DB.CustomFieldNecessaryData** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CustomFieldNecessaryDataToNative(ref Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj, global::CustomFieldNecessaryData** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        CustomFieldNecessaryDataToNative(managedObj, nativeObj, convParam);
+        ConvertCustomFieldNecessaryDataToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void CustomFieldOneRowListFromNative(NativeCustomFieldRowList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy> managedObj)
@@ -474,19 +470,19 @@ internal partial class Module1
         ConvertCustomFieldOneRowDataToManagedAlt(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void CustomFieldValueListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldValueProxy> managedObj, NativeCustomFieldValueList* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CustomFieldValueListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldValueProxy> managedObj, NativeCustomFieldValueList* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         ConvertCustomFieldValueToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void CustomFieldGraphicsListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy> managedObj, NativeCustomFieldGraphicsList* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CustomFieldGraphicsListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy> managedObj, NativeCustomFieldGraphicsList* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         ConvertCustomFieldGraphicsToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void CustomFieldPropertiesToNative(ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, NativeBlock046* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CustomFieldPropertiesToNative(ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, NativeBlock046* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_owner h;
         // The local's type picks the owning overload that converts the custom field properties
@@ -494,32 +490,32 @@ internal partial class Module1
         ConvertCustomFieldPropertiesToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void GuidToNative(ref System.Guid managedObj, Autodesk.Revit.Generated.DB.GUIDvalue* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void GuidToNative(ref System.Guid managedObj, global::GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertGuidToNative(ref managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ExternalServiceIdToNative(ref Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy managedObj, Autodesk.Revit.Generated.DB.ExternalService.ExternalServiceId* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ExternalServiceIdToNative(ref Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy managedObj, global::ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        ExternalServiceIdToNative(managedObj, nativeObj, convParam);
+        ConvertExternalServiceIdToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void CustomFieldInformationFromNative(Autodesk.Revit.Generated.DB.CustomFieldInformation* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy managedObj)
+    internal unsafe static void CustomFieldInformationFromNative(global::CustomFieldInformation* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy managedObj)
     {
         ConvertCustomFieldInformationFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ScheduleFieldToNative(ref Autodesk.Revit.Proxy.DB.ScheduleFieldProxy managedObj, Autodesk.Revit.Generated.DB.ScheduleField** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ScheduleFieldToNative(ref Autodesk.Revit.Proxy.DB.ScheduleFieldProxy managedObj, global::ScheduleField** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertScheduleFieldToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void CustomFieldNecessaryDataFromNative(Autodesk.Revit.Generated.DB.CustomFieldNecessaryData* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj)
+    internal unsafe static void CustomFieldNecessaryDataFromNative(global::CustomFieldNecessaryData* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj)
     {
         ConvertCustomFieldNecessaryDataFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void CustomFieldOneRowListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy> managedObj, NativeCustomFieldRowListRef* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void CustomFieldOneRowListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy> managedObj, NativeCustomFieldRowListRef* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_ownerarrref h;
         // The local's type picks the overload that fills the native row list by reference.
@@ -538,18 +534,18 @@ internal partial class Module1
         ConvertCustomFieldGraphicsToManaged(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void DocumentFromNative(Autodesk.Revit.Generated.DB.ADocument* nativeObj, ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj)
+    internal unsafe static void DocumentFromNative(global::ADocument* nativeObj, ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj)
     {
         ConvertDocumentFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ExternalDataManagerDataItemListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy> managedObj, NativeDataItemList* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ExternalDataManagerDataItemListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy> managedObj, NativeDataItemList* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         ExternalDataManagerDataItemToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void GuidListToNative(ref System.Collections.Generic.IList<System.Guid> managedObj, NativeBlock14* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void GuidListToNative(ref System.Collections.Generic.IList<System.Guid> managedObj, NativeBlock14* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         // This converts each Guid into the native array through the list overload, chosen by the
@@ -557,7 +553,7 @@ internal partial class Module1
         GuidToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void GuidFromNative(Autodesk.Revit.Generated.DB.GUIDvalue* nativeObj, ref System.Guid managedObj)
+    internal unsafe static void GuidFromNative(global::GUIDvalue* nativeObj, ref System.Guid managedObj)
     {
         ConvertGuidFromNative(nativeObj, ref managedObj);
     }
@@ -569,7 +565,7 @@ internal partial class Module1
         LongFromNative(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void IntPtrToNative(ref System.IntPtr managedObj, void** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void IntPtrToNative(ref System.IntPtr managedObj, void** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (long*)nativeObj = ((System.Int64) (((System.IntPtr) managedObj)));
     }
@@ -587,7 +583,7 @@ internal partial class Module1
         ConvertGuidToManaged(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void Int64ListToNative(ref System.Collections.Generic.IList<long> managedObj, NativeHandleBwr* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void Int64ListToNative(ref System.Collections.Generic.IList<long> managedObj, NativeHandleBwr* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         // This writes the managed longs into the native array. The values are not changed.
@@ -601,85 +597,85 @@ internal partial class Module1
         managedObj = h;
     }
 
-    internal unsafe static void DrawLayerFromNative(Autodesk.Revit.Generated.DB.DrawLayer.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.DrawLayerProxy managedObj)
+    internal unsafe static void DrawLayerFromNative(global::DrawLayer.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.DrawLayerProxy managedObj)
     {
         // The draw layer value is cast directly from the native 32-bit integer.
         managedObj = ((Autodesk.Revit.Proxy.DB.DrawLayerProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void DrawLayerToNative(ref Autodesk.Revit.Proxy.DB.DrawLayerProxy managedObj, Autodesk.Revit.Generated.DB.DrawLayer.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void DrawLayerToNative(ref Autodesk.Revit.Proxy.DB.DrawLayerProxy managedObj, global::DrawLayer.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
 
-    internal unsafe static void ImagePlacementOptionsToNative(ref Autodesk.Revit.Proxy.DB.ImagePlacementOptionsProxy managedObj, Autodesk.Revit.Generated.DB.ImagePlacementOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ImagePlacementOptionsToNative(ref Autodesk.Revit.Proxy.DB.ImagePlacementOptionsProxy managedObj, global::ImagePlacementOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertImagePlacementOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ImageInstanceFromNative(Autodesk.Revit.Generated.DB.ImageInstance* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageInstanceProxy managedObj)
+    internal unsafe static void ImageInstanceFromNative(global::ImageInstance* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageInstanceProxy managedObj)
     {
         ConvertImageInstanceFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void BoxPlacementToNative(ref Autodesk.Revit.Proxy.DB.BoxPlacementProxy managedObj, Autodesk.Revit.Generated.DB.BoxPlacement.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void BoxPlacementToNative(ref Autodesk.Revit.Proxy.DB.BoxPlacementProxy managedObj, global::BoxPlacement.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
 
-    internal unsafe static void BoxPlacementFromNative(Autodesk.Revit.Generated.DB.BoxPlacement.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.BoxPlacementProxy managedObj)
+    internal unsafe static void BoxPlacementFromNative(global::BoxPlacement.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.BoxPlacementProxy managedObj)
     {
         // The native box placement integer is cast directly to the proxy enum.
         managedObj = ((Autodesk.Revit.Proxy.DB.BoxPlacementProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void ExternalResourceTypeFromNative(Autodesk.Revit.Generated.DB.ExternalResourceType* nativeObj, ref Autodesk.Revit.Proxy.DB.ExternalResourceTypeProxy managedObj)
+    internal unsafe static void ExternalResourceTypeFromNative(global::ExternalResourceType* nativeObj, ref Autodesk.Revit.Proxy.DB.ExternalResourceTypeProxy managedObj)
     {
         ConvertExternalResourceTypeFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ImageTypeSourceFromNative(Autodesk.Revit.Generated.DB.ImageTypeSource.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageTypeSourceProxy managedObj)
+    internal unsafe static void ImageTypeSourceFromNative(global::ImageTypeSource.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageTypeSourceProxy managedObj)
     {
         // The image type source integer is cast directly to the proxy enum.
         managedObj = ((Autodesk.Revit.Proxy.DB.ImageTypeSourceProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void ImageTypeStatusFromNative(Autodesk.Revit.Generated.DB.ImageTypeStatus.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageTypeStatusProxy managedObj)
+    internal unsafe static void ImageTypeStatusFromNative(global::ImageTypeStatus.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageTypeStatusProxy managedObj)
     {
         // The image type status integer is cast directly to the proxy enum.
         managedObj = ((Autodesk.Revit.Proxy.DB.ImageTypeStatusProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void ImageTypeFromNative(Autodesk.Revit.Generated.DB.ImageSymbol* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageTypeProxy managedObj)
+    internal unsafe static void ImageTypeFromNative(global::ImageSymbol* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageTypeProxy managedObj)
     {
         ConvertImageTypeFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void ImageTypeSourceToNative(ref Autodesk.Revit.Proxy.DB.ImageTypeSourceProxy managedObj, Autodesk.Revit.Generated.DB.ImageTypeSource.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ImageTypeSourceToNative(ref Autodesk.Revit.Proxy.DB.ImageTypeSourceProxy managedObj, global::ImageTypeSource.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
 
-    internal unsafe static void ExternalResourceReferenceToNative(ref Autodesk.Revit.Proxy.DB.ExternalResourceReferenceProxy managedObj, Autodesk.Revit.Generated.DB.ExternalResourceReference** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ExternalResourceReferenceToNative(ref Autodesk.Revit.Proxy.DB.ExternalResourceReferenceProxy managedObj, global::ExternalResourceReference** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertExternalResourceReferenceToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void GeometryObjectListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, NativeBlock07* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void GeometryObjectListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, NativeBlock07* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         // This converts each geometry object in order into the native array.
         ConvertGeometryObjectToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void StringListToNative(ref System.Collections.Generic.IList<string> managedObj, NativeHandleNe* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void StringListToNative(ref System.Collections.Generic.IList<string> managedObj, NativeHandleNe* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         // Strings are converted element by element through the array-tagged helper.
         ConvertStringToNative(ref managedObj, nativeObj, convParam, h);
     }
 
-    internal unsafe static void TransformListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.TransformProxy> managedObj, NativeBlock56* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void TransformListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.TransformProxy> managedObj, NativeBlock56* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h;
         // This converts each transform in the list into the native array in the same order.
@@ -693,7 +689,7 @@ internal partial class Module1
         return * (long*)x == 0 ? true : false;
     }
 
-    internal unsafe static void DwgImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.DWGImportOptionsProxy managedObj, Autodesk.Revit.Generated.DB.DWGImportOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void DwgImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.DWGImportOptionsProxy managedObj, global::DWGImportOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertDwgImportOptionsToNative(managedObj, nativeObj, convParam);
     }
@@ -705,70 +701,70 @@ internal partial class Module1
         ConvertLinkLoadResultFromNative(nativeObj, ref managedObj, h);
     }
 
-    internal unsafe static void ImportInstanceFromNative(Autodesk.Revit.Generated.DB.ImportInstance* nativeObj, ref Autodesk.Revit.Proxy.DB.ImportInstanceProxy managedObj)
+    internal unsafe static void ImportInstanceFromNative(global::ImportInstance* nativeObj, ref Autodesk.Revit.Proxy.DB.ImportInstanceProxy managedObj)
     {
         ConvertImportInstanceFromNative(nativeObj, ref managedObj);
     }
 
-    internal unsafe static void DgnImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.DGNImportOptionsProxy managedObj, Autodesk.Revit.Generated.DB.DGNImportOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void DgnImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.DGNImportOptionsProxy managedObj, global::DGNImportOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertDgnImportOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ObjImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.OBJImportOptionsProxy managedObj, Autodesk.Revit.Generated.DB.OBJImportOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ObjImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.OBJImportOptionsProxy managedObj, global::OBJImportOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertObjImportOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void SatImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.SATImportOptionsProxy managedObj, Autodesk.Revit.Generated.DB.SATImportOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void SatImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.SATImportOptionsProxy managedObj, global::SATImportOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertSatImportOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void SkpImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.SKPImportOptionsProxy managedObj, Autodesk.Revit.Generated.DB.SKPImportOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void SkpImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.SKPImportOptionsProxy managedObj, global::SKPImportOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertSkpImportOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void StlImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.STLImportOptionsProxy managedObj, Autodesk.Revit.Generated.DB.STLImportOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void StlImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.STLImportOptionsProxy managedObj, global::STLImportOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertStlImportOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void ImportOptions3DMToNative(ref Autodesk.Revit.Proxy.DB.ImportOptions3DMProxy managedObj, Autodesk.Revit.Generated.DB.ImportOptions3DM** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void ImportOptions3DMToNative(ref Autodesk.Revit.Proxy.DB.ImportOptions3DMProxy managedObj, global::ImportOptions3DM** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertImportOptions3DMToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void StepImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.STEPImportOptionsProxy managedObj, Autodesk.Revit.Generated.DB.STEPImportOptions** nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void StepImportOptionsToNative(ref Autodesk.Revit.Proxy.DB.STEPImportOptionsProxy managedObj, global::STEPImportOptions** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         ConvertStepImportOptionsToNative(managedObj, nativeObj, convParam);
     }
 
-    internal unsafe static void TagHeadAlignmentFromNative(Autodesk.Revit.Generated.DB.TagHeadAlignment.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.TagHeadAlignmentProxy managedObj)
+    internal unsafe static void TagHeadAlignmentFromNative(global::TagHeadAlignment.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.TagHeadAlignmentProxy managedObj)
     {
         // The tag head alignment is cast directly from its native integer.
         managedObj = ((Autodesk.Revit.Proxy.DB.TagHeadAlignmentProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void TagOrientationFromNative(Autodesk.Revit.Generated.DB.TagOrientation.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.TagOrientationProxy managedObj)
+    internal unsafe static void TagOrientationFromNative(global::TagOrientation.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.TagOrientationProxy managedObj)
     {
         // The tag orientation is cast directly from its native integer.
         managedObj = ((Autodesk.Revit.Proxy.DB.TagOrientationProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void TagOrientationToNative(ref Autodesk.Revit.Proxy.DB.TagOrientationProxy managedObj, Autodesk.Revit.Generated.DB.TagOrientation.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void TagOrientationToNative(ref Autodesk.Revit.Proxy.DB.TagOrientationProxy managedObj, global::TagOrientation.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }
 
-    internal unsafe static void LeaderEndConditionFromNative(Autodesk.Revit.Generated.DB.LeaderEndCondition.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderEndConditionProxy managedObj)
+    internal unsafe static void LeaderEndConditionFromNative(global::LeaderEndCondition.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderEndConditionProxy managedObj)
     {
         // The leader end condition is cast directly from its native integer.
         managedObj = ((Autodesk.Revit.Proxy.DB.LeaderEndConditionProxy) ( * (int*)nativeObj));
     }
 
-    internal unsafe static void LeaderEndConditionToNative(ref Autodesk.Revit.Proxy.DB.LeaderEndConditionProxy managedObj, Autodesk.Revit.Generated.DB.LeaderEndCondition.Enum* nativeObj, Autodesk.Revit.Interop.ManagedProxyToNativeParameter convParam)
+    internal unsafe static void LeaderEndConditionToNative(ref Autodesk.Revit.Proxy.DB.LeaderEndConditionProxy managedObj, global::LeaderEndCondition.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         * (int*)nativeObj = ((int) managedObj);
     }

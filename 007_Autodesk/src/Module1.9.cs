@@ -14,13 +14,6 @@ using Autodesk.Revit.Proxy.DB.Electrical;
 internal partial class Module1
 {
 /// <summary>
-/// Cdecl entry point. SetLastError lets the error code of a failing call be read through
-/// Marshal.GetLastPInvokeError.
-/// </summary>
-[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-internal static extern unsafe char* ReadNativeString(AString* p0);
-
-/// <summary>
 /// Enum slots are written as a 32-bit integer through the native enum's storage. This relies on the
 /// proxy numbering matching the native numbering one to one. No range check is made, so the raw
 /// value is passed as is: proxy value 3 becomes native 3.

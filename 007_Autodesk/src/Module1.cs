@@ -214,7 +214,7 @@ internal partial class Module1
                 return;
             }
 
-            if (convParam.Option == ManagedProxyToNativeOption.NullAsZero)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;

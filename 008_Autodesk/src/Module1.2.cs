@@ -960,7 +960,7 @@ internal partial class Module1
 
     /// <summary>
     /// Gives the native document-access pointer for a document wrapper. A null wrapper is allowed
-    /// only by a null parameter block or the Suppress option.
+    /// only by a null parameter block or the AllowNull option.
     /// </summary>
     internal static unsafe void ConvertDocumentProxyToControlledConstDocAccess(Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam)
     {
@@ -972,8 +972,8 @@ internal partial class Module1
             {
                 return;
             }
-            // Suppress turns a missing wrapper into an explicit null pointer instead of an error.
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            // AllowNull turns a missing wrapper into an explicit null pointer instead of an error.
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1004,7 +1004,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1021,7 +1021,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same null rules: no parameter block leaves the slot alone, Suppress writes null, and
+    /// Same null rules: no parameter block leaves the slot alone, AllowNull writes null, and
     /// anything else throws.
     /// </summary>
     internal static unsafe void ConvertFamilyInstanceProxyToNative(Autodesk.Revit.Proxy.DB.FamilyInstanceProxy managedObj, FamilyInstance** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1032,7 +1032,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1050,7 +1050,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1068,7 +1068,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1086,7 +1086,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1164,7 +1164,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1205,7 +1205,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;
@@ -1223,7 +1223,7 @@ internal partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Suppress)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 (*(long*)nativeObj) = 0;
                 return;

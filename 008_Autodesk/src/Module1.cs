@@ -1,4 +1,3 @@
-using c.__l2;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.Exceptions;
 using NativeRuntime;
@@ -375,13 +374,13 @@ internal partial class Module1
     ManagedProxyToNativeParameter convParam)
   {
     // A null proxy is an error unless the caller opted out: with no conversion parameter the
-    // native slot is left as it was, with the ignore-exceptions option it is set to null, and any
+    // native slot is left as it was, with the allow-null option it is set to null, and any
     // other option throws naming the argument.
     if (managedObj == null)
     {
       if (convParam == null)
         return;
-      if (convParam.Option == ManagedProxyToNativeOption.ProxyConversion_IgnoreExceptions)
+      if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
       {
         *nativeObj = null;
         return;
@@ -527,7 +526,7 @@ internal partial class Module1
   /// <summary>
   /// The integer is cast straight back to the managed enum without a range check.
   /// </summary>
-  internal static unsafe void FamilySourceFromNative(FamilySource.Enum* nativeObj, ref FamilySourceProxy managedObj) => managedObj = (FamilySourceProxy) *(int*) nativeObj;
+  internal static unsafe void FamilySourceFromNative(FamilySource.Enum* nativeObj, ref FamilySourceProxy managedObj) => managedObj = (FamilySourceProxy) (*(int*) nativeObj);
 
   internal static unsafe std.NativeBuffer64* IdentityContainerNode(std.NativeBuffer64* _Arg) => _Arg;
 
@@ -596,7 +595,7 @@ internal partial class Module1
     ref FamilySourceProxy managedObj,
     _api_proxytype_tag_enum tag)
   {
-    managedObj = (FamilySourceProxy) *(int*) nativeObj;
+    managedObj = (FamilySourceProxy) (*(int*) nativeObj);
   }
 
   /// <summary>

@@ -12,7 +12,7 @@ namespace Autodesk
                 /// Proxy over a native element type through its ElementTypeProxy base, which holds
                 /// the native object.
                 /// </summary>
-                internal class MultiReferenceAnnotationTypeProxy : ElementTypeProxy
+                internal partial class MultiReferenceAnnotationTypeProxy : ElementTypeProxy
                 {
                     internal virtual void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
                     {

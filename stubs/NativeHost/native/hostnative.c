@@ -25,3 +25,4 @@ static const uint16_t *string_chars(void *text) {
 /* 003: native string characters (guh) */ const uint16_t *guh(void *text) { return string_chars(text); }
 /* 003: free (guo) */ void guo(void *memory) { free(memory); }
 /* 005: sized native delete (delete); the one-argument declaration shares it and leaves the size unread */ void delete(void *memory, uint64_t size) { free(memory); }
+/* 007: native string characters (ReadNativeString) */ const uint16_t *ReadNativeString(void *text) { return string_chars(text); }

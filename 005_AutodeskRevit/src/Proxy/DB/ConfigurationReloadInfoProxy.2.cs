@@ -14,6 +14,15 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class ConfigurationReloadInfoProxy : IDisposable
   {
+    internal unsafe ConfigurationReloadInfoProxy(global::ConfigurationReloadInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new ConfigurationReloadInfoWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly ConfigurationReloadInfoWeakRef m_wpRefObject;
     protected unsafe ConfigurationReloadInfo* m_pOwnedObject;
 

@@ -14,6 +14,15 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class ConnectionValidationInfoProxy : IDisposable
   {
+    internal unsafe ConnectionValidationInfoProxy(global::ConnectionValidationInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new ConnectionValidationInfoWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly ConnectionValidationInfoWeakRef m_wpRefObject;
     protected unsafe ConnectionValidationInfo* m_pOwnedObject;
 

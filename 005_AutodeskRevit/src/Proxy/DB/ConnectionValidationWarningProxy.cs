@@ -14,6 +14,15 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class ConnectionValidationWarningProxy : IDisposable
   {
+    internal unsafe ConnectionValidationWarningProxy(global::ConnectionValidationWarning* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new ConnectionValidationWarningWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly ConnectionValidationWarningWeakRef m_wpRefObject;
     protected unsafe ConnectionValidationWarning* m_pOwnedObject;
 

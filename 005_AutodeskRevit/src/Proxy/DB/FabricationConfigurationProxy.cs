@@ -12,6 +12,9 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class FabricationConfigurationProxy : ElementProxy
   {
+    internal unsafe FabricationConfigurationProxy(global::FabricationConfiguration* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
     ~FabricationConfigurationProxy()
     {
       ReleaseUnmanagedResources(false);

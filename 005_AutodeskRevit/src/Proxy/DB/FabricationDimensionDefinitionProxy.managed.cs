@@ -16,6 +16,15 @@ namespace Autodesk.Revit.Proxy.DB
 /// </summary>
 class FabricationDimensionDefinitionProxy : global::System.IDisposable
 {
+    internal unsafe FabricationDimensionDefinitionProxy(global::FabricationDim* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new DimensionDefinitionHandle();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
    #region Constructors and Destructors
 
    ~FabricationDimensionDefinitionProxy()
@@ -40,17 +49,17 @@ class FabricationDimensionDefinitionProxy : global::System.IDisposable
                 if (disposing) 
                         {
                                 global::FabricationDim * ownedObject = m_pOwnedObject;
-                                NativeModule.destructFabricationDim(ownedObject);
-                                NativeModule.deleteFabricationDim((void*)ownedObject);
+                                Module1.destructFabricationDim(ownedObject);
+                                Module1.deleteFabricationDim((void*)ownedObject);
                         }
-                else if (NativeModule.AutodeskRevitGetAppDomainMonitor() != null) 
+                else if (Module1.getHospiceOwner() != null) 
                         {
                                 // On the finalizer thread, freeing is deferred by handing the
                                 // object to the hospice instead of destroying it here.
-                                global::DiscardedObjectsHospice * discardedObjs = NativeModule.getDiscardedObjectsHospice(NativeModule.AutodeskRevitGetAppDomainMonitor());
-                                NativeModule.markDiscardedObject(discardedObjs, m_pOwnedObject);
+                                global::DiscardedObjectsHospice * discardedObjs = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
+                                Module1.markDiscardedObject(discardedObjs, m_pOwnedObject);
                         }
-                else if (NativeModule.AutodeskRevitIsApiActive()) 
+                else if (Module1.canDeleteUnmanagedObjects()) 
                         {
                                 // With no monitor but the API still active, the object is
                                 // destroyed directly. If neither holds, the pointer is dropped
@@ -58,8 +67,8 @@ class FabricationDimensionDefinitionProxy : global::System.IDisposable
                                 global::FabricationDim * nativeObject = m_pOwnedObject;
                                 if (nativeObject != null)
                                         {
-                                                NativeModule.destructFabricationDim(nativeObject);
-                                                NativeModule.deleteFabricationDim((void*)nativeObject);
+                                                Module1.destructFabricationDim(nativeObject);
+                                                Module1.deleteFabricationDim((void*)nativeObject);
                                         }
                         }
                 // Cleared in every branch, so later getValidObject calls throw instead of touching
@@ -142,6 +151,32 @@ namespace Autodesk.Revit
 
 partial class DimensionDefinitionHandle : global::System.IDisposable
 {
+    internal unsafe void assign(global::FabricationDim* pObject)
+    {
+      deleteWeakPointer();
+      global::DimensionWeakPointer* pwkPtr = (global::DimensionWeakPointer*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::FabricationDim* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::FabricationDim* pObject = (global::FabricationDim*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
    private unsafe DimensionWeakPointer * m_weakPtr;
 
    /// <summary>
@@ -161,7 +196,7 @@ partial class DimensionDefinitionHandle : global::System.IDisposable
          {
             // The weak pointer is native memory and is destroyed separately from the object it
             // points to.
-            NativeModule.destroyWeakPointer(weakPtr, 1u);
+            Module1.destroyWeakPointer(weakPtr, 1u);
          }
       }
       finally

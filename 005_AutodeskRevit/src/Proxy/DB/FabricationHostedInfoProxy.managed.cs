@@ -16,6 +16,15 @@ namespace Autodesk.Revit.Proxy.DB
 /// </summary>
 class FabricationHostedInfoProxy : global::System.IDisposable
 {
+    internal unsafe FabricationHostedInfoProxy(global::FabricationHostedInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new HostedInfoHandle();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
    #region Constructors and Destructors
 
    ~FabricationHostedInfoProxy()
@@ -39,25 +48,25 @@ class FabricationHostedInfoProxy : global::System.IDisposable
                 if (disposing) 
                         {
                                 global::FabricationHostedInfo * ownedObject = m_pOwnedObject;
-                                NativeModule.destructFabricationHostedInfo(ownedObject);
-                                NativeModule.deleteFabricationHostedInfo((void*)ownedObject);
+                                Module1.destructFabricationHostedInfo(ownedObject);
+                                Module1.deleteFabricationHostedInfo((void*)ownedObject);
                         }
-                else if (NativeModule.AutodeskRevitGetAppDomainMonitor() != null) 
+                else if (Module1.getHospiceOwner() != null) 
                         {
                                 // Finalizer path: the object is queued with the hospice instead of
                                 // being freed on the finalizer thread.
-                                global::DiscardedObjectsHospice * discardedObjs = NativeModule.getDiscardedObjectsHospice(NativeModule.AutodeskRevitGetAppDomainMonitor());
-                                NativeModule.markDiscardedObject(discardedObjs, m_pOwnedObject);
+                                global::DiscardedObjectsHospice * discardedObjs = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
+                                Module1.markDiscardedObject(discardedObjs, m_pOwnedObject);
                         }
-                else if (NativeModule.AutodeskRevitIsApiActive()) 
+                else if (Module1.canDeleteUnmanagedObjects()) 
                         {
                                 // Direct destruction is the fallback when no monitor exists but
                                 // the API is active. Otherwise the object is not freed.
                                 global::FabricationHostedInfo * nativeObject = m_pOwnedObject;
                                 if (nativeObject != null)
                                         {
-                                                NativeModule.destructFabricationHostedInfo(nativeObject);
-                                                NativeModule.deleteFabricationHostedInfo((void*)nativeObject);
+                                                Module1.destructFabricationHostedInfo(nativeObject);
+                                                Module1.deleteFabricationHostedInfo((void*)nativeObject);
                                         }
                         }
                 // Cleared in all branches, so getValidObject throws rather than use freed memory.
@@ -136,6 +145,32 @@ namespace Autodesk.Revit
 
 partial class HostedInfoHandle : global::System.IDisposable
 {
+    internal unsafe void assign(global::FabricationHostedInfo* pObject)
+    {
+      deleteWeakPointer();
+      global::HostedInfoWeakPointer* pwkPtr = (global::HostedInfoWeakPointer*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::FabricationHostedInfo* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::FabricationHostedInfo* pObject = (global::FabricationHostedInfo*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
    private unsafe HostedInfoWeakPointer * m_weakPtr;
 
    /// <summary>
@@ -154,7 +189,7 @@ partial class HostedInfoHandle : global::System.IDisposable
          if (weakPtr != null)
          {
             // Only the native weak pointer is destroyed here. The object it targets is untouched.
-            NativeModule.destroyWeakPointer(weakPtr, 1u);
+            Module1.destroyWeakPointer(weakPtr, 1u);
          }
       }
       finally

@@ -4,12 +4,39 @@ namespace Autodesk.Revit.Proxy.DB
 {
 	internal partial class FabricationItemFileProxy : IDisposable
 	{
+    internal unsafe FabricationItemFileProxy(global::FabricationItemFile* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.FabricationItemFileWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
 		/// <summary>
 		/// Used only when m_pOwnedObject is null.
 		/// </summary>
 		protected readonly Autodesk.Revit.FabricationItemFileWeakRef m_wpRefObject;
 
 		protected unsafe global::FabricationItemFile* m_pOwnedObject;
+
+		/// <summary>
+		/// Frees the owned object on Dispose; on the finalizer thread it goes to the hospice when there is
+		/// an application, is freed when the runtime allows it, and is left otherwise.
+		/// </summary>
+		internal virtual unsafe void ReleaseUnmanagedResources([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		{
+		  global::FabricationItemFile* pOwnedObject = m_pOwnedObject;
+		  if (pOwnedObject == null)
+		    return;
+		  if (disposing)
+		    global::Module1.delete((void*) pOwnedObject);
+		  else if (global::Module1.getHospiceOwner() != null)
+		    global::Module1.markDiscardedObject(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), (void*) pOwnedObject);
+		  else if (global::Module1.canDeleteUnmanagedObjects())
+		    global::Module1.delete((void*) pOwnedObject);
+		  m_pOwnedObject = null;
+		}
 
 		/// <summary>
 		/// Reports true while an owned object is held, whatever the state of the weak link.

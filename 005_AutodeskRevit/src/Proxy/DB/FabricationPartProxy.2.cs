@@ -6,6 +6,15 @@ namespace Autodesk.Revit.Proxy.DB
 	/// </summary>
 	internal class FabricationPartProxy : ElementProxy
 	{
+		internal unsafe FabricationPartProxy(global::FabricationPart* @object, [RuntimeMarshal(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+		{
+		}
+
+		internal unsafe global::FabricationPart* getNativeObjectAsFabricationPart()
+		{
+			return (global::FabricationPart*) getValidObject();
+		}
+
 		private void DisposeNative()
 		{
 			ReleaseUnmanagedResources(true);

@@ -5,6 +5,13 @@ namespace Autodesk.Revit.Proxy.DB;
 
 internal class FabricationPartTypeProxy : ElementTypeProxy
 {
+    internal unsafe global::FabricationPartType* getNativeObjectAsFabricationPartType()
+    {
+      return (global::FabricationPartType*) getNativeObjectAsElementType();
+    }
+    internal unsafe FabricationPartTypeProxy(global::FabricationPartType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
 	internal virtual void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}

@@ -15,6 +15,15 @@ namespace Autodesk.Revit.Proxy.DB
 /// </summary>
 class FabricationRodInfoProxy : global::System.IDisposable
 {
+    internal unsafe FabricationRodInfoProxy(global::FabricationRodInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new RodInfoHandle();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
    #region Constructors and Destructors
 
    ~FabricationRodInfoProxy()
@@ -37,25 +46,25 @@ class FabricationRodInfoProxy : global::System.IDisposable
                 if (disposing) 
                         {
                                 global::FabricationRodInfo * ownedObject = m_pOwnedObject;
-                                NativeModule.destructFabricationRodInfo(ownedObject);
-                                NativeModule.deleteFabricationRodInfo((void*)ownedObject);
+                                Module1.destructFabricationRodInfo(ownedObject);
+                                Module1.deleteFabricationRodInfo((void*)ownedObject);
                         }
-                else if (NativeModule.AutodeskRevitGetAppDomainMonitor() != null) 
+                else if (Module1.getHospiceOwner() != null) 
                         {
                                 // Finalizer path: the object is handed to the hospice instead of
                                 // being freed on this thread.
-                                global::DiscardedObjectsHospice * discardedObjs = NativeModule.getDiscardedObjectsHospice(NativeModule.AutodeskRevitGetAppDomainMonitor());
-                                NativeModule.markDiscardedObject(discardedObjs, m_pOwnedObject);
+                                global::DiscardedObjectsHospice * discardedObjs = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
+                                Module1.markDiscardedObject(discardedObjs, m_pOwnedObject);
                         }
-                else if (NativeModule.AutodeskRevitIsApiActive()) 
+                else if (Module1.canDeleteUnmanagedObjects()) 
                         {
                                 // Direct destruction is the fallback when no monitor exists.
                                 // Otherwise the object is not freed.
                                 global::FabricationRodInfo * nativeObject = m_pOwnedObject;
                                 if (nativeObject != null)
                                         {
-                                                NativeModule.destructFabricationRodInfo(nativeObject);
-                                                NativeModule.deleteFabricationRodInfo((void*)nativeObject);
+                                                Module1.destructFabricationRodInfo(nativeObject);
+                                                Module1.deleteFabricationRodInfo((void*)nativeObject);
                                         }
                         }
                 // Cleared in all branches, so later access throws.
@@ -134,6 +143,32 @@ namespace Autodesk.Revit
 
 partial class RodInfoHandle : global::System.IDisposable
 {
+    internal unsafe void assign(global::FabricationRodInfo* pObject)
+    {
+      deleteWeakPointer();
+      global::RodInfoWeakPointer* pwkPtr = (global::RodInfoWeakPointer*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::FabricationRodInfo* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::FabricationRodInfo* pObject = (global::FabricationRodInfo*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
    private unsafe RodInfoWeakPointer * m_weakPtr;
 
    /// <summary>
@@ -152,7 +187,7 @@ partial class RodInfoHandle : global::System.IDisposable
          if (weakPtr != null)
          {
             // Destroys the weak pointer only, not its target.
-            NativeModule.destroyWeakPointer(weakPtr, 1u);
+            Module1.destroyWeakPointer(weakPtr, 1u);
          }
       }
       finally

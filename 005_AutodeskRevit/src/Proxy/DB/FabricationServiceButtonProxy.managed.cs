@@ -12,6 +12,15 @@ namespace Autodesk.Revit.Proxy.DB
 {
 partial class FabricationServiceButtonProxy : global::System.IDisposable
 {
+    internal unsafe FabricationServiceButtonProxy(global::FabricationServiceButton* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new ServiceButtonHandle();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
    #region Constructors and Destructors
 
    ~FabricationServiceButtonProxy()
@@ -66,6 +75,24 @@ partial class FabricationServiceButtonProxy : global::System.IDisposable
 
    protected unsafe global::FabricationServiceButton * m_pOwnedObject;
 
+   /// <summary>
+   /// Frees the owned object on Dispose; on the finalizer thread it goes to the hospice when there is
+   /// an application, is freed when the runtime allows it, and is left otherwise.
+   /// </summary>
+   internal virtual unsafe void ReleaseUnmanagedResources([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+   {
+     global::FabricationServiceButton* pOwnedObject = m_pOwnedObject;
+     if (pOwnedObject == null)
+       return;
+     if (disposing)
+       global::Module1.delete((void*) pOwnedObject);
+     else if (global::Module1.getHospiceOwner() != null)
+       global::Module1.markDiscardedObject(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), (void*) pOwnedObject);
+     else if (global::Module1.canDeleteUnmanagedObjects())
+       global::Module1.delete((void*) pOwnedObject);
+     m_pOwnedObject = null;
+   }
+
    // GetValidObject
    protected unsafe global::FabricationServiceButton * getValidObject( ) {
             // Tries the owned pointer first, then the weak handle. If both are null, it throws.
@@ -91,6 +118,23 @@ namespace Autodesk.Revit
 
 partial class ServiceButtonHandle : global::System.IDisposable
 {
+    internal unsafe void assign(global::FabricationServiceButton* pObject)
+    {
+      deleteWeakPointer();
+      global::ServiceButtonWeakPointer* pwkPtr = (global::ServiceButtonWeakPointer*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
    private unsafe ServiceButtonWeakPointer * m_weakPtr;
 
    /// <summary>
@@ -105,9 +149,9 @@ partial class ServiceButtonHandle : global::System.IDisposable
    {
       // Checks the weak pointer, resolves it, then checks the target. The result is null once the
       // target has been deleted.
-      NativeModule.validateManagedInstance((void*)m_weakPtr);
-      global::FabricationServiceButton * validPtr = (global::FabricationServiceButton *)NativeModule.getProxyLinkTarget((global::ProxyLink *)m_weakPtr);
-      NativeModule.validateNativeInstance((void*)validPtr);
+      Module1.validateManagedInstance((void*)m_weakPtr);
+      global::FabricationServiceButton * validPtr = (global::FabricationServiceButton *)Module1.getProxyLinkTarget((global::ProxyLink *)m_weakPtr);
+      Module1.validateNativeInstance((void*)validPtr);
       // Holds off finalization, which would otherwise free m_weakPtr during resolution.
       GC.KeepAlive(this);
       return validPtr;
@@ -120,7 +164,7 @@ partial class ServiceButtonHandle : global::System.IDisposable
          ServiceButtonWeakPointer * weakPtr = m_weakPtr;
          if (weakPtr != null)
          {
-            NativeModule.destroyWeakPointer(weakPtr, 1u);
+            Module1.destroyWeakPointer(weakPtr, 1u);
          }
       }
       finally

@@ -7,6 +7,15 @@ namespace Autodesk.Revit.Proxy.DB;
 
 internal partial class FabricationServiceProxy : IDisposable
 {
+    internal unsafe FabricationServiceProxy(global::FabricationService* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new FabricationServiceWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
 	/// <summary>
 	/// Weak reference to a native object this proxy does not own. It is used only while
 	/// m_pOwnedObject is null.
@@ -14,6 +23,24 @@ internal partial class FabricationServiceProxy : IDisposable
 	protected readonly FabricationServiceWeakRef m_wpRefObject;
 
 	protected unsafe global::FabricationService* m_pOwnedObject;
+
+	/// <summary>
+	/// Frees the owned object on Dispose; on the finalizer thread it goes to the hospice when there is
+	/// an application, is freed when the runtime allows it, and is left otherwise.
+	/// </summary>
+	internal virtual unsafe void ReleaseUnmanagedResources([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+	{
+	  global::FabricationService* pOwnedObject = m_pOwnedObject;
+	  if (pOwnedObject == null)
+	    return;
+	  if (disposing)
+	    global::Module1.delete((void*) pOwnedObject);
+	  else if (global::Module1.getHospiceOwner() != null)
+	    global::Module1.markDiscardedObject(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), (void*) pOwnedObject);
+	  else if (global::Module1.canDeleteUnmanagedObjects())
+	    global::Module1.delete((void*) pOwnedObject);
+	  m_pOwnedObject = null;
+	}
 
 	~FabricationServiceProxy()
 	{

@@ -5,6 +5,9 @@ namespace Autodesk.Revit.Proxy.DB;
 
 internal class FabricationServiceSettingsProxy : ElementProxy
 {
+    internal unsafe FabricationServiceSettingsProxy(global::FabricationServiceSettings* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
 	internal virtual void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}

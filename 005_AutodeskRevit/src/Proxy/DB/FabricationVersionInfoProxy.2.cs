@@ -14,6 +14,15 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class FabricationVersionInfoProxy : IDisposable
   {
+    internal unsafe FabricationVersionInfoProxy(global::FabricationVersionInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new FabricationVersionInfoWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly FabricationVersionInfoWeakRef m_wpRefObject;
     protected unsafe FabricationVersionInfo* m_pOwnedObject;
 

@@ -31,17 +31,17 @@ class MEPCalculationServerInfoProxy : global::System.IDisposable
    internal unsafe MEPCalculationServerInfoProxy( MEPCalculationServerInfoProxy other ) {
             // Creates a new native object from the other proxy, so the two proxies never share a
             // pointer.
-            m_pOwnedObject = NativeModule.createMEPCalculationServerInfo(other);
+            m_pOwnedObject = Module1.createMEPCalculationServerInfo(other);
             GC.KeepAlive(this);
 }
 
    internal unsafe MEPCalculationServerInfoProxy( global::Autodesk.Revit.Proxy.DB.ExternalService.IExternalServerBase server ) {
-            m_pOwnedObject = NativeModule.createMEPCalculationServerInfo(server);
+            m_pOwnedObject = Module1.createMEPCalculationServerInfo(server);
             GC.KeepAlive(this);
 }
 
    internal unsafe MEPCalculationServerInfoProxy( ) {
-            m_pOwnedObject = NativeModule.createMEPCalculationServerInfo();
+            m_pOwnedObject = Module1.createMEPCalculationServerInfo();
             GC.KeepAlive(this);
 }
 
@@ -64,24 +64,24 @@ class MEPCalculationServerInfoProxy : global::System.IDisposable
                 if (disposing) 
                         {
                                 global::MEPCalculationServerInfo * ownedObject = m_pOwnedObject;
-                                NativeModule.destructMEPCalculationServerInfo(ownedObject);
-                                NativeModule.deleteMEPCalculationServerInfo((void*)ownedObject);
+                                Module1.destructMEPCalculationServerInfo(ownedObject);
+                                Module1.deleteMEPCalculationServerInfo((void*)ownedObject);
                         }
-                else if (NativeModule.AutodeskRevitGetAppDomainMonitor() != null) 
+                else if (Module1.getHospiceOwner() != null) 
                         {
                                 // On the finalizer thread, freeing is deferred to the hospice.
-                                global::DiscardedObjectsHospice * discardedObjs = NativeModule.getDiscardedObjectsHospice(NativeModule.AutodeskRevitGetAppDomainMonitor());
-                                NativeModule.markDiscardedObject(discardedObjs, m_pOwnedObject);
+                                global::DiscardedObjectsHospice * discardedObjs = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
+                                Module1.markDiscardedObject(discardedObjs, m_pOwnedObject);
                         }
-                else if (NativeModule.AutodeskRevitIsApiActive()) 
+                else if (Module1.canDeleteUnmanagedObjects()) 
                         {
                                 // Direct destruction is the fallback when no monitor exists. If
                                 // the API is inactive, nothing is freed.
                                 global::MEPCalculationServerInfo * nativeObject = m_pOwnedObject;
                                 if (nativeObject != null)
                                         {
-                                                NativeModule.destructMEPCalculationServerInfo(nativeObject);
-                                                NativeModule.deleteMEPCalculationServerInfo((void*)nativeObject);
+                                                Module1.destructMEPCalculationServerInfo(nativeObject);
+                                                Module1.deleteMEPCalculationServerInfo((void*)nativeObject);
                                         }
                         }
                 m_pOwnedObject = null;

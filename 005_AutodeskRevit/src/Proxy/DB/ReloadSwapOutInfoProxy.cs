@@ -14,6 +14,15 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class ReloadSwapOutInfoProxy : IDisposable
   {
+    internal unsafe ReloadSwapOutInfoProxy(global::ReloadSwapOutInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new ReloadSwapOutInfoWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly ReloadSwapOutInfoWeakRef m_wpRefObject;
     protected unsafe ReloadSwapOutInfo* m_pOwnedObject;
 

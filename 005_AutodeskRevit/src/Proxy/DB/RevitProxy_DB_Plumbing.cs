@@ -67,6 +67,9 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class MEPAnalyticalConnectionTypeProxy : ElementTypeProxy
   {
+    internal unsafe MEPAnalyticalConnectionTypeProxy(global::MEPAnalyticalConnectionElementType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
     void DisposeManaged()
     {
         ReleaseUnmanagedResources(true);
@@ -116,6 +119,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
   /// </summary>
   internal class ElectricalAnalyticalNodeProxy : Proxy.DB.ElementProxy
   {
+    internal unsafe ElectricalAnalyticalNodeProxy(global::MEPAnalyticalDistributionNode* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
     void DisposeManaged()
     {
         ReleaseUnmanagedResources(true);
@@ -164,6 +170,9 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
   /// </summary>
   internal class MEPAnalyticalSystemProxy : Proxy.DB.ElementProxy
   {
+    internal unsafe MEPAnalyticalSystemProxy(global::MEPAnalyticalLoop* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
     void DisposeManaged()
     {
         ReleaseUnmanagedResources(true);

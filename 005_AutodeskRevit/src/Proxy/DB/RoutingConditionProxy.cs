@@ -61,13 +61,13 @@ internal class RoutingConditionProxy : IDisposable
         {
           // During finalization, an object is handed to the current disposal holder when one
           // exists, instead of being freed on the finalizer thread.
-          if (Module1.latestAwaitingDisposal() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            var pHospice = Module1.shopForDiscardedObjects(Module1.latestAwaitingDisposal());
+            var pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             var pObj = m_pOwnedObject;
             Module1.DiscardedObjectsHospice_giveObject(pHospice, pObj);
           }
-          else if (Module1.CanDeleteIfNoHospice())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             var pObj = m_pOwnedObject;
             global::RoutingCondition* pOwnedObj = pObj;

@@ -59,13 +59,13 @@ internal class RoutingConditionsProxy : IDisposable
         {
           // During finalization the object is handed to the current disposal holder when one
           // exists, rather than freed on the finalizer thread.
-          if (Module1.latestAwaitingDisposal() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            var pHospice = Module1.shopForDiscardedObjects(Module1.latestAwaitingDisposal());
+            var pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             var pObj = m_pOwnedObject;
             Module1.DiscardedObjectsHospice_giveObject(pHospice, pObj);
           }
-          else if (Module1.CanDeleteIfNoHospice())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             var pObj = m_pOwnedObject;
             global::RoutingConditions* pOwnedObj = pObj;

@@ -4,6 +4,18 @@ using System.Runtime.InteropServices;
 namespace Autodesk.Revit.Proxy.DB {
 internal partial class RoutingCriterionBaseProxy : IDisposable
 {
+    internal unsafe RoutingCriterionBaseProxy(global::RoutingCriterionBase* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.ObjectWeakReference();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
+    internal unsafe RoutingCriterionBaseProxy(global::RoutingCriterionBase* @object) : this(@object, false)
+    {
+    }
     /// <summary>
     /// Releases unmanaged resources and performs other cleanup operations before the
     /// <see cref="RoutingCriterionBaseProxy"/> is reclaimed by garbage collection.
@@ -117,4 +129,22 @@ internal partial class RoutingCriterionBaseProxy : IDisposable
     /// reference.
     /// </summary>
     unsafe protected global::RoutingCriterionBase* m_pOwnedObject;
+
+    /// <summary>
+    /// Frees the owned object on Dispose; on the finalizer thread it goes to the hospice when there is
+    /// an application, is freed when the runtime allows it, and is left otherwise.
+    /// </summary>
+    internal virtual unsafe void ReleaseUnmanagedResources([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    {
+      global::RoutingCriterionBase* pOwnedObject = m_pOwnedObject;
+      if (pOwnedObject == null)
+        return;
+      if (disposing)
+        global::Module1.delete((void*) pOwnedObject);
+      else if (global::Module1.getHospiceOwner() != null)
+        global::Module1.markDiscardedObject(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), (void*) pOwnedObject);
+      else if (global::Module1.canDeleteUnmanagedObjects())
+        global::Module1.delete((void*) pOwnedObject);
+      m_pOwnedObject = null;
+    }
 }}

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy.Exceptions;
 
 
@@ -12,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB
   /// </summary>
   internal class RoutingPreferenceManagerProxy: System.IDisposable
   {
+    internal unsafe RoutingPreferenceManagerProxy(global::RoutingPreferenceManager* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.RoutingPreferenceManagerWeakReference();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     #region data members
 
     protected readonly Autodesk.Revit.RoutingPreferenceManagerWeakReference m_wpRefObject;
@@ -36,12 +44,12 @@ namespace Autodesk.Revit.Proxy.DB
         Module1.tgi(pSelf);
         Module1.sqc(pSelf);
       }
-      else if (Module1.vgt() != null)
+      else if (Module1.getHospiceOwner() != null)
       {
-        DiscardedObjectsHospice* pHospice = Module1.sqf(Module1.vgt());
+        DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
         Module1.pon(pHospice, m_pOwnedObject);
       }
-      else if (Module1.vgs())
+      else if (Module1.canDeleteUnmanagedObjects())
       {
         RoutingPreferenceManager* pObject = m_pOwnedObject;
         if (pObject != null)

@@ -4,7 +4,7 @@ namespace Autodesk.Revit {
     /// <summary>
     /// Holds a native weak pointer to an AreaBasedLoadBoundaryLineDataAccessor and releases it on dispose or finalization
     /// </summary>
-    internal class AreaBasedLoadBoundaryWeakHandle
+    internal partial class AreaBasedLoadBoundaryWeakHandle
         : IDisposable
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace Autodesk.Revit {
     /// <summary>
     /// Holds a native weak pointer to a BoundaryValidation and releases it on dispose or finalization
     /// </summary>
-    internal class BoundaryValidationWeakHandle
+    internal partial class BoundaryValidationWeakHandle
         : IDisposable
     {
         /// <summary>

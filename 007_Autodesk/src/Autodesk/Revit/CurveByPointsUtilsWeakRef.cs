@@ -5,7 +5,7 @@ using System;
 /// <summary>
 /// The weak pointer is checked before it is resolved, and the result is checked again afterwards.
 /// </summary>
-internal class CurveByPointsUtilsWeakRef : IDisposable
+internal partial class CurveByPointsUtilsWeakRef : IDisposable
 {
     private unsafe CurveByPointsUtilsWeakPointer* m_weakPtr;
 

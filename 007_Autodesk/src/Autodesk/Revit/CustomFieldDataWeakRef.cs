@@ -6,7 +6,7 @@ using System;
 /// Resolves a CustomFieldData through a weak pointer, checking both the wrapper and the native
 /// result.
 /// </summary>
-internal class CustomFieldDataWeakRef : IDisposable
+internal partial class CustomFieldDataWeakRef : IDisposable
 {
     private unsafe CustomFieldDataWeakPointer* m_weakPtr;
 

@@ -6,7 +6,7 @@ using System;
 /// Frees its native weak pointer once; the field is set to null in finally, so a throwing free is
 /// never repeated.
 /// </summary>
-internal class InitialColorWeakRef : IDisposable
+internal partial class InitialColorWeakRef : IDisposable
 {
     private unsafe InitialColorWeakPointer* m_weakPtr;
 

@@ -7,7 +7,7 @@ namespace Autodesk.Revit
     /// Weak reference to a native LightFamily. It never frees the family, only its own weak
     /// reference.
     /// </summary>
-    internal class LightFamilyHandle : IDisposable
+    internal partial class LightFamilyHandle : IDisposable
     {
         private unsafe NativeLightFamilyWeakRef* m_weakPtr = null;
 

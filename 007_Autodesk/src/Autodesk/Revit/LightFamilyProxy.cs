@@ -13,7 +13,7 @@ namespace Autodesk.Revit
                 /// Proxy over a native LightFamily. It either owns the object (m_pOwnedObject) or
                 /// reaches it through a weak handle.
                 /// </summary>
-                internal class LightFamilyProxy : IDisposable
+                internal partial class LightFamilyProxy : IDisposable
                 {
                     protected readonly LightFamilyHandle m_wpRefObject = null;
                     protected unsafe global::LightFamily* m_pOwnedObject = null;

@@ -7,7 +7,7 @@ namespace Autodesk.Revit
     /// Weak reference to a native LightGroupManager; it frees only the reference and never the
     /// manager itself.
     /// </summary>
-    internal class LightGroupManagerHandle : IDisposable
+    internal partial class LightGroupManagerHandle : IDisposable
     {
         private unsafe NativeLightGroupManagerWeakRef* m_weakPtr = null;
 

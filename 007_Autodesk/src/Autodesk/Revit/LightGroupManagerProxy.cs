@@ -13,7 +13,7 @@ namespace Autodesk.Revit
                 /// Proxy over a native LightGroupManager, either owned or reached through the weak
                 /// handle.
                 /// </summary>
-                internal class LightGroupManagerProxy : IDisposable
+                internal partial class LightGroupManagerProxy : IDisposable
                 {
                     protected readonly LightGroupManagerHandle m_wpRefObject = null;
                     protected unsafe global::LightGroupManager* m_pOwnedObject = null;

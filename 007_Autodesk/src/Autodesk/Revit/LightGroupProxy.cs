@@ -13,7 +13,7 @@ namespace Autodesk.Revit
                 /// Managed proxy over the native type also named LightGroupProxy, either owned or
                 /// weakly referenced.
                 /// </summary>
-                internal class LightGroupProxy : IDisposable
+                internal partial class LightGroupProxy : IDisposable
                 {
                     protected readonly LightGroupProxyHandle m_wpRefObject = null;
                     protected unsafe global::LightGroupProxy* m_pOwnedObject = null;

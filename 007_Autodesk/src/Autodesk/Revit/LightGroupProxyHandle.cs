@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// <summary>
     /// Weak reference to a native LightGroupProxy; it frees only the reference, not the group.
     /// </summary>
-    internal class LightGroupProxyHandle : IDisposable
+    internal partial class LightGroupProxyHandle : IDisposable
     {
         private unsafe NativeLightGroupProxyWeakRef* m_weakPtr = null;
 

@@ -6,7 +6,7 @@ using System;
 /// Holds a native weak pointer that is released exactly once; the field is cleared in finally, so a
 /// throwing release is not retried.
 /// </summary>
-internal class LightShapeWeakRef : IDisposable
+internal partial class LightShapeWeakRef : IDisposable
 {
     private unsafe LightShapeWeakPointer* m_weakPtr;
 

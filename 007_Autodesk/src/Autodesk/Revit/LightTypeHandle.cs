@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// <summary>
     /// Weak reference to a native LightType; it frees only the reference and never the type itself.
     /// </summary>
-    internal class LightTypeHandle : IDisposable
+    internal partial class LightTypeHandle : IDisposable
     {
         private unsafe NativeLightTypeWeakRef* m_weakPtr = null;
 

@@ -13,7 +13,7 @@ namespace Autodesk.Revit
                 /// Proxy over a native LightType, either owned through m_pOwnedObject or reached
                 /// through the weak handle.
                 /// </summary>
-                internal class LightTypeProxy : IDisposable
+                internal partial class LightTypeProxy : IDisposable
                 {
                     protected readonly LightTypeHandle m_wpRefObject = null;
                     protected unsafe global::LightType* m_pOwnedObject = null;

@@ -6,7 +6,7 @@ namespace Autodesk.Revit
   /// <summary>
   /// A lightweight class that encapsulates access to a Native C++ instance through a weak (invalidatable) pointer.
   /// </summary>
-  internal class OpaqueWeakPtr : System.IDisposable
+  internal partial class OpaqueWeakPtr : System.IDisposable
   {
     /// <summary>
     /// Destructor.

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 
@@ -14,7 +13,7 @@ namespace Autodesk.Revit
     /// Holds a native weak pointer to an ICustomFieldProperties object and deletes that weak
     /// pointer on Dispose or finalization.
     /// </summary>
-    internal class CustomFieldPropertiesWeakHandle : IDisposable
+    internal partial class CustomFieldPropertiesWeakHandle : IDisposable
     {
         /// <summary>
         /// A weak pointer.

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 
@@ -14,7 +13,7 @@ namespace Autodesk.Revit
     /// Holds a native weak pointer to a CustomFieldOneRowData and deletes it on Dispose or
     /// finalization.
     /// </summary>
-    internal class CustomFieldOneRowDataWeakHandle : IDisposable
+    internal partial class CustomFieldOneRowDataWeakHandle : IDisposable
     {
         /// <summary>
         /// A weak pointer.

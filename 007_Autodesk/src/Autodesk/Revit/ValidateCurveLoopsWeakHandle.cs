@@ -4,7 +4,7 @@ namespace Autodesk.Revit {
     /// <summary>
     /// Holds a native weak pointer to a ValidateCurveLoopsOptions and releases it on dispose or finalization
     /// </summary>
-    internal class ValidateCurveLoopsWeakHandle
+    internal partial class ValidateCurveLoopsWeakHandle
         : IDisposable
     {
         /// <summary>

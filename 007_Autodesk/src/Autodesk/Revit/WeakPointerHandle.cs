@@ -4,7 +4,7 @@ namespace Autodesk.Revit {
     /// <summary>
     /// Holds a native weak pointer for a proxy and releases it on dispose or finalization
     /// </summary>
-    internal class WeakPointerHandle
+    internal partial class WeakPointerHandle
         : IDisposable
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// <summary>
     /// Holds one native weak reference; it never owns the object the reference points to.
     /// </summary>
-    internal class WeakPointerHandle3 : IDisposable
+    internal partial class WeakPointerHandle3 : IDisposable
     {
         private unsafe NativeWeakRef* m_weakPtr = null;
 

@@ -9,6 +9,28 @@ namespace Autodesk.Revit
 	{
 		private unsafe PointLocationHandle* m_weakPtr;
 
+		/// <summary>
+		/// Drops any earlier link first; a null object still yields a link, one that resolves to nothing.
+		/// </summary>
+		internal unsafe void assign(FamilyPointLocation* pObject)
+		{
+			deleteWeakPointer();
+			PointLocationHandle* allocated = (PointLocationHandle*)Module1.@new(8ul);
+			ReferenceableClass* target = pObject != null ? Module1.ReferenceableClass_GetNativeClass((ReferenceableClass*)pObject) : null;
+			Module1.ProxyLink_UpdateNativeHandle((ProxyLink*)allocated, target);
+			m_weakPtr = allocated;
+			GC.KeepAlive(this);
+		}
+
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			Module1.validateManagedInstance((void*)m_weakPtr);
+			bool valid = Module1.GetLinkedPointer((ProxyLink*)m_weakPtr) != null;
+			GC.KeepAlive(this);
+			return valid;
+		}
+
 		internal unsafe FamilyPointLocation* getValidPtr()
 		{
 			// Checks the handle before and the target after dereferencing, so a stale link fails

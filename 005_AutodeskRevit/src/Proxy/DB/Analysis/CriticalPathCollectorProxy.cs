@@ -16,7 +16,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         /// Runs at most once per owned pointer, because the field is cleared at the end and a
         /// repeat call finds null. When disposing, the native object is destroyed here. From the
         /// finalizer it goes to the hospice if one is available. Otherwise it is destroyed inline
-        /// only when Module1.vgs() returns true, and left alone when it returns false.
+        /// only when Module1.canDeleteUnmanagedObjects() returns true, and left alone when it returns false.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
@@ -34,11 +34,11 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 }
                 else
                 {
-                    if (global::Module1.vgt() != null)
+                    if (global::Module1.getHospiceOwner() != null)
                     {
                         // On the finalizer path the object is handed to the hospice instead of
                         // being destroyed on this thread.
-                        global::DiscardedObjectsHospice* pDiscardedObjectsHospice = global::Module1.sqf(global::Module1.vgt());
+                        global::DiscardedObjectsHospice* pDiscardedObjectsHospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                         pOwnedObject = (global::CriticalPathCollector*)(m_pOwnedObject);
                         unsafe
                         {
@@ -47,7 +47,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     }
                     else
                     {
-                        if (global::Module1.vgs())
+                        if (global::Module1.canDeleteUnmanagedObjects())
                         {
                             pOwnedObject = (global::CriticalPathCollector*)(m_pOwnedObject);
                             pProxy = pOwnedObject;

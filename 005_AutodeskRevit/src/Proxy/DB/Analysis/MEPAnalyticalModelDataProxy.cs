@@ -10,6 +10,15 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
   /// </summary>
   internal class MEPAnalyticalModelDataProxy : IDisposable
   {
+    internal unsafe MEPAnalyticalModelDataProxy(global::MEPAnalyticalModelCell* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new MEPAnalyticalModelWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly MEPAnalyticalModelWeakRef m_wpRefObject;
     protected unsafe MEPAnalyticalModelCell* m_pOwnedObject;
 
@@ -28,13 +37,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         }
         else
         {
-          if (Module1.getNativeOrphanedData() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getNativeOrphanedData());
+            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             mEPAnalyticalModelCell = this.m_pOwnedObject;
             Module1.tryDiscardForLater(nativeOrphanedData, mEPAnalyticalModelCell);
           }
-          else if (Module1.isObjectCleanupAtShutdown())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             mEPAnalyticalModelCell = this.m_pOwnedObject;
             MEPAnalyticalModelCell* mEPAnalyticalModelCell3 = mEPAnalyticalModelCell;

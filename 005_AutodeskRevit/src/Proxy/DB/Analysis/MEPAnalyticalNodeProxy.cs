@@ -11,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
   /// </summary>
   internal class MEPAnalyticalNodeProxy : IDisposable
   {
+    internal unsafe MEPAnalyticalNodeProxy(global::MEPAnalyticalNode* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new MEPAnalyticalNodeWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly MEPAnalyticalNodeWeakRef m_wpRefObject;
     protected unsafe MEPAnalyticalNode* m_pOwnedObject;
 
@@ -29,13 +38,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         }
         else
         {
-          if (Module1.getNativeOrphanedData() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getNativeOrphanedData());
+            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             mEPAnalyticalNode = this.m_pOwnedObject;
             Module1.tryDiscardForLater(nativeOrphanedData, mEPAnalyticalNode);
           }
-          else if (Module1.isObjectCleanupAtShutdown())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             mEPAnalyticalNode = this.m_pOwnedObject;
             MEPAnalyticalNode* mEPAnalyticalNode3 = mEPAnalyticalNode;

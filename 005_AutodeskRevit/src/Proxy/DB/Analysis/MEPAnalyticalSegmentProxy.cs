@@ -11,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
   /// </summary>
   internal class MEPAnalyticalSegmentProxy : IDisposable
   {
+    internal unsafe MEPAnalyticalSegmentProxy(global::MEPAnalyticalSegment* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new MEPAnalyticalSegmentWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly MEPAnalyticalSegmentWeakRef m_wpRefObject;
     protected unsafe MEPAnalyticalSegment* m_pOwnedObject;
 
@@ -29,13 +38,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         }
         else
         {
-          if (Module1.getNativeOrphanedData() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getNativeOrphanedData());
+            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             mEPAnalyticalSegment = this.m_pOwnedObject;
             Module1.tryDiscardForLater(nativeOrphanedData, mEPAnalyticalSegment);
           }
-          else if (Module1.isObjectCleanupAtShutdown())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             mEPAnalyticalSegment = this.m_pOwnedObject;
             MEPAnalyticalSegment* mEPAnalyticalSegment3 = mEPAnalyticalSegment;

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy.Exceptions;
 
-using Autodesk.Revit.Proxy.Bases;
 
 
 namespace Autodesk.Revit.Proxy.DB.Analysis
@@ -49,13 +47,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         {
           // From the finalizer, a live hospice takes the iterator; otherwise it is freed here only
           // when that check passes, and if not it is left alone.
-          if (Module1.vgt() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* pHospice = Module1.sqf(Module1.vgt());
+            DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             ppSelfNative = m_pOwnedObject;
             Module1.piw(pHospice, ppSelfNative);
           }
-          else if (Module1.vgs())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             ppSelfNative = m_pOwnedObject;
             MEPNetworkIterator* pObject = ppSelfNative;

@@ -11,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
   /// </summary>
   internal class MEPNetworkSegmentDataProxy : IDisposable
   {
+    internal unsafe MEPNetworkSegmentDataProxy(global::NetworkSegmentData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new NetworkSegmentWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly NetworkSegmentWeakRef m_wpRefObject;
     protected unsafe NetworkSegmentData* m_pOwnedObject;
 
@@ -29,13 +38,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         }
         else
         {
-          if (Module1.getNativeOrphanedData() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getNativeOrphanedData());
+            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             networkSegmentData = this.m_pOwnedObject;
             Module1.tryDiscardForLater(nativeOrphanedData, networkSegmentData);
           }
-          else if (Module1.isObjectCleanupAtShutdown())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             networkSegmentData = this.m_pOwnedObject;
             NetworkSegmentData* networkSegmentData3 = networkSegmentData;

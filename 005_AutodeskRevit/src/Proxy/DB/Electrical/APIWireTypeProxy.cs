@@ -119,9 +119,17 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal partial class InsulationTypeProxy : ElementTypeProxy
     {
+    internal unsafe InsulationTypeProxy(global::RbsWireInsulationType* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
         internal unsafe global::RbsWireInsulationType* getNativeObjectAsRbsWireInsulationType()
         {
             return getWireInsulationType();
+        }
+
+        private unsafe global::RbsWireInsulationType* getWireInsulationType()
+        {
+            return (global::RbsWireInsulationType*) getNativeObjectAsElementType();
         }
     }
 
@@ -130,6 +138,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal class TemperatureRatingTypeProxy : ElementTypeProxy
     {
+    internal unsafe TemperatureRatingTypeProxy(global::RbsWireTemperatureRatingType* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
         /// <summary>
         /// The WireMaterialType proxy this object belongs.
         /// </summary>
@@ -168,6 +179,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal partial class WireMaterialTypeProxy : ElementTypeProxy
     {
+    internal unsafe WireMaterialTypeProxy(global::RbsWireMaterialType* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
         /// <summary>
         /// The underlying native object.
         /// </summary>
@@ -177,12 +191,17 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
         {
             return getWireMaterialType();
         }
+
+        private unsafe global::RbsWireMaterialType* getWireMaterialType()
+        {
+            return (global::RbsWireMaterialType*) getNativeObjectAsElementType();
+        }
     }
 
     internal class WireConduitTypeProxy : APIObjectProxy
     {
         private string m_name;
-        internal WireConduitTypeProxy(string name)
+        internal WireConduitTypeProxy(string name) : base(0L)
         {
             m_name = name;
         }
@@ -193,9 +212,17 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal partial class WireTypeProxy : ElementTypeProxy
     {
+    internal unsafe WireTypeProxy(global::RbsWireType* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
         internal unsafe global::RbsWireType* getNativeObjectAsRbsWireType()
         {
             return getWireType();
+        }
+
+        private unsafe global::RbsWireType* getWireType()
+        {
+            return (global::RbsWireType*) getNativeObjectAsElementType();
         }
     }
 }

@@ -8,6 +8,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal class AnalyticalBusDataProxy : AnalyticalPowerDistributableNodeDataProxy
     {
+    internal unsafe AnalyticalBusDataProxy(global::AnalyticalBusData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::AnalyticalPowerDistributableNodeData*) @object, owned)
+    {
+    }
         /// <summary>
         /// Release unmanaged resources.
         /// </summary>

@@ -11,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal class AnalyticalCurrentCalculationDataProxy : IExternalDataBase, IDisposable
     {
+    internal unsafe AnalyticalCurrentCalculationDataProxy(global::AnalyticalCurrentCalculationData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.CurrentCalculationWeakPointer();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
         protected readonly global::Autodesk.Revit.CurrentCalculationWeakPointer m_wpRefObject;
 
         protected unsafe global::AnalyticalCurrentCalculationData* m_pOwnedObject;
@@ -34,13 +43,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     // the sized deallocation to be correct.
                     global::Module1.delete((void*)toDelete, 80uL);
                 }
-                else if (global::Module1.vgt() != null)
+                else if (global::Module1.getHospiceOwner() != null)
                 {
-                    global::DiscardedObjectsHospice* hospice = global::Module1.sqf(global::Module1.vgt());
+                    global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                     ownedObject = m_pOwnedObject;
                     global::Module1.oxc(hospice, ownedObject);
                 }
-                else if (global::Module1.vgs())
+                else if (global::Module1.canDeleteUnmanagedObjects())
                 {
                     // The field is read again rather than reusing the earlier copy before the
                     // object is destroyed and freed.

@@ -10,6 +10,15 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal class AnalyticalDemandLoadCalculationDetailsDataProxy : IDisposable
     {
+    internal unsafe AnalyticalDemandLoadCalculationDetailsDataProxy(global::AnalyticalDemandLoadCalculationDetailsData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.DemandLoadWeakPointer();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
         protected readonly global::Autodesk.Revit.DemandLoadWeakPointer m_wpRefObject;
 
         protected unsafe global::AnalyticalDemandLoadCalculationDetailsData* m_pOwnedObject;
@@ -33,13 +42,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     // allocation size.
                     global::Module1.delete((void*)toDelete, 96uL);
                 }
-                else if (global::Module1.vgt() != null)
+                else if (global::Module1.getHospiceOwner() != null)
                 {
-                    global::DiscardedObjectsHospice* hospice = global::Module1.sqf(global::Module1.vgt());
+                    global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                     ownedObject = m_pOwnedObject;
                     global::Module1.oxq(hospice, ownedObject);
                 }
-                else if (global::Module1.vgs())
+                else if (global::Module1.canDeleteUnmanagedObjects())
                 {
                     // The field is read again here before the object is destroyed and freed.
                     global::AnalyticalDemandLoadCalculationDetailsData* pending = m_pOwnedObject;

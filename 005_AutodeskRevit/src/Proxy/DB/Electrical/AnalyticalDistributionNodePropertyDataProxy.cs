@@ -10,9 +10,39 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     /// </summary>
     internal partial class AnalyticalDistributionNodePropertyDataProxy : IDisposable
     {
+    internal unsafe AnalyticalDistributionNodePropertyDataProxy(global::AnalyticalDistributionNodePropertyData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.WeakPointerGuardB();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
+    internal unsafe AnalyticalDistributionNodePropertyDataProxy(global::AnalyticalDistributionNodePropertyData* @object) : this(@object, false)
+    {
+    }
         protected readonly global::Autodesk.Revit.WeakPointerGuardB m_wpRefObject;
 
         protected unsafe global::AnalyticalDistributionNodePropertyData* m_pOwnedObject;
+
+        /// <summary>
+        /// Frees the owned object on Dispose; on the finalizer thread it goes to the hospice when there is
+        /// an application, is freed when the runtime allows it, and is left otherwise.
+        /// </summary>
+        internal virtual unsafe void ReleaseUnmanagedResources([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+          global::AnalyticalDistributionNodePropertyData* pOwnedObject = m_pOwnedObject;
+          if (pOwnedObject == null)
+            return;
+          if (disposing)
+            global::Module1.delete((void*) pOwnedObject);
+          else if (global::Module1.getHospiceOwner() != null)
+            global::Module1.markDiscardedObject(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), (void*) pOwnedObject);
+          else if (global::Module1.canDeleteUnmanagedObjects())
+            global::Module1.delete((void*) pOwnedObject);
+          m_pOwnedObject = null;
+        }
 
         /// <summary>
         /// Returns whether the managed wrapper instance still wraps a valid native object.

@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class AnalyticalLoadScenarioProxy :
        ElementProxy
     {
+    internal unsafe AnalyticalLoadScenarioProxy(global::AnalyticalLoadCase* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

@@ -10,6 +10,15 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class AnalyticalLoadScenariosDataProxy :
        IDisposable
     {
+    internal unsafe AnalyticalLoadScenariosDataProxy(global::AnalyticalLoadCombinationData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new WeakPointerHolder();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
         /// <summary>
         /// Pointer to the WeakPointer containing the data against which this proxy wrapper is working.
         /// If that Pointer is either null or invalid, this proxy is referring to NULL.
@@ -62,13 +71,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     Module1.AnalyticalLoadCombinationData_Destruct(discardedRemnant);
                     Module1.AnalyticalLoadCombinationData_Delete((void*)discardedRemnant);
                 }
-                else if (Module1.BaseObjectForDiscardedObjectsHospice() != null)
+                else if (Module1.getHospiceOwner() != null)
                 {                    
-                    DiscardedObjectsHospice* hospice = Module1.GetDiscardedObjectsHospice(Module1.BaseObjectForDiscardedObjectsHospice());
+                    DiscardedObjectsHospice* hospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
                     ownedRemnant = m_pOwnedObject;
                     Module1.DiscardedObjectsHospice_AddObject(hospice, ownedRemnant);
                 }
-                else if (Module1.BaseObjectIsAlive())
+                else if (Module1.canDeleteUnmanagedObjects())
                 {
                     ownedRemnant = m_pOwnedObject;
                     AnalyticalLoadCombinationData* discardedRemnant = ownedRemnant;

@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class AnalyticalPowerSourceDataProxy :
        AnalyticalPowerDistributableNodeDataProxy
     {
+    internal unsafe AnalyticalPowerSourceDataProxy(global::AnalyticalPowerSourceData* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::AnalyticalPowerDistributableNodeData*) @object, owned)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class AnalyticalTransferSwitchDataProxy :
        AnalyticalPowerDistributableNodeDataProxy
     {
+    internal unsafe AnalyticalTransferSwitchDataProxy(global::AnalyticalTransferSwitchData* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::AnalyticalPowerDistributableNodeData*) @object, owned)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class AnalyticalTransformerDataProxy :
        AnalyticalPowerDistributableNodeDataProxy
     {
+    internal unsafe AnalyticalTransformerDataProxy(global::AnalyticalTransformerData* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::AnalyticalPowerDistributableNodeData*) @object, owned)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

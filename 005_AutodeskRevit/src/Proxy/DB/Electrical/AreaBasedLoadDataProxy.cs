@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class AreaBasedLoadDataProxy :
        Autodesk.Revit.Proxy.DB.Mechanical.ZoneElementDomainDataProxy
     {
+    internal unsafe AreaBasedLoadDataProxy(global::AreaBasedLoadData* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((void*) @object, owned)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

@@ -11,6 +11,12 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class CableTrayConduitRunBaseProxy :
        Autodesk.Revit.Proxy.DB.ElementProxy
     {
+    internal unsafe CableTrayConduitRunBaseProxy(global::CableTrayConduitRunBase* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
+    internal unsafe CableTrayConduitRunBaseProxy(global::CableTrayConduitRunBase* @object) : base((global::Element*) @object)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class CableTraySettingsProxy :
        Autodesk.Revit.Proxy.DB.ElementProxy
     {
+    internal unsafe CableTraySettingsProxy(global::CableTraySettingsElem* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

@@ -71,13 +71,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     // size.
                     Module1.delete((void*)discardedRemnant, 32ul);
                 }
-                else if (Module1.BaseObjectForDiscardedObjectsHospice() != null)
+                else if (Module1.getHospiceOwner() != null)
                 {                    
-                    DiscardedObjectsHospice* hospice = Module1.GetDiscardedObjectsHospice(Module1.BaseObjectForDiscardedObjectsHospice());
+                    DiscardedObjectsHospice* hospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
                     ownedRemnant = m_pOwnedObject;
                     Module1.DiscardedObjectsHospice_AddObject(hospice, ownedRemnant);
                 }
-                else if (Module1.BaseObjectIsAlive())
+                else if (Module1.canDeleteUnmanagedObjects())
                 {
                     ownedRemnant = m_pOwnedObject;
                     CableTraySizeIterator* discardedRemnant = ownedRemnant;

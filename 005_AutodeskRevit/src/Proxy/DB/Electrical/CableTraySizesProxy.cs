@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     internal class CableTraySizesProxy :
        Autodesk.Revit.Proxy.DB.ElementProxy
     {
+    internal unsafe CableTraySizesProxy(global::CableTraySizesElem* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
         ///<summary>
         /// Methods / Functions:
         ///</summary>

@@ -1,16 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using ManagedObjectRegistryLib;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
-using Autodesk.Revit.DB.Analysis;
-using Autodesk.Revit.Proxy.DB.Structure;
 using Autodesk.Revit.Proxy.DB;
-using Autodesk.Revit.Proxy.DB.Analysis.Component;
-using Autodesk.Revit.Proxy.DB.Structure.Relation;
 
 namespace Autodesk.Revit.Proxy.DB.Electrical {
   /// <summary>
@@ -18,6 +9,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
   /// called from the finally blocks below.
   /// </summary>
   internal class CircuitNamingSchemeSettingsProxy : Autodesk.Revit.Proxy.DB.ElementProxy {
+    internal unsafe CircuitNamingSchemeSettingsProxy(global::CircuitNamingSchemeSettings* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
     private void OnDispose() {
       ReleaseUnmanagedResources(true);
       return;

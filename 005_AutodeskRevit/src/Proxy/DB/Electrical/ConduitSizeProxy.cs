@@ -1,17 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using ManagedObjectRegistryLib;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
-using Autodesk.Revit.DB.Analysis;
-using Autodesk.Revit.Proxy.DB.Structure;
 using Autodesk.Revit.Proxy.DB;
-using Autodesk.Revit.Proxy.DB.Analysis.Component;
-using Autodesk.Revit.Proxy.DB.Structure.Relation;
 using Autodesk.Revit.Proxy.Exceptions;
 
 namespace Autodesk.Revit.Proxy.DB.Electrical {
@@ -60,14 +51,14 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         } else {
           // On the finalizer thread the object is handed to the hospice to be freed later instead
           // of being destroyed here.
-          if (Module1.vgt() != null) {
-            global::DiscardedObjectsHospice* hospice = global::Module1.sqf(Module1.vgt());
+          if (Module1.getHospiceOwner() != null) {
+            global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             nativeObject = this.m_pOwnedObject;
             global::Module1.ozm(hospice, nativeObject);
           } else {
             // With no hospice, the object is freed here only when this check passes; otherwise it
             // is left in place.
-            if (Module1.vgs()) {
+            if (Module1.canDeleteUnmanagedObjects()) {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {

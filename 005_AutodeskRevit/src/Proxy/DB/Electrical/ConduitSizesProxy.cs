@@ -1,17 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using ManagedObjectRegistryLib;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
-using Autodesk.Revit.DB.Analysis;
-using Autodesk.Revit.Proxy.DB.Structure;
 using Autodesk.Revit.Proxy.DB;
-using Autodesk.Revit.Proxy.DB.Analysis.Component;
-using Autodesk.Revit.Proxy.DB.Structure.Relation;
 using Autodesk.Revit.Proxy.Exceptions;
 
 namespace Autodesk.Revit.Proxy.DB.Electrical {
@@ -20,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
   /// when both are set.
   /// </summary>
   internal class ConduitSizesProxy : System.IDisposable {
+    internal unsafe ConduitSizesProxy(global::ConduitSizeSet* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.ConduitSizeSetWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly Autodesk.Revit.ConduitSizeSetWeakRef m_wpRefObject;
     protected unsafe global::ConduitSizeSet* m_pOwnedObject;
     private void OnDispose() {
@@ -44,14 +44,14 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         } else {
           // During finalization the set goes to the hospice for later release, not destroyed on
           // the finalizer thread.
-          if (Module1.vgt() != null) {
-            global::DiscardedObjectsHospice* hospice = global::Module1.sqf(Module1.vgt());
+          if (Module1.getHospiceOwner() != null) {
+            global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             nativeObject = this.m_pOwnedObject;
             global::Module1.ozp(hospice, nativeObject);
           } else {
             // With no hospice, the set is freed here only when this check passes; otherwise it is
             // left in place.
-            if (Module1.vgs()) {
+            if (Module1.canDeleteUnmanagedObjects()) {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {

@@ -6,6 +6,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
 	/// </summary>
 	internal class DistributionSysTypeProxy : ElementTypeProxy
 	{
+    internal unsafe global::RbsDistributionSysType* getNativeObjectAsRbsDistributionSysType()
+    {
+      return (global::RbsDistributionSysType*) getNativeObjectAsElementType();
+    }
+    internal unsafe DistributionSysTypeProxy(global::RbsDistributionSysType* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
 		private void DisposeNative()
 		{
 			ReleaseUnmanagedResources(true);

@@ -6,6 +6,9 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
 	/// </summary>
 	internal class ElectricalDemandFactorDefinitionProxy : ElementProxy
 	{
+    internal unsafe ElectricalDemandFactorDefinitionProxy(global::ElectricalDemandFactorDefinition* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
 		private void DisposeNative()
 		{
 			ReleaseUnmanagedResources(true);

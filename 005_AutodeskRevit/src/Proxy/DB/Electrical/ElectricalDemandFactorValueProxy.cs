@@ -94,13 +94,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     Module1.ElectricalDemandFactorValue_Destruct(discardedRemnant);
                     Module1.ElectricalDemandFactorValue_Delete((void*)discardedRemnant);
                 }
-                else if (Module1.BaseObjectForDiscardedObjectsHospice() != null)
+                else if (Module1.getHospiceOwner() != null)
                 {                    
-                    DiscardedObjectsHospice* hospice = Module1.GetDiscardedObjectsHospice(Module1.BaseObjectForDiscardedObjectsHospice());
+                    DiscardedObjectsHospice* hospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
                     ownedRemnant = m_pOwnedObject;
                     Module1.DiscardedObjectsHospice_AddObject(hospice, ownedRemnant);
                 }
-                else if (Module1.BaseObjectIsAlive())
+                else if (Module1.canDeleteUnmanagedObjects())
                 {
                     ownedRemnant = m_pOwnedObject;
                     ElectricalDemandFactorValue* discardedRemnant = ownedRemnant;

@@ -11,6 +11,12 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
     {
         protected unsafe global::ElectricalPerPhaseData* m_pOwnedObject;
 
+        internal unsafe ElectricalPerPhaseDataProxy(global::ElectricalPerPhaseData* @object)
+        {
+            m_pOwnedObject = @object;
+            GC.KeepAlive((object) this);
+        }
+
         /// <summary>
         /// Release unmanaged resources.
         /// </summary>
@@ -28,13 +34,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     global::Module1.srj(toDelete);
                     global::Module1.sqi((void*)toDelete);
                 }
-                else if (global::Module1.vgt() != null)
+                else if (global::Module1.getHospiceOwner() != null)
                 {
-                    global::DiscardedObjectsHospice* hospice = global::Module1.sqf(global::Module1.vgt());
+                    global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                     ownedObject = m_pOwnedObject;
                     global::Module1.oxz(hospice, ownedObject);
                 }
-                else if (global::Module1.vgs())
+                else if (global::Module1.canDeleteUnmanagedObjects())
                 {
                     global::ElectricalPerPhaseData* pending = m_pOwnedObject;
                     if (pending != null)

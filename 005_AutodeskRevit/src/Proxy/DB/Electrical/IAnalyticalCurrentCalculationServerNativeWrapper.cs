@@ -1,8 +1,23 @@
+using System.Runtime.InteropServices;
 namespace Autodesk.Revit.Proxy.DB.Electrical {
   /// <summary>
   /// Wrapper for a native external server; it holds no extra native state, so release is empty.
   /// </summary>
   internal class IAnalyticalCurrentCalculationServerNativeWrapper : global::Autodesk.Revit.Proxy.DB.ExternalService.IExternalServerNativeWrapper, IAnalyticalCurrentCalculationServerBase {
+    private unsafe global::IExternalServer* m_pNativeServer;
+
+    /// <summary>Wraps a native server; each call goes to it with the native side of its arguments.</summary>
+    internal unsafe IAnalyticalCurrentCalculationServerNativeWrapper(global::IExternalServer* server)
+    {
+      m_pNativeServer = server;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool Calculate(global::Autodesk.Revit.Proxy.DB.DocumentProxy document, global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalCurrentCalculationDataProxy calculateData)
+    {
+      return global::Module1.AnalyticalCurrentCalculationServerCalculate(m_pNativeServer, document.getNativeObjectAsADocument(), calculateData.getNativeObjectAsAnalyticalCurrentCalculationData());
+    }
+
     private void OnDispose() {
       ReleaseUnmanagedResources(true);
     }

@@ -1,9 +1,5 @@
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Bases;
 using Autodesk.Revit.Proxy.DB.Electrical;
-using Autodesk.Revit.Proxy.UI;
-using Autodesk.Revit.Marshaling;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy.Exceptions;
 
 namespace Autodesk.Revit.Proxy.DB.Electrical
@@ -14,6 +10,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
   /// </summary>
   internal class PanelScheduleDataProxy : Autodesk.Revit.Proxy.DB.TableDataProxy
   {
+    internal unsafe global::PanelScheduleData* getNativeObjectAsPanelScheduleData()
+    {
+      return (global::PanelScheduleData*) getNativeObjectAsTableData();
+    }
+    internal unsafe PanelScheduleDataProxy(global::PanelScheduleData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::TableData*) @object, owned)
+    {
+    }
 	  #region Constructors
 	  #endregion
 

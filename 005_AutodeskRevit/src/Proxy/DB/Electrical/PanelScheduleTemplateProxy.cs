@@ -1,9 +1,5 @@
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Bases;
 using Autodesk.Revit.Proxy.DB.Electrical;
-using Autodesk.Revit.Proxy.UI;
-using Autodesk.Revit.Marshaling;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy.Exceptions;
 
 namespace Autodesk.Revit.Proxy.DB.Electrical
@@ -13,6 +9,13 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
   /// </summary>
   internal class PanelScheduleTemplateProxy : Autodesk.Revit.Proxy.DB.ElementProxy
   {
+    internal unsafe global::PanelScheduleTemplate* getNativeObjectAsPanelScheduleTemplate()
+    {
+      return (global::PanelScheduleTemplate*) getNativeObjectAsElement();
+    }
+    internal unsafe PanelScheduleTemplateProxy(global::PanelScheduleTemplate* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
 	  #region Constructors
 	  #endregion
 

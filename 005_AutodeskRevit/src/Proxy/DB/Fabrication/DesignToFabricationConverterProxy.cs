@@ -14,7 +14,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
         /// <summary>
         /// Runs at most once per owned pointer, because the field is cleared at the end. When
         /// disposing, the native object is destroyed here. From the finalizer it goes to the
-        /// hospice if one is available, otherwise it is destroyed inline only when Module1.vgs()
+        /// hospice if one is available, otherwise it is destroyed inline only when Module1.canDeleteUnmanagedObjects()
         /// returns true.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
@@ -32,11 +32,11 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
                 }
                 else
                 {
-                    if (global::Module1.vgt() != null)
+                    if (global::Module1.getHospiceOwner() != null)
                     {
                         // On the finalizer path the object is handed to the hospice instead of
                         // being destroyed on this thread.
-                        global::DiscardedObjectsHospice* pDiscardedObjectsHospice = global::Module1.sqf(global::Module1.vgt());
+                        global::DiscardedObjectsHospice* pDiscardedObjectsHospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                         pOwnedObject = (global::DesignToFabricationConverter*)(m_pOwnedObject);
                         unsafe
                         {
@@ -45,7 +45,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
                     }
                     else
                     {
-                        if (global::Module1.vgs())
+                        if (global::Module1.canDeleteUnmanagedObjects())
                         {
                             pOwnedObject = (global::DesignToFabricationConverter*)(m_pOwnedObject);
                             pProxy = pOwnedObject;

@@ -37,28 +37,28 @@ class FabricationNetworkChangeServiceProxy : global::System.IDisposable
                 if (disposing) 
                         {
                                 global::FabricationNetworkChangeService * ownedObject = m_pOwnedObject;
-                                NativeModule.destructFabricationNetworkChangeService(ownedObject);
+                                Module1.destructFabricationNetworkChangeService(ownedObject);
                                 // This type is deleted through the sized operator delete. The 320
                                 // is the byte size passed to it and must match the size it was
                                 // allocated with.
-                                NativeModule.delete((void*)ownedObject, 320ul);
+                                Module1.delete((void*)ownedObject, 320ul);
                         }
-                else if (NativeModule.AutodeskRevitGetAppDomainMonitor() != null) 
+                else if (Module1.getHospiceOwner() != null) 
                         {
                                 // On the finalizer thread, freeing is deferred to the hospice
                                 // instead of destroying the object here.
-                                global::DiscardedObjectsHospice * discardedObjs = NativeModule.getDiscardedObjectsHospice(NativeModule.AutodeskRevitGetAppDomainMonitor());
-                                NativeModule.markDiscardedObject(discardedObjs, m_pOwnedObject);
+                                global::DiscardedObjectsHospice * discardedObjs = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
+                                Module1.markDiscardedObject(discardedObjs, m_pOwnedObject);
                         }
-                else if (NativeModule.AutodeskRevitIsApiActive()) 
+                else if (Module1.canDeleteUnmanagedObjects()) 
                         {
                                 // Direct destruction is the fallback when no monitor exists. If
                                 // the API is also inactive, nothing is freed.
                                 global::FabricationNetworkChangeService * nativeObject = m_pOwnedObject;
                                 if (nativeObject != null)
                                         {
-                                                NativeModule.destructFabricationNetworkChangeService(nativeObject);
-                                                NativeModule.delete((void*)nativeObject, 320ul);
+                                                Module1.destructFabricationNetworkChangeService(nativeObject);
+                                                Module1.delete((void*)nativeObject, 320ul);
                                         }
                         }
                 // Cleared in all branches, so getValidObject throws afterwards.
@@ -137,6 +137,14 @@ namespace Autodesk.Revit
 
 partial class NetworkChangeServiceHandle : global::System.IDisposable
 {
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
    private unsafe NetworkChangeWeakPointer * m_weakPtr;
 
    /// <summary>
@@ -157,7 +165,7 @@ partial class NetworkChangeServiceHandle : global::System.IDisposable
       // Any previous weak pointer is released first, so reassigning does not leak it.
       deleteWeakPointer();
       // Allocates 8 bytes for the native weak pointer. The delete below must use the same size.
-      NetworkChangeWeakPointer * allocated = (NetworkChangeWeakPointer *)NativeModule.@new(8ul);
+      NetworkChangeWeakPointer * allocated = (NetworkChangeWeakPointer *)Module1.@new(8ul);
       bool constructed = false;
       NetworkChangeWeakPointer * weakPtr;
       try
@@ -168,7 +176,7 @@ partial class NetworkChangeServiceHandle : global::System.IDisposable
             // A null target is allowed and produces a link that resolves to null.
             if (pObject != null)
             {
-               referenceable = NativeModule.asReferenceable((global::ReferenceableClass *)pObject);
+               referenceable = Module1.asReferenceable((global::ReferenceableClass *)pObject);
             }
             else
             {
@@ -176,7 +184,7 @@ partial class NetworkChangeServiceHandle : global::System.IDisposable
             }
             // Links the weak pointer to the target's referenceable base, so the link can observe
             // the target's deletion.
-            NativeModule.initProxyLink((global::ProxyLink *)allocated, referenceable);
+            Module1.initProxyLink((global::ProxyLink *)allocated, referenceable);
             weakPtr = allocated;
          }
          else
@@ -190,7 +198,7 @@ partial class NetworkChangeServiceHandle : global::System.IDisposable
          // If linking threw, the raw allocation is freed here, so nothing leaks.
          if (!constructed)
          {
-            NativeModule.delete((void*)allocated, 8ul);
+            Module1.delete((void*)allocated, 8ul);
          }
       }
       // The pointer is stored only after construction succeeds. A failed assign leaves m_weakPtr
@@ -203,10 +211,10 @@ partial class NetworkChangeServiceHandle : global::System.IDisposable
    {
       // Both validate calls check the weak pointer and then the resolved target before it is
       // returned.
-      NativeModule.validateManagedInstance((void*)m_weakPtr);
+      Module1.validateManagedInstance((void*)m_weakPtr);
       // Resolves to null once the native target has been deleted.
-      global::FabricationNetworkChangeService * validPtr = (global::FabricationNetworkChangeService *)NativeModule.getProxyLinkTarget((global::ProxyLink *)m_weakPtr);
-      NativeModule.validateNativeInstance((void*)validPtr);
+      global::FabricationNetworkChangeService * validPtr = (global::FabricationNetworkChangeService *)Module1.getProxyLinkTarget((global::ProxyLink *)m_weakPtr);
+      Module1.validateNativeInstance((void*)validPtr);
       GC.KeepAlive(this);
       return validPtr;
    }
@@ -219,7 +227,7 @@ partial class NetworkChangeServiceHandle : global::System.IDisposable
          if (weakPtr != null)
          {
             // Destroys only the weak pointer, not its target.
-            NativeModule.destroyWeakPointer(weakPtr, 1u);
+            Module1.destroyWeakPointer(weakPtr, 1u);
          }
       }
       finally

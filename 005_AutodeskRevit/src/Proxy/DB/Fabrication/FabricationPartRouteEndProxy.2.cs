@@ -32,13 +32,13 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 					global::Module1.sww(ptr);
 					global::Module1.delete(ptr, 64uL);
 				}
-				else if (global::Module1.vgt() != null)
+				else if (global::Module1.getHospiceOwner() != null)
 				{
-					global::DiscardedObjectsHospice* ptr2 = global::Module1.sqf(global::Module1.vgt());
+					global::DiscardedObjectsHospice* ptr2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 					pOwnedObject = m_pOwnedObject;
 					global::Module1.pfz(ptr2, pOwnedObject);
 				}
-				else if (global::Module1.vgs())
+				else if (global::Module1.canDeleteUnmanagedObjects())
 				{
 					pOwnedObject = m_pOwnedObject;
 					global::FabricationPartRouteEnd* ptr3 = pOwnedObject;

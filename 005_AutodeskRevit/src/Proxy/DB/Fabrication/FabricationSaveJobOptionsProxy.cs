@@ -43,11 +43,11 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 				{
 					global::Module1.delete(pOwnedObject, 8uL);
 				}
-				else if (global::Module1.vgt() != null)
+				else if (global::Module1.getHospiceOwner() != null)
 				{
-					global::Module1.pff(global::Module1.sqf(global::Module1.vgt()), m_pOwnedObject);
+					global::Module1.pff(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), m_pOwnedObject);
 				}
-				else if (global::Module1.vgs())
+				else if (global::Module1.canDeleteUnmanagedObjects())
 				{
 					global::Module1.delete(m_pOwnedObject, 8uL);
 				}

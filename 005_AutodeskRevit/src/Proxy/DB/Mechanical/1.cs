@@ -392,15 +392,15 @@ internal class DuctSizeIteratorProxy : System.IDisposable
 				// iterator types here.
 				global::Module1.delete(pOwnedObject2, 32UL);
 			}
-			else if (global::Module1.vgt() != null)
+			else if (global::Module1.getHospiceOwner() != null)
 			{
 				// On the finalizer thread the native object is not destroyed here; when vgt()
 				// gives a value it is handed to the hospice to be dealt with later.
-				global::DiscardedObjectsHospice* hospice = global::Module1.sqf(global::Module1.vgt());
+				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
 				global::Module1.plr(hospice, pOwnedObject);
 			}
-			else if (global::Module1.vgs())
+			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
 				pOwnedObject = m_pOwnedObject;
 				global::DuctSizeIterator* pOwnedObject3 = pOwnedObject;
@@ -480,6 +480,14 @@ using Autodesk.Revit.Proxy.DB.Mechanical;
 // ===========================================================================
 internal partial class RevitWeakHandle : System.IDisposable
 {
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
 	// .................................................................
 	// Member Variables
 	// .................................................................
@@ -630,13 +638,13 @@ internal class DuctSizesProxy : System.IDisposable
 				// than delete with a size.
 				global::Module1.swa(pOwnedObject2);
 			}
-			else if (global::Module1.vgt() != null)
+			else if (global::Module1.getHospiceOwner() != null)
 			{
-				global::DiscardedObjectsHospice* hospice = global::Module1.sqf(global::Module1.vgt());
+				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
 				global::Module1.pls(hospice, pOwnedObject);
 			}
-			else if (global::Module1.vgs())
+			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
 				pOwnedObject = m_pOwnedObject;
 				global::RbsDuctSizes* pOwnedObject3 = pOwnedObject;
@@ -793,13 +801,13 @@ internal class DuctSizeSettingIteratorProxy : System.IDisposable
 				global::Module1.tco(pOwnedObject2);
 				global::Module1.delete(pOwnedObject2, 32UL);
 			}
-			else if (global::Module1.vgt() != null)
+			else if (global::Module1.getHospiceOwner() != null)
 			{
-				global::DiscardedObjectsHospice* hospice = global::Module1.sqf(global::Module1.vgt());
+				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
 				global::Module1.plu(hospice, pOwnedObject);
 			}
-			else if (global::Module1.vgs())
+			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
 				pOwnedObject = m_pOwnedObject;
 				global::DuctSizeSettingIterator* pOwnedObject3 = pOwnedObject;
@@ -867,6 +875,9 @@ internal class DuctSizeSettingIteratorProxy : System.IDisposable
 // ===========================================================================
 internal class DuctSizeSettingsProxy : Autodesk.Revit.Proxy.DB.ElementProxy
 {
+    internal unsafe DuctSizeSettingsProxy(global::RbsDuctSizesElem* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
 	// =======================================================================
 	// Constructors / Finalizers / Helpers
 	// =======================================================================
@@ -1040,7 +1051,7 @@ internal struct ResourceId
 
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct AString
+internal partial struct AString
 {
 	[SpecialName]
 	public static unsafe void Destruct(AString* target)
@@ -1070,6 +1081,12 @@ using System.Security;
 // ===========================================================================
 internal partial class MEPCurveTypeProxy : HostObjAttributesProxy
 {
+    internal unsafe MEPCurveTypeProxy(global::AbsCurveType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::HostObjAttr*) @object, owned)
+    {
+    }
+    internal unsafe MEPCurveTypeProxy(global::AbsCurveType* @object) : base((global::HostObjAttr*) @object)
+    {
+    }
 	// =======================================================================
 	// Constructors / Finalizers / Helpers
 	// =======================================================================
@@ -1200,6 +1217,32 @@ namespace Autodesk.Revit {
 // ===========================================================================
 internal partial class RevitWeakPointer : System.IDisposable
 {
+    internal unsafe void assign(global::MEPModel* pObject)
+    {
+      deleteWeakPointer();
+      global::NativeWeakTargetAlt* pwkPtr = (global::NativeWeakTargetAlt*) global::Module1.@new(8UL);
+      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
+      m_weakPtr = pwkPtr;
+      global::System.GC.KeepAlive((object) this);
+    }
+
+    internal unsafe bool isValid()
+    {
+      // A link whose target has been freed resolves to null.
+      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      global::System.GC.KeepAlive((object) this);
+      return valid;
+    }
+
+    internal unsafe global::MEPModel* getValidPtr()
+    {
+      global::Module1.validateManagedInstance((void*) m_weakPtr);
+      global::MEPModel* pObject = (global::MEPModel*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
+      global::Module1.validateNativeInstance((void*) pObject);
+      global::System.GC.KeepAlive((object) this);
+      return pObject;
+    }
+
 	// .................................................................
 	// Member Variables
 	// .................................................................
@@ -1288,6 +1331,21 @@ using Autodesk.Revit;
 // ===========================================================================
 internal partial class MEPModelProxy : APIObjectProxy
 {
+    internal unsafe MEPModelProxy(global::MEPModel* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base(0L)
+    {
+      m_wpRefObject = new Autodesk.Revit.RevitWeakPointer();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      System.GC.KeepAlive((object) this);
+    }
+    internal unsafe MEPModelProxy(global::MEPModel* @object) : this(@object, false)
+    {
+    }
+    internal unsafe MEPModelProxy(Autodesk.Revit.Proxy.DB.FamilyInstanceProxy instance) : this((global::MEPModel*) global::Module1.ndv(instance), true)
+    {
+    }
 	// =======================================================================
 	// Constructors / Finalizers / Helpers
 	// =======================================================================
@@ -1484,6 +1542,9 @@ using Autodesk.Revit.Proxy.DB;
 // ===========================================================================
 internal partial class VoltageTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypeProxy
 {
+    internal unsafe VoltageTypeProxy(global::RbsVoltageType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
 	// =======================================================================
 	// Instance Member Functions
 	// =======================================================================
@@ -1492,6 +1553,11 @@ internal partial class VoltageTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypePro
 	{
 		// Delegates to getVoltageType, which is defined outside this class part.
 		return getVoltageType();
+	}
+
+	private unsafe global::RbsVoltageType* getVoltageType()
+	{
+		return (global::RbsVoltageType*) getNativeObjectAsElementType();
 	}
 
 	/// @endcond
@@ -1509,6 +1575,12 @@ using System.Runtime.InteropServices;
 // ===========================================================================
 internal partial class MEPCurveProxy : HostObjectProxy
 {
+    internal unsafe MEPCurveProxy(global::RbsCurve* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::HostObj*) @object, owned)
+    {
+    }
+    internal unsafe MEPCurveProxy(global::RbsCurve* @object) : base((global::HostObj*) @object)
+    {
+    }
 	// =======================================================================
 	// Instance Member Functions
 	// =======================================================================
@@ -1517,6 +1589,11 @@ internal partial class MEPCurveProxy : HostObjectProxy
 	{
 		// Delegates to getRbsCurve, which is defined outside this class part.
 		return getRbsCurve();
+	}
+
+	private unsafe global::RbsCurve* getRbsCurve()
+	{
+		return (global::RbsCurve*) getNativeObjectAsHostObj();
 	}
 
 	/// @endcond

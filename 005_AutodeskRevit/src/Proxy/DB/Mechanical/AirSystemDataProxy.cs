@@ -10,6 +10,15 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
     /// </summary>
     internal class AirSystemDataProxy : IDisposable
     {
+    internal unsafe AirSystemDataProxy(global::AirLoopData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.WeakPointerGuardA();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
         protected readonly global::Autodesk.Revit.WeakPointerGuardA m_wpRefObject;
 
         protected unsafe global::AirLoopData* m_pOwnedObject;
@@ -32,13 +41,13 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                     global::Module1.vgr(toDelete);
                     global::Module1.sqe((void*)toDelete);
                 }
-                else if (global::Module1.vgt() != null)
+                else if (global::Module1.getHospiceOwner() != null)
                 {
-                    global::DiscardedObjectsHospice* hospice = global::Module1.sqf(global::Module1.vgt());
+                    global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                     ownedObject = m_pOwnedObject;
                     global::Module1.owo(hospice, ownedObject);
                 }
-                else if (global::Module1.vgs())
+                else if (global::Module1.canDeleteUnmanagedObjects())
                 {
                     global::AirLoopData* pending = m_pOwnedObject;
                     if (pending != null)

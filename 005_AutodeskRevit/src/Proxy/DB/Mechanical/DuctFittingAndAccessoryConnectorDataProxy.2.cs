@@ -8,13 +8,22 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
     /// </summary>
     internal class DuctFittingAndAccessoryConnectorDataProxy : IDisposable
     {
+    internal unsafe DuctFittingAndAccessoryConnectorDataProxy(global::DuctFittingAndAccessoryConnectorData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.DuctFittingAndAccessoryConnectorDataWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
         protected readonly Autodesk.Revit.DuctFittingAndAccessoryConnectorDataWeakRef m_wpRefObject;
         protected unsafe global::DuctFittingAndAccessoryConnectorData* m_pOwnedObject;
         
         /// <summary>
         /// Runs at most once per owned pointer, because the field is cleared at the end. When
         /// disposing, the native object is destroyed here. From the finalizer it goes to the
-        /// hospice if one is available, otherwise it is destroyed inline only when Module1.vgs()
+        /// hospice if one is available, otherwise it is destroyed inline only when Module1.canDeleteUnmanagedObjects()
         /// returns true.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
@@ -33,11 +42,11 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                 }
                 else
                 {
-                    if (global::Module1.vgt() != null)
+                    if (global::Module1.getHospiceOwner() != null)
                     {
                         // On the finalizer path the object is handed to the hospice instead of
                         // being destroyed on this thread.
-                        global::DiscardedObjectsHospice* pDiscardedObjectsHospice = global::Module1.sqf(global::Module1.vgt());
+                        global::DiscardedObjectsHospice* pDiscardedObjectsHospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                         pOwnedObject = (global::DuctFittingAndAccessoryConnectorData*)(m_pOwnedObject);
                         unsafe
                         {
@@ -46,7 +55,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                     }
                     else
                     {
-                        if (global::Module1.vgs())
+                        if (global::Module1.canDeleteUnmanagedObjects())
                         {
                             pOwnedObject = (global::DuctFittingAndAccessoryConnectorData*)(m_pOwnedObject);
                             pProxy = pOwnedObject;

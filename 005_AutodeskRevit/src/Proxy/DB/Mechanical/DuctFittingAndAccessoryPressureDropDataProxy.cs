@@ -8,6 +8,15 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 	/// </summary>
 	internal class DuctFittingAndAccessoryPressureDropDataProxy : IDisposable
 	{
+    internal unsafe DuctFittingAndAccessoryPressureDropDataProxy(global::DuctFittingAndAccessoryPressureDropData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.DuctFittingAndAccessoryPressureDropDataWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
 		protected readonly Autodesk.Revit.DuctFittingAndAccessoryPressureDropDataWeakRef m_wpRefObject;
 
 		protected unsafe global::DuctFittingAndAccessoryPressureDropData* m_pOwnedObject;
@@ -25,13 +34,13 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 					global::Module1.svb(ptr);
 					global::Module1.delete(ptr, 56uL);
 				}
-				else if (global::Module1.vgt() != null)
+				else if (global::Module1.getHospiceOwner() != null)
 				{
-					global::DiscardedObjectsHospice* ptr2 = global::Module1.sqf(global::Module1.vgt());
+					global::DiscardedObjectsHospice* ptr2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 					pOwnedObject = m_pOwnedObject;
 					global::Module1.pav(ptr2, pOwnedObject);
 				}
-				else if (global::Module1.vgs())
+				else if (global::Module1.canDeleteUnmanagedObjects())
 				{
 					pOwnedObject = m_pOwnedObject;
 					global::DuctFittingAndAccessoryPressureDropData* ptr3 = pOwnedObject;

@@ -6,6 +6,9 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical {
 /// </summary>
 internal class DuctInsulationTypeProxy : ElementTypeProxy
 {
+    internal unsafe DuctInsulationTypeProxy(global::RbsDuctInsulationType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
   /// <summary>
   /// Releases unmanaged resources and performs other cleanup operations before the
   /// <see cref="DuctInsulationTypeProxy"/> is reclaimed by garbage collection.

@@ -6,6 +6,9 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical {
 /// </summary>
 internal class DuctLiningTypeProxy : ElementTypeProxy
 {
+    internal unsafe DuctLiningTypeProxy(global::RbsDuctLiningType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
   /// <summary>
   /// Releases unmanaged resources and performs other cleanup operations before the
   /// <see cref="DuctLiningTypeProxy"/> is reclaimed by garbage collection.

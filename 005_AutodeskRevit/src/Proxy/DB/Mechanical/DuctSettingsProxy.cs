@@ -6,6 +6,9 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical {
 /// </summary>
 internal class DuctSettingsProxy : ElementProxy
 {
+    internal unsafe DuctSettingsProxy(global::RbsDuctSettingsElem* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
   /// <summary>
   /// Releases unmanaged resources and performs other cleanup operations before the
   /// <see cref="DuctSettingsProxy"/> is reclaimed by garbage collection.

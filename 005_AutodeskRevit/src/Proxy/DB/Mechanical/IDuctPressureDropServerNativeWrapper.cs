@@ -1,8 +1,50 @@
+using System.Runtime.InteropServices;
 namespace Autodesk.Revit.Proxy.DB.Mechanical {
   /// <summary>
   /// Wraps a native duct pressure drop server; it has no local native state.
   /// </summary>
   internal class IDuctPressureDropServerNativeWrapper : global::Autodesk.Revit.Proxy.DB.ExternalService.IExternalServerNativeWrapper, IDuctPressureDropServerBase {
+    private unsafe global::IExternalServer* m_pNativeServer;
+
+    /// <summary>Wraps a native server; each call goes to it with the native side of its arguments.</summary>
+    internal unsafe IDuctPressureDropServerNativeWrapper(global::IExternalServer* server)
+    {
+      m_pNativeServer = server;
+    }
+
+    public unsafe void Calculate(global::Autodesk.Revit.Proxy.DB.Mechanical.DuctPressureDropDataProxy data)
+    {
+      global::Module1.DuctPressureDropServerCalculate(m_pNativeServer, data.getNativeObjectAsDuctPressureDropData());
+    }
+
+    public unsafe string GetInformationLink()
+    {
+      global::AString text;
+      global::Module1.DuctPressureDropServerGetInformationLink(m_pNativeServer, &text);
+      try
+      {
+        return new string(global::Module1.vhx(&text));
+      }
+      finally
+      {
+        global::Module1.vhy(&text);
+      }
+    }
+
+    public unsafe string GetHtmlDescription()
+    {
+      global::AString text;
+      global::Module1.DuctPressureDropServerGetHtmlDescription(m_pNativeServer, &text);
+      try
+      {
+        return new string(global::Module1.vhx(&text));
+      }
+      finally
+      {
+        global::Module1.vhy(&text);
+      }
+    }
+
     private void OnDispose() {
       ReleaseUnmanagedResources(true);
     }

@@ -1,9 +1,5 @@
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Bases;
 using Autodesk.Revit.Proxy.DB.Mechanical;
-using Autodesk.Revit.Proxy.UI;
-using Autodesk.Revit.Marshaling;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy.Exceptions;
 
 namespace Autodesk.Revit.Proxy.DB.Mechanical
@@ -13,6 +9,9 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
   /// </summary>
   internal class MechanicalEquipmentSetTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypeProxy
   {
+    internal unsafe MechanicalEquipmentSetTypeProxy(global::MechanicalEquipmentSetType* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
 	  #region Constructors
 	  #endregion
 

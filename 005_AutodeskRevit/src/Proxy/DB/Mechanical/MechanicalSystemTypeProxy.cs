@@ -6,6 +6,9 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical {
 /// </summary>
 internal class MechanicalSystemTypeProxy : MEPSystemTypeProxy
 {
+    internal unsafe MechanicalSystemTypeProxy(global::RbsHvacSystemType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
   /// <summary>
   /// Releases unmanaged resources and performs other cleanup operations before the
   /// <see cref="MechanicalSystemTypeProxy"/> is reclaimed by garbage collection.

@@ -11,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
   /// </summary>
   internal class WaterLoopDataProxy : IDisposable
   {
+    internal unsafe WaterLoopDataProxy(global::WaterLoopData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new WaterLoopWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly WaterLoopWeakRef m_wpRefObject;
     protected unsafe WaterLoopData* m_pOwnedObject;
 
@@ -29,13 +38,13 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
         }
         else
         {
-          if (Module1.getNativeOrphanedData() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getNativeOrphanedData());
+            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             waterLoopData = this.m_pOwnedObject;
             Module1.tryDiscardForLater(nativeOrphanedData, waterLoopData);
           }
-          else if (Module1.isObjectCleanupAtShutdown())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             waterLoopData = this.m_pOwnedObject;
             WaterLoopData* waterLoopData3 = waterLoopData;

@@ -32,12 +32,12 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
           global::Module1.tcp(p1);
           global::Module1.delete((void*)p1, 32ul);
         }
-        else if (global::Module1.vgt() != null) {
-          global::DiscardedObjectsHospice* p2 = global::Module1.sqf(global::Module1.vgt());
+        else if (global::Module1.getHospiceOwner() != null) {
+          global::DiscardedObjectsHospice* p2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
           p0 = m_pOwnedObject;
           global::Module1.pmq(p2, p0);
         }
-        else if (global::Module1.vgs()) {
+        else if (global::Module1.canDeleteUnmanagedObjects()) {
           p0 = m_pOwnedObject;
           global::FluidTemperatureSetIterator* p3 = p0;
           if (p3 != null) {

@@ -3,6 +3,13 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
   /// Adds no native state of its own; disposal work belongs to the element type base.
   /// </summary>
   internal class FluidTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypeProxy {
+    internal unsafe global::RbsFluidType* getNativeObjectAsRbsFluidType()
+    {
+      return (global::RbsFluidType*) getNativeObjectAsElementType();
+    }
+    internal unsafe FluidTypeProxy(global::RbsFluidType* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
     private void OnDispose() {
       ReleaseUnmanagedResources(true);
     }

@@ -7,6 +7,47 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
 {
   internal class IPipePressureDropServerNativeWrapper : IExternalServerNativeWrapper, IPipePressureDropServerBase
   {
+    private unsafe global::IExternalServer* m_pNativeServer;
+
+    /// <summary>Wraps a native server; each call goes to it with the native side of its arguments.</summary>
+    internal unsafe IPipePressureDropServerNativeWrapper(global::IExternalServer* server)
+    {
+      m_pNativeServer = server;
+    }
+
+    public unsafe void Calculate(global::Autodesk.Revit.Proxy.DB.Plumbing.PipePressureDropDataProxy data)
+    {
+      global::Module1.PipePressureDropServerCalculate(m_pNativeServer, data.getNativeObjectAsPipePressureDropData());
+    }
+
+    public unsafe string GetInformationLink()
+    {
+      global::AString text;
+      global::Module1.PipePressureDropServerGetInformationLink(m_pNativeServer, &text);
+      try
+      {
+        return new string(global::Module1.vhx(&text));
+      }
+      finally
+      {
+        global::Module1.vhy(&text);
+      }
+    }
+
+    public unsafe string GetHtmlDescription()
+    {
+      global::AString text;
+      global::Module1.PipePressureDropServerGetHtmlDescription(m_pNativeServer, &text);
+      try
+      {
+        return new string(global::Module1.vhx(&text));
+      }
+      finally
+      {
+        global::Module1.vhy(&text);
+      }
+    }
+
 
             void DisposeManaged()
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy.Exceptions;
 
 
@@ -13,6 +12,15 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// </summary>
   internal class PipeFittingAndAccessoryConnectorDataProxy: System.IDisposable
   {
+    internal unsafe PipeFittingAndAccessoryConnectorDataProxy(global::PipeFittingAndAccessoryConnectorData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.PipeFittingConnectorWeakReference();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     #region data members
 
     protected readonly Autodesk.Revit.PipeFittingConnectorWeakReference m_wpRefObject;
@@ -49,13 +57,13 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
           // From the finalizer the object is handed to the hospice when one exists instead of
           // being freed on the finalizer thread. If neither branch applies, the pointer is only
           // cleared and nothing is freed.
-          if (Module1.vgt() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* pHospice = Module1.sqf(Module1.vgt());
+            DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             ppSelfNative = m_pOwnedObject;
             Module1.pkj(pHospice, ppSelfNative);
           }
-          else if (Module1.vgs())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             ppSelfNative = m_pOwnedObject;
             PipeFittingAndAccessoryConnectorData* pObject = ppSelfNative;

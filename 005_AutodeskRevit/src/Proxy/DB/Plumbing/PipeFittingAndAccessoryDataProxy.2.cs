@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.Proxy.Exceptions;
 
 
@@ -12,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// </summary>
   internal class PipeFittingAndAccessoryDataProxy: System.IDisposable
   {
+    internal unsafe PipeFittingAndAccessoryDataProxy(global::PipeFittingAndAccessoryData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.PipeFittingAndAccessoryWeakReference();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     #region data members
 
     protected readonly Autodesk.Revit.PipeFittingAndAccessoryWeakReference m_wpRefObject;
@@ -35,12 +43,12 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
         Module1.tbu(pSelf);
         Module1.delete(pSelf, 104);
       }
-      else if (Module1.vgt() != null)
+      else if (Module1.getHospiceOwner() != null)
       {
-        DiscardedObjectsHospice* pHospice = Module1.sqf(Module1.vgt());
+        DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
         Module1.pkk(pHospice, m_pOwnedObject);
       }
-      else if (Module1.vgs())
+      else if (Module1.canDeleteUnmanagedObjects())
       {
         PipeFittingAndAccessoryData* pObject = m_pOwnedObject;
         if (pObject != null)

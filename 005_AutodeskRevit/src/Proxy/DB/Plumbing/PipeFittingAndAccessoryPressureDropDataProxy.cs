@@ -3,6 +3,15 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
   /// Owns the native data, or else reaches it through a weak link that cleanup never frees.
   /// </summary>
   internal class PipeFittingAndAccessoryPressureDropDataProxy : System.IDisposable {
+    internal unsafe PipeFittingAndAccessoryPressureDropDataProxy(global::PipeFittingAndAccessoryPressureDropData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.PipeFittingAndAccessoryPressureDropDataWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      global::System.GC.KeepAlive((object) this);
+    }
     protected readonly global::Autodesk.Revit.PipeFittingAndAccessoryPressureDropDataWeakRef m_wpRefObject;
     protected unsafe global::PipeFittingAndAccessoryPressureDropData* m_pOwnedObject;
     private void OnDispose() {
@@ -23,12 +32,12 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
           global::Module1.tbw(p1);
           global::Module1.delete((void*)p1, 56ul);
         }
-        else if (global::Module1.vgt() != null) {
-          global::DiscardedObjectsHospice* p2 = global::Module1.sqf(global::Module1.vgt());
+        else if (global::Module1.getHospiceOwner() != null) {
+          global::DiscardedObjectsHospice* p2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
           p0 = m_pOwnedObject;
           global::Module1.pko(p2, p0);
         }
-        else if (global::Module1.vgs()) {
+        else if (global::Module1.canDeleteUnmanagedObjects()) {
           p0 = m_pOwnedObject;
           global::PipeFittingAndAccessoryPressureDropData* p3 = p0;
           if (p3 != null) {

@@ -3,6 +3,15 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
   /// Either owns the native item or reaches it weakly through the link, never both as its source.
   /// </summary>
   internal class PipeFittingAndAccessoryPressureDropItemProxy : System.IDisposable {
+    internal unsafe PipeFittingAndAccessoryPressureDropItemProxy(global::PipeFittingAndAccessoryPressureDropItem* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new Autodesk.Revit.PipeFittingAndAccessoryPressureDropItemWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      global::System.GC.KeepAlive((object) this);
+    }
     protected readonly global::Autodesk.Revit.PipeFittingAndAccessoryPressureDropItemWeakRef m_wpRefObject;
     protected unsafe global::PipeFittingAndAccessoryPressureDropItem* m_pOwnedObject;
     private void OnDispose() {
@@ -23,12 +32,12 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
           global::Module1.tbv(p1);
           global::Module1.delete((void*)p1, 40ul);
         }
-        else if (global::Module1.vgt() != null) {
-          global::DiscardedObjectsHospice* p2 = global::Module1.sqf(global::Module1.vgt());
+        else if (global::Module1.getHospiceOwner() != null) {
+          global::DiscardedObjectsHospice* p2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
           p0 = m_pOwnedObject;
           global::Module1.pkn(p2, p0);
         }
-        else if (global::Module1.vgs()) {
+        else if (global::Module1.canDeleteUnmanagedObjects()) {
           p0 = m_pOwnedObject;
           global::PipeFittingAndAccessoryPressureDropItem* p3 = p0;
           if (p3 != null) {

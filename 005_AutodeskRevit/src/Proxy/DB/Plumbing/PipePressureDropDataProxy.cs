@@ -11,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// </summary>
   internal class PipePressureDropDataProxy : IDisposable
   {
+    internal unsafe PipePressureDropDataProxy(global::PipePressureDropData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    {
+      m_wpRefObject = new PipePressureDropWeakRef();
+      if (owned)
+        m_pOwnedObject = @object;
+      else
+        m_wpRefObject.assign(@object);
+      GC.KeepAlive((object) this);
+    }
     protected readonly PipePressureDropWeakRef m_wpRefObject;
     protected unsafe PipePressureDropData* m_pOwnedObject;
 
@@ -30,13 +39,13 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
         }
         else
         {
-          if (Module1.getNativeOrphanedData() != null)
+          if (Module1.getHospiceOwner() != null)
           {
-            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getNativeOrphanedData());
+            DiscardedObjectsHospice* nativeOrphanedData = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             pipePressureDropData = this.m_pOwnedObject;
             Module1.tryDiscardForLater(nativeOrphanedData, pipePressureDropData);
           }
-          else if (Module1.isObjectCleanupAtShutdown())
+          else if (Module1.canDeleteUnmanagedObjects())
           {
             pipePressureDropData = this.m_pOwnedObject;
             PipePressureDropData* pipePressureDropData3 = pipePressureDropData;

@@ -6,6 +6,9 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
 /// </summary>
 internal class PipeScheduleTypeProxy : ElementTypeProxy
 {
+    internal unsafe PipeScheduleTypeProxy(global::RbsPipeScheduleType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
   /// <summary>
   /// Releases unmanaged resources and performs other cleanup operations before the
   /// <see cref="PipeScheduleTypeProxy"/> is reclaimed by garbage collection.

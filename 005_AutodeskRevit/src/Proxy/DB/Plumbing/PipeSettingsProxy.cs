@@ -6,6 +6,9 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
 /// </summary>
 internal class PipeSettingsProxy : ElementProxy
 {
+    internal unsafe PipeSettingsProxy(global::RbsPipeSettingsElem* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
+    {
+    }
   /// <summary>
   /// Releases unmanaged resources and performs other cleanup operations before the
   /// <see cref="PipeSettingsProxy"/> is reclaimed by garbage collection.

@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
 {
 class PipingSystemTypeProxy : global::Autodesk.Revit.Proxy.DB.MEPSystemTypeProxy
 {
+    internal unsafe PipingSystemTypeProxy(global::RbsPipingSystemType* @object, [MarshalAs(UnmanagedType.U1)] bool owned) : base((global::ElementType*) @object, owned)
+    {
+    }
    #region Protected Methods
 
    /// <summary>

@@ -4,13 +4,12 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 
 namespace Autodesk.Revit.Proxy.DB
 {
-    internal class CustomFieldDataProxy : IDisposable
+    internal partial class CustomFieldDataProxy : IDisposable
     {
         /// <summary>
         /// A pointer to an actual object (which does not own) or null. This value is not 

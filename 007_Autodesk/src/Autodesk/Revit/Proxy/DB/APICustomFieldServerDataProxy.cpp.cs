@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 
@@ -14,7 +13,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Always owns its native object, created in the constructor; there is no weak-reference
     /// fallback.
     /// </summary>
-    internal class CustomFieldInformationProxy : IDisposable
+    internal partial class CustomFieldInformationProxy : IDisposable
     {
         /// <summary>
         /// A pointer to the owned object.
@@ -114,7 +113,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Same ownership pattern as CustomFieldInformationProxy, with a native block of 24 bytes.
     /// </summary>
-    internal class CustomFieldNecessaryDataProxy : IDisposable
+    internal partial class CustomFieldNecessaryDataProxy : IDisposable
     {
         /// <summary>
         /// A pointer to the owned object.
@@ -205,7 +204,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Same pattern again, with a 24-byte native CustomFieldValue created by mxu.
     /// </summary>
-    internal class CustomFieldValueProxy : IDisposable
+    internal partial class CustomFieldValueProxy : IDisposable
     {
         /// <summary>
         /// A pointer to the owned object.

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 
@@ -14,7 +13,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Either owns its native row or refers to it weakly through a handle; getValidObject tries the
     /// owned pointer first.
     /// </summary>
-    internal class CustomFieldOneRowDataProxy : IDisposable
+    internal partial class CustomFieldOneRowDataProxy : IDisposable
     {
         /// <summary>
         /// A pointer to an actual object (which does not own) or null. This value is not 
@@ -155,7 +154,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Owns a 16-byte native CustomFieldGraphics created by mxz; access after disposal throws.
     /// </summary>
-    internal class CustomFieldGraphicsProxy : IDisposable
+    internal partial class CustomFieldGraphicsProxy : IDisposable
     {
         /// <summary>
         /// A pointer to the owned object.

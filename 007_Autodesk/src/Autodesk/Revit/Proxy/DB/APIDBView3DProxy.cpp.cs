@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 
@@ -13,7 +12,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Owns a 72-byte native ViewOrientation3D built from the three vectors at construction.
     /// </summary>
-    internal class ViewOrientation3DProxy : IDisposable
+    internal partial class ViewOrientation3DProxy : IDisposable
     {
         /// <summary>
         /// A pointer to the owned object.
@@ -108,7 +107,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Holds no native state of its own; the try and finally make sure ViewProxy always releases
     /// its part.
     /// </summary>
-    internal class View3DProxy : Autodesk.Revit.Proxy.DB.ViewProxy
+    internal partial class View3DProxy : Autodesk.Revit.Proxy.DB.ViewProxy
     {
         internal virtual void ReleaseUnmanagedResources(
             [MarshalAs(UnmanagedType.U1)] bool disposing
@@ -152,7 +151,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Same empty-release pattern as View3DProxy; all ownership stays in ViewProxy.
     /// </summary>
-    internal class ViewDraftingProxy : Autodesk.Revit.Proxy.DB.ViewProxy
+    internal partial class ViewDraftingProxy : Autodesk.Revit.Proxy.DB.ViewProxy
     {
         internal virtual void ReleaseUnmanagedResources(
             [MarshalAs(UnmanagedType.U1)] bool disposing
@@ -193,7 +192,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Same empty-release pattern; ViewProxy always releases its state through the finally.
     /// </summary>
-    internal class ViewSheetProxy : Autodesk.Revit.Proxy.DB.ViewProxy
+    internal partial class ViewSheetProxy : Autodesk.Revit.Proxy.DB.ViewProxy
     {
         internal virtual void ReleaseUnmanagedResources(
             [MarshalAs(UnmanagedType.U1)] bool disposing
@@ -234,7 +233,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Same empty-release pattern; ViewProxy owns everything this class holds.
     /// </summary>
-    internal class ViewPlanProxy : Autodesk.Revit.Proxy.DB.ViewProxy
+    internal partial class ViewPlanProxy : Autodesk.Revit.Proxy.DB.ViewProxy
     {
         internal virtual void ReleaseUnmanagedResources(
             [MarshalAs(UnmanagedType.U1)] bool disposing

@@ -1,11 +1,7 @@
 namespace Autodesk.Revit.Proxy.DB {
     using System;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
-    using Autodesk.Revit.GeometryConverter;
     using Autodesk.Revit.Proxy.DB.Analysis;
-    using Autodesk.Revit.Exterior;
 
     /// <summary>
     /// Utility proxy methods used when aligning multiple annotations

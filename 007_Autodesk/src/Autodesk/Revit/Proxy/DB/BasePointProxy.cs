@@ -1,16 +1,13 @@
 namespace Autodesk.Revit.Proxy.DB {
     using System;
     using System.Runtime.InteropServices;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
-    using Autodesk.Revit.GeometryConverter;
 
     /// <summary>
     /// Base point element proxy. It has no native fields of its own, and ElementProxy owns the
     /// pointer.
     /// </summary>
-    internal class BasePointProxy
+    internal partial class BasePointProxy
         : ElementProxy
     {
         /// <summary>

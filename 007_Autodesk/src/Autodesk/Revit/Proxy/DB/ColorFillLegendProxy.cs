@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB;
 /// <summary>
 /// Holds no native state; base disposal always runs in finally after this class's release step.
 /// </summary>
-internal class ColorFillLegendProxy : ElementProxy
+internal partial class ColorFillLegendProxy : ElementProxy
 {
     internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {

@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB;
 /// <summary>
 /// Holds no native state beyond the slow filter base class, which is always disposed in finally.
 /// </summary>
-internal class CurveElementFilterProxy : ElementSlowFilterProxy
+internal partial class CurveElementFilterProxy : ElementSlowFilterProxy
 {
     internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {

@@ -17,7 +17,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///  Manages the lifetime of an owned, read-only, DatumPlane pointer.
   /// </summary>
-  internal class DatumPlaneProxy : ElementProxy
+  internal partial class DatumPlaneProxy : ElementProxy
   {
     /// <summary>
     /// Destructor.

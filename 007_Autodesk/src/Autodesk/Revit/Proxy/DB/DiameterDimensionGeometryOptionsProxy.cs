@@ -1,16 +1,13 @@
 namespace Autodesk.Revit.Proxy.DB {
     using System;
     using System.Runtime.InteropServices;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
-    using Autodesk.Revit.GeometryConverter;
 
     /// <summary>
     /// Diameter proxy built on the radial one. No constructors are shown here, so its pointer
     /// handling comes from RadialDimensionGeometryOptionsProxy.
     /// </summary>
-    internal class DiameterDimensionGeometryOptionsProxy
+    internal partial class DiameterDimensionGeometryOptionsProxy
         : RadialDimensionGeometryOptionsProxy
     {
         /// <summary>

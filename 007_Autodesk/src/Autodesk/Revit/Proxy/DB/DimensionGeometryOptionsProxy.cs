@@ -1,7 +1,5 @@
 namespace Autodesk.Revit.Proxy.DB {
     using System;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
 
     internal partial class DimensionGeometryOptionsProxy

@@ -1,14 +1,8 @@
 namespace Autodesk.Revit.Proxy.DB {
     using System;
     using System.Runtime.InteropServices;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
-    using Autodesk.Revit.Proxy.DB.Structure.Link;
     using Autodesk.Revit.Proxy.DB.Lighting;
-    using Autodesk.Revit.Proxy.DB.Mechanical.Fittings.Templates;
-    using Autodesk.Revit.Proxy.DB.Plumbing.Fittings.Templates;
-    using Autodesk.Revit.GeometryConverter;
     using Autodesk.Revit.Proxy.DB.Analysis;
     using Autodesk.Revit.Proxy.DB.Mechanical;
 
@@ -16,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB {
     /// Proxy for the dimension type element. It has no extra native fields, and ElementTypeProxy
     /// manages the pointer.
     /// </summary>
-    internal class DimensionTypeProxy
+    internal partial class DimensionTypeProxy
         : ElementTypeProxy
     {
         /// <summary>

@@ -11,25 +11,7 @@ using global::System.Linq;
 using global::System.Runtime.InteropServices;
 using global::System.Text;
 using global::System.Threading;
-using global::Autodesk.Revit.Attributes;
-using global::Autodesk.Revit.UI;
-using global::Autodesk.Revit.ApplicationServices;
-using global::Autodesk.Revit.DB;
-using global::Autodesk.Revit.DB.Architecture;
-using global::Autodesk.Revit.DB.Events;
-using global::Autodesk.Revit.DB.ExtensibleStorage;
-using global::Autodesk.Revit.DB.IFC;
-using global::Autodesk.Revit.DB.Analysis;
-using global::Autodesk.Revit.DB.Analytical;
-using global::Autodesk.Revit.DB.Lighting;
-using global::Autodesk.Revit.DB.Mechanical;
-using global::Autodesk.Revit.DB.Plumbing;
-using global::Autodesk.Revit.DB.Structure;
 
-using global::Autodesk.Revit.ApplicationServices;
-using global::Autodesk.Revit.DB.Electrical;
-using global::Autodesk.Revit.DB.ExternalService;
-using global::Autodesk.Revit.DB.Visual;
 
 
 
@@ -39,7 +21,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Element proxy with no state of its own.
     /// </summary>
-    internal class FilledRegionProxy : ElementProxy
+    internal partial class FilledRegionProxy : ElementProxy
     {
         private void OnDispose()
         {

@@ -1,15 +1,13 @@
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Utility;
 namespace Autodesk.Revit.Proxy.DB
 {
     /// <summary>
     /// Proxy for Grid.
     /// </summary>
-    internal class GridProxy : DatumPlaneProxy
+    internal partial class GridProxy : DatumPlaneProxy
     {
       /// <summary>
       /// Passes the owned flag through to DatumPlaneProxy, which decides from it whether this proxy

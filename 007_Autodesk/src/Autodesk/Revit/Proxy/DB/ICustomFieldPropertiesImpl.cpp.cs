@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 

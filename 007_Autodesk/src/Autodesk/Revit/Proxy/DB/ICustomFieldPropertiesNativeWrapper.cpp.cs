@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.ProxyLib.Common;
 
 #pragma warning disable 1591
 

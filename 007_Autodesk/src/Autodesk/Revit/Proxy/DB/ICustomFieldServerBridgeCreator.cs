@@ -1,7 +1,6 @@
 using Autodesk.Revit.Proxy.DB.ExternalService;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Utility;
 namespace Autodesk.Revit.Proxy.DB
 {
     /// <summary>

@@ -1,10 +1,8 @@
 using System;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Utility;
 namespace Autodesk.Revit.Proxy.DB
 {
     /// <summary>

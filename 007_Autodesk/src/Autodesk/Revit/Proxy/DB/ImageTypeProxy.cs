@@ -17,7 +17,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///  Manages the lifetime of an owned, read-only, ImageType pointer.
   /// </summary>
-  internal class ImageTypeProxy : ElementTypeProxy
+  internal partial class ImageTypeProxy : ElementTypeProxy
   {
     /// <summary>
     /// Destructor.

@@ -1,15 +1,13 @@
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Utility;
 namespace Autodesk.Revit.Proxy.DB
 {
     /// <summary>
     /// Proxy for IndependentTag.
     /// </summary>
-    internal class IndependentTagProxy : ElementProxy
+    internal partial class IndependentTagProxy : ElementProxy
     {
       /// <summary>
       /// Kept empty so derived proxies can add their own release step before ElementProxy cleans

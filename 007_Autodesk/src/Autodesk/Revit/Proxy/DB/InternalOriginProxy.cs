@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB;
 /// <summary>
 /// Holds no native state; base disposal always runs in finally, even if the release step throws.
 /// </summary>
-internal class InternalOriginProxy : ElementProxy
+internal partial class InternalOriginProxy : ElementProxy
 {
     internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {

@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Proxy for a multi-reference annotation. It adds no native state of its own, so release work
     /// goes through the base class.
     /// </summary>
-    internal class MultiReferenceAnnotationProxy : ElementProxy
+    internal partial class MultiReferenceAnnotationProxy : ElementProxy
     {
         private void ReleaseOnDispose()
         {

@@ -20,7 +20,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///  Manages the lifetime and validity of an owned, read-only, PlanViewRange pointer.
   /// </summary>
-  internal class PlanViewRangeProxy : System.IDisposable
+  internal partial class PlanViewRangeProxy : System.IDisposable
   {
     /// <summary>
     /// Destructor.

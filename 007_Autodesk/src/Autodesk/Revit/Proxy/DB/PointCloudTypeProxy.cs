@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Proxy for a point-cloud type. It keeps no native pointer of its own; the base class owns the
     /// element.
     /// </summary>
-    internal class PointCloudTypeProxy : ElementTypeProxy
+    internal partial class PointCloudTypeProxy : ElementTypeProxy
     {
         private void ReleaseOnDispose()
         {

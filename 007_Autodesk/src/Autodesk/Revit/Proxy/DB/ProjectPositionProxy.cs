@@ -1,16 +1,14 @@
 using System;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Utility;
 namespace Autodesk.Revit.Proxy.DB
 {
     /// <summary>
     /// Proxy for ProjectPosition.
     /// </summary>
-    internal class ProjectPositionProxy
+    internal partial class ProjectPositionProxy
         :
         global::System.IDisposable
     {

@@ -98,7 +98,7 @@ internal class FolderItemInfoProxy : IDisposable
 /// <summary>
 /// Holds no native state; its release step runs first and the base disposal always runs in finally.
 /// </summary>
-internal class BrowserOrganizationProxy : ElementTypeProxy
+internal partial class BrowserOrganizationProxy : ElementTypeProxy
 {
     internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {

@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Proxy for a revision cloud. It keeps no pointer of its own; the base class holds the
     /// element.
     /// </summary>
-    internal class RevisionCloudProxy : ElementProxy
+    internal partial class RevisionCloudProxy : ElementProxy
     {
         private void ReleaseOnDispose()
         {

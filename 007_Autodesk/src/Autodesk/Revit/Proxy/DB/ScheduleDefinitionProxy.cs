@@ -20,7 +20,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///  Manages the lifetime of a weakly owned pointer to native discardable data.
   /// </summary>
-  internal class ScheduleDefinitionProxy : System.IDisposable
+  internal partial class ScheduleDefinitionProxy : System.IDisposable
   {
     /// <summary>
     /// Destructor.

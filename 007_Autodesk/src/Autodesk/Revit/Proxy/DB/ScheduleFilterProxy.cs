@@ -8,7 +8,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Owns a native schedule filter directly, with no base proxy. This class must free the pointer
     /// itself.
     /// </summary>
-    internal class ScheduleFilterProxy : IDisposable
+    internal partial class ScheduleFilterProxy : IDisposable
     {
         /// <summary>
         /// Null means disposed or never created. getValidObject treats null as disposed.

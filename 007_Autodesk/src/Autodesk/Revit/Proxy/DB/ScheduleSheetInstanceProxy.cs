@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Proxy for a schedule placed on a sheet. It keeps no pointer of its own; the base class owns
     /// the element.
     /// </summary>
-    internal class ScheduleSheetInstanceProxy : ElementProxy
+    internal partial class ScheduleSheetInstanceProxy : ElementProxy
     {
         private void ReleaseOnDispose()
         {

@@ -7,7 +7,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Owns a native sort/group field directly and must free the pointer itself.
     /// </summary>
-    internal class ScheduleSortGroupFieldProxy : IDisposable
+    internal partial class ScheduleSortGroupFieldProxy : IDisposable
     {
         /// <summary>
         /// Null means disposed or never created. getValidObject throws when it sees null.

@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Proxy for a sheet collection. It keeps no pointer of its own; the base class owns the
     /// element.
     /// </summary>
-    internal class SheetCollectionProxy : ElementProxy
+    internal partial class SheetCollectionProxy : ElementProxy
     {
         private void ReleaseOnDispose()
         {

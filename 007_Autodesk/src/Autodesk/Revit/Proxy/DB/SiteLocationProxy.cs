@@ -1,15 +1,13 @@
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Utility;
 namespace Autodesk.Revit.Proxy.DB
 {
     /// <summary>
     /// Proxy for SiteLocation.
     /// </summary>
-    internal class SiteLocationProxy : ElementTypeProxy
+    internal partial class SiteLocationProxy : ElementTypeProxy
     {
       /// <summary>
       /// Kept empty so derived proxies can add their own release step before the base class cleans

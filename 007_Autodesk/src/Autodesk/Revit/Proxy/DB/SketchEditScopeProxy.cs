@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// <summary>
     /// Proxy for a sketch edit scope. Its release work is delegated to the EditScope base.
     /// </summary>
-    internal class SketchEditScopeProxy : EditScopeProxy
+    internal partial class SketchEditScopeProxy : EditScopeProxy
     {
         private void ReleaseOnDispose()
         {

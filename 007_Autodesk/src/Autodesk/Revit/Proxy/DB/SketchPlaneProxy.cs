@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB;
 /// Holds no native state of its own; every release step runs first and the base class always runs
 /// in finally, even if that step throws.
 /// </summary>
-internal class SketchPlaneProxy : ElementProxy
+internal partial class SketchPlaneProxy : ElementProxy
 {
     internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {

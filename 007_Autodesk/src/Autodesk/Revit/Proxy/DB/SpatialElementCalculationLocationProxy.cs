@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Base proxy for spatial-element calculation locations. The point and from-to proxies derive
     /// from it.
     /// </summary>
-    internal class SpatialElementCalculationLocationProxy : ElementProxy
+    internal partial class SpatialElementCalculationLocationProxy : ElementProxy
     {
         private void ReleaseOnDispose()
         {

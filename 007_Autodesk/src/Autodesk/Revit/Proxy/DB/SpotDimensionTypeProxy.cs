@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
     /// Proxy for a spot dimension type. The native SpotElevationStyle is held as its DimensionStyle
     /// base.
     /// </summary>
-    internal class SpotDimensionTypeProxy : DimensionTypeProxy
+    internal partial class SpotDimensionTypeProxy : DimensionTypeProxy
     {
         /// <summary>
         /// owned decides whether disposal deletes the native style.

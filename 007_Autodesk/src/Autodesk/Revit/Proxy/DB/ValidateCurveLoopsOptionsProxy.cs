@@ -1,10 +1,7 @@
 namespace Autodesk.Revit.Proxy.DB {
     using System;
     using System.Runtime.InteropServices;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
-    using Autodesk.Revit.GeometryConverter;
 
     /// <summary>
     /// Proxy for ValidateCurveLoopsOptions. It reads through an owned copy when there is one, and

@@ -17,7 +17,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///  Manages the lifetime of an owned, read-only, ViewSchedule pointer.
   /// </summary>
-  internal class ViewScheduleProxy : Autodesk.Revit.Proxy.DB.TableViewProxy
+  internal partial class ViewScheduleProxy : Autodesk.Revit.Proxy.DB.TableViewProxy
   {
     /// <summary>
     /// Destructor.

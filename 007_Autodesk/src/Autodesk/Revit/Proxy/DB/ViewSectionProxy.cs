@@ -17,7 +17,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///  Manages the lifetime of an owned, read-only, ViewSection pointer.
   /// </summary>
-  internal class ViewSectionProxy : ViewProxy
+  internal partial class ViewSectionProxy : ViewProxy
   {
     /// <summary>
     /// Destructor.

@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB
 	/// Refers to a native ColumnAttachment either by ownership (m_pOwnedObject) or through a weak
 	/// link; the owned pointer wins when both are set.
 	/// </summary>
-	internal class ColumnAttachmentProxy : IDisposable
+	internal partial class ColumnAttachmentProxy : IDisposable
 	{
 		protected readonly WeakPointerHolder m_wpRefObject;
 
@@ -62,7 +62,7 @@ namespace Autodesk.Revit.Proxy.DB
 			if (disposing)
 			{
 				ColumnAttachment* pSelf = pOwnedObject;
-				Module1.DestroyColumnAttachment(pSelf);
+				Module1.DestructColumnAttachment(pSelf);
 				Module1.DeleteNativeObject((void*)pSelf);
 			}
 			else if (Module1.GetCurrentDiscardedHospice() != null)
@@ -77,7 +77,7 @@ namespace Autodesk.Revit.Proxy.DB
 				ColumnAttachment* pSelf2 = pOwnedObject;
 				if (pSelf2 != default(ColumnAttachment*))
 				{
-					Module1.DestroyColumnAttachment(pSelf2);
+					Module1.DestructColumnAttachment(pSelf2);
 					Module1.DeleteNativeObject((void*)pSelf2);
 				}
 			}

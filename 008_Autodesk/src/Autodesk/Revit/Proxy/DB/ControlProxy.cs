@@ -2,7 +2,7 @@ using System;
 
 namespace Autodesk.Revit.Proxy.DB;
 
-internal class ControlProxy : ElementProxy
+internal partial class ControlProxy : ElementProxy
 {
     private ControlShapeProxy m_ControlShape;
     private bool m_ShapeStatusInitialized;

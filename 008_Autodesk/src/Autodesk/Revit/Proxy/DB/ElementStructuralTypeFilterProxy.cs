@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
 	/// <summary>
 	/// Quick filter with no own native data; release is an empty hook that subclasses may override.
 	/// </summary>
-	internal class ElementStructuralTypeFilterProxy : ElementQuickFilterProxy
+	internal partial class ElementStructuralTypeFilterProxy : ElementQuickFilterProxy
 	{
 		private void PureDispose()
 		{

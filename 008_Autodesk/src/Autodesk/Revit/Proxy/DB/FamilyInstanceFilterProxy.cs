@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
 	/// <summary>
 	/// Slow filter with no own native data; release is an empty hook that subclasses may override.
 	/// </summary>
-	internal class FamilyInstanceFilterProxy : ElementSlowFilterProxy
+	internal partial class FamilyInstanceFilterProxy : ElementSlowFilterProxy
 	{
 		private void PureDispose()
 		{

@@ -12,7 +12,7 @@ namespace Autodesk.Revit.Proxy.DB;
 /// The type information for the family instance is stored in its family.
 ///  Alternately, the instance specific information is stored in the instance.</para>
 /// </remarks>
-internal class FamilyInstanceProxy : InstanceProxy
+internal partial class FamilyInstanceProxy : InstanceProxy
 {
     private void DisposeWith() => ReleaseUnmanagedResources(true);
     private void DisposeWithout() => ReleaseUnmanagedResources(false);

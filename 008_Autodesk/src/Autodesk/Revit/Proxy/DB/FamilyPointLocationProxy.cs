@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// Wraps a native FamilyPointLocation that is either owned (m_pOwnedObject) or reached through
   /// the weak reference holder m_wpRefObject.
   /// </summary>
-  internal class FamilyPointLocationProxy : APIObjectProxy
+  internal partial class FamilyPointLocationProxy : APIObjectProxy
   {
     protected readonly FamilyPointLocationHolder m_wpRefObject;
     protected unsafe FamilyPointLocation* m_pOwnedObject;

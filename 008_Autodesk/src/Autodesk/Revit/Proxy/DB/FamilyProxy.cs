@@ -15,8 +15,14 @@ internal partial class FamilyProxy : ElementProxy
     /// <summary>
     /// A null category throws before anything is assigned; otherwise only its Id is stored.
     /// </summary>
-    public CategoryProxy FamilyCategory
+    public unsafe CategoryProxy FamilyCategory
     {
+        get
+        {
+            global::Category* category = Module1.GetFamilyCategory(getNativeObjectAsFamily());
+            GC.KeepAlive(this);
+            return category == null ? null : new CategoryProxy(category, false);
+        }
         set
         {
             if (null == value)

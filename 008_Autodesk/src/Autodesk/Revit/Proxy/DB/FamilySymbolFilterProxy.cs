@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   /// Quick filter with no own native data; release is an empty hook that subclasses may override.
   /// </summary>
-  internal class FamilySymbolFilterProxy : ElementQuickFilterProxy
+  internal partial class FamilySymbolFilterProxy : ElementQuickFilterProxy
   {
     private void PureDispose()
     {

@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB;
 /// All instances of one FamilySymbol are associated with one FamilySymbol and are geometrically identical to each other, differing only in their relationship to their host.
 /// FamilySymbol and FamilyInstance have access to the same additional family information as Family. </para>
 /// </remarks>
-internal class FamilySymbolProxy : InsertableObjectProxy
+internal partial class FamilySymbolProxy : InsertableObjectProxy
 {
     private void DisposeWith() => ReleaseUnmanagedResources(true);
     private void DisposeWithout() => ReleaseUnmanagedResources(false);

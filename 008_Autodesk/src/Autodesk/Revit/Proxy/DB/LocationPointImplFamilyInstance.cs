@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
 	/// <summary>
 	/// Point location used for family instances; all behaviour comes from LocationPointImpl.
 	/// </summary>
-	internal class LocationPointImplFamilyInstance : LocationPointImpl
+	internal partial class LocationPointImplFamilyInstance : LocationPointImpl
 	{
 		public LocationPointImplFamilyInstance(LocationProxy pLocation)
 			: base(pLocation)

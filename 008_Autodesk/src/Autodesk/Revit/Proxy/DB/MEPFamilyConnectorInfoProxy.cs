@@ -7,7 +7,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   /// Holds no native memory of its own, so its release step is empty.
   /// </summary>
-  internal class MEPFamilyConnectorInfoProxy : MEPConnectorInfoProxy
+  internal partial class MEPFamilyConnectorInfoProxy : MEPConnectorInfoProxy
   {
     internal virtual void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
     {

@@ -13,6 +13,13 @@ namespace vc.cppcli.attributes.ag
     }
 }
 
+namespace AppHost
+{
+    internal class ThisModule
+    {
+    }
+}
+
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ObjectPointerHolder

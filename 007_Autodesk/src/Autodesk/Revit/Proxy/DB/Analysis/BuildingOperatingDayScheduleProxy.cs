@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis;
 /// Holds no native state; the base class is always disposed in finally, after this class's release
 /// step.
 /// </summary>
-internal class BuildingOperatingDayScheduleProxy : ElementProxy
+internal partial class BuildingOperatingDayScheduleProxy : ElementProxy
 {
     internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {

@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis;
 /// Shared base for space and building load types; holds no extra native state, and base disposal
 /// always runs in finally.
 /// </summary>
-internal class HVACLoadTypeProxy : ElementProxy
+internal partial class HVACLoadTypeProxy : ElementProxy
 {
     internal virtual void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {

@@ -1,16 +1,13 @@
 namespace Autodesk.Revit.Proxy.DB.Electrical {
     using System;
     using System.Runtime.InteropServices;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
-    using Autodesk.Revit.GeometryConverter;
 
     /// <summary>
     /// Proxy for an area-based load boundary line data accessor. It reads through an owned copy
     /// when it has one, and otherwise through a weak handle.
     /// </summary>
-    internal class AreaBasedLoadBoundaryLineDataProxy
+    internal partial class AreaBasedLoadBoundaryLineDataProxy
         : IDisposable
     {
         /// <summary>

@@ -1,8 +1,6 @@
 namespace Autodesk.Revit.Proxy.DB.Lighting {
     using System;
     using System.Runtime.InteropServices;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
 
     /// <summary>

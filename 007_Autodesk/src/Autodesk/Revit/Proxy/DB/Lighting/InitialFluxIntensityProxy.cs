@@ -1,9 +1,7 @@
-using Autodesk.Revit.DB;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.DB.Lighting;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit;
-using Autodesk.Revit.Proxy.Utility;
 namespace Autodesk.Revit.Proxy.DB.Lighting
 {
     /// <summary>

@@ -1,19 +1,14 @@
 namespace Autodesk.Revit.Proxy.DB.Structure {
     using System;
     using System.Runtime.InteropServices;
-    using Autodesk.Revit.Core.Exceptions;
-    using Autodesk.Revit.Proxy.Core;
     using Autodesk.Revit.Proxy.Exceptions;
     using Autodesk.Revit.Proxy.DB;
-    using Autodesk.Revit.Proxy.DB.Structure.PointClouds;
-    using Autodesk.Revit.StructuralAPIProxy;
-    using Autodesk.Revit.IStructuralAPIProxy;
 
     /// <summary>
     /// Proxy for the association manager element; it adds no native state of its own, so all
     /// pointer ownership and invalidation is left to ElementProxy.
     /// </summary>
-    internal class AnalyticalToPhysicalAssociationManagerProxy
+    internal partial class AnalyticalToPhysicalAssociationManagerProxy
         : ElementProxy
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
   /// <summary>
   /// Slow filter with no own native data; release is an empty hook that subclasses may override.
   /// </summary>
-  internal class StructuralInstanceUsageFilterProxy : ElementSlowFilterProxy
+  internal partial class StructuralInstanceUsageFilterProxy : ElementSlowFilterProxy
   {
     private void PureDispose()
     {

@@ -1,0 +1,81 @@
+extern alias Part005;
+using System.Collections.Generic;
+using Part005::Autodesk.Revit.Proxy.DB;
+using Part005::Autodesk.Revit.Proxy.DB.Mechanical;
+using Part005::Autodesk.Revit.Proxy.DB.Plumbing;
+using Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.Exceptions;
+using Xunit;
+
+namespace ApiLayer.Tests {
+    public unsafe class Part005Tests {
+        [Fact]
+        public void OwnedConfigurationReloadInfoIsReleasedOnDispose() {
+            var info = new ConfigurationReloadInfoProxy((Part005::ConfigurationReloadInfo*)NativeHost.Heap.New(80), true);
+            Assert.True(info.IsValidObject);
+
+            info.Dispose();
+
+            Assert.False(info.IsValidObject);
+            Assert.Throws<InvalidObjectExceptionProxy>(() => { info.getNativeObjectAsConfigurationReloadInfo(); });
+        }
+
+        [Fact]
+        public void WeakLinkedValidationInfoIsInvalidOnceItsNativeObjectIsGone() {
+            void* native = NativeHost.Heap.New(24);
+            var info = new ConnectionValidationInfoProxy((Part005::ConnectionValidationInfo*)native, false);
+            Assert.True(info.IsValidObject);
+
+            NativeHost.Heap.Delete(native);
+
+            Assert.False(info.IsValidObject);
+            Assert.Throws<InvalidObjectExceptionProxy>(() => { info.getNativeObjectAsConnectionValidationInfo(); });
+            info.Dispose();
+        }
+
+        [Fact]
+        public void SizeBuiltFromItsSizesOwnsANativeSizeUntilDisposed() {
+            var size = new MEPSizeProxy(0.5, 0.45, 0.55, true, false);
+            Assert.True(size.getNativeObjectAsRbsSize() != null);
+
+            size.Dispose();
+
+            Assert.Throws<InvalidObjectExceptionProxy>(() => { size.getNativeObjectAsRbsSize(); });
+        }
+
+        [Fact]
+        public void OwnedWrapperTakesTheSlotAndLeavesItEmpty() {
+            void* native = NativeHost.Heap.New(8);
+            void* slot = native;
+            DuctFittingAndAccessoryConnectorDataProxy data = null;
+
+            Part005::Module1.WrapDuctFittingConnectorDataOwned((Part005::SizedRecord074*)&slot, ref data, default);
+
+            Assert.True(slot == null);
+            Assert.True(data.IsValidObject);
+            Assert.True(data.getNativeObjectAsDuctFittingAndAccessoryConnectorData() == native);
+            data.Dispose();
+        }
+
+        [Fact]
+        public void PointListGoesToNativeAndBack() {
+            long* vector = stackalloc long[3];
+            vector[0] = vector[1] = vector[2] = 0;
+            IList<XYZProxy> points = new List<XYZProxy> { new XYZProxy(1, 2, 3), new XYZProxy(-4, 5.5, 0) };
+
+            Part005::Module1.ConvertXyzListToNative(ref points, (Part005::acy*)vector, null);
+            IList<XYZProxy> back = null;
+            Part005::Module1.ConvertXyzListToManaged((Part005::acy*)vector, ref back);
+
+            Assert.Equal(2, back.Count);
+            Assert.Equal(new[] { 1.0, 2.0, 3.0, -4.0, 5.5, 0.0 }, new[] { back[0].X, back[0].Y, back[0].Z, back[1].X, back[1].Y, back[1].Z });
+        }
+
+        [Fact]
+        public void PressureDropServerBridgeIsRegisteredAndFoundAgain() {
+            Part005::Module1.CreatePipePressureDropBridge();
+
+            Assert.IsType<IPipePressureDropServerBridgeCreator>(global::MapOfBridgeCreators.find(typeof(IPipePressureDropServerBase)));
+        }
+    }
+}
