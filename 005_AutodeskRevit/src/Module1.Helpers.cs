@@ -5,910 +5,910 @@ internal static partial class Module1
 {
   internal static unsafe void ConvertFabricationConfigurationInfoRecord(global::SizedRecord099* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::FabricationConfigurationInfo**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::FabricationConfigurationInfo**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
   }
 
   internal static unsafe void ConvertFabricationDimension(global::FabricationDim* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy(nativeObj, false);
   }
 
   internal static unsafe void ConvertFabricationPartSizeMap(global::FabricationPartSizeMap* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy(nativeObj, false);
   }
 
   internal static unsafe void ConvertGeometryElementRecord(global::NativeQword003* nativeObj, ref global::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::GeometryElement**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::GeometryElement**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
   }
 
   internal static unsafe void ConvertGuidToManaged(global::GUIDvalue* nativeObj, ref global::System.Guid managedObj)
   {
-      managedObj = *(global::System.Guid*) nativeObj;
+    managedObj = *(global::System.Guid*) nativeObj;
   }
 
   internal static unsafe void ConvertLineRecord(global::SizedRecord136* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::GLine* pObject = *(global::GLine**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::GLine**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::GLine* pObject = *(global::GLine**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::GLine**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
   }
 
   internal static unsafe void ConvertMEPNetworkSegmentDataRecord(global::NativeQword059* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::NetworkSegmentData**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::NetworkSegmentData**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
   }
 
   internal static unsafe void ConvertMEPSize(global::RbsSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPSizeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy(nativeObj);
   }
 
   internal static unsafe void ConvertRoutingCriterionBaseRecord(global::NativeQword138* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::RoutingCriterionBase* pObject = *(global::RoutingCriterionBase**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::RoutingCriterionBase**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::RoutingCriterionBase* pObject = *(global::RoutingCriterionBase**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::RoutingCriterionBase**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy(pObject, true);
   }
 
   internal static unsafe void ConvertRoutingPreferenceRuleRecord(global::NativeQword140* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::RoutingPreferenceRule* pObject = *(global::RoutingPreferenceRule**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::RoutingPreferenceRule**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::RoutingPreferenceRule* pObject = *(global::RoutingPreferenceRule**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::RoutingPreferenceRule**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy(pObject, true);
   }
 
   internal static unsafe void CreateAreaBasedLoadTypeProxy(global::ElectricalLoadZoneType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AreaBasedLoadTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AreaBasedLoadTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AreaBasedLoadTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateCircuitNamingSchemeSettingsProxy(global::CircuitNamingSchemeSettings* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateConduitProxy(global::Conduit* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateConduitSettingsProxy(global::ConduitSettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateConduitSizeIteratorProxy(global::ConduitSizeIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeIteratorProxy(nativeObj);
   }
 
   internal static unsafe void CreateConduitSizeProxy(global::ConduitSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeProxy(nativeObj);
   }
 
   internal static unsafe void CreateConduitSizeSettingIteratorProxy(global::ConduitSizeSettingIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingIteratorProxy(nativeObj);
   }
 
   internal static unsafe void CreateConduitSizeSettingsProxy(global::ConduitSizesElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateCriticalPathIteratorProxy(global::CriticalPathIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.CriticalPathIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.CriticalPathIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.CriticalPathIteratorProxy(nativeObj);
   }
 
   internal static unsafe void CreateDistributionSysTypeProxy(global::RbsDistributionSysType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.DistributionSysTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.DistributionSysTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.DistributionSysTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateElectricalAnalyticalLoadSetProxy(global::ElectricalAnalyticalLoadSet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalLoadSetProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalLoadSetProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalLoadSetProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateElectricalDemandFactorDefinitionProxy(global::ElectricalDemandFactorDefinition* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorDefinitionProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorDefinitionProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorDefinitionProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateElectricalLoadClassificationProxy(global::ElectricalLoadClassification* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateElectricalSettingProxy(global::ElectricalSetting* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSettingProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSettingProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSettingProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateEntityProxy(global::ESEntity* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateFabricationConfigurationInfoProxy(global::SizedRecord099* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::FabricationConfigurationInfo**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::FabricationConfigurationInfo**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
   }
 
   internal static unsafe void CreateFabricationConfigurationInfoProxy(global::FabricationConfigurationInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateFabricationConfigurationProxy(global::FabricationConfiguration* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationProxy(nativeObj, false);
   }
 
   internal static unsafe void CreateLineProxy(global::SizedRecord136* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::GLine* pObject = *(global::GLine**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::GLine**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::GLine* pObject = *(global::GLine**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::GLine**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
   }
 
   internal static unsafe void CreateMepNetworkSegmentIdProxy(global::NetworkSegmentId* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy(nativeObj);
   }
 
   internal static unsafe void CreateTransformProxy(global::NativeTransform* nativeObj, ref global::Autodesk.Revit.Proxy.DB.TransformProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TransformProxy((global::Trf*) nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TransformProxy((global::Trf*) nativeObj, false);
   }
 
   internal static unsafe void MarshalAirSystemDataToManaged(global::AirLoopData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.AirSystemDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.AirSystemDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.AirSystemDataProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalAnalyticalDistributionNodePropertyDataToManaged(global::AnalyticalDistributionNodePropertyData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalDistributionNodePropertyDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalDistributionNodePropertyDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalDistributionNodePropertyDataProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalAnalyticalLoadClassificationDataToManaged(global::AnalyticalLoadClassificationData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadClassificationDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadClassificationDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadClassificationDataProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalAssetPropertyUInt64ToManaged(global::APropertyULonglong* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Visual.AssetPropertyUInt64Proxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Visual.AssetPropertyUInt64Proxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Visual.AssetPropertyUInt64Proxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalConnectorManagerToManaged(global::ConnectorManager* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalDocumentToManaged(global::ADocument* nativeObj, ref global::Autodesk.Revit.Proxy.DB.DocumentProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.DocumentProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.DocumentProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalElectricalAnalyticalNodeToManaged(global::MEPAnalyticalDistributionNode* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalNodeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalNodeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalNodeProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalFabricationHostedInfoToManaged(global::FabricationHostedInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationHostedInfoProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationHostedInfoProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationHostedInfoProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalFabricationPartToManaged(global::FabricationPart* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationPartProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalFabricationPartTypeToManaged(global::FabricationPartType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationPartTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalFabricationRodInfoToManaged(global::FabricationRodInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationRodInfoProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationRodInfoProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationRodInfoProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalFabricationServiceSettingsToManaged(global::FabricationServiceSettings* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationServiceSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationServiceSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationServiceSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalFamilyInstanceToManaged(global::FamilyInstance* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalGeometryElementToManaged(global::NativeQword003* nativeObj, ref global::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::GeometryElement**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::GeometryElement**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
   }
 
   internal static unsafe void MarshalLineToManaged(global::SizedRecord136* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::GLine* pObject = *(global::GLine**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::GLine**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::GLine* pObject = *(global::GLine**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::GLine**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
   }
 
   internal static unsafe void MarshalMEPAnalyticalConnectionToManaged(global::MEPAnalyticalConnectionElement* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMEPAnalyticalConnectionTypeToManaged(global::MEPAnalyticalConnectionElementType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMEPAnalyticalModelDataToManaged(global::MEPAnalyticalModelCell* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalModelDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalModelDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalModelDataProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMEPAnalyticalNodeToManaged(global::MEPAnalyticalNode* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalNodeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalNodeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalNodeProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMEPAnalyticalSegmentToManaged(global::MEPAnalyticalSegment* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalSegmentProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalSegmentProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalSegmentProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMEPAnalyticalSystemToManaged(global::MEPAnalyticalLoop* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MEPAnalyticalSystemProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPAnalyticalSystemProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPAnalyticalSystemProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMEPHiddenLineSettingsToManaged(global::MEPHiddenLineSettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MEPHiddenLineSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPHiddenLineSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPHiddenLineSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMEPNetworkSegmentDataToManaged(global::NativeQword059* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::NetworkSegmentData**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::NetworkSegmentData**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
   }
 
   internal static unsafe void MarshalMechanicalEquipmentSetToManaged(global::MechanicalEquipmentSet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalMechanicalEquipmentSetTypeToManaged(global::MechanicalEquipmentSetType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalPanelScheduleSheetInstanceToManaged(global::PanelScheduleSheetInstance* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleSheetInstanceProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleSheetInstanceProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleSheetInstanceProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalPanelScheduleViewToManaged(global::PanelScheduleView* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleViewProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleViewProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleViewProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalSystemZoneDataToManaged(global::MEPSystemZoneData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.SystemZoneDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.SystemZoneDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.SystemZoneDataProxy(nativeObj, false);
   }
 
   internal static unsafe void MarshalWaterLoopDataToManaged(global::WaterLoopData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.WaterLoopDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.WaterLoopDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.WaterLoopDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeAirSystemData(global::AirLoopData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.AirSystemDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.AirSystemDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.AirSystemDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeAnalyticalDistributionNodePropertyData(global::AnalyticalDistributionNodePropertyData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalDistributionNodePropertyDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalDistributionNodePropertyDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalDistributionNodePropertyDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeAnalyticalLoadClassificationData(global::AnalyticalLoadClassificationData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadClassificationDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadClassificationDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadClassificationDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeAssetPropertyUInt64(global::APropertyULonglong* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Visual.AssetPropertyUInt64Proxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Visual.AssetPropertyUInt64Proxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Visual.AssetPropertyUInt64Proxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeConnectorManager(global::ConnectorManager* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeDocument(global::ADocument* nativeObj, ref global::Autodesk.Revit.Proxy.DB.DocumentProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.DocumentProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.DocumentProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeElectricalAnalyticalNode(global::MEPAnalyticalDistributionNode* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalNodeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalNodeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalNodeProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeElectricalSystem(global::RbsElectricalSystem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeFabricationHostedInfo(global::FabricationHostedInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationHostedInfoProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationHostedInfoProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationHostedInfoProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeFabricationPart(global::FabricationPart* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationPartProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeFabricationPartType(global::FabricationPartType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationPartTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationPartTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeFabricationRodInfo(global::FabricationRodInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationRodInfoProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationRodInfoProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationRodInfoProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeFabricationServiceSettings(global::FabricationServiceSettings* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationServiceSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationServiceSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationServiceSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeFamilyInstance(global::FamilyInstance* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeGeometryElement(global::NativeQword003* nativeObj, ref global::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::GeometryElement**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::GeometryElement**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
   }
 
   internal static unsafe void WrapNativeMEPAnalyticalConnection(global::MEPAnalyticalConnectionElement* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMEPAnalyticalConnectionType(global::MEPAnalyticalConnectionElementType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMEPAnalyticalModelData(global::MEPAnalyticalModelCell* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalModelDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalModelDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalModelDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMEPAnalyticalNode(global::MEPAnalyticalNode* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalNodeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalNodeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalNodeProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMEPAnalyticalSegment(global::MEPAnalyticalSegment* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalSegmentProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalSegmentProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPAnalyticalSegmentProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMEPAnalyticalSystem(global::MEPAnalyticalLoop* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MEPAnalyticalSystemProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPAnalyticalSystemProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPAnalyticalSystemProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMEPHiddenLineSettings(global::MEPHiddenLineSettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MEPHiddenLineSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPHiddenLineSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MEPHiddenLineSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMEPNetworkSegmentData(global::NativeQword059* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::NetworkSegmentData**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::NetworkSegmentData**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
   }
 
   internal static unsafe void WrapNativeMechanicalEquipmentSet(global::MechanicalEquipmentSet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeMechanicalEquipmentSetType(global::MechanicalEquipmentSetType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativePanelScheduleData(global::PanelScheduleData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativePanelScheduleSheetInstance(global::PanelScheduleSheetInstance* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleSheetInstanceProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleSheetInstanceProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleSheetInstanceProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativePanelScheduleTemplate(global::PanelScheduleTemplate* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleTemplateProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleTemplateProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleTemplateProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativePanelScheduleView(global::PanelScheduleView* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleViewProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleViewProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.PanelScheduleViewProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeSystemZoneData(global::MEPSystemZoneData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.SystemZoneDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.SystemZoneDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.SystemZoneDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeTableSectionData(global::TableSectionData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.TableSectionDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TableSectionDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TableSectionDataProxy(nativeObj, false);
   }
 
   internal static unsafe void WrapNativeWaterLoopData(global::WaterLoopData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.WaterLoopDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.WaterLoopDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.WaterLoopDataProxy(nativeObj, false);
   }
 
   internal static unsafe void mxk(global::AnalyticalLoadCase* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenarioProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenarioProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenarioProxy(nativeObj, false);
   }
 
   internal static unsafe void mxn(global::ElectricalDemandFactorValue* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy(nativeObj);
   }
 
   internal static unsafe void myb(global::AnalyticalLoadCombinationData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenariosDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenariosDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenariosDataProxy(nativeObj, false);
   }
 
   internal static unsafe void mye(global::ElectricalPerPhaseData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalPerPhaseDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalPerPhaseDataProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalPerPhaseDataProxy(nativeObj);
   }
 
   internal static unsafe void mzb(global::CableTray* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayProxy(nativeObj, false);
   }
 
   internal static unsafe void mzg(global::CableTraySettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void mzj(global::CableTraySizeIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySizeIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySizeIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySizeIteratorProxy(nativeObj);
   }
 
   internal static unsafe void mzl(global::CableTraySizesElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySizesProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySizesProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySizesProxy(nativeObj, false);
   }
 
   internal static unsafe void mzm(global::RbsSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPSizeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy(nativeObj);
   }
 
   internal static unsafe void mzu(global::CircuitNamingScheme* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeProxy(nativeObj, false);
   }
 
   internal static unsafe void mzv(global::TableCellCombinedParameterData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy(nativeObj, false);
   }
 
   internal static unsafe void nac(global::CircuitNamingSchemeSettings* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void nag(global::Conduit* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitProxy(nativeObj, false);
   }
 
   internal static unsafe void nal(global::ConduitSettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void nao(global::ConduitSizeIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeIteratorProxy(nativeObj);
   }
 
   internal static unsafe void naq(global::ConduitSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeProxy(nativeObj);
   }
 
   internal static unsafe void nau(global::ConduitSizeSettingIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingIteratorProxy(nativeObj);
   }
 
   internal static unsafe void naw(global::ConduitSizesElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ConduitSizeSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void nbq(global::CriticalPathIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.CriticalPathIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.CriticalPathIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.CriticalPathIteratorProxy(nativeObj);
   }
 
   internal static unsafe void nbs(global::NetworkSegmentId* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy(nativeObj);
   }
 
   internal static unsafe void ncf(global::ESEntity* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy(nativeObj, false);
   }
 
   internal static unsafe void nci(global::GUIDvalue* nativeObj, ref global::System.Guid managedObj)
   {
-      managedObj = *(global::System.Guid*) nativeObj;
+    managedObj = *(global::System.Guid*) nativeObj;
   }
 
   internal static unsafe void nck(global::NativeTransform* nativeObj, ref global::Autodesk.Revit.Proxy.DB.TransformProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TransformProxy((global::Trf*) nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.TransformProxy((global::Trf*) nativeObj, false);
   }
 
   internal static unsafe void ndf(global::DuctSizeIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeIteratorProxy(nativeObj);
   }
 
   internal static unsafe void ndh(global::DuctSizeSettingIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeSettingIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeSettingIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeSettingIteratorProxy(nativeObj);
   }
 
   internal static unsafe void ndj(global::ElectricalAnalyticalLoadSet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalLoadSetProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalLoadSetProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalAnalyticalLoadSetProxy(nativeObj, false);
   }
 
   internal static unsafe void ndm(global::ElectricalDemandFactorDefinition* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorDefinitionProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorDefinitionProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorDefinitionProxy(nativeObj, false);
   }
 
   internal static unsafe void ndt(global::RbsDistributionSysType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.DistributionSysTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.DistributionSysTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.DistributionSysTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void ndy(global::ElectricalLoadClassification* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalLoadClassificationProxy(nativeObj, false);
   }
 
   internal static unsafe void neb(global::ElectricalLoadZoneType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AreaBasedLoadTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AreaBasedLoadTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AreaBasedLoadTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void nee(global::ElectricalSetting* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSettingProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSettingProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSettingProxy(nativeObj, false);
   }
 
   internal static unsafe void nek(global::SizedRecord099* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::FabricationConfigurationInfo**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::FabricationConfigurationInfo**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
   }
 
   internal static unsafe void nek(global::FabricationConfigurationInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(nativeObj, false);
   }
 
   internal static unsafe void neo(global::FabricationConfiguration* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationProxy(nativeObj, false);
   }
 
   internal static unsafe void ngw(global::FabricationPartSizeMap* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy(nativeObj, false);
   }
 
   internal static unsafe void nin(global::FluidTemperatureSetIterator* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTemperatureSetIteratorProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTemperatureSetIteratorProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTemperatureSetIteratorProxy(nativeObj);
   }
 
   internal static unsafe void nnr(global::MEPCalculationServerInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPCalculationServerInfoProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPCalculationServerInfoProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPCalculationServerInfoProxy(nativeObj);
   }
 
   internal static unsafe void nqc(global::PipeSegment* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSegmentProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSegmentProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSegmentProxy(nativeObj, false);
   }
 
   internal static unsafe void nqi(global::PrimarySizeCriterion* nativeObj, ref global::Autodesk.Revit.Proxy.DB.PrimarySizeCriterionProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.PrimarySizeCriterionProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.PrimarySizeCriterionProxy(nativeObj, false);
   }
 
   internal static unsafe void nqo(global::RoutingPreferenceManager* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingPreferenceManagerProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceManagerProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceManagerProxy(nativeObj, false);
   }
 
   internal static unsafe void nqr(global::RbsDuctCurve* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctProxy(nativeObj, false);
   }
 
   internal static unsafe void nqu(global::RbsDuctInsulation* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctInsulationProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctInsulationProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctInsulationProxy(nativeObj, false);
   }
 
   internal static unsafe void nqz(global::RbsDuctLining* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctLiningProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctLiningProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctLiningProxy(nativeObj, false);
   }
 
   internal static unsafe void nre(global::RbsDuctSettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void nrh(global::RbsDuctSizesElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctSizeSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void nrn(global::RbsWireType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.WireTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.WireTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.WireTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void nrt(global::RbsFlexDuctCurve* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.FlexDuctProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.FlexDuctProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.FlexDuctProxy(nativeObj, false);
   }
 
   internal static unsafe void nrw(global::RbsFlexPipeCurve* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.FlexPipeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FlexPipeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FlexPipeProxy(nativeObj, false);
   }
 
   internal static unsafe void nsb(global::RbsFluidTemperature* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTemperatureProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTemperatureProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTemperatureProxy(nativeObj);
   }
 
   internal static unsafe void nse(global::RbsFluidType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.FluidTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void nsl(global::RbsHvacSystem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalSystemProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalSystemProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalSystemProxy(nativeObj, false);
   }
 
   internal static unsafe void nso(global::RbsHvacSystemType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalSystemTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalSystemTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalSystemTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void nst(global::RbsPipeCurve* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeProxy(nativeObj, false);
   }
 
   internal static unsafe void nsw(global::RbsPipeInsulation* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipeInsulationProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeInsulationProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeInsulationProxy(nativeObj, false);
   }
 
   internal static unsafe void ntb(global::RbsPipeScheduleType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipeScheduleTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeScheduleTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeScheduleTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void nte(global::RbsPipeSettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSettingsProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSettingsProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSettingsProxy(nativeObj, false);
   }
 
   internal static unsafe void ntk(global::RbsPipingSystem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipingSystemProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipingSystemProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipingSystemProxy(nativeObj, false);
   }
 
   internal static unsafe void ntn(global::RbsPipingSystemType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipingSystemTypeProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipingSystemTypeProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipingSystemTypeProxy(nativeObj, false);
   }
 
   internal static unsafe void ntw(global::RbsWireCurve* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.WireProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.WireProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.WireProxy(nativeObj, false);
   }
 
   internal static unsafe void nuj(global::RoutingCondition* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingConditionProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.RoutingConditionProxy(nativeObj);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.RoutingConditionProxy(nativeObj);
   }
 
   internal static unsafe void nup(global::NativeQword138* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::RoutingCriterionBase* pObject = *(global::RoutingCriterionBase**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::RoutingCriterionBase**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::RoutingCriterionBase* pObject = *(global::RoutingCriterionBase**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::RoutingCriterionBase**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy(pObject, true);
   }
 
   internal static unsafe void nut(global::NativeQword140* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy managedObj)
   {
-      // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-      global::RoutingPreferenceRule* pObject = *(global::RoutingPreferenceRule**) nativeObj;
-      if (pObject == null)
-      {
-        managedObj = null;
-        return;
-      }
-      *(global::RoutingPreferenceRule**) nativeObj = null;
-      managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy(pObject, true);
+    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
+    global::RoutingPreferenceRule* pObject = *(global::RoutingPreferenceRule**) nativeObj;
+    if (pObject == null)
+    {
+      managedObj = null;
+      return;
+    }
+    *(global::RoutingPreferenceRule**) nativeObj = null;
+    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy(pObject, true);
   }
 
   internal static unsafe void nvo(global::ZoneEquipmentData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.ZoneEquipmentDataProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.ZoneEquipmentDataProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.ZoneEquipmentDataProxy(nativeObj, false);
   }
 
   internal static unsafe void nvr(global::ZoneEquipment* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.ZoneEquipmentProxy managedObj)
   {
-      managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.ZoneEquipmentProxy(nativeObj, false);
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.ZoneEquipmentProxy(nativeObj, false);
   }
 
   internal static unsafe void CopyConnectorListToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ConnectorProxy> managedObj, global::NativeHandleClearable* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)

@@ -72,6 +72,20 @@ namespace ApiLayer.Tests {
         }
 
         [Fact]
+        public void NullRuleIsWrittenAsNullOnlyWhenTheParameterAllowsIt() {
+            void* slot = NativeHost.Heap.New(8);
+            var allowNull = new global::ManagedProxyToNativeParameter("rule", global::ManagedProxyToNativeOption.AllowNull);
+            var required = new global::ManagedProxyToNativeParameter("rule", (global::ManagedProxyToNativeOption)0);
+
+            Part005::Module1.MarshalRoutingPreferenceRuleToNative(null, (Part005::RoutingPreferenceRule**)&slot, allowNull);
+
+            Assert.True(slot == null);
+            void** target = (void**)NativeHost.Heap.New(8);
+            var error = Assert.Throws<ArgumentNullExceptionProxy>(() => Part005::Module1.MarshalRoutingPreferenceRuleToNative(null, (Part005::RoutingPreferenceRule**)target, required));
+            Assert.Equal("rule", error.ParamName);
+        }
+
+        [Fact]
         public void PressureDropServerBridgeIsRegisteredAndFoundAgain() {
             Part005::Module1.CreatePipePressureDropBridge();
 
