@@ -4,8 +4,6 @@ using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.Structure;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Generated;
-using Autodesk.Revit.Proxy.UI.Events;
 
 
 internal partial class Module1
@@ -14,7 +12,7 @@ internal partial class Module1
     /// <summary>
     /// Every ToNative converter in this class follows the same null rules. A null proxy with no
     /// parameter object returns and leaves *nativeObj untouched, so the caller's earlier value
-    /// survives. NullToNullNoCheck writes null. Any other option throws, using the argument name
+    /// survives. AllowNull writes null. Any other option throws, using the argument name
     /// taken from the parameter object.
     /// </summary>
     internal static unsafe void ToNativeGeometryObject(Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj, GNode* *nativeObj, ManagedProxyToNativeParameter convParam)
@@ -27,7 +25,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -71,7 +69,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -85,7 +83,7 @@ internal partial class Module1
                 convParam.ToString()
                 );
         }
-        *nativeObj = managedObj.getNativeObjectAsIndependentTag();
+        *nativeObj = (IndependentTag*)managedObj.getNativeObjectAsElement();
     }
 
 
@@ -133,7 +131,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -178,7 +176,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -206,7 +204,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -277,7 +275,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// Shared ToNative null rules. A NullToNullNoCheck option is the only way to get null written
+    /// Shared ToNative null rules. A AllowNull option is the only way to get null written
     /// out.
     /// </summary>
     internal static unsafe void FabricWireItemToNative(Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy managedObj, FabricWireItem* *nativeObj, ManagedProxyToNativeParameter convParam)
@@ -288,7 +286,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -405,7 +403,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -433,7 +431,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -551,7 +549,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -602,7 +600,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -652,7 +650,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -701,7 +699,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -750,7 +748,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -807,7 +805,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -851,7 +849,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -888,7 +886,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -919,7 +917,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -951,7 +949,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -983,7 +981,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -1014,7 +1012,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -1083,7 +1081,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.NullToNullNoCheck)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;

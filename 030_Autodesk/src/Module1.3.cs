@@ -15,7 +15,7 @@ internal partial class Module1
 
     /// <summary>
     /// With a null managed object, a null convParam leaves *nativeObj untouched, so the caller must
-    /// have set it beforehand. ReturnNull writes null, and any other option throws an argument-null
+    /// have set it beforehand. AllowNull writes null, and any other option throws an argument-null
     /// error that names convParam.ArgName.
     /// </summary>
     internal static unsafe void DocumentProxyToNative(DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -26,7 +26,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.ReturnNull)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -66,7 +66,7 @@ internal partial class Module1
 
     /// <summary>
     /// Same null handling as DocumentProxyToNative: with no convParam nothing is written,
-    /// ReturnNull writes null, and any other option throws.
+    /// AllowNull writes null, and any other option throws.
     /// </summary>
     internal static unsafe void RebarSpliceRulesProxyToNative(RebarSpliceRulesProxy managedObj, RebarSpliceRules** nativeObj, ManagedProxyToNativeParameter convParam)
     {
@@ -76,7 +76,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.ReturnNull)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -106,7 +106,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.ReturnNull)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -221,7 +221,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.ReturnNull)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -251,7 +251,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.ReturnNull)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;
@@ -281,7 +281,7 @@ internal partial class Module1
             {
                 return;
             }
-            else if (convParam.Option == ManagedProxyToNativeOption.ReturnNull)
+            else if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *nativeObj = null;
                 return;

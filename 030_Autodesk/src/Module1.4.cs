@@ -4,14 +4,13 @@ internal partial class Module1
     /// Declares the native accessor that ToManagedString uses to reach the character buffer inside
     /// an AString. It uses the Cdecl convention and records the last OS error on return.
     /// </summary>
-    [global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [global::System.Runtime.InteropServices.DllImport("RevitNative", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [global::System.Security.SuppressUnmanagedCodeSecurity]
     internal unsafe static extern char* GetStringBuffer(AString* p0);
 
     internal unsafe static void ToNativeElement(ref global::Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hwm(managedObj, nativeObj, convParam);
+        ManagedElementToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeCurveList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveProxy> managedObj, NativeCurveArray* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -46,7 +45,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeAreaReinforcement(ref global::Autodesk.Revit.Proxy.DB.Structure.AreaReinforcementProxy managedObj, AreaReinforcement** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hvz(managedObj, nativeObj, convParam);
+        ManagedAreaReinforcementToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeAreaReinforcementLayerType(ref global::Autodesk.Revit.Proxy.DB.Structure.AreaReinforcementLayerTypeProxy managedObj, AreaReinforcementLayerType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -105,7 +104,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeView(ref global::Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hwi(managedObj, nativeObj, convParam);
+        ManagedViewToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToManagedBendingDetailDisplayParametersOptions(BendingDetailDisplayParametersOptions.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.BendingDetailDisplayParametersOptionsProxy managedObj)
@@ -209,7 +208,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeViewSchedule(ref global::Autodesk.Revit.Proxy.DB.ViewScheduleProxy managedObj, DBViewSchedule** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hxk(managedObj, nativeObj, convParam);
+        ManagedViewScheduleToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToManagedString(AString* nativeObj, ref string managedObj)
@@ -242,7 +241,7 @@ internal partial class Module1
 
     internal unsafe static void WriteGeometryObject(ref global::Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj, GNode** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hxw(managedObj, nativeObj, convParam);
+        ManagedGeometryObjectToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ReadOutline(Outline* nativeObj, ref global::Autodesk.Revit.Proxy.DB.OutlineProxy managedObj)
@@ -257,7 +256,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeColor(ref global::Autodesk.Revit.Proxy.DB.ColorProxy managedObj, uint* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hxt(managedObj, nativeObj, convParam);
+        ManagedColorToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeHorizontalTextAlignment(ref global::Autodesk.Revit.Proxy.DB.HorizontalTextAlignmentProxy managedObj, HorizontalTextAlignment.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -293,17 +292,17 @@ internal partial class Module1
 
     internal unsafe static void ToNativeLine(ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj, GLine** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hwq(managedObj, nativeObj, convParam);
+        ManagedLineToNativeConst(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeTransform(ref global::Autodesk.Revit.Proxy.DB.TransformProxy managedObj, NativeTransform** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hws(managedObj, nativeObj, convParam);
+        ManagedTransformToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeDimensionType(ref global::Autodesk.Revit.Proxy.DB.DimensionTypeProxy managedObj, DimensionStyle** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hxu(managedObj, nativeObj, convParam);
+        ManagedDimensionStyleToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeGeometryObjectList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, BrushHandle* nativeObj, ManagedProxyToNativeParameter convParam)

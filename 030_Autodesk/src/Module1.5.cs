@@ -1,3 +1,4 @@
+extern alias Part005;
 using System;
 using System.Collections.Generic;
 using Autodesk.Revit.Proxy.DB;
@@ -29,7 +30,7 @@ internal partial class Module1
 	{
 		// Copies the native enum's 32-bit value unchanged. The proxy is assigned straight from an
 		// int, so a native value with no named proxy member still passes through as a bare number.
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarDeformationTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertRebarDeformationTypeToNative(ref RebarDeformationTypeProxy managedObj, RebarDeformationType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -39,7 +40,7 @@ internal partial class Module1
 
 	internal static unsafe void MarshalBarTypeDiameterOptionsToNative(ref BarTypeDiameterOptionsProxy managedObj, BarTypeDiameterOptions** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		BarTypeDiameterOptionsToNative(managedObj, nativeObj, convParam);
+		ManagedBarTypeDiameterOptionsToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void MarshalRebarBarTypeFromNative(RebarBarType* nativeObj, ref RebarBarTypeProxy managedObj)
@@ -78,7 +79,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarHookOrientationFromNative(RebarHookOrientation.Enum* nativeObj, ref RebarHookOrientationProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarHookOrientationProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe bool IsNullHandleTwo(NativeLongSlot051* handle, void* unused)
@@ -131,7 +132,7 @@ internal partial class Module1
 	{
 		// Same raw 32-bit copy as the other enum converters; the numbering must match the native
 		// enum.
-		managedObj = *(int*)nativeObj;
+		managedObj = (BendingDetailTypeMultipleValuesIndicatorOptionsProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertBendingDetailTypeMultipleValuesIndicatorOptionsToNative(ref BendingDetailTypeMultipleValuesIndicatorOptionsProxy managedObj, BendingDetailTypeMultipleValuesIndicatorOptions.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -141,7 +142,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertBendingDetailLevelOfDetailFromNative(BendingDetailLevelOfDetail.Enum* nativeObj, ref BendingDetailLevelOfDetailProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (BendingDetailLevelOfDetailProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertBendingDetailLevelOfDetailToNative(ref BendingDetailLevelOfDetailProxy managedObj, BendingDetailLevelOfDetail.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -151,7 +152,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertBendingDetailDisplayModeFromNative(BendingDetailDisplayMode.Enum* nativeObj, ref BendingDetailDisplayModeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (BendingDetailDisplayModeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalRebarBendingDetailTypeFromNative(RebarBendingDetailType* nativeObj, ref RebarBendingDetailTypeProxy managedObj)
@@ -171,7 +172,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarHandleBehaviorFromNative(RebarHandleBehavior.Enum* nativeObj, ref RebarHandleBehaviorProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarHandleBehaviorProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertRebarHandleBehaviorToNative(ref RebarHandleBehaviorProxy managedObj, RebarHandleBehavior.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -181,7 +182,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarHandleTypeFromNative(RebarHandleType.Enum* nativeObj, ref RebarHandleTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarHandleTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalRebarConstrainedHandleToNative(ref RebarConstrainedHandleProxy managedObj, RebarConstrainedHandle** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -226,19 +227,19 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarConstraintTypeFromNative(RebarConstraintType.Enum* nativeObj, ref RebarConstraintTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarConstraintTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertRebarConstraintTargetHostFaceTypeFromNative(RebarConstraintTargetHostFaceType.Enum* nativeObj, ref RebarConstraintTargetHostFaceTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarConstraintTargetHostFaceTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalFaceFromNative(GFace* nativeObj, ref FaceProxy managedObj)
 	{
 		// The factory may leave managedObj null, so the read-only flag is applied only when a
 		// proxy was actually produced.
-		CreateFaceFromNative(nativeObj, ref managedObj);
+		APIGFaceProxyTypeConverter_NativeToManagedCommon(nativeObj, ref managedObj);
 		if (managedObj != null)
 		{
 			// Faces coming from native are marked read-only, so changes made through the managed
@@ -249,7 +250,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertTargetRebarConstraintTypeFromNative(TargetRebarConstraintType.Enum* nativeObj, ref TargetRebarConstraintTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (TargetRebarConstraintTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalRebarConstraintToNative(ref RebarConstraintProxy managedObj, RebarConstraint** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -307,7 +308,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarLayoutRuleFromNative(RebarLayoutRule.Enum* nativeObj, ref RebarLayoutRuleProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarLayoutRuleProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalRebarToNative(ref RebarProxy managedObj, Rebar** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -345,7 +346,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarPresentationModeFromNative(RebarPresentationMode.Enum* nativeObj, ref RebarPresentationModeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarPresentationModeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalRebarContainerFromNative(RebarContainer* nativeObj, ref RebarContainerProxy managedObj)
@@ -385,7 +386,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarCouplerErrorFromNative(RebarCouplerError.Enum* nativeObj, ref RebarCouplerErrorProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarCouplerErrorProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalRebarCouplerFromNative(RebarCoupler* nativeObj, ref RebarCouplerProxy managedObj)
@@ -407,7 +408,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarWorkInstructionsFromNative(RebarWorkInstructions.Enum* nativeObj, ref RebarWorkInstructionsProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarWorkInstructionsProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertRebarWorkInstructionsToNative(ref RebarWorkInstructionsProxy managedObj, RebarWorkInstructions.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -417,12 +418,12 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarStyleFromNative(RebarStyle.Enum* nativeObj, ref RebarStyleProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarStyleProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertStirrupTieAttachmentTypeFromNative(StirrupTieAttachmentType.Enum* nativeObj, ref StirrupTieAttachmentTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (StirrupTieAttachmentTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertStirrupTieAttachmentTypeToNative(ref StirrupTieAttachmentTypeProxy managedObj, StirrupTieAttachmentType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -432,7 +433,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertAlignedFreeFormSetOrientationOptionsFromNative(AlignedFreeFormSetOrientationOptions.Enum* nativeObj, ref AlignedFreeFormSetOrientationOptionsProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (AlignedFreeFormSetOrientationOptionsProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertAlignedFreeFormSetOrientationOptionsToNative(ref AlignedFreeFormSetOrientationOptionsProxy managedObj, AlignedFreeFormSetOrientationOptions.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -450,7 +451,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarFreeFormValidationResultFromNative(RebarFreeFormValidationResult.Enum* nativeObj, ref RebarFreeFormValidationResultProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarFreeFormValidationResultProxy)(*(int*)nativeObj);
 	}
 
 	/// <summary>
@@ -538,7 +539,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertDistributionTypeFromNative(DistributionType.Enum* nativeObj, ref DistributionTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (DistributionTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void ConvertDistributionTypeToNative(ref DistributionTypeProxy managedObj, DistributionType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -557,7 +558,7 @@ internal partial class Module1
 		RebarConstraintsManagerFromNativeOwned(nativeObj, ref managedObj, tag);
 	}
 
-	internal static unsafe void MarshalGeometryElementFromNative(NativeLongSlot005* nativeObj, ref GeometryElementProxy managedObj)
+	internal static unsafe void MarshalGeometryElementFromNative(NativeLongSlot005* nativeObj, ref Part005::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj)
 	{
 		// Unlike the pointer-based accessors further down, geometry elements arrive in a 64-bit
 		// slot, so emptiness is checked on the slot value rather than on the pointer.
@@ -639,14 +640,14 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarShapeArcReferenceTypeFromNative(RebarShapeArcReferenceType.Enum* nativeObj, ref RebarShapeArcReferenceTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarShapeArcReferenceTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe void MarshalUVToNative(ref UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		// UV is written into caller-provided storage through a single pointer, not a double
 		// pointer, so nothing is allocated for the result.
-		UVToNative(managedObj, nativeObj, convParam);
+		UvProxyToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertRebarShapeSegmentEndReferenceTypeToNative(ref RebarShapeSegmentEndReferenceTypeProxy managedObj, RebarShapeSegmentEndReferenceType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -656,7 +657,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarShapeSegmentEndReferenceTypeFromNative(RebarShapeSegmentEndReferenceType.Enum* nativeObj, ref RebarShapeSegmentEndReferenceTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarShapeSegmentEndReferenceTypeProxy)(*(int*)nativeObj);
 	}
 
 	internal static unsafe bool IsNullHandleEleven(NativeLongSlot093* handle, void* unused)
@@ -671,6 +672,6 @@ internal partial class Module1
 
 	internal static unsafe void ConvertRebarShapeDefinitionByArcTypeFromNative(RebarShapeDefinitionByArcType.Enum* nativeObj, ref RebarShapeDefinitionByArcTypeProxy managedObj)
 	{
-		managedObj = *(int*)nativeObj;
+		managedObj = (RebarShapeDefinitionByArcTypeProxy)(*(int*)nativeObj);
 	}
 }

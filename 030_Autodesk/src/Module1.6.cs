@@ -13,7 +13,7 @@ internal partial class Module1
 	/// External routine used by the allocation helpers below. They always pass an element count, a
 	/// size of 16 and an optional hint.
 	/// </summary>
-	[DllImport("MSVCR120.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport("MSVCR120.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* nja(ulong p0, ulong p1, void* p2);
 
 	/// <summary>
@@ -124,7 +124,7 @@ internal partial class Module1
 
 	internal unsafe static void ToManagedShape(RebarShape* nativeObj, ref RebarShapeProxy managedObj)
 	{
-		iff(nativeObj, ref managedObj);
+		RebarShapeFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -139,7 +139,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ijw(nativeObj, ref managedObj);
+			RebarShapeDefinitionFromNativeImpl(nativeObj, ref managedObj);
 		}
 	}
 
@@ -154,7 +154,7 @@ internal partial class Module1
 		}
 		else
 		{
-			iki(nativeObj, ref managedObj);
+			RebarShapeMultiplanarDefinitionFromNativeImpl(nativeObj, ref managedObj);
 		}
 	}
 
@@ -221,13 +221,13 @@ internal partial class Module1
 		}
 		else
 		{
-			ikz(nativeObj, ref managedObj);
+			RebarSpliceRulesFromNativeImpl(nativeObj, ref managedObj);
 		}
 	}
 
 	internal unsafe static void ToManagedElementType(ElementType* nativeObj, ref ElementTypeProxy managedObj)
 	{
-		ilf(nativeObj, ref managedObj);
+		ElementTypeFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ToManagedSpliceShiftOption(RebarSpliceShiftOption.Enum* nativeObj, ref RebarSpliceShiftOptionProxy managedObj)
@@ -249,12 +249,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The tag is default-valued and used only for its type when calling rqa.
+	/// The tag is default-valued and used only for its type when calling kau.
 	/// </summary>
 	internal unsafe static void ToManagedSpliceGeometryList(NativeRebarSpliceGeometryArray* nativeObj, ref IList<RebarSpliceGeometryProxy> managedObj)
 	{
 		_api_proxytype_tag_ownerarr apiProxyUtilityClass = default(_api_proxytype_tag_ownerarr);
-		rqa(nativeObj, ref managedObj, apiProxyUtilityClass);
+		kau(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	/// <summary>
@@ -283,7 +283,7 @@ internal partial class Module1
 
 	internal unsafe static void ToManagedSystemSpanSymbol(RebarSystemSpanSymbol* nativeObj, ref RebarSystemSpanSymbolProxy managedObj)
 	{
-		ilp(nativeObj, ref managedObj);
+		RebarSystemSpanSymbolFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -336,7 +336,7 @@ internal partial class Module1
 
 	internal unsafe static void ToManagedForgeTypeId(ForgeTypeId* nativeObj, ref ForgeTypeIdProxy managedObj)
 	{
-		imh(nativeObj, ref managedObj);
+		ForgeTypeIdFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ToManagedRoundingSource(ReinforcementRoundingSource.Enum* nativeObj, ref ReinforcementRoundingSourceProxy managedObj)
@@ -356,7 +356,7 @@ internal partial class Module1
 
 	internal unsafe static void ToManagedReinforcementSettings(ReinforcementSettings* nativeObj, ref ReinforcementSettingsProxy managedObj)
 	{
-		imm(nativeObj, ref managedObj);
+		ReinforcementSettingsFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ToNativeReinforcementSettings(ref ReinforcementSettingsProxy managedObj, ReinforcementSettings** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -398,7 +398,7 @@ internal partial class Module1
 
 	internal unsafe static void ToNativeCurve(ref CurveProxy managedObj, GCurve** nativeObj, [In] ManagedProxyToNativeParameter convParam)
 	{
-		rpg(managedObj, nativeObj, convParam);
+		ManagedCurveToNative(managedObj, nativeObj, convParam);
 	}
 
 	/// <summary>
@@ -445,7 +445,7 @@ internal partial class Module1
 	internal unsafe static void ToManagedSpliceGeometry(NativeLongSlot115* nativeObj, ref RebarSpliceGeometryProxy managedObj)
 	{
 		_api_proxytype_tag_owner apiProxyUtilityClass = default(_api_proxytype_tag_owner);
-		kfu(nativeObj, ref managedObj, apiProxyUtilityClass);
+		ToManagedSpliceGeometryOwned(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	internal unsafe static void ToManagedSplice(SpliceInfo* nativeObj, ref RebarSpliceProxy managedObj)
@@ -687,12 +687,12 @@ internal partial class Module1
 
 	internal unsafe static void ToNativeDocumentReference(ref DocumentProxy managedObj, ADocument** nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_refclass tag)
 	{
-		hvx(managedObj, nativeObj, convParam);
+		ManagedDocumentToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void ToNativeElement(ref ElementProxy managedObj, Element** nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_refclass tag)
 	{
-		hwm(managedObj, nativeObj, convParam);
+		ManagedElementToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void ToNativeXYZ(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_xyz tag)
@@ -712,7 +712,7 @@ internal partial class Module1
 
 	internal unsafe static void ToNativeAreaReinforcement(ref AreaReinforcementProxy managedObj, AreaReinforcement** nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_refclass tag)
 	{
-		hvz(managedObj, nativeObj, convParam);
+		ManagedAreaReinforcementToNative(managedObj, nativeObj, convParam);
 	}
 
 	/// <summary>
@@ -787,7 +787,7 @@ internal partial class Module1
 
 	internal unsafe static void ToNativeView(ref ViewProxy managedObj, DBView** nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_refclass tag)
 	{
-		hwi(managedObj, nativeObj, convParam);
+		ManagedViewToNative(managedObj, nativeObj, convParam);
 	}
 
 	/// <summary>

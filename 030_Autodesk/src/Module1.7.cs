@@ -8,8 +8,7 @@ internal partial class Module1
     /// Native accessor for the character buffer of a native string. The returned pointer is
     /// borrowed from that string and must not be freed or kept beyond the string's lifetime.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "", ExactSpelling = false, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [System.Runtime.InteropServices.DllImport("RevitNative", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe char* GetAStringChars(AString* nativeString);
 
@@ -49,7 +48,7 @@ internal partial class Module1
     }
     internal static unsafe void WriteViewScheduleReference(ref ViewScheduleProxy managedObj, DBViewSchedule** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
-        hxk(managedObj, nativeObj, convParam);
+        ManagedViewScheduleToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ReadNativeString(AString* nativeObj, ref string managedObj, _api_proxytype_tag_astring __unnamed002)
     {
@@ -60,7 +59,7 @@ internal partial class Module1
     }
     internal static unsafe void WriteGeometryObjectReference(ref GeometryObjectProxy managedObj, GNode** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
-        hxw(managedObj, nativeObj, convParam);
+        ManagedGeometryObjectToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ReadOutline(Outline* nativeObj, ref OutlineProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
@@ -76,7 +75,7 @@ internal partial class Module1
     }
     internal static unsafe void WriteColor(ColorProxy managedObj, uint* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_acolor __unnamed003)
     {
-        hxt(managedObj, nativeObj, convParam);
+        ManagedColorToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void WriteHorizontalTextAlignment(ref HorizontalTextAlignmentProxy managedObj, HorizontalTextAlignment.Enum* nativeObj, ManagedProxyToNativeParameter __unnamed002, _api_proxytype_tag_enum __unnamed003)
     {
@@ -109,15 +108,15 @@ internal partial class Module1
     }
     internal static unsafe void WriteLineReference(ref LineProxy managedObj, GLine** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
-        hwq(managedObj, nativeObj, convParam);
+        ManagedLineToNativeConst(managedObj, nativeObj, convParam);
     }
     internal static unsafe void WriteTransformReference(ref TransformProxy managedObj, NativeTransform** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
-        hws(managedObj, nativeObj, convParam);
+        ManagedTransformToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void WriteDimensionTypeReference(ref DimensionTypeProxy managedObj, DimensionStyle** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
-        hxu(managedObj, nativeObj, convParam);
+        ManagedDimensionStyleToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void WriteIndependentTagReference(ref IndependentTagProxy managedObj, IndependentTag** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
@@ -423,11 +422,11 @@ internal partial class Module1
     }
     internal static unsafe void WriteBarTypeDiameterOptions(ref BarTypeDiameterOptionsProxy managedObj, BarTypeDiameterOptions** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
-        hxg(managedObj, nativeObj, convParam);
+        ManagedBarTypeDiameterOptionsToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ReadRebarBarType(RebarBarType* nativeObj, ref RebarBarTypeProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        icu(nativeObj, ref managedObj);
+        CreateRebarBarTypeFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadRebarRoundingManagerHandle(NativeLongSlot088* nativeObj, ref RebarRoundingManagerProxy managedObj, _api_proxytype_tag_owner __unnamed002)
     {
@@ -438,7 +437,7 @@ internal partial class Module1
         }
         else
         {
-            icw(nativeObj, ref managedObj);
+            CreateRebarRoundingManagerFromNative(nativeObj, ref managedObj);
         }
     }
     internal static unsafe void WriteRebarHookType(ref RebarHookTypeProxy managedObj, RebarHookType** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
@@ -463,7 +462,7 @@ internal partial class Module1
     }
     internal static unsafe void ReadElementReference(Element* nativeObj, ref ElementProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hwl(nativeObj, ref managedObj);
+        CreateElementFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void WriteReferenceFromPick(ref ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
@@ -494,7 +493,7 @@ internal partial class Module1
     }
     internal static unsafe void ReadRebarBendingDetailType(RebarBendingDetailType* nativeObj, ref RebarBendingDetailTypeProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        idj(nativeObj, ref managedObj);
+        CreateRebarBendingDetailTypeFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadRebarHandleBehavior(RebarHandleBehavior.Enum* nativeObj, ref RebarHandleBehaviorProxy managedObj, _api_proxytype_tag_enum __unnamed002)
     {
@@ -529,7 +528,7 @@ internal partial class Module1
         }
         else
         {
-            idv(nativeObj, ref managedObj);
+            CreateSurfaceFromNative(nativeObj, ref managedObj);
         }
     }
     internal static unsafe void ReadConstrainedHandleSlot(NativeLongSlot060* nativeObj, ref RebarConstrainedHandleProxy managedObj, _api_proxytype_tag_owner __unnamed002)

@@ -1,3 +1,4 @@
+extern alias Part005;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -12,7 +13,7 @@ internal static partial class Module1
     /// </summary>
     internal static unsafe void FaceFromNativeReadOnly(GFace* nativeObj, ref Autodesk.Revit.Proxy.DB.FaceProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        FaceFromNativeImpl(nativeObj, ref managedObj);
+        APIGFaceProxyTypeConverter_NativeToManagedCommon(nativeObj, ref managedObj);
         // The conversion may yield null, for example from a null source. Only a real proxy is
         // flagged.
         if ((managedObj != null))
@@ -100,7 +101,7 @@ internal static partial class Module1
     
     internal static unsafe void RebarBendDataFromNative(RebarBendData* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarBendDataProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarBendDataFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarBendDataFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarPresentationModeToNative(ref Autodesk.Revit.Proxy.DB.Structure.RebarPresentationModeProxy managedObj, RebarPresentationMode.Enum* nativeObj, ManagedProxyToNativeParameter _, _api_proxytype_tag_enum __)
@@ -116,12 +117,12 @@ internal static partial class Module1
     
     internal static unsafe void RebarContainerFromNative(RebarContainer* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarContainerProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarContainerFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarContainerFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarContainerItemFromNative(RebarContainerItem* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarContainerItemFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarContainerItemFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarContainerItemToNative(ref Autodesk.Revit.Proxy.DB.Structure.RebarContainerItemProxy managedObj, RebarContainerItem** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass _)
@@ -131,12 +132,12 @@ internal static partial class Module1
     
     internal static unsafe void RebarContainerParameterManagerFromNative(RebarContainerParameterManager* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarContainerParameterManagerProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarContainerParameterManagerFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarContainerParameterManagerFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarContainerIteratorFromNative(RebarContainerCIter* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarContainerIteratorProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarContainerIteratorFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarContainerIteratorFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void ReinforcementDataToNative(ref Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj, ReinforcementData** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass _)
@@ -153,7 +154,7 @@ internal static partial class Module1
     
     internal static unsafe void RebarCouplerFromNative(RebarCoupler* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarCouplerProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarCouplerFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarCouplerFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarWorkInstructionsFromNative(RebarWorkInstructions.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarWorkInstructionsProxy managedObj, _api_proxytype_tag_enum _)
@@ -201,17 +202,17 @@ internal static partial class Module1
     /// </summary>
     internal static unsafe void GuidFromNative(GUIDvalue* nativeObj, ref System.Guid managedObj, _api_proxytype_tag_guidvalue _)
     {
-        GuidFromNativeImpl(nativeObj, ref managedObj);
+        CreateGuidFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarHookTypeFromNative(RebarHookType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarHookTypeProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarHookTypeFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarHookTypeFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarHostDataFromNative(RebarHostData* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarHostDataProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarHostDataFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarHostDataFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void CoverTypeToNative(ref Autodesk.Revit.Proxy.DB.Structure.RebarCoverTypeProxy managedObj, CoverType** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass _)
@@ -231,7 +232,7 @@ internal static partial class Module1
     
     internal static unsafe void RebarFromNative(Rebar* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarConstraintsManagerFromNativeOwned(NativeLongSlot062* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy managedObj, _api_proxytype_tag_owner _)
@@ -259,7 +260,7 @@ internal static partial class Module1
         managedObj = new Autodesk.Revit.Proxy.DB.Structure.RebarConstraintsManagerProxy(n, true);
     }
     
-    internal static unsafe void GeometryElementFromNativeOwned(NativeLongSlot005* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj, _api_proxytype_tag_owner _)
+    internal static unsafe void GeometryElementFromNativeOwned(NativeLongSlot005* nativeObj, ref Part005::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj, _api_proxytype_tag_owner _)
     {
         // A zero slot gives null here, so the Impl routine is only ever called with a non-zero
         // handle.
@@ -268,7 +269,7 @@ internal static partial class Module1
             managedObj = null;
             return;
         }
-        GeometryElementFromNativeImpl(nativeObj, ref managedObj);
+        CreateGeometryElementFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void ParameterValueFromNativeOwned(NativeLongSlot044* nativeObj, ref Autodesk.Revit.Proxy.DB.ParameterValueProxy managedObj, _api_proxytype_tag_owner _)
@@ -280,7 +281,7 @@ internal static partial class Module1
             managedObj = null;
             return;
         }
-        ParameterValueFromNativeImpl(nativeObj, ref managedObj);
+        CreateParameterValueFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarShapeDrivenAccessorFromNative(RebarShapeDrivenAccessor* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeDrivenAccessorProxy managedObj, _api_proxytype_tag_refclass _)
@@ -338,7 +339,7 @@ internal static partial class Module1
     
     internal static unsafe void RebarReinforcementDataFromNative(RebarReinforcementData* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarReinforcementDataProxy managedObj, _api_proxytype_tag_refclass _)
     {
-        RebarReinforcementDataFromNativeImpl(nativeObj, ref managedObj);
+        CreateRebarReinforcementDataFromNative(nativeObj, ref managedObj);
     }
     
     internal static unsafe void RebarShapeArcReferenceTypeToNative(ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeArcReferenceTypeProxy managedObj, RebarShapeArcReferenceType.Enum* nativeObj, ManagedProxyToNativeParameter _, _api_proxytype_tag_enum __)
@@ -630,6 +631,6 @@ internal static partial class Module1
     
     internal static unsafe void CurveToNative(ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass _)
     {
-        CurveProxyToNative(managedObj, nativeObj, convParam);
+        ManagedCurveToNative(managedObj, nativeObj, convParam);
     }
 }

@@ -1,3 +1,4 @@
+extern alias Part005;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -6,12 +7,10 @@ using System.Security;
 internal partial class Module1
 {
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("RevitNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern unsafe void NativeFree(void* p0);
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("RevitNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern unsafe void* NativeAllocate(ulong p0, ulong p1, void* p2);
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -470,11 +469,6 @@ internal partial class Module1
 		return (StandardLib.axv*)h;
 	}
 
-	internal static unsafe void CurveToNative(ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
-	{
-		hwo(managedObj, nativeObj, convParam);
-	}
-
 	internal static unsafe void ToManagedSpliceGeometryOwned(NativeLongSlot115* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceGeometryProxy managedObj, _api_proxytype_tag_owner __unnamed002)
 	{
 		// Only the null case is handled here; a non-zero slot goes to rpj as is, and this method
@@ -485,7 +479,7 @@ internal partial class Module1
 		}
 		else
 		{
-			rpj(nativeObj, ref managedObj);
+			FromNativeRebarSpliceGeometry(nativeObj, ref managedObj);
 		}
 	}
 
@@ -548,7 +542,7 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedRebarRoundingManager(NativeLongSlot088* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarRoundingManagerProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		icw(nativeObj, ref managedObj);
+		CreateRebarRoundingManagerFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ReferenceProxyToNative(ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
@@ -565,7 +559,7 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedSurface(NativeLongSlot135* nativeObj, ref Autodesk.Revit.Proxy.DB.SurfaceProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		idv(nativeObj, ref managedObj);
+		CreateSurfaceFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedConstrainedHandle(NativeLongSlot060* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarConstrainedHandleProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
@@ -652,14 +646,14 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ToManagedGeometryElement(NativeLongSlot005* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
+	internal static unsafe void ToManagedGeometryElement(NativeLongSlot005* nativeObj, ref Part005::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		iha(nativeObj, ref managedObj);
+		CreateGeometryElementFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedParameterValue(NativeLongSlot044* nativeObj, ref Autodesk.Revit.Proxy.DB.ParameterValueProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		ihb(nativeObj, ref managedObj);
+		CreateParameterValueFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedSplice(NativeLongSlot131* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
@@ -701,17 +695,17 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedShapeDefinition(NativeLongSlot104* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeDefinitionProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		ijw(nativeObj, ref managedObj);
+		RebarShapeDefinitionFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedMultiplanarDefinition(NativeLongSlot110* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeMultiplanarDefinitionProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		iki(nativeObj, ref managedObj);
+		RebarShapeMultiplanarDefinitionFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedSpliceRules(NativeLongSlot117* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceRulesProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		ikz(nativeObj, ref managedObj);
+		RebarSpliceRulesFromNativeImpl(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void SpliceRulesToNative(ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceRulesProxy managedObj, RebarSpliceRules** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
@@ -1000,7 +994,7 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedSpliceGeometryRef(NativeLongSlot115* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceGeometryProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		rpj(nativeObj, ref managedObj);
+		FromNativeRebarSpliceGeometry(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedReinforcementData(NativeLongSlot125* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj, _api_proxytype_tag_refclass __unnamed002)

@@ -17,7 +17,7 @@ internal partial class Module1
       {
         // A null proxy becomes a null native pointer only when the caller explicitly opts in. Any
         // other option throws, carrying the argument name from the conversion parameter.
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(Surface*);
         }
@@ -56,7 +56,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(GFace*);
         }
@@ -101,7 +101,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(RebarConstraint*);
         }
@@ -179,7 +179,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(Rebar*);
         }
@@ -201,7 +201,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(RebarShape*);
         }
@@ -223,7 +223,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(RebarContainerItem*);
         }
@@ -270,7 +270,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(ReinforcementData*);
         }
@@ -382,7 +382,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(SpliceInfo*);
         }
@@ -487,7 +487,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(RebarShapeConstraint*);
         }
@@ -586,7 +586,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(RebarShapeDefinition*);
         }
@@ -627,7 +627,7 @@ internal partial class Module1
     {
       if (convParam!=null)
       {
-        if (convParam.Option == ManagedProxyToNativeOption.OverrideAcceptsNull)
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
         {
           *nativeObj=default(RebarShapeMultiplanarDefinition*);
         }

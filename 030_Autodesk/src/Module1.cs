@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System;
 using ATL;
-using ATL.ATLImplementationDetails;
 using StandardLib;
 using APIUnmanagedBoxes;
 
@@ -699,7 +698,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// There are three outcomes for a null proxy. NullAsNull writes a null native pointer, and any
+    /// There are three outcomes for a null proxy. AllowNull writes a null native pointer, and any
     /// other option throws naming convParam.ArgName. With no convParam, *nativeObj is left as the
     /// caller set it, so callers should initialise it first.
     /// </summary>
@@ -709,7 +708,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -730,7 +729,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -753,7 +752,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -779,7 +778,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -801,7 +800,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -819,7 +818,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -840,7 +839,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -861,7 +860,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -903,7 +902,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -937,7 +936,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -946,7 +945,7 @@ internal unsafe partial class Module1
             }
             return;
         }
-        *(long*)nativeObj = (long)managedObj.getNativeObjectAsDBViewSchedule();
+        *(long*)nativeObj = (long)managedObj.getNativeObjectAsDBView();
     }
 
     /// <summary>
@@ -983,14 +982,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// A colour is a value, not a pointer, so there is no null to write. NullAsNull returns and
+    /// A colour is a value, not a pointer, so there is no null to write. AllowNull returns and
     /// leaves *nativeObj as the caller set it.
     /// </summary>
     internal static unsafe void ManagedColorToNative(Autodesk.Revit.Proxy.DB.ColorProxy managedObj, uint* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj is null)
         {
-            if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 return;
             }
@@ -1008,7 +1007,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;
@@ -1029,7 +1028,7 @@ internal unsafe partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.NullAsNull)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = (long)((nint)0);
                     return;

@@ -5,6 +5,30 @@ namespace Autodesk.Revit
 {
 	internal partial class FabricWireWeakHandle : IDisposable
 	{
+		internal unsafe void assign(global::FabricWireItem* pObject)
+		{
+			deleteWeakPointer();
+			FabricWireWeakLink* ptr = (FabricWireWeakLink*)global::Module1.@new(8uL);
+			global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+			m_weakPtr = ptr;
+			GC.KeepAlive(this);
+		}
+
+		internal unsafe global::FabricWireItem* getValidPtr()
+		{
+			global::Module1.validateManagedInstance(m_weakPtr);
+			global::FabricWireItem* ptr = (global::FabricWireItem*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+			global::Module1.validateNativeInstance(ptr);
+			GC.KeepAlive(this);
+			return ptr;
+		}
+
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
+		}
+
 		private unsafe FabricWireWeakLink* m_weakPtr;
 
 		/// <summary>
@@ -18,7 +42,7 @@ namespace Autodesk.Revit
 				FabricWireWeakLink* weakLink = m_weakPtr;
 				if (weakLink != null)
 				{
-					NativeMethods.DeleteFabricWireWeakLink(weakLink, 1u);
+					Module1.DeleteFabricWireWeakLink(weakLink, 1u);
 				}
 			}
 			finally

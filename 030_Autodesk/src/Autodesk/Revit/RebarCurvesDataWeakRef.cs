@@ -11,6 +11,21 @@ namespace Autodesk.Revit
     /// </summary>
     internal class RebarCurvesDataWeakRef : IDisposable
     {
+        internal unsafe void assign(global::RebarCurvesData* pObject)
+        {
+        	deleteWeakPointer();
+        	RebarCurvesDataNative* ptr = (RebarCurvesDataNative*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe RebarCurvesDataNative* m_weakPtr;
         ~RebarCurvesDataWeakRef()
         {
@@ -26,10 +41,10 @@ namespace Autodesk.Revit
             RebarCurvesDataNative* n;
             void* o;
             n = m_weakPtr;
-            global::NativeModule.validateManagedInstance(n);
-            h = (RebarCurvesData*)global::NativeModule.GetLinkedObject((ProxyLink*)m_weakPtr);
+            global::Module1.validateManagedInstance(n);
+            h = (RebarCurvesData*)global::Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             o = h;
-            global::NativeModule.validateNativeInstance(o);
+            global::Module1.validateNativeInstance(o);
             global::System.GC.KeepAlive(this);
             return h;
         }
@@ -45,7 +60,7 @@ namespace Autodesk.Revit
                 if (h != null)
                 {
                     void* n;
-                    n = global::NativeModule.DestroyRebarCurvesDataNative(m_weakPtr, 1u);
+                    n = global::Module1.DestroyRebarCurvesDataNative(m_weakPtr, 1u);
                 }
             }
             finally

@@ -12,6 +12,21 @@ namespace Autodesk.Revit
     /// </summary>
     internal class RebarHandleNameDataWeakRef : IDisposable
     {
+        internal unsafe void assign(global::RebarHandleNameData* pObject)
+        {
+        	deleteWeakPointer();
+        	RebarHandleNameDataNative* ptr = (RebarHandleNameDataNative*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe RebarHandleNameDataNative* m_weakPtr;
         ~RebarHandleNameDataWeakRef()
         {
@@ -27,10 +42,10 @@ namespace Autodesk.Revit
             RebarHandleNameDataNative* n;
             void* o;
             n = m_weakPtr;
-            global::NativeModule.validateManagedInstance(n);
-            h = (RebarHandleNameData*)global::NativeModule.GetLinkedObject((ProxyLink*)m_weakPtr);
+            global::Module1.validateManagedInstance(n);
+            h = (RebarHandleNameData*)global::Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             o = h;
-            global::NativeModule.validateNativeInstance(o);
+            global::Module1.validateNativeInstance(o);
             global::System.GC.KeepAlive(this);
             return h;
         }
@@ -47,7 +62,7 @@ namespace Autodesk.Revit
                 if (h != null)
                 {
                     void* n;
-                    n = global::NativeModule.DestroyRebarHandleNameDataNative(m_weakPtr, 1u);
+                    n = global::Module1.DestroyRebarHandleNameDataNative(m_weakPtr, 1u);
                 }
             }
             finally

@@ -5,6 +5,21 @@ namespace Autodesk.Revit
 {
 	internal partial class RebarHandlesWeakHandle : IDisposable
 	{
+		internal unsafe void assign(global::RebarHandlesData* pObject)
+		{
+			deleteWeakPointer();
+			RebarHandlesWeakLink* ptr = (RebarHandlesWeakLink*)global::Module1.@new(8uL);
+			global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+			m_weakPtr = ptr;
+			GC.KeepAlive(this);
+		}
+
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
+		}
+
 		private unsafe RebarHandlesWeakLink* m_weakPtr;
 
 		/// <summary>
@@ -13,9 +28,9 @@ namespace Autodesk.Revit
 		/// </summary>
 		internal unsafe global::RebarHandlesData* getValidPtr()
 		{
-			NativeMethods.validateManagedInstance((void*)m_weakPtr);
-			global::RebarHandlesData* data = (global::RebarHandlesData*)NativeMethods.GetLinkedObject((global::ProxyLink*)m_weakPtr);
-			NativeMethods.validateNativeInstance((void*)data);
+			Module1.validateManagedInstance((void*)m_weakPtr);
+			global::RebarHandlesData* data = (global::RebarHandlesData*)Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
+			Module1.validateNativeInstance((void*)data);
 			GC.KeepAlive(this);
 			return data;
 		}
@@ -31,7 +46,7 @@ namespace Autodesk.Revit
 				RebarHandlesWeakLink* weakLink = m_weakPtr;
 				if (weakLink != null)
 				{
-					NativeMethods.DeleteRebarHandlesWeakLink(weakLink, 1u);
+					Module1.DeleteRebarHandlesWeakLink(weakLink, 1u);
 				}
 			}
 			finally

@@ -9,9 +9,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Autodesk.Revit.Proxy.Runtime;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.DB;
 namespace Autodesk.Revit
 {
     /// <summary>
@@ -20,6 +17,30 @@ namespace Autodesk.Revit
     /// </summary>
     internal unsafe class RebarShapeConstraintWeakRef : System.IDisposable
     {
+        internal unsafe void assign(global::RebarShapeConstraint* pObject)
+        {
+        	deleteWeakPointer();
+        	abk* ptr = (abk*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        internal unsafe global::RebarShapeConstraint* getValidPtr()
+        {
+        	global::Module1.validateManagedInstance(m_weakPtr);
+        	global::RebarShapeConstraint* ptr = (global::RebarShapeConstraint*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+        	global::Module1.validateNativeInstance(ptr);
+        	GC.KeepAlive(this);
+        	return ptr;
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         /// <summary>
         /// Releases unmanaged resources and performs other cleanup operations before the
         /// <see cref="RebarShapeConstraintWeakRef"/> is reclaimed by garbage collection.

@@ -7,6 +7,30 @@ namespace Autodesk.Revit;
 /// </summary>
 internal class RebarShapeMultiplanarWeakRef : IDisposable
 {
+    internal unsafe void assign(global::RebarShapeMultiplanarDefinition* pObject)
+    {
+    	deleteWeakPointer();
+    	NativeMultiplanarLink* ptr = (NativeMultiplanarLink*)global::Module1.@new(8uL);
+    	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+    	m_weakPtr = ptr;
+    	GC.KeepAlive(this);
+    }
+
+    internal unsafe global::RebarShapeMultiplanarDefinition* getValidPtr()
+    {
+    	global::Module1.validateManagedInstance(m_weakPtr);
+    	global::RebarShapeMultiplanarDefinition* ptr = (global::RebarShapeMultiplanarDefinition*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+    	global::Module1.validateNativeInstance(ptr);
+    	GC.KeepAlive(this);
+    	return ptr;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe bool isValid()
+    {
+    	return getValidPtr() != null;
+    }
+
   private unsafe NativeMultiplanarLink* m_weakPtr;
 
   internal unsafe RebarShapeMultiplanarWeakRef()

@@ -7,6 +7,21 @@ namespace Autodesk.Revit;
 /// </summary>
 internal class RebarShapeVertexWeakRef : IDisposable
 {
+    internal unsafe void assign(global::RebarShapeVertex* pObject)
+    {
+    	deleteWeakPointer();
+    	NativeVertexLink* ptr = (NativeVertexLink*)global::Module1.@new(8uL);
+    	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+    	m_weakPtr = ptr;
+    	GC.KeepAlive(this);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe bool isValid()
+    {
+    	return getValidPtr() != null;
+    }
+
   private unsafe NativeVertexLink* m_weakPtr;
 
   /// <summary>

@@ -11,6 +11,21 @@ namespace Autodesk.Revit
     /// </summary>
     internal class RebarTrimExtendDataWeakRef : IDisposable
     {
+        internal unsafe void assign(global::RebarTrimExtendData* pObject)
+        {
+        	deleteWeakPointer();
+        	RebarTrimExtendDataNative* ptr = (RebarTrimExtendDataNative*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe RebarTrimExtendDataNative* m_weakPtr;
         ~RebarTrimExtendDataWeakRef()
         {
@@ -26,10 +41,10 @@ namespace Autodesk.Revit
             RebarTrimExtendDataNative* n;
             void* o;
             n = m_weakPtr;
-            global::NativeModule.validateManagedInstance(n);
-            h = (RebarTrimExtendData*)global::NativeModule.GetLinkedObject((ProxyLink*)m_weakPtr);
+            global::Module1.validateManagedInstance(n);
+            h = (RebarTrimExtendData*)global::Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             o = h;
-            global::NativeModule.validateNativeInstance(o);
+            global::Module1.validateNativeInstance(o);
             global::System.GC.KeepAlive(this);
             return h;
         }
@@ -45,7 +60,7 @@ namespace Autodesk.Revit
                 if (h != null)
                 {
                     void* n;
-                    n = global::NativeModule.DestroyRebarTrimExtendDataNative(m_weakPtr, 1u);
+                    n = global::Module1.DestroyRebarTrimExtendDataNative(m_weakPtr, 1u);
                 }
             }
             finally

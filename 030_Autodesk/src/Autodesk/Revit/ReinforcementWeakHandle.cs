@@ -5,6 +5,30 @@ namespace Autodesk.Revit
 {
 	internal partial class ReinforcementWeakHandle : IDisposable
 	{
+		internal unsafe void assign(global::ReinforcementRoundingManager* pObject)
+		{
+			deleteWeakPointer();
+			ReinforcementWeakLink* ptr = (ReinforcementWeakLink*)global::Module1.@new(8uL);
+			global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+			m_weakPtr = ptr;
+			GC.KeepAlive(this);
+		}
+
+		internal unsafe global::ReinforcementRoundingManager* getValidPtr()
+		{
+			global::Module1.validateManagedInstance(m_weakPtr);
+			global::ReinforcementRoundingManager* ptr = (global::ReinforcementRoundingManager*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+			global::Module1.validateNativeInstance(ptr);
+			GC.KeepAlive(this);
+			return ptr;
+		}
+
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
+		}
+
 		private unsafe ReinforcementWeakLink* m_weakPtr;
 
 		/// <summary>
@@ -18,7 +42,7 @@ namespace Autodesk.Revit
 				ReinforcementWeakLink* weakLink = m_weakPtr;
 				if (weakLink != null)
 				{
-					NativeMethods.DeleteReinforcementWeakLink(weakLink, 1u);
+					Module1.DeleteReinforcementWeakLink(weakLink, 1u);
 				}
 			}
 			finally

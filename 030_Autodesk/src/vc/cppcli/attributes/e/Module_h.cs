@@ -802,6 +802,18 @@ internal partial class Module1
 		__ehvec_dtor(ptr, size, (ulong)count, destructor);
 	}
 
+	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+	[SecurityCritical]
+	internal static unsafe void __ehvec_dtor(void* ptr, ulong size, ulong count, delegate*<void*, void> destructor)
+	{
+		byte* element = (byte*)ptr + size * count;
+		while (count-- > 0)
+		{
+			element -= size;
+			destructor(element);
+		}
+	}
+
 	[DebuggerStepThrough]
 	internal static ModuleHandle GetThisModuleHandle()
 	{
@@ -891,6 +903,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 {
 	internal class AreaReinforcementProxy : ElementProxy
 	{
+		internal unsafe global::AreaReinforcement* getNativeObjectAsAreaReinforcement()
+		{
+			return (global::AreaReinforcement*)getValidObject();
+		}
+
+		internal unsafe AreaReinforcementProxy(global::AreaReinforcement* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+		{
+		}
+
 		private void ozg()
 		{
 			ReleaseUnmanagedResources(disposing: true);
@@ -941,6 +962,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 {
 	internal class AreaReinforcementTypeProxy : ElementTypeProxy
 	{
+		internal unsafe AreaReinforcementTypeProxy(global::AreaReinforcementType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
 		private void ozi()
 		{
 			ReleaseUnmanagedResources(disposing: true);
@@ -1085,6 +1110,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 {
 	internal class RebarBarTypeProxy : ElementTypeProxy
 	{
+		internal unsafe global::RebarBarType* getNativeObjectAsRebarBarType()
+		{
+			return (global::RebarBarType*)getValidObject();
+		}
+
+		internal unsafe RebarBarTypeProxy(global::RebarBarType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
 		private void ozm()
 		{
 			ReleaseUnmanagedResources(disposing: true);
@@ -1135,6 +1169,12 @@ namespace Autodesk.Revit
 	/// </summary>
 	internal class WeakObjectHandle : IDisposable
 	{
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		internal unsafe bool isValid()
+		{
+			return getValidPtr() != null;
+		}
+
 		private unsafe aab* m_weakPtr;
 
 		internal unsafe WeakObjectHandle()

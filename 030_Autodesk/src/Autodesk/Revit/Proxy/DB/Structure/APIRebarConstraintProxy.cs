@@ -1,10 +1,6 @@
 using System;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit.Proxy.DB;
-using Autodesk.Revit.Proxy.DB.IFC;
-using Autodesk.Revit.Proxy.ExceptionFramework;
-using Autodesk.Revit.Proxy.Util.Exceptions;
-using LogManagerDotNet;
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
     /// <summary>
@@ -138,6 +134,21 @@ namespace Autodesk.Revit {
     internal class ConstraintsManagerWeakRef : IDisposable
     
     {
+        internal unsafe void assign(global::RebarConstraintsManager* pObject)
+        {
+        	deleteWeakPointer();
+        	ConstraintsManagerHandle* ptr = (ConstraintsManagerHandle*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe ConstraintsManagerHandle* m_weakPtr;
 
         private void OnDestroy()
@@ -220,6 +231,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// </summary>
     internal class RebarConstraintsManagerProxy : IDisposable
     {
+        internal unsafe RebarConstraintsManagerProxy(global::RebarConstraintsManager* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.ConstraintsManagerWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         protected readonly Autodesk.Revit.ConstraintsManagerWeakRef m_wpRefObject;
         protected unsafe RebarConstraintsManager* m_pOwnedObject;
         private void OnDestroy()
@@ -365,6 +389,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
 	/// </summary>
 	internal class RebarContainerProxy : ElementProxy
     {
+		internal unsafe RebarContainerProxy(global::RebarContainer* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+		{
+		}
+
         
         private void OnDestroy()
         {
@@ -418,6 +446,11 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     internal class RebarContainerIteratorProxy : IDisposable
     {
         protected unsafe RebarContainerCIter* m_pOwnedObject;
+
+        internal unsafe RebarContainerIteratorProxy(RebarContainerCIter* @object)
+        {
+            m_pOwnedObject = @object;
+        }
         
         private void OnDestroy()
         {
@@ -505,6 +538,30 @@ namespace Autodesk.Revit {
     internal class ContainerItemWeakRef : IDisposable
     
     {
+        internal unsafe void assign(global::RebarContainerItem* pObject)
+        {
+        	deleteWeakPointer();
+        	ContainerItemHandle* ptr = (ContainerItemHandle*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        internal unsafe global::RebarContainerItem* getValidPtr()
+        {
+        	global::Module1.validateManagedInstance(m_weakPtr);
+        	global::RebarContainerItem* ptr = (global::RebarContainerItem*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+        	global::Module1.validateNativeInstance(ptr);
+        	GC.KeepAlive(this);
+        	return ptr;
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe ContainerItemHandle* m_weakPtr;
 
         private void OnDestroy()
@@ -565,6 +622,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// </summary>
     internal class RebarContainerItemProxy : IDisposable
     {
+        internal unsafe RebarContainerItemProxy(global::RebarContainerItem* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.ContainerItemWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         protected readonly Autodesk.Revit.ContainerItemWeakRef m_wpRefObject;
         protected unsafe RebarContainerItem* m_pOwnedObject;
         private void OnDestroy()
@@ -701,6 +771,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
 	/// </summary>
 	internal class RebarProxy : ElementProxy
     {
+	    internal unsafe global::Rebar* getNativeObjectAsRebar()
+	    {
+	    	return (global::Rebar*)getValidObject();
+	    }
+
+		internal unsafe RebarProxy(global::Rebar* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+		{
+		}
+
         
         private void OnDestroy()
         {
@@ -751,6 +830,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
 	/// </summary>
 	internal class RebarShapeProxy : ElementTypeProxy
     {
+	    internal unsafe global::RebarShape* getNativeObjectAsRebarShape()
+	    {
+	    	return (global::RebarShape*)getValidObject();
+	    }
+
+		internal unsafe RebarShapeProxy(global::RebarShape* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
         
         private void OnDestroy()
         {
@@ -804,6 +892,30 @@ namespace Autodesk.Revit {
     internal class ParameterManagerWeakRef : IDisposable
     
     {
+        internal unsafe void assign(global::RebarContainerParameterManager* pObject)
+        {
+        	deleteWeakPointer();
+        	ParameterManagerHandle* ptr = (ParameterManagerHandle*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        internal unsafe global::RebarContainerParameterManager* getValidPtr()
+        {
+        	global::Module1.validateManagedInstance(m_weakPtr);
+        	global::RebarContainerParameterManager* ptr = (global::RebarContainerParameterManager*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+        	global::Module1.validateNativeInstance(ptr);
+        	GC.KeepAlive(this);
+        	return ptr;
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe ParameterManagerHandle* m_weakPtr;
 
         private void OnDestroy()
@@ -863,6 +975,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// </summary>
     internal class RebarContainerParameterManagerProxy : IDisposable
     {
+        internal unsafe RebarContainerParameterManagerProxy(global::RebarContainerParameterManager* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.ParameterManagerWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         protected readonly Autodesk.Revit.ParameterManagerWeakRef m_wpRefObject;
         protected unsafe RebarContainerParameterManager* m_pOwnedObject;
         private void OnDestroy()
@@ -995,6 +1120,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
 	/// </summary>
 	internal class RebarContainerTypeProxy : ElementTypeProxy
     {
+		internal unsafe RebarContainerTypeProxy(global::RebarContainerType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
         
         private void OnDestroy()
         {
@@ -1042,6 +1171,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
 	/// </summary>
 	internal class RebarCouplerProxy : ElementProxy
     {
+		internal unsafe RebarCouplerProxy(global::RebarCoupler* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+		{
+		}
+
         
         private void OnDestroy()
         {
@@ -1092,6 +1225,30 @@ namespace Autodesk.Revit {
     internal class ReinforcementDataWeakRef : IDisposable
     
     {
+        internal unsafe void assign(global::ReinforcementData* pObject)
+        {
+        	deleteWeakPointer();
+        	ReinforcementDataHandle* ptr = (ReinforcementDataHandle*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        internal unsafe global::ReinforcementData* getValidPtr()
+        {
+        	global::Module1.validateManagedInstance(m_weakPtr);
+        	global::ReinforcementData* ptr = (global::ReinforcementData*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+        	global::Module1.validateNativeInstance(ptr);
+        	GC.KeepAlive(this);
+        	return ptr;
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe ReinforcementDataHandle* m_weakPtr;
 
         private void OnDestroy()
@@ -1147,6 +1304,23 @@ namespace Autodesk.Revit {
 namespace Autodesk.Revit.Proxy.DB.Structure {
     internal partial class ReinforcementDataProxy : IDisposable
     {
+        internal unsafe ReinforcementDataProxy(global::ReinforcementData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.ReinforcementDataWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
+        internal unsafe ReinforcementDataProxy(global::ReinforcementData* @object) : this(@object, false)
+        {
+        }
+
         /// <summary>
         /// Read only on the Dispose path and for access once there is no owned pointer.
         /// </summary>
@@ -1249,6 +1423,21 @@ namespace Autodesk.Revit {
     internal class FreeFormAccessorWeakRef : IDisposable
     
     {
+        internal unsafe void assign(global::RebarFreeFormAccessor* pObject)
+        {
+        	deleteWeakPointer();
+        	FreeFormAccessorHandle* ptr = (FreeFormAccessorHandle*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe FreeFormAccessorHandle* m_weakPtr;
 
         private void OnDestroy()
@@ -1321,6 +1510,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// </summary>
     internal class RebarFreeFormAccessorProxy : IDisposable
     {
+        internal unsafe RebarFreeFormAccessorProxy(global::RebarFreeFormAccessor* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.FreeFormAccessorWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         protected readonly Autodesk.Revit.FreeFormAccessorWeakRef m_wpRefObject;
         protected unsafe RebarFreeFormAccessor* m_pOwnedObject;
         private void OnDestroy()
@@ -1453,6 +1655,30 @@ namespace Autodesk.Revit {
     internal class ContainerWeakRef : IDisposable
     
     {
+        internal unsafe void assign(global::RebarHostData* pObject)
+        {
+        	deleteWeakPointer();
+        	ContainerHandle* ptr = (ContainerHandle*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        internal unsafe global::RebarHostData* getValidPtr()
+        {
+        	global::Module1.validateManagedInstance(m_weakPtr);
+        	global::RebarHostData* ptr = (global::RebarHostData*)global::Module1.lrf((ProxyLink*)m_weakPtr);
+        	global::Module1.validateNativeInstance(ptr);
+        	GC.KeepAlive(this);
+        	return ptr;
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         private unsafe ContainerHandle* m_weakPtr;
 
         private void OnDestroy()

@@ -8,6 +8,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class FabricAreaProxy : ElementProxy
 	{
+		internal unsafe global::FabricArea* getNativeObjectAsFabricArea()
+		{
+			return (global::FabricArea*)getValidObject();
+		}
+
+		internal unsafe FabricAreaProxy(global::FabricArea* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+		{
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(true);

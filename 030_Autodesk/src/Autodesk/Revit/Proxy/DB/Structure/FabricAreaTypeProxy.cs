@@ -8,6 +8,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class FabricAreaTypeProxy : ElementTypeProxy
 	{
+		internal unsafe FabricAreaTypeProxy(global::FabricAreaType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(true);

@@ -8,6 +8,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class FabricReinSpanSymbolProxy : IndependentTagProxy
 	{
+		internal unsafe FabricReinSpanSymbolProxy(global::FabricReinSpanSymbol* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::IndependentTag*)@object, owned)
+		{
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(true);

@@ -8,6 +8,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class FabricSheetProxy : ElementProxy
 	{
+		internal unsafe FabricSheetProxy(global::FabricSheet* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+		{
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(true);

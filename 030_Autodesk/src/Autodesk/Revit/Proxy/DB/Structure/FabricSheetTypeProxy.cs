@@ -8,6 +8,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class FabricSheetTypeProxy : ElementTypeProxy
 	{
+		internal unsafe FabricSheetTypeProxy(global::FabricSheetType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(true);

@@ -6,6 +6,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 {
 	internal class FabricWireItemProxy : IDisposable
 	{
+		internal unsafe FabricWireItemProxy(global::FabricWireItem* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new FabricWireWeakHandle();
+			if (owned)
+			{
+				m_pOwnedObject = @object;
+			}
+			else
+			{
+				m_wpRefObject.assign(@object);
+			}
+		}
+
 		protected readonly FabricWireWeakHandle m_wpRefObject;
 
 		protected unsafe global::FabricWireItem* m_pOwnedObject;
@@ -22,21 +35,21 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 			{
 				if (disposing)
 				{
-					NativeMethods.DestroyFabricWireItem(ownedObject);
-					NativeMethods.FreeFabricWireItem((void*)ownedObject);
+					Module1.DestroyFabricWireItem(ownedObject);
+					Module1.FreeFabricWireItem((void*)ownedObject);
 				}
-				else if (NativeMethods.GetCurrentSession() != null)
+				else if (Module1.GetCurrentSession() != null)
 				{
-					global::DiscardedObjectsHospice* hospice = NativeMethods.GetDiscardedObjectsHospice(NativeMethods.GetCurrentSession());
-					NativeMethods.DiscardFabricWireItem(hospice, m_pOwnedObject);
+					global::DiscardedObjectsHospice* hospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentSession());
+					Module1.DiscardFabricWireItem(hospice, m_pOwnedObject);
 				}
-				else if (NativeMethods.IsFinalizerReleaseAllowed())
+				else if (Module1.IsFinalizerReleaseAllowed())
 				{
 					ownedObject = m_pOwnedObject;
 					if (ownedObject != null)
 					{
-						NativeMethods.DestroyFabricWireItem(ownedObject);
-						NativeMethods.FreeFabricWireItem((void*)ownedObject);
+						Module1.DestroyFabricWireItem(ownedObject);
+						Module1.FreeFabricWireItem((void*)ownedObject);
 					}
 				}
 				// Cleared on every branch, so a repeated release never frees the object twice.

@@ -1,7 +1,6 @@
 using Autodesk.Revit;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Extensions;
 using System.Runtime.InteropServices;
 
 namespace Autodesk.Revit.Proxy.DB.Structure
@@ -12,6 +11,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class PathReinSpanSymbolProxy : IndependentTagProxy
     {
+        internal unsafe PathReinSpanSymbolProxy(global::PathReinSpanSymbol* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::IndependentTag*)@object, owned)
+        {
+        }
+
         private void ReleaseOnDispose()
         {
             ReleaseUnmanagedResources(true);

@@ -1,7 +1,6 @@
 using Autodesk.Revit;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Extensions;
 using System.Runtime.InteropServices;
 
 namespace Autodesk.Revit.Proxy.DB.Structure
@@ -12,6 +11,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class PathReinforcementProxy : ElementProxy
     {
+        internal unsafe global::PathReinforcement* getNativeObjectAsPathReinforcement()
+        {
+        	return (global::PathReinforcement*)getValidObject();
+        }
+
+        internal unsafe PathReinforcementProxy(global::PathReinforcement* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+        {
+        }
+
         private void ReleaseOnDispose()
         {
             ReleaseUnmanagedResources(true);

@@ -1,7 +1,6 @@
 using Autodesk.Revit;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Extensions;
 using System.Runtime.InteropServices;
 
 namespace Autodesk.Revit.Proxy.DB.Structure
@@ -11,6 +10,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class PathReinforcementTypeProxy : ElementTypeProxy
     {
+        internal unsafe PathReinforcementTypeProxy(global::PathReinforcementType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+        {
+        }
+
         private void ReleaseOnDispose()
         {
             ReleaseUnmanagedResources(true);

@@ -19,12 +19,16 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         /// </summary>
         internal unsafe RebarBendDataProxy(RebarBarTypeProxy barType, RebarHookTypeProxy hookType0, RebarHookTypeProxy hookType1, RebarStyleProxy style, RebarHookOrientationProxy hookOrient0, RebarHookOrientationProxy hookOrient1)
         {
-            m_pOwnedObject = global::NativeModule.CreateRebarBendData(barType, hookType0, hookType1, style, hookOrient0, hookOrient1);
+            m_pOwnedObject = global::Module1.CreateRebarBendData(barType, hookType0, hookType1, style, hookOrient0, hookOrient1);
             global::System.GC.KeepAlive(this);
+        }
+        internal unsafe RebarBendDataProxy(global::RebarBendData* @object)
+        {
+            m_pOwnedObject = @object;
         }
         internal unsafe RebarBendDataProxy()
         {
-            m_pOwnedObject = global::NativeModule.CreateRebarBendData();
+            m_pOwnedObject = global::Module1.CreateRebarBendData();
             global::System.GC.KeepAlive(this);
         }
         ~RebarBendDataProxy()
@@ -45,19 +49,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
             {
                 if (disposing)
                 {
-                    global::NativeModule.delete(m_pOwnedObject, 144ul);
+                    global::Module1.delete(m_pOwnedObject, 144ul);
                 }
                 else
                 {
-                    if (global::NativeModule.GetHospiceOwner() != null)
+                    if (global::Module1.GetHospiceOwner() != null)
                     {
-                        global::NativeModule.DiscardRebarBendData(global::NativeModule.GetDiscardedObjectsHospice(global::NativeModule.GetHospiceOwner()), m_pOwnedObject);
+                        global::Module1.DiscardRebarBendData(global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner()), m_pOwnedObject);
                     }
                     else
                     {
-                        if (global::NativeModule.CanDeleteOnCurrentThread())
+                        if (global::Module1.CanDeleteOnCurrentThread())
                         {
-                            global::NativeModule.delete(m_pOwnedObject, 144ul);
+                            global::Module1.delete(m_pOwnedObject, 144ul);
                         }
                     }
                 }

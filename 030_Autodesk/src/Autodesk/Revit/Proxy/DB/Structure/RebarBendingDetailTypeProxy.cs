@@ -8,6 +8,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class RebarBendingDetailTypeProxy : ElementTypeProxy
 	{
+		internal unsafe global::RebarBendingDetailType* getNativeObjectAsRebarBendingDetailType()
+		{
+			return (global::RebarBendingDetailType*)getValidObject();
+		}
+
+		internal unsafe RebarBendingDetailTypeProxy(global::RebarBendingDetailType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(true);

@@ -13,6 +13,13 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     internal class RebarConstrainedHandleProxy : IDisposable
     {
         protected unsafe global::RebarConstrainedHandle* m_pOwnedObject;
+        /// <summary>
+        /// The handle is always owned: there is no weak reference to hold a borrowed one.
+        /// </summary>
+        internal unsafe RebarConstrainedHandleProxy(global::RebarConstrainedHandle* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+        {
+            m_pOwnedObject = @object;
+        }
         ~RebarConstrainedHandleProxy()
         {
             Dispose(false);
@@ -34,29 +41,29 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 {
                     global::RebarConstrainedHandle* o;
                     o = h;
-                    global::NativeModule.DestructRebarConstrainedHandle(o);
+                    global::Module1.DestructRebarConstrainedHandle(o);
                     // The destructor call has to come before delete, which frees only the memory.
-                    global::NativeModule.delete(o, 48ul);
+                    global::Module1.delete(o, 48ul);
                 }
                 else
                 {
-                    if (global::NativeModule.GetHospiceOwner() != null)
+                    if (global::Module1.GetHospiceOwner() != null)
                     {
                         global::DiscardedObjectsHospice* p;
-                        p = global::NativeModule.GetDiscardedObjectsHospice(global::NativeModule.GetHospiceOwner());
+                        p = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         h = m_pOwnedObject;
-                        global::NativeModule.DiscardRebarConstrainedHandle(p, h);
+                        global::Module1.DiscardRebarConstrainedHandle(p, h);
                     }
                     else
                     {
-                        if (global::NativeModule.CanDeleteOnCurrentThread())
+                        if (global::Module1.CanDeleteOnCurrentThread())
                         {
                             h = m_pOwnedObject;
                             n = h;
                             if (n != null)
                             {
-                                global::NativeModule.DestructRebarConstrainedHandle(n);
-                                global::NativeModule.delete(n, 48ul);
+                                global::Module1.DestructRebarConstrainedHandle(n);
+                                global::Module1.delete(n, 48ul);
                             }
                         }
                     }

@@ -8,6 +8,15 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class RebarCoverTypeProxy : ElementTypeProxy
 	{
+		internal unsafe global::CoverType* getNativeObjectAsCoverType()
+		{
+			return (global::CoverType*)getValidObject();
+		}
+
+		internal unsafe RebarCoverTypeProxy(global::CoverType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned)
+		{
+		}
+
 		private void ReleaseOnDispose()
 		{
 			ReleaseUnmanagedResources(true);

@@ -8,6 +8,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 {
     internal partial class RebarCurvesDataProxy : IDisposable
     {
+        internal unsafe RebarCurvesDataProxy(global::RebarCurvesData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.RebarCurvesDataWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         /// <summary>
         /// Owned-or-weak wrapper for RebarCurvesData; its release logic lives in another part of
         /// the partial class.

@@ -12,6 +12,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class RebarHandleNameDataProxy : IDisposable
     {
+        internal unsafe RebarHandleNameDataProxy(global::RebarHandleNameData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.RebarHandleNameDataWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         protected readonly Autodesk.Revit.RebarHandleNameDataWeakRef m_wpRefObject;
         protected unsafe global::RebarHandleNameData* m_pOwnedObject;
         ~RebarHandleNameDataProxy()
@@ -35,32 +48,32 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 {
                     global::RebarHandleNameData* o;
                     o = h;
-                    global::NativeModule.DestructRebarHandleNameData(o);
+                    global::Module1.DestructRebarHandleNameData(o);
                     // The destructor call has to come before delete, which only frees the memory,
                     // here with a size of 40.
-                    global::NativeModule.delete(o, 40ul);
+                    global::Module1.delete(o, 40ul);
                 }
                 else
                 {
-                    if (global::NativeModule.GetHospiceOwner() != null)
+                    if (global::Module1.GetHospiceOwner() != null)
                     {
                         global::DiscardedObjectsHospice* p;
-                        p = global::NativeModule.GetDiscardedObjectsHospice(global::NativeModule.GetHospiceOwner());
+                        p = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         // The field is read again rather than reusing the local, although no code
                         // between the two reads changes it.
                         h = m_pOwnedObject;
-                        global::NativeModule.DiscardRebarHandleNameData(p, h);
+                        global::Module1.DiscardRebarHandleNameData(p, h);
                     }
                     else
                     {
-                        if (global::NativeModule.CanDeleteOnCurrentThread())
+                        if (global::Module1.CanDeleteOnCurrentThread())
                         {
                             h = m_pOwnedObject;
                             n = h;
                             if (n != null)
                             {
-                                global::NativeModule.DestructRebarHandleNameData(n);
-                                global::NativeModule.delete(n, 40ul);
+                                global::Module1.DestructRebarHandleNameData(n);
+                                global::Module1.delete(n, 40ul);
                             }
                         }
                     }

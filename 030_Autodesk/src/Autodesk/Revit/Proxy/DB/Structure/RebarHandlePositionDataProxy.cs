@@ -12,6 +12,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class RebarHandlePositionDataProxy : IDisposable
     {
+        internal unsafe RebarHandlePositionDataProxy(global::RebarHandlePositionData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.RebarHandlePositionDataWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         protected readonly Autodesk.Revit.RebarHandlePositionDataWeakRef m_wpRefObject;
         protected unsafe global::RebarHandlePositionData* m_pOwnedObject;
         ~RebarHandlePositionDataProxy()
@@ -34,29 +47,29 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 {
                     global::RebarHandlePositionData* o;
                     o = h;
-                    global::NativeModule.DestructRebarHandlePositionData(o);
+                    global::Module1.DestructRebarHandlePositionData(o);
                     // The destructor runs before delete frees the 40 bytes.
-                    global::NativeModule.delete(o, 40ul);
+                    global::Module1.delete(o, 40ul);
                 }
                 else
                 {
-                    if (global::NativeModule.GetHospiceOwner() != null)
+                    if (global::Module1.GetHospiceOwner() != null)
                     {
                         global::DiscardedObjectsHospice* p;
-                        p = global::NativeModule.GetDiscardedObjectsHospice(global::NativeModule.GetHospiceOwner());
+                        p = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         h = m_pOwnedObject;
-                        global::NativeModule.DiscardRebarHandlePositionData(p, h);
+                        global::Module1.DiscardRebarHandlePositionData(p, h);
                     }
                     else
                     {
-                        if (global::NativeModule.CanDeleteOnCurrentThread())
+                        if (global::Module1.CanDeleteOnCurrentThread())
                         {
                             h = m_pOwnedObject;
                             n = h;
                             if (n != null)
                             {
-                                global::NativeModule.DestructRebarHandlePositionData(n);
-                                global::NativeModule.delete(n, 40ul);
+                                global::Module1.DestructRebarHandlePositionData(n);
+                                global::Module1.delete(n, 40ul);
                             }
                         }
                     }

@@ -10,6 +10,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 	/// </summary>
 	internal class RebarHandlesDataProxy : IDisposable
 	{
+		internal unsafe RebarHandlesDataProxy(global::RebarHandlesData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new RebarHandlesWeakHandle();
+			if (owned)
+			{
+				m_pOwnedObject = @object;
+			}
+			else
+			{
+				m_wpRefObject.assign(@object);
+			}
+		}
+
 		protected readonly RebarHandlesWeakHandle m_wpRefObject;
 
 		protected unsafe global::RebarHandlesData* m_pOwnedObject;
@@ -26,21 +39,21 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 			{
 				if (disposing)
 				{
-					NativeMethods.DestroyRebarHandlesData(ownedObject);
-					NativeMethods.delete((void*)ownedObject, 40ul);
+					Module1.DestroyRebarHandlesData(ownedObject);
+					Module1.delete((void*)ownedObject, 40ul);
 				}
-				else if (NativeMethods.GetCurrentSession() != null)
+				else if (Module1.GetCurrentSession() != null)
 				{
-					global::DiscardedObjectsHospice* hospice = NativeMethods.GetDiscardedObjectsHospice(NativeMethods.GetCurrentSession());
-					NativeMethods.DiscardRebarHandlesData(hospice, m_pOwnedObject);
+					global::DiscardedObjectsHospice* hospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentSession());
+					Module1.DiscardRebarHandlesData(hospice, m_pOwnedObject);
 				}
-				else if (NativeMethods.IsFinalizerReleaseAllowed())
+				else if (Module1.IsFinalizerReleaseAllowed())
 				{
 					ownedObject = m_pOwnedObject;
 					if (ownedObject != null)
 					{
-						NativeMethods.DestroyRebarHandlesData(ownedObject);
-						NativeMethods.delete((void*)ownedObject, 40ul);
+						Module1.DestroyRebarHandlesData(ownedObject);
+						Module1.delete((void*)ownedObject, 40ul);
 					}
 				}
 				// Cleared on every branch, so a repeated release never frees the object twice.

@@ -9,9 +9,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Autodesk.Revit.Proxy.Runtime;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.DB;
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
     /// <summary>
@@ -19,6 +16,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class RebarHostDataProxy : System.IDisposable
     {
+        internal unsafe RebarHostDataProxy(global::RebarHostData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.ContainerWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         /// <summary>
         /// Releases unmanaged resources.
         /// </summary>
@@ -227,6 +237,21 @@ namespace Autodesk.Revit
     /// </summary>
     internal unsafe class RebarShapeDrivenAccessorWeakRef : System.IDisposable
     {
+        internal unsafe void assign(global::RebarShapeDrivenAccessor* pObject)
+        {
+        	deleteWeakPointer();
+        	abj* ptr = (abj*)global::Module1.@new(8uL);
+        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
+        	m_weakPtr = ptr;
+        	GC.KeepAlive(this);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal unsafe bool isValid()
+        {
+        	return getValidPtr() != null;
+        }
+
         /// <summary>
         /// Releases unmanaged resources and performs other cleanup operations before the
         /// <see cref="RebarShapeDrivenAccessorWeakRef"/> is reclaimed by garbage collection.

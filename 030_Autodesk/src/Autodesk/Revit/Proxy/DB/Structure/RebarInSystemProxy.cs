@@ -8,9 +8,6 @@
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Autodesk.Revit.Proxy.Runtime;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.DB;
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
     /// <summary>
@@ -18,6 +15,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class RebarInSystemProxy : ElementProxy
     {
+        internal unsafe RebarInSystemProxy(global::RebarInSystem* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned)
+        {
+        }
+
         /// <summary>
         /// Releases unmanaged resources.
         /// </summary>

@@ -8,9 +8,6 @@
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Autodesk.Revit.Proxy.Runtime;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.DB;
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
     /// <summary>

@@ -9,9 +9,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Autodesk.Revit.Proxy.Runtime;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.DB;
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
     /// <summary>
@@ -19,6 +16,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal partial class RebarShapeConstraintProxy : System.IDisposable
     {
+        internal unsafe RebarShapeConstraintProxy(global::RebarShapeConstraint* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.RebarShapeConstraintWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         /// <summary>
         /// Checks if the instance still holds an wrapped native object.
         /// </summary>

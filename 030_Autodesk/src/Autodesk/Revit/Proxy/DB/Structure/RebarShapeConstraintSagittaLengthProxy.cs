@@ -1,12 +1,6 @@
 using System;
 using Autodesk;
 using Autodesk.Revit;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.ExtensibleStorage;
-using Autodesk.Revit.DB.ExternalService;
-using Autodesk.Revit.Exceptions;
-using Autodesk.Revit.UI;
-using Autodesk.Revit.Proxy.Collections;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.Structure;

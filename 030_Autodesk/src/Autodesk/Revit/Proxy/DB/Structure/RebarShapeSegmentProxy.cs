@@ -2,12 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Autodesk;
 using Autodesk.Revit;
-using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.ExtensibleStorage;
-using Autodesk.Revit.DB.ExternalService;
-using Autodesk.Revit.Exceptions;
-using Autodesk.Revit.UI;
-using Autodesk.Revit.Proxy.Collections;
 using Autodesk.Revit.Proxy.Exceptions;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.Structure;
@@ -23,6 +17,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure;
 /// </summary>
 internal class RebarShapeSegmentProxy : IDisposable
 {
+    internal unsafe RebarShapeSegmentProxy(global::RebarShapeEdge* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    {
+    	m_wpRefObject = new RebarShapeEdgeWeakRef();
+    	if (owned)
+    	{
+    		m_pOwnedObject = @object;
+    	}
+    	else
+    	{
+    		m_wpRefObject.assign(@object);
+    	}
+    }
+
   protected readonly RebarShapeEdgeWeakRef m_wpRefObject;
 
   protected unsafe RebarShapeEdge* m_pOwnedObject;

@@ -26,7 +26,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 		internal unsafe RebarSpliceGeometryProxy(XYZProxy spliceOrigin, XYZProxy spliceNormal)
 		{
 			// Allocates a new native object that this proxy owns and must free.
-			m_pOwnedObject = NativeMethods.CreateRebarSpliceGeometry(spliceOrigin, spliceNormal);
+			m_pOwnedObject = Module1.CreateRebarSpliceGeometry(spliceOrigin, spliceNormal);
 			GC.KeepAlive(this);
 		}
 
@@ -41,21 +41,21 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 			{
 				if (disposing)
 				{
-					NativeMethods.DestroyRebarSpliceGeometry(ownedObject);
-					NativeMethods.FreeRebarSpliceGeometry((void*)ownedObject);
+					Module1.DestroyRebarSpliceGeometry(ownedObject);
+					Module1.FreeRebarSpliceGeometry((void*)ownedObject);
 				}
-				else if (NativeMethods.GetCurrentSession() != null)
+				else if (Module1.GetCurrentSession() != null)
 				{
-					global::DiscardedObjectsHospice* hospice = NativeMethods.GetDiscardedObjectsHospice(NativeMethods.GetCurrentSession());
-					NativeMethods.DiscardRebarSpliceGeometry(hospice, m_pOwnedObject);
+					global::DiscardedObjectsHospice* hospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentSession());
+					Module1.DiscardRebarSpliceGeometry(hospice, m_pOwnedObject);
 				}
-				else if (NativeMethods.IsFinalizerReleaseAllowed())
+				else if (Module1.IsFinalizerReleaseAllowed())
 				{
 					ownedObject = m_pOwnedObject;
 					if (ownedObject != null)
 					{
-						NativeMethods.DestroyRebarSpliceGeometry(ownedObject);
-						NativeMethods.FreeRebarSpliceGeometry((void*)ownedObject);
+						Module1.DestroyRebarSpliceGeometry(ownedObject);
+						Module1.FreeRebarSpliceGeometry((void*)ownedObject);
 					}
 				}
 				// Cleared on every branch, so a second dispose does nothing.

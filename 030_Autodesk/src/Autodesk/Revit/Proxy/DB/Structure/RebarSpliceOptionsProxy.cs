@@ -26,7 +26,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 		{
 			// Allocates a new native object from the document, splice type id and position; this
 			// proxy owns it and must free it.
-			m_pOwnedObject = NativeMethods.CreateRebarSpliceOptions(document, spliceTypeId, splicePosition);
+			m_pOwnedObject = Module1.CreateRebarSpliceOptions(document, spliceTypeId, splicePosition);
 			GC.KeepAlive(this);
 		}
 
@@ -41,21 +41,21 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 			{
 				if (disposing)
 				{
-					NativeMethods.DestroyRebarSpliceOptions(ownedObject);
-					NativeMethods.FreeRebarSpliceOptions((void*)ownedObject);
+					Module1.DestroyRebarSpliceOptions(ownedObject);
+					Module1.FreeRebarSpliceOptions((void*)ownedObject);
 				}
-				else if (NativeMethods.GetCurrentSession() != null)
+				else if (Module1.GetCurrentSession() != null)
 				{
-					global::DiscardedObjectsHospice* hospice = NativeMethods.GetDiscardedObjectsHospice(NativeMethods.GetCurrentSession());
-					NativeMethods.DiscardRebarSpliceOptions(hospice, m_pOwnedObject);
+					global::DiscardedObjectsHospice* hospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentSession());
+					Module1.DiscardRebarSpliceOptions(hospice, m_pOwnedObject);
 				}
-				else if (NativeMethods.IsFinalizerReleaseAllowed())
+				else if (Module1.IsFinalizerReleaseAllowed())
 				{
 					ownedObject = m_pOwnedObject;
 					if (ownedObject != null)
 					{
-						NativeMethods.DestroyRebarSpliceOptions(ownedObject);
-						NativeMethods.FreeRebarSpliceOptions((void*)ownedObject);
+						Module1.DestroyRebarSpliceOptions(ownedObject);
+						Module1.FreeRebarSpliceOptions((void*)ownedObject);
 					}
 				}
 				// Cleared on every branch, so a second dispose does nothing.

@@ -9,9 +9,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Autodesk.Revit.Proxy.Runtime;
-using Autodesk.Revit.Attributes;
-using Autodesk.Revit.DB;
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
     /// <summary>

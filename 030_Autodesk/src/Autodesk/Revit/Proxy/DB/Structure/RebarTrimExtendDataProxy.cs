@@ -12,6 +12,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class RebarTrimExtendDataProxy : IDisposable
     {
+        internal unsafe RebarTrimExtendDataProxy(global::RebarTrimExtendData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.RebarTrimExtendDataWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         protected readonly Autodesk.Revit.RebarTrimExtendDataWeakRef m_wpRefObject;
         protected unsafe global::RebarTrimExtendData* m_pOwnedObject;
         ~RebarTrimExtendDataProxy()
@@ -34,29 +47,29 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 {
                     global::RebarTrimExtendData* o;
                     o = h;
-                    global::NativeModule.DestructRebarTrimExtendData(o);
+                    global::Module1.DestructRebarTrimExtendData(o);
                     // Destruction has to come before delete, which frees the 96 bytes.
-                    global::NativeModule.delete(o, 96ul);
+                    global::Module1.delete(o, 96ul);
                 }
                 else
                 {
-                    if (global::NativeModule.GetHospiceOwner() != null)
+                    if (global::Module1.GetHospiceOwner() != null)
                     {
                         global::DiscardedObjectsHospice* p;
-                        p = global::NativeModule.GetDiscardedObjectsHospice(global::NativeModule.GetHospiceOwner());
+                        p = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         h = m_pOwnedObject;
-                        global::NativeModule.DiscardRebarTrimExtendData(p, h);
+                        global::Module1.DiscardRebarTrimExtendData(p, h);
                     }
                     else
                     {
-                        if (global::NativeModule.CanDeleteOnCurrentThread())
+                        if (global::Module1.CanDeleteOnCurrentThread())
                         {
                             h = m_pOwnedObject;
                             n = h;
                             if (n != null)
                             {
-                                global::NativeModule.DestructRebarTrimExtendData(n);
-                                global::NativeModule.delete(n, 96ul);
+                                global::Module1.DestructRebarTrimExtendData(n);
+                                global::Module1.delete(n, 96ul);
                             }
                         }
                     }

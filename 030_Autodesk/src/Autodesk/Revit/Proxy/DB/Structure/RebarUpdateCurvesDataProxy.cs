@@ -8,6 +8,19 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 {
     internal partial class RebarUpdateCurvesDataProxy : IDisposable
     {
+        internal unsafe RebarUpdateCurvesDataProxy(global::RebarUpdateCurvesData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+        	m_wpRefObject = new Autodesk.Revit.RebarUpdateCurvesDataWeakRef();
+        	if (owned)
+        	{
+        		m_pOwnedObject = @object;
+        	}
+        	else
+        	{
+        		m_wpRefObject.assign(@object);
+        	}
+        }
+
         /// <summary>
         /// Same owned-or-weak pattern as the other data proxies; ReleaseUnmanagedResources is
         /// defined in another part of this partial class.

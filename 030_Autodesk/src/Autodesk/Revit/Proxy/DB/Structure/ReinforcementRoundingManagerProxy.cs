@@ -6,6 +6,23 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 {
 	internal partial class ReinforcementRoundingManagerProxy : IDisposable
 	{
+		internal unsafe ReinforcementRoundingManagerProxy(global::ReinforcementRoundingManager* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new ReinforcementWeakHandle();
+			if (owned)
+			{
+				m_pOwnedObject = @object;
+			}
+			else
+			{
+				m_wpRefObject.assign(@object);
+			}
+		}
+
+		internal unsafe ReinforcementRoundingManagerProxy(global::ReinforcementRoundingManager* @object) : this(@object, false)
+		{
+		}
+
 		protected readonly ReinforcementWeakHandle m_wpRefObject;
 
 		protected unsafe global::ReinforcementRoundingManager* m_pOwnedObject;

@@ -1,0 +1,14 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+	internal enum HorizontalTextAlignmentProxy
+	{
+	}
+
+	internal enum VerticalTextAlignmentProxy
+	{
+	}
+
+	internal enum RoundingMethodProxy
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Autodesk.Revit.Proxy.DB
+{
+	internal interface ICustomFieldPropertiesBase
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Autodesk.Revit.Proxy.DB.Structure
+{
+	internal interface IRebarUpdateServerBase
+	{
+	}
+
+	internal interface IRebarSpliceServerBase
+	{
+	}
+}

@@ -1,0 +1,935 @@
+// Stand-in for the host program's native functions that part 030 calls and nothing declares.
+// Bodies work over the shared native stand-in (stubs/NativeHost); a native object is a zeroed block of its size.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.DB.Structure;
+
+internal partial class Module1
+{
+	internal static unsafe void* @new(ulong size)
+	{
+		return NativeHost.Heap.New(size);
+	}
+
+	internal static unsafe void delete(void* pointer, ulong size)
+	{
+		NativeHost.Heap.Delete(pointer, size);
+	}
+
+	internal static unsafe void delete(void* pointer)
+	{
+		NativeHost.Heap.Delete(pointer);
+	}
+
+	internal static unsafe void validateManagedInstance(void* pointer)
+	{
+		NativeHost.Heap.Validate(pointer);
+	}
+
+	internal static unsafe void validateNativeInstance(void* pointer)
+	{
+		NativeHost.Heap.Validate(pointer);
+	}
+
+	internal static unsafe void* lrf(ProxyLink* link)
+	{
+		return NativeHost.Links.Get(link);
+	}
+
+	internal static unsafe void* GetLinkedObject(ProxyLink* link)
+	{
+		return NativeHost.Links.Get(link);
+	}
+
+	internal static unsafe void lrn(ProxyLink* link, ReferenceableClass* target)
+	{
+		NativeHost.Links.Create(link, target);
+	}
+
+	internal static unsafe ReferenceableClass* lrm(ReferenceableClass* pObject)
+	{
+		return pObject;
+	}
+
+	internal static unsafe void niy(ProxyLink* link)
+	{
+		NativeHost.Links.Destroy(link, 0u);
+	}
+
+	internal static unsafe void iro(ado* link, ado* right)
+	{
+		void* target = NativeHost.Links.Get(right);
+		NativeHost.Links.Destroy(link, 0u);
+		NativeHost.Links.Create(link, target);
+	}
+
+	// The application accessor answers none here, so there is no hospice.
+	internal static unsafe void* ngr()
+	{
+		return NativeHost.Application.Current();
+	}
+
+	internal static unsafe void* GetCurrentSession()
+	{
+		return NativeHost.Application.Current();
+	}
+
+	internal static unsafe void* GetHospiceOwner()
+	{
+		return NativeHost.Application.Current();
+	}
+
+	internal static unsafe DiscardedObjectsHospice* liu(void* application)
+	{
+		return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application);
+	}
+
+	internal static unsafe DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application)
+	{
+		return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application);
+	}
+
+	internal static bool ngq()
+	{
+		return NativeHost.Runtime.MayFreeOnFinalizer();
+	}
+
+	internal static bool IsFinalizerReleaseAllowed()
+	{
+		return NativeHost.Runtime.MayFreeOnFinalizer();
+	}
+
+	internal static bool CanDeleteOnCurrentThread()
+	{
+		return NativeHost.Runtime.MayFreeOnFinalizer();
+	}
+
+	// Constructors of native objects: each returns a new zeroed block of the object's size.
+	internal static unsafe RebarShapeConstraint180DegreeBendArcLength* ihp(ElementIdProxy paramId)
+	{
+		return (RebarShapeConstraint180DegreeBendArcLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraint180DegreeBendArcLength));
+	}
+
+	internal static unsafe RebarShapeConstraint180DegreeBendRadius* ihs(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
+	{
+		return (RebarShapeConstraint180DegreeBendRadius*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraint180DegreeBendRadius));
+	}
+
+	internal static unsafe RebarShapeConstraint180DegreeDefaultBend* ihv()
+	{
+		return (RebarShapeConstraint180DegreeDefaultBend*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraint180DegreeDefaultBend));
+	}
+
+	internal static unsafe RebarShapeConstraintAngleFromFixedDir* iia(ElementIdProxy paramId, int sign, UVProxy direction)
+	{
+		return (RebarShapeConstraintAngleFromFixedDir*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintAngleFromFixedDir));
+	}
+
+	internal static unsafe RebarShapeConstraintArcLength* iid(ElementIdProxy paramId)
+	{
+		return (RebarShapeConstraintArcLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintArcLength));
+	}
+
+	internal static unsafe RebarShapeConstraintChordLength* iig(ElementIdProxy paramId)
+	{
+		return (RebarShapeConstraintChordLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintChordLength));
+	}
+
+	internal static unsafe RebarShapeConstraintCircumference* iij(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
+	{
+		return (RebarShapeConstraintCircumference*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintCircumference));
+	}
+
+	internal static unsafe RebarShapeConstraintDiameter* iim(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
+	{
+		return (RebarShapeConstraintDiameter*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintDiameter));
+	}
+
+	internal static unsafe RebarShapeConstraintEdgeLength* iip(ElementIdProxy paramId, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
+	{
+		return (RebarShapeConstraintEdgeLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintEdgeLength));
+	}
+
+	internal static unsafe RebarShapeConstraintFixedEdgeDir* iis(UVProxy dir)
+	{
+		return (RebarShapeConstraintFixedEdgeDir*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintFixedEdgeDir));
+	}
+
+	internal static unsafe RebarShapeConstraintProjectedEdgeLength* iiv(ElementIdProxy paramId, UVProxy direction, int tripleProductSign, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
+	{
+		return (RebarShapeConstraintProjectedEdgeLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintProjectedEdgeLength));
+	}
+
+	internal static unsafe RebarShapeConstraintRadius* ijc(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
+	{
+		return (RebarShapeConstraintRadius*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintRadius));
+	}
+
+	internal static unsafe RebarShapeConstraintSagittaLength* ijf(ElementIdProxy paramId)
+	{
+		return (RebarShapeConstraintSagittaLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintSagittaLength));
+	}
+
+	internal static unsafe RebarShapeDefinitionByArc* iji(DocumentProxy doc, double height, double pitch, int baseFinishingTurns, int topFinishingTurns)
+	{
+		return (RebarShapeDefinitionByArc*)NativeHost.Heap.New((ulong)sizeof(RebarShapeDefinitionByArc));
+	}
+
+	internal static unsafe RebarShapeDefinitionByArc* iji(DocumentProxy doc, RebarShapeDefinitionByArcTypeProxy type)
+	{
+		return (RebarShapeDefinitionByArc*)NativeHost.Heap.New((ulong)sizeof(RebarShapeDefinitionByArc));
+	}
+
+	internal static unsafe RebarShapeDefinitionBySegments* ijs(DocumentProxy doc, int numberOfSegments)
+	{
+		return (RebarShapeDefinitionBySegments*)NativeHost.Heap.New((ulong)sizeof(RebarShapeDefinitionBySegments));
+	}
+
+	internal static unsafe BarTypeDiameterOptions* icx()
+	{
+		return (BarTypeDiameterOptions*)NativeHost.Heap.New((ulong)sizeof(BarTypeDiameterOptions));
+	}
+
+	internal static unsafe BarTypeDiameterOptions* icx(RebarBarTypeProxy barType)
+	{
+		return (BarTypeDiameterOptions*)NativeHost.Heap.New((ulong)sizeof(BarTypeDiameterOptions));
+	}
+
+	internal static unsafe RebarBendData* CreateRebarBendData()
+	{
+		return (RebarBendData*)NativeHost.Heap.New((ulong)sizeof(RebarBendData));
+	}
+
+	internal static unsafe RebarBendData* CreateRebarBendData(RebarBarTypeProxy barType, RebarHookTypeProxy hookType0, RebarHookTypeProxy hookType1, RebarStyleProxy style, RebarHookOrientationProxy hookOrient0, RebarHookOrientationProxy hookOrient1)
+	{
+		return (RebarBendData*)NativeHost.Heap.New((ulong)sizeof(RebarBendData));
+	}
+
+	internal static unsafe RebarSpliceGeometry* CreateRebarSpliceGeometry(XYZProxy spliceOrigin, XYZProxy spliceNormal)
+	{
+		return (RebarSpliceGeometry*)NativeHost.Heap.New((ulong)sizeof(RebarSpliceGeometry));
+	}
+
+	internal static unsafe RebarSpliceOptions* CreateRebarSpliceOptions(DocumentProxy document, ElementIdProxy spliceTypeId, RebarSplicePositionProxy splicePosition)
+	{
+		return (RebarSpliceOptions*)NativeHost.Heap.New((ulong)sizeof(RebarSpliceOptions));
+	}
+
+	// Native strings (AString): eight bytes holding a UTF-16 buffer.
+	internal static unsafe void hij(bn* text, string value)
+	{
+		NativeHost.Strings.Assign(text, value);
+	}
+
+	internal static unsafe char* nis(AString* text)
+	{
+		return NativeHost.Strings.Chars(text);
+	}
+
+	internal static unsafe void nix(AString* text)
+	{
+		NativeHost.Strings.Destroy(text);
+	}
+
+	/// <summary>Writes the format with each %s replaced, in order, by the next argument.</summary>
+	internal static unsafe void lqt(AString* text, char* fmt, char* n, char* o, char* p, char* r)
+	{
+		char*[] args = { n, o, p, r };
+		string format = new string(fmt);
+		System.Text.StringBuilder result = new System.Text.StringBuilder();
+		int next = 0;
+		for (int i = 0; i < format.Length; i++)
+		{
+			if (format[i] == '%' && i + 1 < format.Length && format[i + 1] == 's' && next < args.Length)
+			{
+				result.Append(args[next] != null ? new string(args[next]) : string.Empty);
+				next++;
+				i++;
+			}
+			else
+			{
+				result.Append(format[i]);
+			}
+		}
+		NativeHost.Strings.Assign(text, result.ToString());
+	}
+
+	internal static unsafe ARuntimeClass* lqy(ARuntimeClass* pClass)
+	{
+		return *(ARuntimeClass**)pClass;
+	}
+
+	// Standard-library internals over raw blocks.
+	internal static unsafe void* huq(ulong size)
+	{
+		return NativeHost.Heap.New(size);
+	}
+
+	internal static void hns()
+	{
+		throw new OutOfMemoryException("string too long");
+	}
+
+	internal static unsafe void lbk(void* toObj, ulong toSize, void* fromObj, ulong fromSize)
+	{
+		Buffer.MemoryCopy(fromObj, toObj, toSize, fromSize);
+	}
+
+	internal static unsafe void hqp(kq* h)
+	{
+		*(long*)h = 0L;
+	}
+
+	internal static unsafe void ksp(StandardLib.bft* h)
+	{
+		*(long*)h = 0L;
+	}
+
+	internal static unsafe void ksl(StandardLib.bcg* h)
+	{
+		*(long*)h = 0L;
+	}
+
+	internal static unsafe void ixb(StandardLib.AliHandle* h)
+	{
+		*(long*)h = 0L;
+	}
+
+	internal static unsafe void klu(StandardLib.avj* list)
+	{
+		NativeHost.Heap.Delete(*(void**)list);
+		*(long*)list = 0L;
+	}
+
+	internal static unsafe void kun(StandardLib.bfz* buffer, bga* allocator)
+	{
+		NativeHost.Heap.Delete(buffer);
+	}
+
+	internal static unsafe void kuo(StandardLib.axv* vector, axx* allocator)
+	{
+		NativeHost.Heap.Delete(vector);
+	}
+
+	internal static unsafe void kxn(beq* allocator, StandardLib.bid* pair, StandardLib.piecewise_construct_t* tag, StandardLib.bic* first, StandardLib.gj* second)
+	{
+		*(long*)pair = *(long*)first;
+	}
+
+	internal static unsafe void kyf(StandardLib.beo* node, beq* allocator)
+	{
+		NativeHost.Heap.Delete(*(void**)node);
+	}
+
+	internal static unsafe long kyh(beq* allocator)
+	{
+		return (long)NativeHost.Heap.New(16ul);
+	}
+
+	// A tree lookup on a tree with no nodes finds nothing and answers the head node.
+	internal static unsafe StandardLib.awx* lae(bfw* allocator, long head, StandardLib.ajw* key)
+	{
+		return (StandardLib.awx*)head;
+	}
+
+	internal static unsafe StandardLib.axw* lag(axx* allocator, long head, ElementId* key)
+	{
+		return (StandardLib.axw*)head;
+	}
+
+	internal static unsafe void AssignCopyHandle(CopyHandle* handle, CopyHandle* other)
+	{
+		*(long*)handle = *(long*)other;
+	}
+
+	internal static unsafe void AssignCopyableHandle(CopyableHandle* handle, CopyableHandle* other)
+	{
+		*(long*)handle = *(long*)other;
+	}
+
+	internal static unsafe void AssignCursorHandle(CursorHandle* handle, CursorHandle* other)
+	{
+		*(long*)handle = *(long*)other;
+	}
+
+	internal static unsafe void AssignMapHandle(MapHandle* handle, MapHandle* other)
+	{
+		*(long*)handle = *(long*)other;
+	}
+
+	// Weak links: the record is cleared, and freed too when bit 0 of the flags is set.
+	internal static unsafe void* DeleteFabricWireWeakLink(FabricWireWeakLink* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* DeleteRebarHandlesWeakLink(RebarHandlesWeakLink* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* DeleteReinforcementWeakLink(ReinforcementWeakLink* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* DestroyRebarCurvesDataNative(RebarCurvesDataNative* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* DestroyRebarHandleNameDataNative(RebarHandleNameDataNative* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* DestroyRebarHandlePositionDataNative(RebarHandlePositionDataNative* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* DestroyRebarTrimExtendDataNative(RebarTrimExtendDataNative* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* DestroyRebarUpdateCurvesDataNative(RebarUpdateCurvesDataNative* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izg(NativeMultiplanarLink* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izh(NativeVertexLink* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izi(NativeEdgeLink* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izj(abk* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izk(abj* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izl(ContainerHandle* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izm(FreeFormAccessorHandle* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izn(ReinforcementDataHandle* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izo(ParameterManagerHandle* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izp(ContainerItemHandle* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izq(ConstraintsManagerHandle* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	internal static unsafe void* izz(aab* link, uint flags)
+	{
+		return NativeHost.Links.Destroy(link, flags);
+	}
+
+	// Discarded objects go to the hospice, which the host empties on its main thread.
+	internal static unsafe void DiscardFabricWireItem(DiscardedObjectsHospice* hospice, FabricWireItem* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarBendData(DiscardedObjectsHospice* hospice, RebarBendData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarConstrainedHandle(DiscardedObjectsHospice* hospice, RebarConstrainedHandle* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarHandleNameData(DiscardedObjectsHospice* hospice, RebarHandleNameData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarHandlePositionData(DiscardedObjectsHospice* hospice, RebarHandlePositionData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarHandlesData(DiscardedObjectsHospice* hospice, RebarHandlesData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarSpliceGeometry(DiscardedObjectsHospice* hospice, RebarSpliceGeometry* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarSpliceOptions(DiscardedObjectsHospice* hospice, RebarSpliceOptions* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DiscardRebarTrimExtendData(DiscardedObjectsHospice* hospice, RebarTrimExtendData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jfk(DiscardedObjectsHospice* hospice, BendingDetailCustomFieldProperties* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jjx(DiscardedObjectsHospice* hospice, BarTypeDiameterOptions* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jll(DiscardedObjectsHospice* hospice, RebarConstraint* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jlv(DiscardedObjectsHospice* hospice, RebarConstraintsManager* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jme(DiscardedObjectsHospice* hospice, RebarContainerItem* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jmo(DiscardedObjectsHospice* hospice, RebarContainerParameterManager* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jmw(DiscardedObjectsHospice* hospice, RebarContainerCIter* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jnf(DiscardedObjectsHospice* hospice, RebarFreeFormAccessor* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jns(DiscardedObjectsHospice* hospice, RebarHostData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jpn(DiscardedObjectsHospice* hospice, RebarShapeDrivenAccessor* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jpo(DiscardedObjectsHospice* hospice, RebarShapeEdge* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jpr(DiscardedObjectsHospice* hospice, RebarShapeMultiplanarDefinition* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jpu(DiscardedObjectsHospice* hospice, RebarShapeParameters* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jqb(DiscardedObjectsHospice* hospice, RebarShapeVertex* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jqt(DiscardedObjectsHospice* hospice, RebarSpliceByRulesResult* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void jsn(DiscardedObjectsHospice* hospice, SpliceInfo* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	// Destructors: a native object here is a zeroed block that owns nothing else, so there is nothing to release
+	// before its memory is freed.
+	internal static unsafe void DestroyFabricWireItem(FabricWireItem* pThis)
+	{
+	}
+
+	internal static unsafe void DestroyRebarHandlesData(RebarHandlesData* pThis)
+	{
+	}
+
+	internal static unsafe void DestroyRebarSpliceGeometry(RebarSpliceGeometry* pThis)
+	{
+	}
+
+	internal static unsafe void DestroyRebarSpliceOptions(RebarSpliceOptions* pThis)
+	{
+	}
+
+	internal static unsafe void DestructAliHandle(StandardLib.AliHandle* pThis)
+	{
+	}
+
+	internal static unsafe void DestructAnsHandle(StandardLib.AnsHandle* pThis)
+	{
+	}
+
+	internal static unsafe void DestructAqcHandle(StandardLib.AqcHandle* pThis)
+	{
+	}
+
+	internal static unsafe void DestructCurveLoop(CurveLoop* pThis)
+	{
+	}
+
+	internal static unsafe void DestructDoubleParameterValue(DoubleParameterValue* pThis)
+	{
+	}
+
+	internal static unsafe void DestructFabricRoundingManager(FabricRoundingManager* pThis)
+	{
+	}
+
+	internal static unsafe void DestructFailureMessage(FailureMessage* pThis)
+	{
+	}
+
+	internal static unsafe void DestructForgeTypeId(ForgeTypeId* pThis)
+	{
+	}
+
+	internal static unsafe void DestructGLine(GLine* pThis)
+	{
+	}
+
+	internal static unsafe void DestructPick(Pick* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarConstrainedHandle(RebarConstrainedHandle* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarConstraint(RebarConstraint* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarConstraintsManager(RebarConstraintsManager* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarHandleNameData(RebarHandleNameData* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarHandlePositionData(RebarHandlePositionData* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarRoundingManager(RebarRoundingManager* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarShapeMultiplanarDefinition(RebarShapeMultiplanarDefinition* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarSpliceByRulesResult(RebarSpliceByRulesResult* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarSpliceGeometry(RebarSpliceGeometry* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarSpliceOptions(RebarSpliceOptions* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarSpliceRules(RebarSpliceRules* pThis)
+	{
+	}
+
+	internal static unsafe void DestructRebarTrimExtendData(RebarTrimExtendData* pThis)
+	{
+	}
+
+	internal static unsafe void DestructSpecialParameterValue(SpecialParameterValue* pThis)
+	{
+	}
+
+	internal static unsafe void DestructSpliceInfo(SpliceInfo* pThis)
+	{
+	}
+
+	internal static unsafe void lmi(RebarFreeFormAccessor* pThis)
+	{
+	}
+
+	internal static unsafe void lnv(RebarShapeDrivenAccessor* pThis)
+	{
+	}
+
+	internal static unsafe void loc(RebarShapeMultiplanarDefinition* pThis)
+	{
+	}
+
+	internal static unsafe void lok(RebarSpliceByRulesResult* pThis)
+	{
+	}
+
+	internal static unsafe void lsg(SpliceInfo* pThis)
+	{
+	}
+
+	internal static unsafe void lzl(RebarShapeVertex* pThis)
+	{
+	}
+
+	internal static unsafe void mbb(RebarShapeEdge* pThis)
+	{
+	}
+
+	internal static unsafe void mle(RebarHostData* pThis)
+	{
+	}
+
+	internal static unsafe void mpg(RebarContainerParameterManager* pThis)
+	{
+	}
+
+	internal static unsafe void mrq(RebarContainerItem* pThis)
+	{
+	}
+
+	internal static unsafe void msj(RebarConstraintsManager* pThis)
+	{
+	}
+
+	internal static unsafe void mue(RebarConstraint* pThis)
+	{
+	}
+
+	internal static unsafe void nat(FabricWireItem* pThis)
+	{
+	}
+
+	internal static unsafe void ngp(BendingDetailCustomFieldProperties* pThis)
+	{
+	}
+
+	internal static unsafe void nhy(GeomRef* pThis)
+	{
+	}
+
+	internal static unsafe void nia(RebarConstrainedHandle* pThis)
+	{
+	}
+
+	internal static unsafe void nit(ResourceId* pThis)
+	{
+	}
+
+	// Frees the memory of a destroyed native object.
+	internal static unsafe void DeleteNativeTransform(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void DeleteOutline(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeCurveLoop(CurveLoop* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeDoubleParameterValue(DoubleParameterValue* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeFabricWireItem(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeForgeTypeId(ForgeTypeId* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeGLine(GLine* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreePick(Pick* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeRebarShapeMultiplanarDefinition(RebarShapeMultiplanarDefinition* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeRebarSpliceGeometry(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeRebarSpliceOptions(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeRebarSpliceRules(RebarSpliceRules* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeSpecialParameterValue(SpecialParameterValue* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void FreeSpliceInfo(SpliceInfo* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lkq(FabricWireItem* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lmb(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lmc(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lmj(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lmk(void* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lnp(RebarShapeEdge* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lnq(RebarShapeVertex* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+
+	internal static unsafe void lnx(RebarShapeMultiplanarDefinition* pThis)
+	{
+		NativeHost.Heap.Delete(pThis);
+	}
+	internal static unsafe void DestructRebarShapeConstraint(RebarShapeConstraint* pThis)
+	{
+	}
+
+	internal static unsafe void DiscardRebarShapeConstraint(DiscardedObjectsHospice* hospice, RebarShapeConstraint* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DestructRebarShapeDefinition(RebarShapeDefinition* pThis)
+	{
+	}
+
+	internal static unsafe void DiscardRebarShapeDefinition(DiscardedObjectsHospice* hospice, RebarShapeDefinition* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+	internal static unsafe void DestructReinforcementData(ReinforcementData* pThis)
+	{
+	}
+
+	internal static unsafe void DiscardReinforcementData(DiscardedObjectsHospice* hospice, ReinforcementData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DestructRebarCurvesData(RebarCurvesData* pThis)
+	{
+	}
+
+	internal static unsafe void DiscardRebarCurvesData(DiscardedObjectsHospice* hospice, RebarCurvesData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DestructRebarUpdateCurvesData(RebarUpdateCurvesData* pThis)
+	{
+	}
+
+	internal static unsafe void DiscardRebarUpdateCurvesData(DiscardedObjectsHospice* hospice, RebarUpdateCurvesData* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+
+	internal static unsafe void DestructReinforcementRoundingManager(ReinforcementRoundingManager* pThis)
+	{
+	}
+
+	internal static unsafe void DiscardReinforcementRoundingManager(DiscardedObjectsHospice* hospice, ReinforcementRoundingManager* discarded)
+	{
+		NativeHost.Hospice.Admit(hospice, discarded);
+	}
+}
