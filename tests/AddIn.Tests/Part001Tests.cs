@@ -118,7 +118,7 @@ namespace AddIn.Tests
         private static ProfileSegment Segment(XYZ start, XYZ end) => new ProfileSegment(Line.CreateBound(start, end));
 
         [Fact]
-        public void LeftRightSetter_MarksEndsAtRightAngleAndTConnectionsAtSlopedJoins()
+        public void LeftRightSetter_MarksEndsAtRightAngleAndTConnectionsAtSlopedJoins_MitredJoinsStayUnmarked()
         {
             ILeftRightSetter setter = LeftRightSetterFactory.Create(false, false, XYZ.BasisZ, miter: false, isertRidges: true, applyMitterOffToWallToolMitterTopBottomPlates: true);
             ProfileSegment vertical = Segment(XYZ.Zero, new XYZ(0, 0, 2));
@@ -141,15 +141,12 @@ namespace AddIn.Tests
 
             Assert.True(beforeVertical.IsTConnectionEnd);
             Assert.True(beforeSloped.IsEndRight);
-        }
 
-        [Fact]
-        public void LeftRightSetter_MitredJoinsWithoutRidgesStayUnmarked()
-        {
-            ILeftRightSetter setter = LeftRightSetterFactory.Create(true, false, XYZ.BasisZ, miter: true, isertRidges: false, applyMitterOffToWallToolMitterTopBottomPlates: true);
+            // mitred joins without ridges stay unmarked
+            ILeftRightSetter mitred = LeftRightSetterFactory.Create(true, false, XYZ.BasisZ, miter: true, isertRidges: false, applyMitterOffToWallToolMitterTopBottomPlates: true);
             ProfileSegment next = Segment(new XYZ(0, 0, 2), new XYZ(3, 0, 2));
 
-            setter.CurrentIsPerpendicularSetNext(Segment(XYZ.Zero, new XYZ(0, 0, 2)), next);
+            mitred.CurrentIsPerpendicularSetNext(Segment(XYZ.Zero, new XYZ(0, 0, 2)), next);
 
             Assert.False(next.IsEndLeft || next.IsTConnectionStart);
         }

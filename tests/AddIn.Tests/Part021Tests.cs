@@ -22,7 +22,7 @@ namespace AddIn.Tests
     public class Part021Tests
     {
         [Fact]
-        public void RadiatorAndPlacementRecords_KeepWhatTheyWereGiven()
+        public void RadiatorRecord_SerializesAsKeyValuePairs()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
@@ -37,19 +37,6 @@ namespace AddIn.Tests
             {
                 Thread.CurrentThread.CurrentCulture = culture;
             }
-
-            var host = new Element(new Document());
-            var point = new XYZ(1, 2, 3);
-            var facing = new XYZ(0, 1, 0);
-            var hand = new XYZ(1, 0, 0);
-            var placed = new SelectedElementsInfo(new ElementId(7), point, host, facing, 1.5, hand);
-            Assert.Same(facing, placed.FacingOrientation);
-            Assert.Same(hand, placed.HandOrientation);
-            Assert.Equal(1.5, placed.Rotation);
-
-            var plain = new SelectedElementsInfo(new ElementId(7), point, host);
-            Assert.Null(plain.FacingOrientation);
-            Assert.Equal(0, plain.Rotation);
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace AddIn.Tests
             var document = new Document();
             var beam = new Element(document) { Location = new LocationCurve(Line.CreateBound(new XYZ(0, -1, 0), new XYZ(0, 1, 0))) };
             var searcher = new CountingSearcher(new List<Tuple<Element, Transform>> { Tuple.Create(beam, Transform.Identity) });
-            var finder = new Finder(new ElementHost(new Element(document)), searcher);
+            var finder = new Finder(new ElementHost(), searcher);
             var line = Line.CreateUnbound(new XYZ(-1, 0, 0), XYZ.BasisZ);
             var planes = new List<Plane> { Plane.CreateByNormalAndOrigin(XYZ.BasisY, XYZ.Zero) };
 

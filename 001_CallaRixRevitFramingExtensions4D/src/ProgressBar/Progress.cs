@@ -1,39 +1,24 @@
 namespace CallaRix.ProgressBar
 {
     /// <summary>
-    /// The progress shown while frames are built: a title and the current status text.
+    /// The progress shown while frames are built. No progress window is drawn here; only whether it is shown is kept.
     /// </summary>
     public static class Progress
     {
         public static bool IsShown { get; private set; }
 
-        public static string Title { get; private set; }
-
-        public static string Status { get; private set; }
-
-        public static bool CanCancel { get; private set; }
-
         public static void Show(string title, bool canCancel)
         {
-            Title = title;
-            CanCancel = canCancel;
-            Status = "";
             IsShown = true;
         }
 
         public static void SetStatus(string status)
         {
-            Status = status;
         }
 
-        /// <summary>
-        /// Hides the progress; clearStatus also forgets the last status text.
-        /// </summary>
         public static void Hide(bool clearStatus)
         {
             IsShown = false;
-            if (clearStatus)
-                Status = "";
         }
     }
 }

@@ -7,8 +7,6 @@ namespace Autodesk.Revit.DB
     {
         public abstract bool IsBound { get; }
 
-        public abstract double Length { get; }
-
         /// <summary>End point 0 (start) or 1 (end); an unbound curve or another index throws.</summary>
         public abstract XYZ GetEndPoint(int index);
 

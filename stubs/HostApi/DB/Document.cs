@@ -9,15 +9,6 @@ namespace Autodesk.Revit.DB
         private readonly List<Element> _elements = new List<Element>();
         private long _lastId;
 
-        public Document() : this("") { }
-
-        public Document(string title)
-        {
-            Title = title;
-        }
-
-        public string Title { get; set; }
-
         public View ActiveView { get; set; }
 
         /// <summary>Every element created in this document, in creation order.</summary>

@@ -25,8 +25,6 @@ namespace Autodesk.Revit.DB
 
         public virtual string Name { get; set; } = "";
 
-        public IList<Parameter> Parameters => _parameters;
-
         /// <summary>The first parameter of that name, or null.</summary>
         public Parameter LookupParameter(string name) =>
             _parameters.FirstOrDefault(parameter => parameter.Definition.Name == name);

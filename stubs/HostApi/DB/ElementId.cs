@@ -14,8 +14,6 @@ namespace Autodesk.Revit.DB
 
         public long Value { get; }
 
-        public int IntegerValue => (int)Value;
-
         public override bool Equals(object obj) => obj is ElementId other && other.Value == Value;
 
         public override int GetHashCode() => Value.GetHashCode();

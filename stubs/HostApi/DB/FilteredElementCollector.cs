@@ -22,12 +22,6 @@ namespace Autodesk.Revit.DB
             return this;
         }
 
-        public FilteredElementCollector WhereElementIsNotElementType()
-        {
-            _elements = _elements.Where(element => !(element is ElementType));
-            return this;
-        }
-
         public IList<Element> ToElements() => _elements.ToList();
 
         public IEnumerator<Element> GetEnumerator() => _elements.ToList().GetEnumerator();

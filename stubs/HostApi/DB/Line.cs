@@ -45,8 +45,6 @@ namespace Autodesk.Revit.DB
 
         public override bool IsBound => _isBound;
 
-        public override double Length => _isBound ? _start.DistanceTo(_end) : double.PositiveInfinity;
-
         public override XYZ GetEndPoint(int index)
         {
             if (!_isBound) throw new InvalidOperationException("The curve is unbound.");

@@ -6,7 +6,6 @@ namespace Autodesk.Revit.DB
         None,
         Integer,
         Double,
-        String,
-        ElementId
+        String
     }
 }

@@ -37,8 +37,6 @@ namespace Autodesk.Revit.DB
 
         public double GetLength() => Math.Sqrt(X * X + Y * Y + Z * Z);
 
-        public double DistanceTo(XYZ source) => Subtract(source).GetLength();
-
         public bool IsZeroLength() => GetLength() <= Tolerance;
 
         /// <summary>The unit vector of this direction; the zero vector stays zero.</summary>

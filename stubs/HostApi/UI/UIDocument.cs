@@ -16,10 +16,6 @@ namespace Autodesk.Revit.UI
         public Document Document { get; }
 
         /// <summary>The document's active view.</summary>
-        public View ActiveView
-        {
-            get => Document.ActiveView;
-            set => Document.ActiveView = value;
-        }
+        public View ActiveView => Document.ActiveView;
     }
 }

@@ -46,8 +46,6 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Selection
         private class HostObjectSelectionFilter : ISelectionFilter
         {
             public bool AllowElement(Element elem) => elem is HostObject;
-
-            public bool AllowReference(Reference reference, XYZ position) => false;
         }
     }
 }

@@ -1,15 +1,13 @@
 namespace CallaRix.Revit.FramingExtensions4D.Classes.Utils
 {
     /// <summary>
-    /// Groups everything a framing run changes into one commit.
+    /// Groups everything a framing run changes into one commit. The in-memory document takes each change at once,
+    /// so there is nothing to open or commit.
     /// </summary>
     public static class GlobalTransaction
     {
-        public static bool IsStarted { get; private set; }
-
         public static void StartTransaction()
         {
-            IsStarted = true;
         }
 
         /// <summary>
@@ -17,7 +15,6 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Utils
         /// </summary>
         public static void CommitTransactionWallPlus()
         {
-            IsStarted = false;
         }
     }
 }

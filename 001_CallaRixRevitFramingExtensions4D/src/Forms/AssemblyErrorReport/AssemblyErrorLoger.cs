@@ -5,7 +5,7 @@ using CallaRix.WorkshopDrawings.Assembly.Log;
 namespace CallaRix.Revit.FramingExtensions4D.Forms.AssemblyErrorReport
 {
     /// <summary>
-    /// Collects the problems met while building assemblies, for the report shown afterwards.
+    /// Collects the elements that met a problem while building assemblies.
     /// </summary>
     public static class AssemblyErrorLoger
     {
@@ -13,21 +13,17 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.AssemblyErrorReport
 
         public static void Log(ReportItemType type, Element element, string message)
         {
-            Items.Add(new AssemblyErrorReportItem(type, element, message));
+            Items.Add(new AssemblyErrorReportItem(element));
         }
     }
 
     public class AssemblyErrorReportItem
     {
-        public AssemblyErrorReportItem(ReportItemType type, Element element, string message)
+        public AssemblyErrorReportItem(Element element)
         {
-            Type = type;
             Element = element;
-            Message = message;
         }
 
-        public ReportItemType Type { get; }
         public Element Element { get; }
-        public string Message { get; }
     }
 }

@@ -8,12 +8,10 @@ namespace CallaRix.Revit.Extentions.GravityPoint.Rebar
     public abstract class NoSolidRebarMassBase
     {
         protected readonly Document _doc;
-        protected readonly bool _defaultSpecCases;
 
         protected NoSolidRebarMassBase(Document doc, bool defaultSpecCases)
         {
             _doc = doc;
-            _defaultSpecCases = defaultSpecCases;
         }
 
         protected abstract View3D GetView();

@@ -1,5 +1,3 @@
-using Autodesk.Revit.DB;
-
 namespace CallaRix.Revit.InsertExtensions.Model.Base
 {
     /// <summary>
@@ -7,11 +5,5 @@ namespace CallaRix.Revit.InsertExtensions.Model.Base
     /// </summary>
     public class ElementHost
     {
-        public ElementHost(Element element)
-        {
-            Element = element;
-        }
-
-        public Element Element { get; }
     }
 }

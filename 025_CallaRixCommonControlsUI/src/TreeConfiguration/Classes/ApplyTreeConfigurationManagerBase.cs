@@ -11,13 +11,11 @@ namespace CallaRix.CommonControls.UI.TreeConfiguration.Classes
     {
         protected readonly Window _window;
         protected readonly UIApplication _uiApp;
-        protected readonly string _commandId;
 
         protected ApplyTreeConfigurationManagerBase(Window window, UIApplication uiApp, string commandId)
         {
             _window = window;
             _uiApp = uiApp;
-            _commandId = commandId;
 
             // The window's Apply button runs OnApply; OnFirstTimeShowing runs once, when the window is first shown.
             if (window?.FindName("buttonApply") is ButtonBase applyButton)

@@ -4,11 +4,5 @@ namespace Ac.Revit.Framing4D.UI.ViewModels.FrameHostTypes
     public class FrameHostTypeColorInfo
     {
         public string HostTypeName { get; set; }
-
-        public byte Red { get; set; }
-
-        public byte Green { get; set; }
-
-        public byte Blue { get; set; }
     }
 }

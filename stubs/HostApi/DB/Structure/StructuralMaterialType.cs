@@ -3,13 +3,8 @@ namespace Autodesk.Revit.DB.Structure
 {
     public enum StructuralMaterialType
     {
-        Undefined,
         Steel,
         Concrete,
-        Wood,
-        Other,
-        PrecastConcrete,
-        Generic,
-        Aluminum
+        Wood
     }
 }

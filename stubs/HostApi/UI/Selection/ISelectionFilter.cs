@@ -6,7 +6,5 @@ namespace Autodesk.Revit.UI.Selection
     public interface ISelectionFilter
     {
         bool AllowElement(Element elem);
-
-        bool AllowReference(Reference reference, XYZ position);
     }
 }

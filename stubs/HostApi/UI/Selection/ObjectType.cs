@@ -3,7 +3,6 @@ namespace Autodesk.Revit.UI.Selection
 {
     public enum ObjectType
     {
-        Nothing,
         Element
     }
 }

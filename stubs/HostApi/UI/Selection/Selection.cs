@@ -30,7 +30,7 @@ namespace Autodesk.Revit.UI.Selection
                 .Where(element => selectionFilter == null || selectionFilter.AllowElement(element))
                 .Select(element => new Reference(element))
                 .ToList();
-            if (objectType == ObjectType.Nothing || picked.Count == 0)
+            if (picked.Count == 0)
                 throw new OperationCanceledException(statusPrompt);
             return picked;
         }

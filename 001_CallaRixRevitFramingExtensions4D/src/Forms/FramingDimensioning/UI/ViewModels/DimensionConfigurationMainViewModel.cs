@@ -5,13 +5,10 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewMo
     public class DimensionConfigurationMainViewModel : ViewModelBaseForDetails
     {
         /// <summary>
-        /// Set once the view has been shown and has asked the view model to load.
+        /// Called once the view has been shown; the dimensioning configurations have no store here to load from.
         /// </summary>
-        public bool IsLoaded { get; private set; }
-
         public void Load()
         {
-            IsLoaded = true;
         }
     }
 }
