@@ -3,7 +3,6 @@ using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.Structure;
 using Autodesk.Revit.Proxy.DB.Structure.StructuralSections;
 using Autodesk.Revit.Proxy.DB.Steel;
-using Autodesk.Revit.Utility;
 
 internal partial class Module1
 {
@@ -57,7 +56,7 @@ internal partial class Module1
         // argument name. When convParam itself is null and the wrapper is null, *nativeObj is left
         // unchanged, so callers must preset it.
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsModifyConnectionParametersServiceData();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Structural\\StructuralDBAPI\\inc\\APIModifyConnectionParametersServiceDataProxyTypeConverter.h", 72, "APIModifyConnectionParametersServiceDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -79,7 +78,7 @@ internal partial class Module1
     internal static unsafe void UnwrapModifyConnectionRangesData(ModifyConnectionRangesServiceDataProxy managedObj, ModifyConnectionRangesServiceData** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsModifyConnectionRangesServiceData();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Structural\\StructuralDBAPI\\inc\\APIModifyConnectionRangesServiceDataProxyTypeConverter.h", 72, "APIModifyConnectionRangesServiceDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -101,7 +100,7 @@ internal partial class Module1
     internal static unsafe void UnwrapStructuralConnectionsProviderData(StructuralConnectionsProviderDataProxy managedObj, StructuralConnectionsProviderData** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsStructuralConnectionsProviderData();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Structural\\StructuralDBAPI\\inc\\APIStructuralConnectionsProviderDataProxyTypeConverter.h", 72, "APIStructuralConnectionsProviderDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -114,7 +113,7 @@ internal partial class Module1
     internal static unsafe void UnwrapStructuralConnectionTypeInfoData(StructuralConnectionTypeInfoDataProxy managedObj, StructuralConnectionTypeInfoData** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsStructuralConnectionTypeInfoData();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Structural\\StructuralDBAPI\\inc\\APIStructuralConnectionTypeInfoDataProxyTypeConverter.h", 72, "APIStructuralConnectionTypeInfoDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -136,7 +135,7 @@ internal partial class Module1
     internal static unsafe void UnwrapStructuralSectionsServiceData(StructuralSectionsServiceDataProxy managedObj, StructuralSectionsServiceData** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsStructuralSectionsServiceData();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Structural\\StructuralDBAPI\\inc\\APIStructuralSectionsServiceDataProxyTypeConverter.h", 72, "APIStructuralSectionsServiceDataProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -162,7 +161,7 @@ internal partial class Module1
         // rather than any comparison defined on CurveProxy; the null rules match the other Unwrap
         // methods.
         if ((GeometryObjectProxy)managedObj != null) *nativeObj = managedObj.getNativeObjectAsConstGCurve();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIGCurveProxyTypeConverter.h", 96, "APIGCurveProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -232,15 +231,15 @@ internal partial class Module1
 
     internal static unsafe void UnwrapLevelProxy(LevelProxy managedObj, Level** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsLevel();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        if (managedObj != null) *nativeObj = (Level*)managedObj.getNativeObjectAsElement();
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Essentials\\EssentialsDBAPI\\inc\\APILevelProxyTypeConverter.h", 76, "APILevelProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
     internal static unsafe void UnwrapSketchPlaneProxy(SketchPlaneProxy managedObj, SketchPlane** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsSketchPlane();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Essentials\\EssentialsDBAPI\\inc\\APISketchPlaneProxyTypeConverter.h", 76, "APISketchPlaneProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -288,21 +287,21 @@ internal partial class Module1
         // Yields the const native pick; UnwrapReferencePick below yields the non-const one from
         // the same wrapper type with the same null rules.
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsConstPick();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPickProxyTypeConverter.h", 72, "APIPickProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
     internal static unsafe void UnwrapReferencePick(ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsPick();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Foundation\\GeomUtilAPI\\inc\\APIPickProxyTypeConverter.h", 91, "APIPickProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
     internal static unsafe void UnwrapStructuralConnectionHandler(StructuralConnectionHandlerProxy managedObj, StructuralConnectionHandler** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsStructuralConnectionHandler();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Structural\\StructuralDBAPI\\inc\\APIStructuralConnectionHandlerProxyTypeConverter.h", 76, "APIStructuralConnectionHandlerProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -321,7 +320,7 @@ internal partial class Module1
     internal static unsafe void UnwrapElementProxy(ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsElement();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Revit\\RevitDBAPI\\inc\\APIElementProxyTypeConverter.h", 76, "APIElementProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -385,7 +384,7 @@ internal partial class Module1
     internal static unsafe void UnwrapStructuralConnectionMatchType(StructuralConnectionMatchTypeProxy managedObj, StructuralConnectionMatchType** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsStructuralConnectionMatchType();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Structural\\StructuralDBAPI\\inc\\APIStructuralConnectionMatchTypeProxyTypeConverter.h", 67, "APIStructuralConnectionMatchTypeProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -428,7 +427,7 @@ internal partial class Module1
     internal static unsafe void UnwrapDocumentProxy(DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsControlledConstDocAccess();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Revit\\RevitDBAPI\\inc\\APIControlledConstDocAccessProxyTypeConverter.h", 37, "APIControlledConstDocAccessProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 
@@ -451,7 +450,7 @@ internal partial class Module1
     internal static unsafe void UnwrapSubelementProxy(SubelementProxy managedObj, Subelement** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj != null) *nativeObj = managedObj.getNativeObjectAsSubelement();
-        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.NullAllowed) *nativeObj = null;
+        else if (convParam != null && convParam.Option == ManagedProxyToNativeOption.AllowNull) *nativeObj = null;
         else if (convParam != null) throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Revit\\RevitDBAPI\\inc\\APISubelementProxyTypeConverter.h", 80, "APISubelementProxyTypeConverter::ManagedToNative"), convParam.ArgName, convParam.ToString());
     }
 

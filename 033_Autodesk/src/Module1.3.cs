@@ -2,24 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using APIMangagedRuntime;
 using APIUnmanagedBoxes;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.ExternalService;
 using Autodesk.Revit.Proxy.DB.Steel;
 using Autodesk.Revit.Proxy.DB.Structure;
-using Autodesk.Revit.Proxy.ReflectionBridge;
-using DirectShape;
-using RevitAPI;
-using RevitAPIManaged;
-using StructuralDB;
-using StructuralDBAPI;
-using StructuralDBAPIImpl;
-using StructuralFraming;
-using StructuralSectionsPropsImpl;
-using StructuralSteelManaged;
-using StructuralWelds;
-using UnitEngine;
 
 internal partial class Module1
 {
@@ -168,7 +155,7 @@ internal partial class Module1
 
 	internal unsafe static CodeCheckingParameterServiceData* GetCodeCheckingServiceData(agk* h)
 	{
-		return (CodeCheckingParameterServiceData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (CodeCheckingParameterServiceData*)ioc((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -188,7 +175,7 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -214,7 +201,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static StructuralConnectionTypeInfoData* GetStructuralConnectionTypeInfo(agl* h)
 	{
-		return (StructuralConnectionTypeInfoData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (StructuralConnectionTypeInfoData*)ioc((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -231,7 +218,7 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -249,7 +236,7 @@ internal partial class Module1
 
 	internal unsafe static ConnectionTypeChangedServiceData* GetConnectionTypeChangedData(ConnectionTypeChangedWeakPtr* h)
 	{
-		return (ConnectionTypeChangedServiceData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (ConnectionTypeChangedServiceData*)ioc((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -266,13 +253,13 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static IExtElemChangeBeamSection* GetExtElemChangeBeamSection(IExtElemChangeBeamSectionWeakPtr* h)
 	{
-		return (IExtElemChangeBeamSection*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (IExtElemChangeBeamSection*)ioc((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -289,13 +276,13 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static FramingProfileServiceData* GetFramingProfileData(FramingProfileServiceDataWeakPtr* h)
 	{
-		return (FramingProfileServiceData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (FramingProfileServiceData*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static FramingProfileServiceDataWeakPtr* SetFramingProfileData(FramingProfileServiceDataWeakPtr* h, FramingProfileServiceData* ptr)
@@ -309,7 +296,7 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -319,7 +306,7 @@ internal partial class Module1
 
 	internal unsafe static HoleDefinitionServiceData* GetHoleDefinitionData(HoleDefinitionServiceDataWeakPtr* h)
 	{
-		return (HoleDefinitionServiceData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (HoleDefinitionServiceData*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static HoleDefinitionServiceDataWeakPtr* SetHoleDefinitionData(HoleDefinitionServiceDataWeakPtr* h, HoleDefinitionServiceData* ptr)
@@ -333,13 +320,13 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static ModifyConnectionParametersServiceData* GetModifyConnectionParametersData(ModifyConnectionParametersWeakPointer* h)
 	{
-		return (ModifyConnectionParametersServiceData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (ModifyConnectionParametersServiceData*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static ModifyConnectionParametersWeakPointer* SetModifyConnectionParametersData(ModifyConnectionParametersWeakPointer* h, ModifyConnectionParametersServiceData* ptr)
@@ -353,13 +340,13 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static ModifyConnectionRangesServiceData* GetModifyConnectionRangesData(ModifyConnectionRangesWeakPointer* h)
 	{
-		return (ModifyConnectionRangesServiceData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (ModifyConnectionRangesServiceData*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static ModifyConnectionRangesWeakPointer* SetModifyConnectionRangesData(ModifyConnectionRangesWeakPointer* h, ModifyConnectionRangesServiceData* ptr)
@@ -373,13 +360,13 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static IStructuralConnectionsProvider* GetStructuralConnectionsProvider(StructuralConnectionsProviderWeakPointer* h)
 	{
-		return (IStructuralConnectionsProvider*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (IStructuralConnectionsProvider*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static StructuralConnectionsProviderWeakPointer* SetStructuralConnectionsProvider(StructuralConnectionsProviderWeakPointer* h, IStructuralConnectionsProvider* ptr)
@@ -393,13 +380,13 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static StructuralConnectionsProviderData* GetStructuralConnectionsProviderData(StructuralConnectionsProviderDataWeakPointer* h)
 	{
-		return (StructuralConnectionsProviderData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (StructuralConnectionsProviderData*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static StructuralConnectionsProviderDataWeakPointer* SetStructuralConnectionsProviderData(StructuralConnectionsProviderDataWeakPointer* h, StructuralConnectionsProviderData* ptr)
@@ -413,13 +400,13 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static StructuralSectionsServiceData* GetStructuralSectionsData(ail* h)
 	{
-		return (StructuralSectionsServiceData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (StructuralSectionsServiceData*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static ail* SetStructuralSectionsData(ail* h, StructuralSectionsServiceData* ptr)
@@ -433,7 +420,7 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -447,7 +434,7 @@ internal partial class Module1
 
 	internal unsafe static StructuralElementDefinitionData* GetStructuralElementDefinitionData(ais* h)
 	{
-		return (StructuralElementDefinitionData*)ioc((APIUnmanagedBoxes.ProxyLink*)h);
+		return (StructuralElementDefinitionData*)ioc((ProxyLink*)h);
 	}
 
 	internal unsafe static ais* SetStructuralElementDefinitionData(ais* h, StructuralElementDefinitionData* ptr)
@@ -461,7 +448,7 @@ internal partial class Module1
 		{
 			data = null;
 		}
-		ioe((APIUnmanagedBoxes.ProxyLink*)h, data);
+		ioe((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -612,7 +599,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* DisposeStructuralElementDefinitionLink(ais* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -622,7 +609,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeAirLink(air* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -632,7 +619,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeAiqLink(aiq* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -642,7 +629,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralSectionsLink(ail* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -652,7 +639,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralConnectionsProviderLink(StructuralConnectionsProviderDataWeakPointer* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -662,7 +649,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralConnectionsLink(StructuralConnectionsProviderWeakPointer* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -672,7 +659,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeModifyConnectionRangesLink(ModifyConnectionRangesWeakPointer* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -682,7 +669,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeModifyConnectionParametersLink(ModifyConnectionParametersWeakPointer* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -692,7 +679,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeHoleDefinitionLink(HoleDefinitionServiceDataWeakPtr* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -702,7 +689,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeFramingProfileLink(FramingProfileServiceDataWeakPtr* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -712,7 +699,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeExtElemChangeLink(IExtElemChangeBeamSectionWeakPtr* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -722,7 +709,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeAgnLink(ExtElemChangeBeamSectionRegistryWeakPtr* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -732,7 +719,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeConnectionTypeChangedLink(ConnectionTypeChangedWeakPtr* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -742,7 +729,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralConnectionTypeInfoLink(agl* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -752,7 +739,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeCodeCheckingLink(agk* h, uint flags)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -766,77 +753,77 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ReleaseStructuralElementDefinitionLink(ais* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseAirLink(air* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseAiqLink(aiq* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralSectionsLink(ail* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralConnectionsProviderLink(StructuralConnectionsProviderDataWeakPointer* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralConnectionsLink(StructuralConnectionsProviderWeakPointer* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseModifyConnectionRangesLink(ModifyConnectionRangesWeakPointer* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseModifyConnectionParametersLink(ModifyConnectionParametersWeakPointer* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseHoleDefinitionLink(HoleDefinitionServiceDataWeakPtr* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseFramingProfileLink(FramingProfileServiceDataWeakPtr* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseExtElemChangeLink(IExtElemChangeBeamSectionWeakPtr* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseAgnLink(ExtElemChangeBeamSectionRegistryWeakPtr* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseConnectionTypeChangedLink(ConnectionTypeChangedWeakPtr* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralConnectionTypeInfoLink(agl* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseCodeCheckingLink(agk* h)
 	{
-		jvf((APIUnmanagedBoxes.ProxyLink*)h);
+		jvf((ProxyLink*)h);
 	}
 
 	internal unsafe static NativeWord122* GetAkxValue(NativeHandleTwo* h)

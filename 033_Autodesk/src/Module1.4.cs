@@ -10,16 +10,13 @@ using System.Runtime.InteropServices;
 internal unsafe partial class Module1
 {
     #region Native Functions
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static internal extern void* memmove(void* destination, void* source, ulong byteCount);
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static internal extern char* GetAStringChars(AString* str);
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("RevitNative", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     static internal extern void* AllocateArray(ulong count, ulong elementSize, void* hint);
     #endregion
@@ -78,10 +75,10 @@ internal unsafe partial class Module1
     /// Reads the native enum as a 32-bit integer and casts it; a value with no matching managed
     /// member still yields that number rather than failing.
     /// </summary>
-    static internal void ToManagedGeomObjectType(GeomObjectType.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Steel.GeomObjectTypeProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Steel.GeomObjectTypeProxy)*(Int32*)(nativeObj); }
+    static internal void ToManagedGeomObjectType(GeomObjectType.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Steel.GeomObjectTypeProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Steel.GeomObjectTypeProxy)(*(Int32*)(nativeObj)); }
     static internal void ToNativeGeomObjectType(ref Autodesk.Revit.Proxy.DB.Steel.GeomObjectTypeProxy managedObj, GeomObjectType.Enum * nativeObj, ManagedProxyToNativeParameter convParam) { *(Int32*)nativeObj = (int)managedObj; }
     static internal void ToManagedSteelProxyElement(SteelProxyElement* nativeObj, ref Autodesk.Revit.Proxy.DB.Steel.SteelProxyElementProxy managedObj) { WrapSteelProxyElement(nativeObj, ref managedObj); }
-    static internal void ToManagedConnectedElementOrder(ConnectedElementOrder.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ConnectedElementOrderProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.ConnectedElementOrderProxy)*(Int32*)(nativeObj); }
+    static internal void ToManagedConnectedElementOrder(ConnectedElementOrder.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ConnectedElementOrderProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.ConnectedElementOrderProxy)(*(Int32*)(nativeObj)); }
     static internal void ToNativeConnectedElementOrder(ref Autodesk.Revit.Proxy.DB.Structure.ConnectedElementOrderProxy managedObj, ConnectedElementOrder.Enum * nativeObj, ManagedProxyToNativeParameter convParam) { *(Int32*)nativeObj = (int)managedObj; }
     static internal void ToManagedConnectionInfoList(ConnectionInfoArrayHandle * nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.Structure.ConnectionInputPointInfoProxy> managedObj) { _api_proxytype_tag_arr tag; MarshalConnectionInputPointInfoToManaged(nativeObj, ref managedObj, tag); }
     static internal void ToNativeConnectionInfoList(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.Structure.ConnectionInputPointInfoProxy> managedObj, ConnectionInfoArrayHandle * nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr tag; MarshalConnectionInputPointInfoToNative(ref managedObj, nativeObj, convParam, tag); }
@@ -93,7 +90,7 @@ internal unsafe partial class Module1
     static internal void ToNativeConnectionsProvider(ref Autodesk.Revit.Proxy.DB.Structure.IStructuralConnectionsProviderBase managedObj, NativeWord011 * nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_owner tag; WriteConnectionsProvider(ref managedObj, nativeObj, convParam, tag); }
     static internal void ToManagedStructuralConnectionApprovalType(StructuralConnectionApprovalType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApprovalTypeProxy managedObj) { WrapStructuralConnectionApprovalType(nativeObj, ref managedObj); }
     static internal void ToNativeDocument(ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam) { UnwrapDocumentProxy(managedObj, nativeObj, convParam); }
-    static internal void ToManagedCodeCheckingStatus(StructuralConnectionCodeCheckingStatus.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionCodeCheckingStatusProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionCodeCheckingStatusProxy)*(Int32*)(nativeObj); }
+    static internal void ToManagedCodeCheckingStatus(StructuralConnectionCodeCheckingStatus.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionCodeCheckingStatusProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionCodeCheckingStatusProxy)(*(Int32*)(nativeObj)); }
     static internal void ToNativeCodeCheckingStatus(ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionCodeCheckingStatusProxy managedObj, StructuralConnectionCodeCheckingStatus.Enum * nativeObj, ManagedProxyToNativeParameter convParam) { *(Int32*)nativeObj = (int)managedObj; }
     static internal void ToNativeReferenceList(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, HandleL * nativeObj, ManagedProxyToNativeParameter convParam) { _api_proxytype_tag_arr tag; WriteReferenceList(ref managedObj, nativeObj, convParam, tag); }
     static internal void ToManagedConnectionInputPointList(ConnectionInputPointArrayHandle * nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.Structure.ConnectionInputPointProxy> managedObj) { _api_proxytype_tag_arr tag; MarshalConnectionInputPointToManaged(nativeObj, ref managedObj, tag); }
@@ -105,7 +102,7 @@ internal unsafe partial class Module1
     /// </summary>
     static internal void ToNativeIntPtr(ref System.IntPtr managedObj, void** nativeObj, ManagedProxyToNativeParameter convParam) { *(long*)nativeObj = (long)(void*)managedObj; }
     static internal void ToManagedStructuralConnectionSettings(StructuralConnectionSettings * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionSettingsProxy managedObj) { WrapStructuralConnectionSettings(nativeObj, ref managedObj); }
-    static internal void ToManagedApplyTo(StructuralConnectionApplyTo.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApplyToProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApplyToProxy)*(Int32*)(nativeObj); }
+    static internal void ToManagedApplyTo(StructuralConnectionApplyTo.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApplyToProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApplyToProxy)(*(Int32*)(nativeObj)); }
     static internal void ToNativeApplyTo(ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApplyToProxy managedObj, StructuralConnectionApplyTo.Enum * nativeObj, ManagedProxyToNativeParameter convParam) { *(Int32*)nativeObj = (int)managedObj; }
     static internal void ToManagedStructuralConnectionType(StructuralConnectionType * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy managedObj) { WrapStructuralConnectionType(nativeObj, ref managedObj); }
     /// <summary>
@@ -120,10 +117,10 @@ internal unsafe partial class Module1
     static internal void ToManagedSection(NativeWord068 * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy managedObj) { if (*(long*)nativeObj == 0) { managedObj = null; } else { WrapStructuralSection(nativeObj, ref managedObj); }; }
     static internal void ToNativeSection(ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy managedObj, StructuralSection** nativeObj, ManagedProxyToNativeParameter convParam) { ManagedToNativeStructuralSection(managedObj, nativeObj, convParam); }
     static internal void ToManagedSectionDefinitionData(NativeWord067 * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralElementDefinitionDataProxy managedObj) { _api_proxytype_tag_owner tag; ReadStructuralElementDefinitionData(nativeObj, ref managedObj, tag); }
-    static internal void ToManagedSectionErrorCode(StructuralSectionErrorCode.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionErrorCodeProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionErrorCodeProxy)*(Int32*)(nativeObj); }
+    static internal void ToManagedSectionErrorCode(StructuralSectionErrorCode.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionErrorCodeProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionErrorCodeProxy)(*(Int32*)(nativeObj)); }
     static internal void ToManagedCurve(GCurve* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj) { WrapCurve(nativeObj, ref managedObj); }
-    static internal void ToManagedYJustification(YJustification.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.YJustificationProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.YJustificationProxy)*(Int32*)(nativeObj); }
-    static internal void ToManagedZJustification(ZJustification.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ZJustificationProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.ZJustificationProxy)*(Int32*)(nativeObj); }
+    static internal void ToManagedYJustification(YJustification.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.YJustificationProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.YJustificationProxy)(*(Int32*)(nativeObj)); }
+    static internal void ToManagedZJustification(ZJustification.Enum * nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ZJustificationProxy managedObj) { managedObj = (Autodesk.Revit.Proxy.DB.Structure.ZJustificationProxy)(*(Int32*)(nativeObj)); }
     static internal void ToManagedDouble(double * nativeObj, ref System.Double managedObj) { managedObj = *nativeObj; }
     static internal void ToManagedStructuralSection(StructuralSection* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy managedObj) { WrapStructuralSection(nativeObj, ref managedObj); }
     static internal void ToNativeDouble(ref System.Double managedObj, double * nativeObj, ManagedProxyToNativeParameter convParam) { *nativeObj = managedObj; }

@@ -7,7 +7,6 @@ using System.Security;
 using System.Threading;
 using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.DB.Structure;
-using CrtSupport;
 
 internal partial class Module1
 {
@@ -150,7 +149,7 @@ internal partial class Module1
 
 	internal unsafe static void MarshalConnectionInputPointToManaged(ConnectionInputPoint* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ConnectionInputPointProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		ConvertConnectionInputPointToProxy(nativeObj, ref managedObj);
+		ConvertConnectionInputPointToProxy((ConnectionInputPointHandle*)&nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void WrapConnectionInputPointNative(ConnectionInputPointHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ConnectionInputPointProxy managedObj, _api_proxytype_tag_refclass __unnamed002)

@@ -528,7 +528,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }
@@ -602,7 +602,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }
@@ -629,7 +629,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }
@@ -667,7 +667,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }
@@ -708,7 +708,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }
@@ -757,7 +757,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }
@@ -807,7 +807,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }
@@ -851,7 +851,7 @@ internal partial class Module1
         {
             if(convParam != null)
             {
-                if(convParam.Option == ManagedProxyToNativeOption.ManagedProxyToNativeOption_Null)
+                if(convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *(long*)nativeObj = 0;
                 }

@@ -7,7 +7,7 @@ namespace Autodesk.Revit {
     /// Holds a weak link to native ConnectionTypeChangedServiceData that this handle does not own;
     /// it only validates the link and dereferences it.
     /// </summary>
-    internal class ConnectionTypeChangedServiceDataHandle : IDisposable {
+    internal partial class ConnectionTypeChangedServiceDataHandle : IDisposable {
         unsafe private ConnectionTypeChangedWeakPtr* m_weakPtr;
 
         unsafe internal ConnectionTypeChangedServiceData* getValidPtr() {
@@ -55,7 +55,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// Holds either an owned pointer or a weak reference; the owned pointer takes precedence
     /// whenever it is set.
     /// </summary>
-    internal class ConnectionTypeChangedServiceDataProxy : IDisposable {
+    internal partial class ConnectionTypeChangedServiceDataProxy : IDisposable {
         readonly protected global::Autodesk.Revit.ConnectionTypeChangedServiceDataHandle m_wpRefObject;
         unsafe protected ConnectionTypeChangedServiceData* m_pOwnedObject;
 

@@ -7,7 +7,7 @@ namespace Autodesk.Revit {
     /// Weak link to a native ExtElemChangeBeamSectionRegistry; disposing it releases only the link,
     /// never the registry.
     /// </summary>
-    internal class ExtElemChangeBeamSectionRegistryHandle : IDisposable {
+    internal partial class ExtElemChangeBeamSectionRegistryHandle : IDisposable {
         unsafe private ExtElemChangeBeamSectionRegistryWeakPtr* m_weakPtr;
 
         unsafe private void deleteWeakPointer() {
@@ -46,7 +46,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// Beam-section registry wrapper; an owned pointer overrides the weak reference, and release
     /// applies only to the owned pointer.
     /// </summary>
-    internal class ExtElemChangeBeamSectionRegistryProxy : IDisposable {
+    internal partial class ExtElemChangeBeamSectionRegistryProxy : IDisposable {
         readonly protected global::Autodesk.Revit.ExtElemChangeBeamSectionRegistryHandle m_wpRefObject;
         unsafe protected ExtElemChangeBeamSectionRegistry* m_pOwnedObject;
 

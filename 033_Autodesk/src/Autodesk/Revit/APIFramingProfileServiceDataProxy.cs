@@ -7,7 +7,7 @@ namespace Autodesk.Revit {
     /// Weak link to native FramingProfileServiceData; this handle resolves and validates the link
     /// but never frees the data.
     /// </summary>
-    internal class FramingProfileServiceDataHandle : IDisposable {
+    internal partial class FramingProfileServiceDataHandle : IDisposable {
         unsafe private FramingProfileServiceDataWeakPtr* m_weakPtr;
 
         unsafe internal FramingProfileServiceData* getValidPtr() {
@@ -55,7 +55,7 @@ namespace Autodesk.Revit.Proxy.DB.Steel {
     /// Framing profile wrapper; it frees only an owned pointer and only drops the link of a weak
     /// reference.
     /// </summary>
-    internal class FramingProfileServiceDataProxy : IDisposable {
+    internal partial class FramingProfileServiceDataProxy : IDisposable {
         readonly protected global::Autodesk.Revit.FramingProfileServiceDataHandle m_wpRefObject;
         unsafe protected FramingProfileServiceData* m_pOwnedObject;
 

@@ -6,7 +6,7 @@ namespace Autodesk.Revit {
     /// <summary>
     /// Weak link to native HoleDefinitionServiceData; disposing the handle drops the link only.
     /// </summary>
-    internal class HoleDefinitionServiceDataHandle : IDisposable {
+    internal partial class HoleDefinitionServiceDataHandle : IDisposable {
         unsafe private HoleDefinitionServiceDataWeakPtr* m_weakPtr;
 
         unsafe internal HoleDefinitionServiceData* getValidPtr() {
@@ -56,7 +56,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// Hole definition wrapper; it owns the data or refers to it weakly, and the owned pointer
     /// wins.
     /// </summary>
-    internal class HoleDefinitionServiceDataProxy : IDisposable {
+    internal partial class HoleDefinitionServiceDataProxy : IDisposable {
         readonly protected global::Autodesk.Revit.HoleDefinitionServiceDataHandle m_wpRefObject;
         unsafe protected HoleDefinitionServiceData* m_pOwnedObject;
 

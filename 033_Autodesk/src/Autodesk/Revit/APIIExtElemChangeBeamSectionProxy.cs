@@ -7,7 +7,7 @@ namespace Autodesk.Revit {
     /// Weak link to a native IExtElemChangeBeamSection, resolved anew on every access so that a
     /// stale target is caught.
     /// </summary>
-    internal class IExtElemChangeBeamSectionHandle : IDisposable {
+    internal partial class IExtElemChangeBeamSectionHandle : IDisposable {
         unsafe private IExtElemChangeBeamSectionWeakPtr* m_weakPtr;
 
         unsafe internal IExtElemChangeBeamSection* getValidPtr() {

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 #nullable disable
 namespace Autodesk.Revit;
 
-internal class CodeCheckingParameterServiceHandle : IDisposable
+internal partial class CodeCheckingParameterServiceHandle : IDisposable
 {
   private unsafe agk* m_weakPtr;
 

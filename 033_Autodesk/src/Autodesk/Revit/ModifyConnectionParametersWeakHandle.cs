@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// Holds a weak link to native parameter service data; it never owns that data, so disposing it
     /// frees only the link.
     /// </summary>
-    internal class ModifyConnectionParametersWeakHandle :
+    internal partial class ModifyConnectionParametersWeakHandle :
         IDisposable
     {
         #region Dispose Members

@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// Holds a weak link to native ranges service data; it never owns that data, so only the link
     /// is freed.
     /// </summary>
-    internal class ModifyConnectionRangesWeakHandle :
+    internal partial class ModifyConnectionRangesWeakHandle :
         IDisposable
     {
         #region Dispose Members

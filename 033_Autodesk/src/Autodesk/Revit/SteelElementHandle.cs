@@ -5,7 +5,7 @@ namespace Autodesk.Revit
     /// <summary>
     /// Weak handle to a SteelElementCell link; disposing it releases only the link, not the cell.
     /// </summary>
-    internal class SteelElementHandle : System.IDisposable
+    internal partial class SteelElementHandle : System.IDisposable
     {
         private unsafe SteelElementCellNative* m_weakPtr;
 
@@ -18,7 +18,7 @@ namespace Autodesk.Revit
             try {
                 SteelElementCellNative* pWeak = m_weakPtr;
                 if (pWeak != null) {
-                    Module1.DisposeAiqLink(pWeak, 1u);
+                    Module1.DisposeAiqLink((aiq*)pWeak, 1u);
                 }
             } finally {
                 m_weakPtr = null;

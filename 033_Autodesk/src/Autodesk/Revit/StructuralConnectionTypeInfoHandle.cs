@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 #nullable disable
 namespace Autodesk.Revit;
 
-internal class StructuralConnectionTypeInfoHandle : IDisposable
+internal partial class StructuralConnectionTypeInfoHandle : IDisposable
 {
   private unsafe agl* m_weakPtr;
 

@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// Weak link to native provider data that can be repointed with assign. It starts empty, so
     /// getValidPtr fails until assign is called.
     /// </summary>
-    internal class StructuralConnectionsProviderDataWeakHandle :
+    internal partial class StructuralConnectionsProviderDataWeakHandle :
         IDisposable
     {
         #region Constructors/Destructors

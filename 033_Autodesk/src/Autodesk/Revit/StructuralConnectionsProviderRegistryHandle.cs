@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// Weak link to a provider registry; disposing it frees only the link, never the registry
     /// itself.
     /// </summary>
-    internal class StructuralConnectionsProviderRegistryHandle : System.IDisposable
+    internal partial class StructuralConnectionsProviderRegistryHandle : System.IDisposable
     {
         private unsafe StructuralConnectionsProviderRegistryNative* m_weakPtr;
 
@@ -18,7 +18,7 @@ namespace Autodesk.Revit
             try {
                 StructuralConnectionsProviderRegistryNative* pWeak = m_weakPtr;
                 if (pWeak != null) {
-                    Module1.DisposeAirLink(pWeak, 1u);
+                    Module1.DisposeAirLink((air*)pWeak, 1u);
                 }
             } finally {
                 m_weakPtr = null;

@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// Holds a weak link to a native connections provider; it never owns the provider, so only the
     /// link is released.
     /// </summary>
-    internal class StructuralConnectionsProviderWeakHandle :
+    internal partial class StructuralConnectionsProviderWeakHandle :
         IDisposable
     {
         #region Dispose Members

@@ -2,7 +2,7 @@ using System;
 
 namespace Autodesk.Revit
 {
-    internal class StructuralElementDefinitionHandle : System.IDisposable
+    internal partial class StructuralElementDefinitionHandle : System.IDisposable
     {
         private unsafe StructuralElementDefinitionNative* m_weakPtr;
 
@@ -68,7 +68,7 @@ namespace Autodesk.Revit
             try {
                 StructuralElementDefinitionNative* pWeak = m_weakPtr;
                 if (pWeak != null) {
-                    Module1.DisposeStructuralElementDefinitionLink(pWeak, 1u);
+                    Module1.DisposeStructuralElementDefinitionLink((ais*)pWeak, 1u);
                 }
             } finally {
                 m_weakPtr = null;

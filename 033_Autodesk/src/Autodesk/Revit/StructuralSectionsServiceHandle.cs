@@ -5,7 +5,7 @@ namespace Autodesk.Revit
     /// <summary>
     /// Holds a native link object whose target can disappear independently of this handle.
     /// </summary>
-    internal class StructuralSectionsServiceHandle : System.IDisposable
+    internal partial class StructuralSectionsServiceHandle : System.IDisposable
     {
         private unsafe StructuralSectionsServiceNative* m_weakPtr;
 
@@ -29,7 +29,7 @@ namespace Autodesk.Revit
             try {
                 StructuralSectionsServiceNative* pWeak = m_weakPtr;
                 if (pWeak != null) {
-                    Module1.DisposeStructuralSectionsLink(pWeak, 1u);
+                    Module1.DisposeStructuralSectionsLink((ail*)pWeak, 1u);
                 }
             } finally {
                 m_weakPtr = null;

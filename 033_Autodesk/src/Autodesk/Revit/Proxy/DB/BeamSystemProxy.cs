@@ -2,7 +2,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB
 {
@@ -10,7 +9,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// Represents the BeamSystem.
   /// </summary>
 
-    internal class BeamSystemProxy : ElementProxy
+    internal partial class BeamSystemProxy : ElementProxy
     {
 
         /// <summary>

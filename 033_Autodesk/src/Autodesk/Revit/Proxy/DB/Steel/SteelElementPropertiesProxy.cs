@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Steel
 {
@@ -11,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB.Steel
     /// Unlike the other data proxies, this one derives from APIObjectProxy, so disposal also has to
     /// chain to the base.
     /// </summary>
-    internal class SteelElementPropertiesProxy : APIObjectProxy
+    internal partial class SteelElementPropertiesProxy : APIObjectProxy
     {
 
         #region Constructor and Destructor
@@ -50,12 +49,12 @@ namespace Autodesk.Revit.Proxy.DB.Steel
         {
             global::SteelElementCell* pObjectOwned = m_pOwnedObject;
             if (pObjectOwned != null) {
-                // Uses DeleteSteelElementCell rather than a sized delete, so the freeing routine
-                // is chosen natively.
+                // Frees through ist, the unsized delete that DeleteSteelElementCell uses, rather than a sized delete,
+                // after the destructor has run.
                 if (disposing) {
                     global::SteelElementCell* pOwnedObject = pObjectOwned;
                     Module1.DestroySteelElementCell(pOwnedObject);
-                    Module1.DeleteSteelElementCell((void*)pOwnedObject);
+                    Module1.ist(pOwnedObject);
                 } else if (Module1.GetDiscardedObjectsList() != null) {
                     DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetDiscardedObjectsList());
                     pObjectOwned = m_pOwnedObject;
@@ -64,7 +63,7 @@ namespace Autodesk.Revit.Proxy.DB.Steel
                     global::SteelElementCell* pObjectOwned1 = m_pOwnedObject;
                     if (pObjectOwned1 != null) {
                         Module1.DestroySteelElementCell(pObjectOwned1);
-                        Module1.DeleteSteelElementCell((void*)pObjectOwned1);
+                        Module1.ist(pObjectOwned1);
                     }
                 }
                 // Marks the object as released so that later calls skip freeing it.

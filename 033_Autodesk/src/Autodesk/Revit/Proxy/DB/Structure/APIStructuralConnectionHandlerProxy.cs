@@ -90,7 +90,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
     /// Releases this class's own resources before the base element's in both paths; the finally
     /// block guarantees the base release even if the first step throws.
     /// </summary>
-    internal class StructuralConnectionHandlerProxy : ElementProxy {
+    internal partial class StructuralConnectionHandlerProxy : ElementProxy {
         private void garbageCollectedDestructor() {
             ReleaseUnmanagedResources(true);
         }

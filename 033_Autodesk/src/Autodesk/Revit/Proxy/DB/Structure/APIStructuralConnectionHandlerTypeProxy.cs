@@ -100,7 +100,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
         }
     }
 
-    internal class StructuralConnectionHandlerTypeProxy : ElementTypeProxy {
+    internal partial class StructuralConnectionHandlerTypeProxy : ElementTypeProxy {
         /// <summary>
         /// The base dispose is called in a finally block, so it still runs when this class's
         /// release throws.

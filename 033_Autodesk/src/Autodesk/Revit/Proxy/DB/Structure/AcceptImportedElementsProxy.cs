@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 #nullable disable
 namespace Autodesk.Revit.Proxy.DB.Structure;
 
-internal class AcceptImportedElementsProxy : FailureResolutionProxy
+internal partial class AcceptImportedElementsProxy : FailureResolutionProxy
 {
   [SpecialName]
   [DebuggerNonUserCode]

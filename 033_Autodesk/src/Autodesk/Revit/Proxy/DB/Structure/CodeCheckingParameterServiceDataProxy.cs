@@ -11,7 +11,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure;
 /// Either owns a native object outright or reaches one through a weak handle. The owned pointer
 /// takes precedence.
 /// </summary>
-internal class CodeCheckingParameterServiceDataProxy : IDisposable
+internal partial class CodeCheckingParameterServiceDataProxy : IDisposable
 {
   protected readonly CodeCheckingParameterServiceHandle m_wpRefObject;
   protected unsafe CodeCheckingParameterServiceData* m_pOwnedObject;

@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// Proxy with no state of its own; its Dispose only routes both paths through
     /// ReleaseUnmanagedResources before the base element cleanup runs.
     /// </summary>
-    internal class HubProxy :
+    internal partial class HubProxy :
         Autodesk.Revit.Proxy.DB.ElementProxy
     {
         #region Dispose Members

@@ -2,7 +2,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using Autodesk.Revit.Proxy;
-using Autodesk.Revit.Proxy.Internal;
 using Autodesk.Revit.Proxy.DB.ExternalService;
 
 namespace Autodesk.Revit.Proxy.DB.Structure

@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// Either owns native parameter service data through m_pOwnedObject or only refers to it
     /// through m_wpRefObject; an owned pointer, when set, is used first.
     /// </summary>
-    internal class ModifyConnectionParametersServiceDataProxy :
+    internal partial class ModifyConnectionParametersServiceDataProxy :
         IDisposable
     {
         #region Dispose Members

@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// Either owns native ranges service data or refers to it weakly; the owned pointer takes
     /// precedence whenever it is set.
     /// </summary>
-    internal class ModifyConnectionRangesServiceDataProxy :
+    internal partial class ModifyConnectionRangesServiceDataProxy :
         IDisposable
     {
         #region Dispose Members

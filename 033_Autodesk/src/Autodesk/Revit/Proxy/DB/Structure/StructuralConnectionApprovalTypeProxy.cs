@@ -2,14 +2,13 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
     /// <summary>
     /// Releases this class's resources and then always chains to ElementTypeProxy.
     /// </summary>
-    internal class StructuralConnectionApprovalTypeProxy : ElementTypeProxy
+    internal partial class StructuralConnectionApprovalTypeProxy : ElementTypeProxy
     {
 
         protected override void Dispose(bool disposing)

@@ -7,7 +7,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// Always owns its native match type, created in the constructor. There is no weak reference,
     /// so after disposal the object cannot be recovered.
     /// </summary>
-    internal class StructuralConnectionMatchTypeProxy :
+    internal partial class StructuralConnectionMatchTypeProxy :
         IDisposable
     {
         #region Life Cycle Members

@@ -11,7 +11,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure;
 /// Either owns a native object or reaches one through a weak handle. The owned pointer takes
 /// precedence.
 /// </summary>
-internal class StructuralConnectionTypeInfoDataProxy : IDisposable
+internal partial class StructuralConnectionTypeInfoDataProxy : IDisposable
 {
   protected readonly StructuralConnectionTypeInfoHandle m_wpRefObject;
   protected unsafe StructuralConnectionTypeInfoData* m_pOwnedObject;

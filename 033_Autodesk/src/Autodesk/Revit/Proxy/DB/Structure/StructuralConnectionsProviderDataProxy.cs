@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
@@ -12,7 +11,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// by referring to it through a weak handle; an owned pointer always takes precedence over the
     /// handle.
     /// </summary>
-    internal class StructuralConnectionsProviderDataProxy : System.IDisposable
+    internal partial class StructuralConnectionsProviderDataProxy : System.IDisposable
     {
 
         #region Constructor and Destructor

@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
@@ -11,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// The registry is either owned (m_pOwnedObject) or reached through the weak handle; the owned
     /// pointer takes precedence.
     /// </summary>
-    internal class StructuralConnectionsProviderRegistryProxy : System.IDisposable
+    internal partial class StructuralConnectionsProviderRegistryProxy : System.IDisposable
     {
 
         #region Constructor and Destructor

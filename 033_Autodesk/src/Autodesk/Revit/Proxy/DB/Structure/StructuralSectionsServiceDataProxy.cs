@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
@@ -11,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// Uses the same owned-or-weak pattern as the other data proxies; an owned pointer takes
     /// precedence over the handle.
     /// </summary>
-    internal class StructuralSectionsServiceDataProxy : System.IDisposable
+    internal partial class StructuralSectionsServiceDataProxy : System.IDisposable
     {
 
         #region Constructor and Destructor

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 #nullable disable
 namespace Autodesk.Revit.Proxy.DB.Structure;
 
-internal class StructuralSettingsProxy : ElementProxy
+internal partial class StructuralSettingsProxy : ElementProxy
 {
   [SpecialName]
   [DebuggerNonUserCode]

@@ -3,14 +3,13 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
 {
     /// <summary>
     /// Uses the owned-or-weak pattern; the owned native block is 112 bytes.
     /// </summary>
-    internal class StructuralElementDefinitionDataProxy : System.IDisposable
+    internal partial class StructuralElementDefinitionDataProxy : System.IDisposable
     {
 
         #region Constructor and Destructor

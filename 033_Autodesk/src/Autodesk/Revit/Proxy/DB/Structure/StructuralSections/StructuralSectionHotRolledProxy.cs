@@ -2,7 +2,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
 {

@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
@@ -65,7 +64,7 @@ internal class StructuralSectionISplitSlopedFlangeProxy : StructuralSectionGener
 			}
 			finally
 			{
-				base.Dispose(disposing: true);
+				base.Dispose(true);
 			}
 		}
 		// This path is taken only from the finalizer; the base is called even if the hook throws.
@@ -75,7 +74,7 @@ internal class StructuralSectionISplitSlopedFlangeProxy : StructuralSectionGener
 		}
 		finally
 		{
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;

@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
@@ -65,7 +64,7 @@ internal class StructuralSectionLAngleProxy : StructuralSectionGeneralWProxy
 			}
 			finally
 			{
-				base.Dispose(disposing: true);
+				base.Dispose(true);
 			}
 		}
 		// This path is reached from the finalizer only; the base is still called if the hook
@@ -76,7 +75,7 @@ internal class StructuralSectionLAngleProxy : StructuralSectionGeneralWProxy
 		}
 		finally
 		{
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

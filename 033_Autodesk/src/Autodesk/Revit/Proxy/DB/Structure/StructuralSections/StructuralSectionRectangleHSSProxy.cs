@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
@@ -66,7 +65,7 @@ internal class StructuralSectionRectangleHSSProxy : StructuralSectionGeneralHPro
 			}
 			finally
 			{
-				base.Dispose(disposing: true);
+				base.Dispose(true);
 			}
 		}
 		// This branch is reached only from the finalizer; the finally block keeps the base release
@@ -77,7 +76,7 @@ internal class StructuralSectionRectangleHSSProxy : StructuralSectionGeneralHPro
 		}
 		finally
 		{
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
@@ -64,7 +63,7 @@ internal class StructuralSectionRectangularBarProxy : StructuralSectionGeneralFP
 			}
 			finally
 			{
-				base.Dispose(disposing: true);
+				base.Dispose(true);
 			}
 		}
 		// This branch runs from the finalizer only; the base is still called if the hook throws.
@@ -74,7 +73,7 @@ internal class StructuralSectionRectangularBarProxy : StructuralSectionGeneralFP
 		}
 		finally
 		{
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

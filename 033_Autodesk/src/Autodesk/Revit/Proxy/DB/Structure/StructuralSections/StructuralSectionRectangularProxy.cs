@@ -2,11 +2,10 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Autodesk.Revit.Proxy;
 using Autodesk.Revit.Proxy.Exceptions;
-using Autodesk.Revit.Proxy.Internal;
 
 namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
 {
-    internal class StructuralSectionRectangularProxy : StructuralSectionProxy
+    internal partial class StructuralSectionRectangularProxy : StructuralSectionProxy
     {
 
         /// <summary>

@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
@@ -65,7 +64,7 @@ internal class StructuralSectionRoundBarProxy : StructuralSectionGeneralSProxy
 			}
 			finally
 			{
-				base.Dispose(disposing: true);
+				base.Dispose(true);
 			}
 		}
 		// This branch is reached only from the finalizer; the finally block makes sure the base is
@@ -76,7 +75,7 @@ internal class StructuralSectionRoundBarProxy : StructuralSectionGeneralSProxy
 		}
 		finally
 		{
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

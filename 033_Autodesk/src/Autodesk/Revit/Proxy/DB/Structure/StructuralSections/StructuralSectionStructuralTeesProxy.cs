@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
@@ -66,7 +65,7 @@ internal class StructuralSectionStructuralTeesProxy : StructuralSectionGeneralTP
 			}
 			finally
 			{
-				base.Dispose(disposing: true);
+				base.Dispose(true);
 			}
 		}
 		// This branch is taken only from the finalizer; the finally block makes sure the base
@@ -77,7 +76,7 @@ internal class StructuralSectionStructuralTeesProxy : StructuralSectionGeneralTP
 		}
 		finally
 		{
-			base.Dispose(disposing: false);
+			base.Dispose(false);
 		}
 	}
 }

@@ -1,0 +1,74 @@
+// Stand-in for the host program's native functions that part 033 calls and nothing declares.
+
+internal unsafe partial class Module1
+{
+    // A native guid is its 16 bytes.
+    internal static void ReadGuidValue(global::GUIDvalue* a0, ref System.Guid a1) { a1 = *(System.Guid*)a0; }
+
+    internal static void glt(global::GUIDvalue* a0, ref System.Guid a1) { ReadGuidValue(a0, ref a1); }
+
+    internal static void WriteGuidValue(ref System.Guid a0, global::GUIDvalue* a1, ManagedProxyToNativeParameter a2) { *(System.Guid*)a1 = a0; }
+
+    internal static void glu(ref System.Guid a0, global::GUIDvalue* a1, ManagedProxyToNativeParameter a2) { WriteGuidValue(ref a0, a1, a2); }
+
+    // An element id is one 64-bit value; a null proxy writes the invalid id.
+    internal static void UnwrapElementId(Autodesk.Revit.Proxy.DB.ElementIdProxy a0, global::ElementId* a1, ManagedProxyToNativeParameter a2) { *(long*)a1 = a0 == null ? -1L : a0.Value; }
+
+    internal static void gkd(Autodesk.Revit.Proxy.DB.ElementIdProxy a0, global::ElementId* a1, ManagedProxyToNativeParameter a2) { UnwrapElementId(a0, a1, a2); }
+
+    // A point is three doubles.
+    internal static void UnwrapXyzProxy(Autodesk.Revit.Proxy.DB.XYZProxy a0, global::XYZUtils.XYZ* a1, ManagedProxyToNativeParameter a2)
+    {
+        double* p = (double*)a1;
+        if (a0 == null) { p[0] = p[1] = p[2] = 0.0; return; }
+        p[0] = a0.X; p[1] = a0.Y; p[2] = a0.Z;
+    }
+
+    internal static void gmx(Autodesk.Revit.Proxy.DB.XYZProxy a0, global::XYZUtils.XYZ* a1, ManagedProxyToNativeParameter a2) { UnwrapXyzProxy(a0, a1, a2); }
+
+    // A failure definition id is its guid.
+    internal static void UnwrapFailureDefinitionId(Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a0, global::FailureDefinitionId* a1, ManagedProxyToNativeParameter a2) { *(System.Guid*)a1 = a0 == null ? System.Guid.Empty : a0.Guid; }
+
+    internal static void gtp(Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a0, global::FailureDefinitionId* a1, ManagedProxyToNativeParameter a2) { UnwrapFailureDefinitionId(a0, a1, a2); }
+
+    internal static void WriteAString(string a0, global::AString* a1, ManagedProxyToNativeParameter a2) { global::NativeHost.Strings.Assign(a1, a0 ?? string.Empty); }
+
+    internal static void gnb(string a0, global::AString* a1, ManagedProxyToNativeParameter a2) { WriteAString(a0, a1, a2); }
+
+    internal static void AssignFromManagedString(global::ATL.StringStorage* a0, string a1) { global::NativeHost.Strings.Assign(a0, a1 ?? string.Empty); }
+
+    // A connection input point here: the point's three doubles, then its guid.
+    internal static global::ConnectionInputPoint* CreateConnectionInputPoint(Autodesk.Revit.Proxy.DB.XYZProxy a0, System.Guid a1)
+    {
+        global::ConnectionInputPoint* p = (global::ConnectionInputPoint*)global::NativeHost.Heap.New(40);
+        UnwrapXyzProxy(a0, (global::XYZUtils.XYZ*)p, null);
+        *(System.Guid*)((byte*)p + 24) = a1;
+        return p;
+    }
+
+    internal static global::ConnectionInputPoint* CreateConnectionInputPoint(Autodesk.Revit.Proxy.DB.XYZProxy a0) { return CreateConnectionInputPoint(a0, System.Guid.Empty); }
+
+    internal static global::ConnectionInputPoint* CreateConnectionInputPoint() { return CreateConnectionInputPoint(null, System.Guid.Empty); }
+
+    // A connection input point info here (24 bytes): selection text, member index, restriction type.
+    internal static global::ConnectionInputPointInfo* CreateConnectionInputPointInfo(string a0, int a1, string a2)
+    {
+        global::ConnectionInputPointInfo* p = (global::ConnectionInputPointInfo*)global::NativeHost.Heap.New(24);
+        global::NativeHost.Strings.Assign(p, a0 ?? string.Empty);
+        *(int*)((byte*)p + 8) = a1;
+        global::NativeHost.Strings.Assign((byte*)p + 16, a2 ?? string.Empty);
+        return p;
+    }
+
+    internal static global::ConnectionInputPointInfo* CreateConnectionInputPointInfo() { return CreateConnectionInputPointInfo(string.Empty, 0, string.Empty); }
+
+    /// <summary>Copies count bytes when they fit in the destination, else throws.</summary>
+    internal static void CopyMemoryChecked(void* a0, ulong a1, void* a2, ulong a3)
+    {
+        if (a3 > a1)
+            throw new System.ArgumentOutOfRangeException("count");
+        System.Buffer.MemoryCopy(a2, a0, a1, a3);
+    }
+
+    internal static void ilw(void* a0, ulong a1, void* a2, ulong a3) { CopyMemoryChecked(a0, a1, a2, a3); }
+}
