@@ -156,7 +156,7 @@ internal partial class Module1
     {
       if ((object) convParam == null)
         return;
-      if (convParam.Option == ManagedProxyToNativeOption.eProxyToNativeUseDefaultValOnNullProxyObj)
+      if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
       {
         *nativeObj = (Element*) 0;
       }
@@ -179,7 +179,7 @@ internal partial class Module1
     {
       if ((object) convParam == null)
         return;
-      if (convParam.Option == ManagedProxyToNativeOption.eProxyToNativeUseDefaultValOnNullProxyObj)
+      if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
       {
         *nativeObj = (ElementType*) 0;
       }

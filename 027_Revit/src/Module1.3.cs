@@ -799,7 +799,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -824,7 +824,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -855,7 +855,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -901,7 +901,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -944,7 +944,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -969,7 +969,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -999,7 +999,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -1051,7 +1051,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }
@@ -1076,7 +1076,7 @@ internal partial class Module1
         {
             if (convParam != null)
             {
-                if (convParam.Option == ManagedProxyToNativeOption.kOutIsNullPtr)
+                if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
                 {
                     *nativeObj = null;
                 }

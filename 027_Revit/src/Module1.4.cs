@@ -31,7 +31,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -41,7 +41,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsConstPick();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsConstPick();
 		}
 	}
 
@@ -53,7 +53,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -63,7 +63,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsPick();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsPick();
 		}
 	}
 
@@ -106,7 +106,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -116,7 +116,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsFloorAttributes();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsFloorAttributes();
 		}
 	}
 
@@ -146,7 +146,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -156,7 +156,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsSSE();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsSSE();
 		}
 	}
 
@@ -181,7 +181,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -191,7 +191,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsHostObj();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsHostObj();
 		}
 	}
 
@@ -219,7 +219,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -229,7 +229,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsWallPlacementPostProcessingServiceData();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsWallPlacementPostProcessingServiceData();
 		}
 	}
 
@@ -239,7 +239,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -249,7 +249,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsWallType();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsWallType();
 		}
 	}
 
@@ -370,7 +370,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -380,7 +380,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsSlabShapeVertex();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsSlabShapeVertex();
 		}
 	}
 
@@ -426,7 +426,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -436,7 +436,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsConstGCurve();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsConstGCurve();
 		}
 	}
 
@@ -446,7 +446,7 @@ internal partial class Module1
 		{
 			if (convParam != null)
 			{
-				if (convParam.Option == ManagedProxyToNativeOption.READ)
+				if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
 				{
 					*(long*)nativeObj = 0L;
 					return;
@@ -456,7 +456,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*(long*)nativeObj = managedObj.getNativeObjectAsVWall();
+			*(long*)nativeObj = (long)managedObj.getNativeObjectAsVWall();
 		}
 	}
 
@@ -572,7 +572,7 @@ internal partial class Module1
 	{
 		// Unlike the other dispose helpers, this passes the stored value to delete without
 		// checking for zero first; the handle is cleared afterwards.
-		delete(*(long*)h, 32uL);
+		delete((void*)(*(long*)h), 32uL);
 		*(long*)h = 0L;
 	}
 

@@ -15,11 +15,6 @@ internal partial class Module1
 		return *(long*)x == 0L;
 	}
 
-	internal static unsafe void ConvertAStringToString(AString* nativeObj, ref string managedObj)
-	{
-		managedObj = new string(gaf(nativeObj));
-	}
-
 	internal static unsafe void ConvertDocumentToProxy(ADocument* nativeObj, ref DocumentProxy managedObj)
 	{
 		erb(nativeObj, ref managedObj);

@@ -1346,7 +1346,7 @@ unsafe partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Ignore)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(nint*)nativeObj = 0;
                 return;
@@ -1380,7 +1380,7 @@ unsafe partial class Module1
             {
                 return;
             }
-            if (convParam.Option == ManagedProxyToNativeOption.Ignore)
+            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
             {
                 *(nint*)nativeObj = 0;
                 return;

@@ -53,6 +53,9 @@ namespace Autodesk.Revit.Proxy.DB.Architecture
 {
     internal class BuildingPadProxy : CeilingAndFloorProxy
     {
+        internal unsafe BuildingPadProxy(global::BuildingPad* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::CeilingAndFloor*)@object, owned) {
+        }
+
         private void RunDestructor()
         {
             ReleaseUnmanagedResources(disposing: true);
@@ -105,6 +108,9 @@ namespace Autodesk.Revit.Proxy.DB
 {
     internal class BuildingPadTypeProxy : HostObjAttributesProxy
     {
+        internal unsafe BuildingPadTypeProxy(global::BuildingPadType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::HostObjAttr*)@object, owned) {
+        }
+
         private void RunDestructor()
         {
             ReleaseUnmanagedResources(disposing: true);
@@ -276,6 +282,42 @@ namespace Autodesk.Revit
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Replaces any previous link with a new 8-byte link to pObject; if construction fails the
+        /// allocation is released and the wrapper stays empty.
+        /// </summary>
+        internal unsafe void assign(SiteInsertServiceData* pObject) {
+            deleteWeakPointer();
+            SiteInsertServiceDataHandle* link = (SiteInsertServiceDataHandle*)global::Module1.@new(8ul);
+            bool constructed = false;
+            SiteInsertServiceDataHandle* result;
+            try {
+                if (link != null) {
+                    global::ReferenceableClass* target = pObject != null ? global::Module1.fsr((global::ReferenceableClass*)pObject) : null;
+                    global::Module1.fss((global::ProxyLink*)link, target);
+                    result = link;
+                }
+                else {
+                    result = null;
+                }
+                constructed = true;
+            }
+            finally {
+                if (!constructed) {
+                    global::Module1.delete((void*)link, 8ul);
+                }
+            }
+            this.m_weakPtr = result;
+            System.GC.KeepAlive(this);
+        }
+
+        internal unsafe bool isValid() {
+            global::Module1.validateManagedInstance(m_weakPtr);
+            bool valid = global::Module1.fsq((global::ProxyLink*)m_weakPtr) != null;
+            System.GC.KeepAlive(this);
+            return valid;
+        }
     }
 }
 
@@ -294,9 +336,12 @@ namespace Autodesk.Revit.Proxy.DB
 {
     internal class PropertyLineProxy : ElementProxy
     {
+        internal unsafe PropertyLineProxy(global::Property* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned) {
+        }
+
         internal unsafe global::Property* getNativeObjectAsProperty()
         {
-            return base.getProperty();
+            return (global::Property*)getValidObject();
         }
     }
 }
@@ -706,16 +751,6 @@ internal partial class Module1
     {
         long first = *(long*)iterator;
         return fpp((PickIndexAllocator*)iterator, first, item);
-    }
-
-    internal static unsafe IndexPlusPick* ForwardIndexPlusPick(IndexPlusPick* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static unsafe PickPlusIndex* ForwardPickPlusIndex(PickPlusIndex* _Arg)
-    {
-        return _Arg;
     }
 
     internal static unsafe void MoveIndexPlusPickRange(IndexPickAllocator* _Al, IndexPlusPick* _Ptr, IndexPlusPick* end)

@@ -109,12 +109,34 @@ namespace Autodesk.Revit
             GC.KeepAlive(this);
             return ptr;
         }
+
+        internal unsafe bool isValid()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            GC.KeepAlive(this);
+            return valid;
+        }
     }
 }
 namespace Autodesk.Revit.Proxy.DB
 {
     internal partial class SlabShapeCreaseProxy : IDisposable
     {
+        internal unsafe SlabShapeCreaseProxy(SlabShapeCrease* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new SlabShapeCreaseHandle();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
         protected readonly SlabShapeCreaseHandle m_wpRefObject;
         protected unsafe SlabShapeCrease* m_pOwnedObject;
 

@@ -97,6 +97,14 @@ namespace Autodesk.Revit
             GC.KeepAlive(this);
             return ptr;
         }
+
+        internal unsafe bool isValid()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            GC.KeepAlive(this);
+            return valid;
+        }
     }
 }
 namespace Autodesk.Revit.Proxy.DB
@@ -107,6 +115,28 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal class SlabShapeEditorProxy : IDisposable
     {
+        internal unsafe CurveProxy getCreaseCurve(int creaseId)
+        {
+            GCurve* curve = Module1.GetSlabShapeCreaseCurve(getNativeObjectAsSSE(), creaseId);
+            CurveProxy ret = curve != null ? new CurveProxy(curve, false) : null;
+            GC.KeepAlive(this);
+            return ret;
+        }
+
+        internal unsafe SlabShapeEditorProxy(SlabShapeEditorNative* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new SlabShapeEditorHandle();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
         protected readonly SlabShapeEditorHandle m_wpRefObject;
         protected unsafe SlabShapeEditorNative* m_pOwnedObject;
 

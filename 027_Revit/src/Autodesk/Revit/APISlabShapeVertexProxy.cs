@@ -100,12 +100,44 @@ namespace Autodesk.Revit
             GC.KeepAlive(this);
             return ptr;
         }
+
+        internal unsafe bool isValid()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            GC.KeepAlive(this);
+            return valid;
+        }
     }
 }
 namespace Autodesk.Revit.Proxy.DB
 {
     internal class SlabShapeVertexProxy : IDisposable
     {
+        internal unsafe int VertexId
+        {
+            get
+            {
+                int ret = Module1.GetSlabShapeVertexId(getNativeObjectAsSlabShapeVertex());
+                GC.KeepAlive(this);
+                return ret;
+            }
+        }
+
+        internal unsafe SlabShapeVertexProxy(SlabShapeVertex* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new SlabShapeVertexHandle();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
         protected readonly SlabShapeVertexHandle m_wpRefObject;
         protected unsafe SlabShapeVertex* m_pOwnedObject;
 

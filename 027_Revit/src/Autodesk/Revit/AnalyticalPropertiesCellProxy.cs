@@ -46,6 +46,58 @@ namespace Autodesk.Revit
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Replaces any previous link with a new 8-byte link to pObject; if construction fails the
+        /// allocation is released and the handle stays empty.
+        /// </summary>
+        internal unsafe void assign(AnalyticalPropertiesCell* pObject)
+        {
+            deleteWeakPointer();
+            var link = (NativeThermalWeakHandle*)Module1.@new(8ul);
+            bool constructed = false;
+            NativeThermalWeakHandle* result;
+            try
+            {
+                if (link != null)
+                {
+                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
+                    Module1.jyt((ProxyLink*)link, target);
+                    result = link;
+                }
+                else
+                {
+                    result = null;
+                }
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    Module1.delete((void*)link, 8ul);
+                }
+            }
+            m_weakPtr = result;
+            GC.KeepAlive(this);
+        }
+
+        internal unsafe AnalyticalPropertiesCell* getValidPtr()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            var ptr = (AnalyticalPropertiesCell*)Module1.jyr((ProxyLink*)m_weakPtr);
+            Module1.validateNativeInstance((void*)ptr);
+            GC.KeepAlive(this);
+            return ptr;
+        }
+
+        internal unsafe bool isValid()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            GC.KeepAlive(this);
+            return valid;
+        }
     }
 }
 namespace Autodesk.Revit.Proxy.DB
@@ -56,6 +108,20 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal class ThermalPropertiesProxy : APIObjectProxy
     {
+        internal unsafe ThermalPropertiesProxy(AnalyticalPropertiesCell* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base(0L)
+        {
+            m_wpRefObject = new AnalyticalPropertiesHandle();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
         protected readonly AnalyticalPropertiesHandle m_wpRefObject;
         protected unsafe AnalyticalPropertiesCell* m_pOwnedObject;
 

@@ -29,7 +29,7 @@ namespace Autodesk.Revit {
         /// </summary>
         internal unsafe SiteSubRegion* getValidPtr() {
             global::Module1.validateManagedInstance(m_weakPtr);
-            SiteSubRegion* __retval = ((global::SiteSubRegion*)(global::Module1.fsq(((global::Autodesk.Revit.ProxyLink*)(m_weakPtr)))));
+            SiteSubRegion* __retval = ((global::SiteSubRegion*)(global::Module1.fsq(((global::ProxyLink*)(m_weakPtr)))));
             global::Module1.validateNativeInstance(__retval);
             System.GC.KeepAlive(this);
             global::SiteSubRegion* result = __retval;
@@ -45,7 +45,7 @@ namespace Autodesk.Revit {
             try {
                 global::Autodesk.Revit.SiteSubRegionWeakPtr* weakPtr = this.m_weakPtr;
                 if (weakPtr != null) {
-                    global::Module1.DeleteProxyLinkFromAkw(weakPtr, unchecked(((uint)(1))));
+                    global::Module1.DeleteProxyLinkFromAkw((global::SiteSubRegionLinkHandle*)weakPtr, unchecked(((uint)(1))));
                 }
             }
             finally {
@@ -74,5 +74,41 @@ namespace Autodesk.Revit {
             System.GC.KeepAlive(this);
         }
         #endregion
+
+        /// <summary>
+        /// Replaces any previous link with a new 8-byte link to pObject; if construction fails the
+        /// allocation is released and the wrapper stays empty.
+        /// </summary>
+        internal unsafe void assign(global::SiteSubRegion* pObject) {
+            deleteWeakPointer();
+            global::Autodesk.Revit.SiteSubRegionWeakPtr* link = (global::Autodesk.Revit.SiteSubRegionWeakPtr*)global::Module1.@new(8ul);
+            bool constructed = false;
+            global::Autodesk.Revit.SiteSubRegionWeakPtr* result;
+            try {
+                if (link != null) {
+                    global::ReferenceableClass* target = pObject != null ? global::Module1.fsr((global::ReferenceableClass*)pObject) : null;
+                    global::Module1.fss((global::ProxyLink*)link, target);
+                    result = link;
+                }
+                else {
+                    result = null;
+                }
+                constructed = true;
+            }
+            finally {
+                if (!constructed) {
+                    global::Module1.delete((void*)link, 8ul);
+                }
+            }
+            this.m_weakPtr = result;
+            System.GC.KeepAlive(this);
+        }
+
+        internal unsafe bool isValid() {
+            global::Module1.validateManagedInstance(m_weakPtr);
+            bool valid = global::Module1.fsq((global::ProxyLink*)m_weakPtr) != null;
+            System.GC.KeepAlive(this);
+            return valid;
+        }
     }
 }

@@ -35,7 +35,7 @@ namespace Autodesk.Revit {
             try {
                 global::Autodesk.Revit.ToposurfaceWeakPtr* weakPtr = this.m_weakPtr;
                 if (weakPtr != null) {
-                    global::Module1.DeleteProxyLinkFromAky(weakPtr, unchecked(((uint)(1))));
+                    global::Module1.DeleteProxyLinkFromAky((global::ProxyLinkHandle*)weakPtr, unchecked(((uint)(1))));
                 }
             }
             finally {
@@ -60,5 +60,49 @@ namespace Autodesk.Revit {
             System.GC.KeepAlive(this);
         }
         #endregion
+
+        /// <summary>
+        /// Replaces any previous link with a new 8-byte link to pObject; if construction fails the
+        /// allocation is released and the wrapper stays empty.
+        /// </summary>
+        internal unsafe void assign(global::ToposurfaceData* pObject) {
+            deleteWeakPointer();
+            global::Autodesk.Revit.ToposurfaceWeakPtr* link = (global::Autodesk.Revit.ToposurfaceWeakPtr*)global::Module1.@new(8ul);
+            bool constructed = false;
+            global::Autodesk.Revit.ToposurfaceWeakPtr* result;
+            try {
+                if (link != null) {
+                    global::ReferenceableClass* target = pObject != null ? global::Module1.fsr((global::ReferenceableClass*)pObject) : null;
+                    global::Module1.fss((global::ProxyLink*)link, target);
+                    result = link;
+                }
+                else {
+                    result = null;
+                }
+                constructed = true;
+            }
+            finally {
+                if (!constructed) {
+                    global::Module1.delete((void*)link, 8ul);
+                }
+            }
+            this.m_weakPtr = result;
+            System.GC.KeepAlive(this);
+        }
+
+        internal unsafe global::ToposurfaceData* getValidPtr() {
+            global::Module1.validateManagedInstance(m_weakPtr);
+            global::ToposurfaceData* result = (global::ToposurfaceData*)global::Module1.fsq((global::ProxyLink*)m_weakPtr);
+            global::Module1.validateNativeInstance(result);
+            System.GC.KeepAlive(this);
+            return result;
+        }
+
+        internal unsafe bool isValid() {
+            global::Module1.validateManagedInstance(m_weakPtr);
+            bool valid = global::Module1.fsq((global::ProxyLink*)m_weakPtr) != null;
+            System.GC.KeepAlive(this);
+            return valid;
+        }
     }
 }

@@ -2,6 +2,10 @@ namespace Autodesk.Revit.Proxy.DB
 {
     internal class CeilingAndFloorProxy : HostObjectProxy
     {
+        internal CeilingAndFloorProxy()
+        {
+        }
+
         internal unsafe CeilingAndFloorProxy(CeilingAndFloor* @object, bool owned) : base((HostObj*)@object, owned)
         {
         }

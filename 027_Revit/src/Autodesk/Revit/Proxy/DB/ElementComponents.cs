@@ -465,6 +465,10 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal class DefaultDivideSettingsProxy : ElementProxy
     {
+        internal unsafe DefaultDivideSettingsProxy(DefaultDivideSettings* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((Element*)@object, owned)
+        {
+        }
+
         /// <summary>
         /// Releases the Revit/Host object this proxy encapsulates.
         /// </summary>
@@ -516,6 +520,10 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal class DisableAnalyticalModelCBProxy : FailureResolutionProxy
     {
+        internal unsafe DisableAnalyticalModelCBProxy(DisableAnalyticalModelCB* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((long)@object, owned)
+        {
+        }
+
         /// <summary>
         /// Releases the Revit/Host object this proxy encapsulates.
         /// </summary>
@@ -562,6 +570,10 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal class DividedSurfaceProxy : ElementProxy
     {
+        internal unsafe DividedSurfaceProxy(DividedSurface* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((Element*)@object, owned)
+        {
+        }
+
         /// <summary>
         /// Releases the Revit/Host object this proxy encapsulates.
         /// </summary>
@@ -759,7 +771,7 @@ namespace Autodesk.Revit
             {
                 if (m_weakPtr != null)
                 {
-                    Module1.DestroyProxyLinkA(m_weakPtr, 1u);
+                    Module1.DestroyProxyLinkA((ProxyLinkA*)m_weakPtr, 1u);
                 }
             }
             finally
@@ -917,6 +929,11 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal class FloorTypeProxy : HostObjAttributesProxy
     {
+        internal unsafe FloorAttributes* getNativeObjectAsFloorAttributes()
+        {
+            return (FloorAttributes*)getValidObject();
+        }
+
         /// <summary>
         /// The floor type is passed to the base as its native attributes type, together with the
         /// ownership flag.
@@ -1036,6 +1053,11 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal class WallTypeProxy : HostObjAttributesProxy
     {
+        internal unsafe WallType* getNativeObjectAsWallType()
+        {
+            return (WallType*)getValidObject();
+        }
+
         /// <summary>
         /// The wall type is passed to the base as its native attributes type, together with the
         /// ownership flag.

@@ -10,6 +10,20 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal partial class ContourSettingItemProxy : IDisposable
     {
+        internal unsafe ContourSettingItemProxy(ContourSettingItem* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new ContourSettingItemWeakRef();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
         /// <summary>
         /// Weak link to a native item this proxy does not own; it is the fallback when
         /// m_pOwnedObject is null.
@@ -119,6 +133,20 @@ namespace Autodesk.Revit.Proxy.DB
     /// </summary>
     internal partial class ContourSettingProxy : IDisposable
     {
+        internal unsafe ContourSettingProxy(ContourSettingCellBase* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+        {
+            m_wpRefObject = new ContourSettingWeakRef();
+            if (owned)
+            {
+                m_pOwnedObject = @object;
+            }
+            else
+            {
+                m_wpRefObject.assign(@object);
+            }
+            GC.KeepAlive(this);
+        }
+
         /// <summary>
         /// Weak link to a contour setting this proxy does not own; used when m_pOwnedObject is
         /// null.
@@ -236,7 +264,7 @@ namespace Autodesk.Revit
             {
                 if (m_weakPtr != null)
                 {
-                    Module1.DestroyProxyLinkC(m_weakPtr, 1u);
+                    Module1.DestroyProxyLinkC((ProxyLinkC*)m_weakPtr, 1u);
                 }
             }
             finally
@@ -265,6 +293,58 @@ namespace Autodesk.Revit
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Replaces any previous link with a new 8-byte link to pObject; if construction fails the
+        /// allocation is released and the handle stays empty.
+        /// </summary>
+        internal unsafe void assign(ContourSettingCellBase* pObject)
+        {
+            deleteWeakPointer();
+            var link = (ContourSettingWeakHandle*)Module1.@new(8ul);
+            bool constructed = false;
+            ContourSettingWeakHandle* result;
+            try
+            {
+                if (link != null)
+                {
+                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
+                    Module1.jyt((ProxyLink*)link, target);
+                    result = link;
+                }
+                else
+                {
+                    result = null;
+                }
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    Module1.delete((void*)link, 8ul);
+                }
+            }
+            m_weakPtr = result;
+            GC.KeepAlive(this);
+        }
+
+        internal unsafe ContourSettingCellBase* getValidPtr()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            var ptr = (ContourSettingCellBase*)Module1.jyr((ProxyLink*)m_weakPtr);
+            Module1.validateNativeInstance((void*)ptr);
+            GC.KeepAlive(this);
+            return ptr;
+        }
+
+        internal unsafe bool isValid()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            GC.KeepAlive(this);
+            return valid;
+        }
     }
 
     /// <summary>
@@ -284,7 +364,7 @@ namespace Autodesk.Revit
             {
                 if (m_weakPtr != null)
                 {
-                    Module1.DestroyProxyLinkB(m_weakPtr, 1u);
+                    Module1.DestroyProxyLinkB((ProxyLinkB*)m_weakPtr, 1u);
                 }
             }
             finally
@@ -308,6 +388,58 @@ namespace Autodesk.Revit
             Dispose(true);
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Replaces any previous link with a new 8-byte link to pObject; if construction fails the
+        /// allocation is released and the handle stays empty.
+        /// </summary>
+        internal unsafe void assign(ContourSettingItem* pObject)
+        {
+            deleteWeakPointer();
+            var link = (ContourSettingItemWeakHandle*)Module1.@new(8ul);
+            bool constructed = false;
+            ContourSettingItemWeakHandle* result;
+            try
+            {
+                if (link != null)
+                {
+                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
+                    Module1.jyt((ProxyLink*)link, target);
+                    result = link;
+                }
+                else
+                {
+                    result = null;
+                }
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    Module1.delete((void*)link, 8ul);
+                }
+            }
+            m_weakPtr = result;
+            GC.KeepAlive(this);
+        }
+
+        internal unsafe ContourSettingItem* getValidPtr()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            var ptr = (ContourSettingItem*)Module1.jyr((ProxyLink*)m_weakPtr);
+            Module1.validateNativeInstance((void*)ptr);
+            GC.KeepAlive(this);
+            return ptr;
+        }
+
+        internal unsafe bool isValid()
+        {
+            Module1.validateManagedInstance((void*)m_weakPtr);
+            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            GC.KeepAlive(this);
+            return valid;
         }
     }
 }

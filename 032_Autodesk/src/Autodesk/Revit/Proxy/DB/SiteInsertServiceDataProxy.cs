@@ -13,6 +13,17 @@ namespace Autodesk.Revit.Proxy.DB {
     /// over the weak one.
     /// </summary>
     internal class SiteInsertServiceDataProxy : System.IDisposable {
+        internal unsafe SiteInsertServiceDataProxy(global::SiteInsertServiceData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
+            m_wpRefObject = new Autodesk.Revit.SiteInsertServiceWeakRef();
+            if (owned) {
+                m_pOwnedObject = @object;
+            }
+            else {
+                m_wpRefObject.assign(@object);
+            }
+            System.GC.KeepAlive(this);
+        }
+
         #region MPStyle Protected Member Variables
             protected readonly Autodesk.Revit.SiteInsertServiceWeakRef m_wpRefObject;
             protected unsafe global::SiteInsertServiceData* m_pOwnedObject;

@@ -7,6 +7,10 @@ namespace Autodesk.Revit.Proxy.DB.Structure
     /// </summary>
     internal class StructuralWallUsageFilterProxy : ElementSlowFilterProxy
     {
+        internal unsafe StructuralWallUsageFilterProxy(StructuralWallUsageFilter* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((ElementSlowFilter*)@object, owned)
+        {
+        }
+
         internal virtual void ReleaseUnmanagedResources(bool disposing)
         {
         }

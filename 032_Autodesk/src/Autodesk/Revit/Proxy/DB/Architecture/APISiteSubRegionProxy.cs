@@ -12,6 +12,17 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
     /// wins over the weak reference.
     /// </summary>
     internal class SiteSubRegionProxy : System.IDisposable {
+        internal unsafe SiteSubRegionProxy(global::SiteSubRegion* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
+            m_wpRefObject = new Autodesk.Revit.SiteSubRegionWeakRef();
+            if (owned) {
+                m_pOwnedObject = @object;
+            }
+            else {
+                m_wpRefObject.assign(@object);
+            }
+            System.GC.KeepAlive(this);
+        }
+
         #region MPStyle Protected Member Variables
             protected readonly Autodesk.Revit.SiteSubRegionWeakRef m_wpRefObject;
             protected unsafe global::SiteSubRegion* m_pOwnedObject;
@@ -143,6 +154,9 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
     /// Owns no native memory of its own; all cleanup is done by ElementProxy through base.Dispose.
     /// </summary>
     internal class TopographySurfaceProxy : Autodesk.Revit.Proxy.DB.ElementProxy {
+        internal unsafe TopographySurfaceProxy(global::SiteSurface* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*)@object, owned) {
+        }
+
         #region MPStyle Destructor/Finalizer
         private void DestroyObject() {
             // __dest_obj (C++ style)

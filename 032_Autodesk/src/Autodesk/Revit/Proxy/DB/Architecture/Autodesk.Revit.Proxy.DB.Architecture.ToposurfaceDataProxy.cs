@@ -12,6 +12,17 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
     /// and access after disposal throws.
     /// </summary>
     internal class ToposurfaceDataProxy : System.IDisposable {
+        internal unsafe ToposurfaceDataProxy(global::ToposurfaceData* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
+            m_wpRefObject = new Autodesk.Revit.ToposurfaceWeakRef();
+            if (owned) {
+                m_pOwnedObject = @object;
+            }
+            else {
+                m_wpRefObject.assign(@object);
+            }
+            System.GC.KeepAlive(this);
+        }
+
         #region MPStyle Protected Member Variables
             protected readonly Autodesk.Revit.ToposurfaceWeakRef m_wpRefObject;
             protected unsafe global::ToposurfaceData* m_pOwnedObject;

@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
     /// real cleanup.
     /// </summary>
     internal class TopographyEditScopeProxy : Autodesk.Revit.Proxy.DB.EditScopeProxy {
+        internal unsafe TopographyEditScopeProxy(global::TopographyEditScope* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::EditScope*)@object, owned) {
+        }
+
         #region MPStyle Destructor/Finalizer
         private void DestroyObject() {
             // __dest_obj (C++ style)

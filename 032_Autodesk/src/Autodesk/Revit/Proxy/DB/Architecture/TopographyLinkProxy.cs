@@ -10,6 +10,9 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
     /// Adds no native state to InstanceProxy; disposal passes straight through to the base class.
     /// </summary>
     internal class TopographyLinkProxy : Autodesk.Revit.Proxy.DB.InstanceProxy {
+        internal unsafe TopographyLinkProxy(global::TopographyLink* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Instance*)@object, owned) {
+        }
+
         #region MPStyle Destructor/Finalizer
         private void DestroyObject() {
             // __dest_obj (C++ style)

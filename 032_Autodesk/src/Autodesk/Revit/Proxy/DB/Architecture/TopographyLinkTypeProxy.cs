@@ -11,6 +11,9 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
     /// class.
     /// </summary>
     internal class TopographyLinkTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypeProxy {
+        internal unsafe TopographyLinkTypeProxy(global::TopographyLinkType* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::ElementType*)@object, owned) {
+        }
+
         #region MPStyle Destructor/Finalizer
         private void DestroyObject() {
             // __dest_obj (C++ style)
