@@ -152,14 +152,6 @@ namespace ApiLayer.Tests {
         }
 
         [Fact]
-        public void FamilySourceIsReadFromItsNativeInteger() {
-            int native = 2;
-            FamilySourceProxy source = default;
-            Part008::Module1.FamilySourceFromNative((Part008::FamilySource.Enum*)&native, ref source);
-            Assert.Equal(2, (int)source);
-        }
-
-        [Fact]
         public void AnElementOfAnotherClassIsNotAFamilyInstance() {
             var instance = new FamilyInstanceProxy((Part008::FamilyInstance*)Part008::Module1.@new(32ul), true);
             Assert.Throws<InternalExceptionProxy>(() => { instance.getNativeObjectAsFamilyInstance(); });

@@ -26,15 +26,10 @@ namespace ApiLayer.Tests {
             Assert.True(first.Equals(second));
             Assert.Equal(first.GetHashCode(), second.GetHashCode());
             Assert.False(first == null);
-        }
 
-        [Fact]
-        public void ComparingWithADisposedKeyThrowsInvalidObject() {
-            using var live = new FailureMessageKeyProxy();
             var disposed = new FailureMessageKeyProxy();
             disposed.Dispose();
-
-            Assert.Throws<InvalidObjectExceptionProxy>(() => live == disposed);
+            Assert.Throws<InvalidObjectExceptionProxy>(() => first == disposed);
             Assert.Equal(-1, disposed.GetHashCode());
         }
     }

@@ -17,14 +17,8 @@ namespace ApiLayer.Tests {
 
             original.Dispose();
             Assert.Equal(*(long*)new TextRangeProxy(3, 5).getNativeObjectAsTextRange(), *(long*)copy.getNativeObjectAsTextRange());
+            Assert.Throws<InvalidObjectExceptionProxy>(() => new TextRangeProxy(original));
             copy.Dispose();
-        }
-
-        [Fact]
-        public void CopyingADisposedRangeThrowsInvalidObject() {
-            var disposed = new TextRangeProxy(1, 2);
-            disposed.Dispose();
-            Assert.Throws<InvalidObjectExceptionProxy>(() => new TextRangeProxy(disposed));
         }
     }
 }

@@ -12,23 +12,16 @@ namespace ApiLayer.Tests {
             var borrower = new ElementComparerByIdDataProxy((Part028::ElementComparerByIdData*)data);
             Assert.True(borrower.IsValidObject);
 
+            new ElementComparerByIdDataProxy((Part028::ElementComparerByIdData*)data).Dispose();
+            Assert.True(owner.IsValidObject);
+            Assert.True(borrower.IsValidObject);
+
             owner.Dispose();
 
             Assert.False(owner.IsValidObject);
             Assert.False(borrower.IsValidObject);
             Assert.Throws<InvalidObjectExceptionProxy>(() => { borrower.getNativeObjectAsElementComparerData(); });
             borrower.Dispose();
-        }
-
-        [Fact]
-        public void BorrowedComparerDataIsNotFreedWhenTheBorrowerIsDisposed() {
-            var owner = new ElementComparerByIdDataProxy();
-            var borrower = new ElementComparerByIdDataProxy((Part028::ElementComparerByIdData*)owner.getNativeObjectAsElementComparerData());
-
-            borrower.Dispose();
-
-            Assert.True(owner.IsValidObject);
-            owner.Dispose();
         }
 
         [Fact]

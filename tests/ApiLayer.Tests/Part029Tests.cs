@@ -12,6 +12,8 @@ namespace ApiLayer.Tests {
         public void InvertedWorksetKindFilterIsOwnedAndFreedOnDispose() {
             var filter = new WorksetKindFilterProxy((WorksetKindProxy)1, true);
             Part029::WorksetFilter* native = filter.getNativeObjectAsWorksetFilter();
+            Assert.Equal(1, *(int*)native);
+            Assert.Equal(1, *((byte*)native + 4));
             var borrower = (WorksetKindFilterProxy)Part029::Module1.WorksetKindFilterProxy_WorksetKindFilter_Creator((Part029::WorksetKindFilter*)native, false);
             Assert.True(borrower.IsValidObject);
 

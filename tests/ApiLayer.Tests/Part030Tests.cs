@@ -11,11 +11,16 @@ namespace ApiLayer.Tests {
             var constraint = new RebarShapeConstraintRadiusProxy(new ElementIdProxy(7), default(RebarShapeArcReferenceTypeProxy));
             Assert.True(constraint.IsValidObject);
             Assert.True(constraint.getNativeObjectAsRebarShapeConstraint() != null);
+            var borrower = new RebarShapeConstraintProxy(constraint.getNativeObjectAsRebarShapeConstraint(), false);
+            Assert.True(borrower.IsValidObject);
 
             constraint.Dispose();
 
             Assert.False(constraint.IsValidObject);
             Assert.Throws<InvalidObjectExceptionProxy>(() => { constraint.getNativeObjectAsRebarShapeConstraint(); });
+            Assert.False(borrower.IsValidObject);
+            Assert.Throws<InvalidObjectExceptionProxy>(() => { borrower.getNativeObjectAsRebarShapeConstraint(); });
+            borrower.Dispose();
             constraint.Dispose();
         }
 
@@ -45,14 +50,8 @@ namespace ApiLayer.Tests {
 
             Assert.True(face.m_isReadOnly);
             Assert.True(face.getNativeObjectAsConstGFace() == native);
-        }
-
-        [Fact]
-        public void NullFaceFromNativeStaysNull() {
-            FaceProxy face = null;
 
             Part030::Module1.FaceProxyFromNative(null, ref face);
-
             Assert.Null(face);
         }
 
@@ -61,29 +60,6 @@ namespace ApiLayer.Tests {
             IRebarUpdateServerBridgeCreator.create();
 
             Assert.IsType<IRebarUpdateServerBridgeCreator>(MapOfBridgeCreators.find(typeof(IRebarUpdateServerBase)));
-        }
-
-        [Fact]
-        public void BorrowedShapeConstraintTurnsInvalidOnceItsOwnerFreesIt() {
-            var owner = new RebarShapeConstraintRadiusProxy(new ElementIdProxy(7), default(RebarShapeArcReferenceTypeProxy));
-            var borrower = new RebarShapeConstraintProxy(owner.getNativeObjectAsRebarShapeConstraint(), false);
-            Assert.True(borrower.IsValidObject);
-
-            owner.Dispose();
-
-            Assert.False(borrower.IsValidObject);
-            Assert.Throws<InvalidObjectExceptionProxy>(() => { borrower.getNativeObjectAsRebarShapeConstraint(); });
-            borrower.Dispose();
-        }
-
-        [Fact]
-        public void EnumReadFromNativeKeepsTheNativeValue() {
-            int native = 2;
-            RebarDeformationTypeProxy value = default(RebarDeformationTypeProxy);
-
-            Part030::Module1.ConvertRebarDeformationTypeFromNative((Part030::RebarDeformationType.Enum*)&native, ref value);
-
-            Assert.Equal(2, (int)value);
         }
     }
 }

@@ -14,25 +14,16 @@ namespace ApiLayer.Tests {
             Assert.True(owner.IsValidObject);
             Assert.True(borrower.IsValidObject);
 
+            new SelectionProxy(scope, false).Dispose();
+            Assert.True(owner.IsValidObject);
+            Assert.True(owner.getNativeObjectAsModScope() == scope);
+
             owner.Dispose();
 
             Assert.False(owner.IsValidObject);
             Assert.False(borrower.IsValidObject);
             Assert.Throws<InvalidObjectExceptionProxy>(() => { owner.getNativeObjectAsModScope(); });
             borrower.Dispose();
-        }
-
-        [Fact]
-        public void BorrowedSelectionLeavesTheScopeAliveWhenDisposed() {
-            var scope = (Part031::ModScope*)NativeHost.Heap.New(112);
-            var owner = new SelectionProxy(scope, true);
-            var borrower = new SelectionProxy(scope, false);
-
-            borrower.Dispose();
-
-            Assert.True(owner.IsValidObject);
-            Assert.True(owner.getNativeObjectAsModScope() == scope);
-            owner.Dispose();
         }
 
         [Fact]
