@@ -3,16 +3,64 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
+    // ---- shared by the converters below ----
+
+    /// <summary>
+    /// The rule for a null managed object going to native: without a parameter the target is left alone,
+    /// with AllowNull its first words are cleared, otherwise the argument is refused.
+    /// </summary>
+    private static unsafe void NullToNative(void* nativeObj, int words, ManagedProxyToNativeParameter convParam, string functionName)
+    {
+        if (convParam == null)
+            return;
+        if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
+            for (int i = 0; i < words; i++)
+                ((void**)nativeObj)[i] = null;
+            return;
+        }
+        throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, functionName), convParam.ArgName, convParam.ToString());
+    }
+
+    /// <summary>The block holds the native object by its leading pointer; the proxy takes it over.</summary>
+    private static unsafe void* TakeOver(void* block)
+    {
+        void* owned = *(void**)block;
+        *(void**)block = null;
+        return owned;
+    }
+
+    // A native vector: the first two words are its begin and end.
+    private static unsafe System.Collections.Generic.List<T> ReadVector<T>(void* vector, ulong elementSize, System.Func<nint, T> read)
+    {
+        byte* begin = ((byte**)vector)[0];
+        byte* end = ((byte**)vector)[1];
+        var result = new System.Collections.Generic.List<T>();
+        for (byte* at = begin; at < end; at += elementSize)
+            result.Add(read((nint)at));
+        return result;
+    }
+
+    private static unsafe void WriteVector<T>(System.Collections.Generic.ICollection<T> managedObj, void* nativeObj, ManagedProxyToNativeParameter convParam, string functionName, int elementSize, System.Action<T, nint> write)
+    {
+        if (managedObj == null) {
+            NullToNative(nativeObj, 2, convParam, functionName);
+            return;
+        }
+        byte* begin = (byte*)@new((ulong)(managedObj.Count * elementSize));
+        byte* at = begin;
+        foreach (var item in managedObj) {
+            write(item, (nint)at);
+            at += elementSize;
+        }
+        ((void**)nativeObj)[0] = begin;
+        ((void**)nativeObj)[1] = at;
+    }
+
     internal static unsafe void AdvancedLossFactorToNativeCore(Autodesk.Revit.Proxy.DB.Lighting.AdvancedLossFactorProxy managedObj, AdvancedLossFactor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::AdvancedLossFactorToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::AdvancedLossFactorToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsAdvancedLossFactor();
     }
@@ -35,13 +83,8 @@ internal partial class Module1
     internal static unsafe void ArcToNativeCore(Autodesk.Revit.Proxy.DB.ArcProxy managedObj, GArc** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ArcToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ArcToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGArc();
     }
@@ -54,13 +97,8 @@ internal partial class Module1
     internal static unsafe void BasicLossFactorToNativeCore(Autodesk.Revit.Proxy.DB.Lighting.BasicLossFactorProxy managedObj, BasicLossFactor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::BasicLossFactorToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::BasicLossFactorToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLossFactor();
     }
@@ -83,13 +121,8 @@ internal partial class Module1
     internal static unsafe void CircleLightShapeToNativeCore(Autodesk.Revit.Proxy.DB.Lighting.CircleLightShapeProxy managedObj, CircleLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CircleLightShapeToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::CircleLightShapeToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
@@ -107,38 +140,27 @@ internal partial class Module1
     internal static unsafe void ControlledDocumentToNativeCore(Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ControlledDocumentToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ControlledDocumentToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsADocument();
     }
 
     internal static unsafe void ConvertAngularDimensionGeometryOptionsFromNative(NativeAngularOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy((global::AngularDimensionGeometryOptions*)owned, true));
     }
 
     internal static unsafe void ConvertArcLengthDimensionGeometryOptionsFromNative(NativeArcLengthOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy((global::ArcLengthDimensionGeometryOptions*)owned, true));
     }
 
     internal static unsafe void ConvertDiameterDimensionGeometryOptionsFromNative(NativeDiameterOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy((global::DiameterDimensionGeometryOptions*)owned, true));
     }
 
@@ -154,15 +176,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertElementSetToManaged(crs_impl.ImplRecord072* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementProxy> managedObj, _api_proxytype_tag_set tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.ElementProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.ElementProxy((global::Element*)item, false)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.ElementProxy((global::Element*)item, false)); });
     }
 
     internal static unsafe void ConvertFilledRegionFromNative(FilledRegion* nativeObj, ref Autodesk.Revit.Proxy.DB.FilledRegionProxy managedObj)
@@ -177,9 +191,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertGeometryObjectFromNative(NativeBlock015* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.GeometryObjectProxy((global::GNode*)owned, true));
     }
 
@@ -190,27 +202,14 @@ internal partial class Module1
 
     internal static unsafe void ConvertGuidToManaged(NativeBlock14* nativeObj, ref System.Collections.Generic.IList<System.Guid> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<System.Guid>();
-        for (byte* at = begin; at < end; at += 16) {
-            void* item = at;
-            result.Add(new System.Guid(new System.ReadOnlySpan<byte>(item, 16)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 16ul, at => new System.Guid(new System.ReadOnlySpan<byte>((void*)at, 16)));
     }
 
     internal static unsafe void ConvertGuidToNative(ref System.Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertGuidToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertGuidToNative");
+            return;
         }
         managedObj.TryWriteBytes(new System.Span<byte>(nativeObj, 16));
     }
@@ -218,13 +217,8 @@ internal partial class Module1
     internal static unsafe void ConvertHemisphericalLightDistributionToNative(Autodesk.Revit.Proxy.DB.Lighting.HemisphericalLightDistributionProxy managedObj, HemisphericalLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertHemisphericalLightDistributionToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertHemisphericalLightDistributionToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightDistribution();
     }
@@ -262,13 +256,8 @@ internal partial class Module1
     internal static unsafe void ConvertInitialFluxIntensityToNative(Autodesk.Revit.Proxy.DB.Lighting.InitialFluxIntensityProxy managedObj, InitialFluxIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertInitialFluxIntensityToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertInitialFluxIntensityToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
@@ -276,13 +265,8 @@ internal partial class Module1
     internal static unsafe void ConvertInitialIlluminanceIntensityToNative(Autodesk.Revit.Proxy.DB.Lighting.InitialIlluminanceIntensityProxy managedObj, InitialIlluminanceIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertInitialIlluminanceIntensityToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertInitialIlluminanceIntensityToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
@@ -290,13 +274,8 @@ internal partial class Module1
     internal static unsafe void ConvertInitialLuminousIntensityToNative(Autodesk.Revit.Proxy.DB.Lighting.InitialLuminousIntensityProxy managedObj, InitialLuminousIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertInitialLuminousIntensityToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertInitialLuminousIntensityToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
@@ -304,22 +283,15 @@ internal partial class Module1
     internal static unsafe void ConvertInitialWattageIntensityToNative(Autodesk.Revit.Proxy.DB.Lighting.InitialWattageIntensityProxy managedObj, InitialWattageIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertInitialWattageIntensityToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertInitialWattageIntensityToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
 
     internal static unsafe void ConvertLeaderFromNative(NativeBlock074* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.LeaderProxy((global::Leader*)owned, true));
     }
 
@@ -335,36 +307,21 @@ internal partial class Module1
 
     internal static unsafe void ConvertLightGroupListToManaged(NativeLightGroupListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.Lighting.LightGroupProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.Lighting.LightGroupProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightGroupProxy((global::LightGroupProxy*)item, true)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightGroupProxy((global::LightGroupProxy*)item, true)); });
     }
 
     internal static unsafe void ConvertLineLightShapeToNative(Autodesk.Revit.Proxy.DB.Lighting.LineLightShapeProxy managedObj, LineLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertLineLightShapeToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertLineLightShapeToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
 
     internal static unsafe void ConvertLinearDimensionGeometryOptionsFromNative(NativeBlock090* nativeObj, ref Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy((global::LinearDimensionGeometryOptions*)owned, true));
     }
 
@@ -375,9 +332,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertLinkLoadResultFromNative(NativeBlock091* nativeObj, ref Autodesk.Revit.Proxy.DB.LinkLoadResultProxy managedObj, _api_proxytype_tag_owner tag0)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.LinkLoadResultProxy((global::LinkLoadResult*)owned, true));
     }
 
@@ -409,13 +364,8 @@ internal partial class Module1
     internal static unsafe void ConvertPhotometricWebLightDistributionToNative(Autodesk.Revit.Proxy.DB.Lighting.PhotometricWebLightDistributionProxy managedObj, PhotometricWebLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertPhotometricWebLightDistributionToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertPhotometricWebLightDistributionToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightDistribution();
     }
@@ -438,13 +388,8 @@ internal partial class Module1
     internal static unsafe void ConvertPointLightShapeToNative(Autodesk.Revit.Proxy.DB.Lighting.PointLightShapeProxy managedObj, PointLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertPointLightShapeToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertPointLightShapeToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
@@ -452,13 +397,8 @@ internal partial class Module1
     internal static unsafe void ConvertPresetInitialColorToNative(Autodesk.Revit.Proxy.DB.Lighting.PresetInitialColorProxy managedObj, PresetInitialColor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertPresetInitialColorToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertPresetInitialColorToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialColor();
     }
@@ -470,9 +410,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertRadialDimensionGeometryOptionsFromNative(NativeRadialOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy((global::RadialDimensionGeometryOptions*)owned, true));
     }
 
@@ -484,13 +422,8 @@ internal partial class Module1
     internal static unsafe void ConvertRectangleLightShapeToNative(Autodesk.Revit.Proxy.DB.Lighting.RectangleLightShapeProxy managedObj, RectangleLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertRectangleLightShapeToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertRectangleLightShapeToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
@@ -508,13 +441,8 @@ internal partial class Module1
     internal static unsafe void ConvertScheduleFieldIdToNative(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy managedObj, ScheduleFieldId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertScheduleFieldIdToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConvertScheduleFieldIdToNative");
+            return;
         }
         *(int*)nativeObj = managedObj.IntegerValue;
     }
@@ -546,51 +474,17 @@ internal partial class Module1
 
     internal static unsafe void ConvertStringListToManaged(NativeHandleNe* nativeObj, ref System.Collections.Generic.IList<string> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<string>();
-        for (byte* at = begin; at < end; at += 8) {
-            void* item = at;
-            result.Add(new string(ReadNativeString((global::AString*)item)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 8ul, at => new string(ReadNativeString((global::AString*)at)));
     }
 
     internal static unsafe void ConvertTableCellParameterListToManaged(NativeBlock53* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy((global::TableCellCombinedParameterData*)item, false)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy((global::TableCellCombinedParameterData*)item, false)); });
     }
 
     internal static unsafe void ConvertTableCellParameterListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy> managedObj, NativeBlock53* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertTableCellParameterListToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsTableCellCombinedParameterData();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertTableCellParameterListToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsTableCellCombinedParameterData());
     }
 
     internal static unsafe void ConvertTableCellStyleToManaged(TableCellStyle* nativeObj, ref Autodesk.Revit.Proxy.DB.TableCellStyleProxy managedObj)
@@ -600,9 +494,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertTransformFromNative(NativeTransform* nativeObj, ref Autodesk.Revit.Proxy.DB.TransformProxy managedObj, _api_proxytype_tag_owner tag0)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.TransformProxy((global::Trf*)owned, true));
     }
 
@@ -614,13 +506,8 @@ internal partial class Module1
     internal static unsafe void CurveToNativeAltCore(Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CurveToNativeAltCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::CurveToNativeAltCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGCurve();
     }
@@ -628,13 +515,8 @@ internal partial class Module1
     internal static unsafe void CurveToNativeCore(Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CurveToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::CurveToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGCurve();
     }
@@ -642,13 +524,8 @@ internal partial class Module1
     internal static unsafe void CustomInitialColorToNativeCore(Autodesk.Revit.Proxy.DB.Lighting.CustomInitialColorProxy managedObj, CustomInitialColor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CustomInitialColorToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::CustomInitialColorToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialColor();
     }
@@ -656,13 +533,8 @@ internal partial class Module1
     internal static unsafe void DocumentToNativeCore(Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::DocumentToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::DocumentToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsADocument();
     }
@@ -670,13 +542,8 @@ internal partial class Module1
     internal static unsafe void EdgeToNativeCore(Autodesk.Revit.Proxy.DB.EdgeProxy managedObj, GEdge** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::EdgeToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::EdgeToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGEdge();
     }
@@ -684,13 +551,8 @@ internal partial class Module1
     internal static unsafe void ElementIdToNativeCore(Autodesk.Revit.Proxy.DB.ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ElementIdToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ElementIdToNativeCore");
+            return;
         }
         *(long*)nativeObj = managedObj.Value;
     }
@@ -698,13 +560,8 @@ internal partial class Module1
     internal static unsafe void ElementToNativeCore(Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ElementToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ElementToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsElement();
     }
@@ -717,13 +574,8 @@ internal partial class Module1
     internal static unsafe void ForgeTypeIdToNativeCore(Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj, ForgeTypeId** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ForgeTypeIdToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ForgeTypeIdToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsForgeTypeId();
     }
@@ -741,13 +593,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeInitialFluxIntensity(Autodesk.Revit.Proxy.DB.Lighting.InitialFluxIntensityProxy managedObj, InitialFluxIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeInitialFluxIntensity"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeInitialFluxIntensity");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
@@ -755,13 +602,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeInitialIlluminanceIntensity(Autodesk.Revit.Proxy.DB.Lighting.InitialIlluminanceIntensityProxy managedObj, InitialIlluminanceIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeInitialIlluminanceIntensity"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeInitialIlluminanceIntensity");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
@@ -769,13 +611,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeInitialLuminousIntensity(Autodesk.Revit.Proxy.DB.Lighting.InitialLuminousIntensityProxy managedObj, InitialLuminousIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeInitialLuminousIntensity"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeInitialLuminousIntensity");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
@@ -783,13 +620,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeInitialWattageIntensity(Autodesk.Revit.Proxy.DB.Lighting.InitialWattageIntensityProxy managedObj, InitialWattageIntensity** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeInitialWattageIntensity"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeInitialWattageIntensity");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialIntensity();
     }
@@ -797,13 +629,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeLineLightShape(Autodesk.Revit.Proxy.DB.Lighting.LineLightShapeProxy managedObj, LineLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeLineLightShape"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeLineLightShape");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
@@ -811,13 +638,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativePhotometricWebLightDistribution(Autodesk.Revit.Proxy.DB.Lighting.PhotometricWebLightDistributionProxy managedObj, PhotometricWebLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativePhotometricWebLightDistribution"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativePhotometricWebLightDistribution");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightDistribution();
     }
@@ -825,13 +647,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativePointLightShape(Autodesk.Revit.Proxy.DB.Lighting.PointLightShapeProxy managedObj, PointLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativePointLightShape"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativePointLightShape");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
@@ -839,13 +656,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativePresetInitialColor(Autodesk.Revit.Proxy.DB.Lighting.PresetInitialColorProxy managedObj, PresetInitialColor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativePresetInitialColor"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativePresetInitialColor");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialColor();
     }
@@ -853,13 +665,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeRectangleLightShape(Autodesk.Revit.Proxy.DB.Lighting.RectangleLightShapeProxy managedObj, RectangleLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeRectangleLightShape"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeRectangleLightShape");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
@@ -867,13 +674,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeScheduleFieldId(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy managedObj, ScheduleFieldId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeScheduleFieldId"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeScheduleFieldId");
+            return;
         }
         *(int*)nativeObj = managedObj.IntegerValue;
     }
@@ -881,13 +683,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeSphericalLightDistribution(Autodesk.Revit.Proxy.DB.Lighting.SphericalLightDistributionProxy managedObj, SphericalLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeSphericalLightDistribution"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeSphericalLightDistribution");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightDistribution();
     }
@@ -895,13 +692,8 @@ internal partial class Module1
     internal static unsafe void ManagedToNativeSpotLightDistribution(Autodesk.Revit.Proxy.DB.Lighting.SpotLightDistributionProxy managedObj, SpotLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ManagedToNativeSpotLightDistribution"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ManagedToNativeSpotLightDistribution");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightDistribution();
     }
@@ -909,13 +701,8 @@ internal partial class Module1
     internal static unsafe void MarshalScheduleSortGroupFieldToNative(Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj, ScheduleSortGroupField** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalScheduleSortGroupFieldToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::MarshalScheduleSortGroupFieldToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsScheduleSortGroupField();
     }
@@ -927,17 +714,13 @@ internal partial class Module1
 
     internal static unsafe void NativeToManagedInitialColor(NativeBlock062* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy((global::InitialColor*)owned, true));
     }
 
     internal static unsafe void NativeToManagedInitialIntensity(NativeBlock065* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy((global::InitialIntensity*)owned, true));
     }
 
@@ -953,17 +736,13 @@ internal partial class Module1
 
     internal static unsafe void NativeToManagedLightDistribution(NativeBlock079* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy((global::LightDistribution*)owned, true));
     }
 
     internal static unsafe void NativeToManagedLightShape(NativeBlock084* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy((global::LightShape*)owned, true));
     }
 
@@ -974,17 +753,13 @@ internal partial class Module1
 
     internal static unsafe void NativeToManagedLossFactor(NativeBlock092* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy((global::LossFactor*)owned, true));
     }
 
     internal static unsafe void NativeToManagedModelPath(NativeBlock094* nativeObj, ref Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ModelPathProxy((global::ModelPath*)owned, true));
     }
 
@@ -1000,9 +775,7 @@ internal partial class Module1
 
     internal static unsafe void NativeToManagedPlane(NativeBlock126* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.PlaneProxy((global::Plane*)owned, true));
     }
 
@@ -1038,22 +811,15 @@ internal partial class Module1
 
     internal static unsafe void ReadPointCollection(NativeBlock132* nativeObj, ref Autodesk.Revit.Proxy.DB.PointClouds.PointCollectionProxy managedObj, _api_proxytype_tag_owner tag0)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.PointClouds.PointCollectionProxy((global::PointCollection*)owned, true));
     }
 
     internal static unsafe void ReferencePointToNativeCore(Autodesk.Revit.Proxy.DB.ReferencePointProxy managedObj, ReferencePoint** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ReferencePointToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ReferencePointToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsReferencePoint();
     }
@@ -1061,13 +827,8 @@ internal partial class Module1
     internal static unsafe void ReferenceToNativeCore(Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ReferenceToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ReferenceToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsPick();
     }
@@ -1085,13 +846,8 @@ internal partial class Module1
     internal static unsafe void SketchPlaneToNativeCore(Autodesk.Revit.Proxy.DB.SketchPlaneProxy managedObj, SketchPlane** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::SketchPlaneToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::SketchPlaneToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsElement();
     }
@@ -1099,13 +855,8 @@ internal partial class Module1
     internal static unsafe void SphericalLightDistributionToNativeCore(Autodesk.Revit.Proxy.DB.Lighting.SphericalLightDistributionProxy managedObj, SphericalLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::SphericalLightDistributionToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::SphericalLightDistributionToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightDistribution();
     }
@@ -1123,13 +874,8 @@ internal partial class Module1
     internal static unsafe void SpotLightDistributionToNativeCore(Autodesk.Revit.Proxy.DB.Lighting.SpotLightDistributionProxy managedObj, SpotLightDistribution** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::SpotLightDistributionToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::SpotLightDistributionToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightDistribution();
     }
@@ -1137,13 +883,8 @@ internal partial class Module1
     internal static unsafe void StringToNativeCore(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::StringToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::StringToNativeCore");
+            return;
         }
         fixed (char* chars = managedObj) AssignNativeString((global::AString*)nativeObj, chars);
     }
@@ -1171,13 +912,8 @@ internal partial class Module1
     internal static unsafe void ViewToNativeCore(Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ViewToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ViewToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsDBView();
     }
@@ -1185,13 +921,8 @@ internal partial class Module1
     internal static unsafe void XYZToNativeCore(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::XYZToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::XYZToNativeCore");
+            return;
         }
         ((double*)nativeObj)[0] = managedObj.X; ((double*)nativeObj)[1] = managedObj.Y; ((double*)nativeObj)[2] = managedObj.Z;
     }
@@ -1199,13 +930,8 @@ internal partial class Module1
     internal static unsafe void mem(Autodesk.Revit.Proxy.DB.UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mem"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mem");
+            return;
         }
         ((double*)nativeObj)[0] = managedObj.U; ((double*)nativeObj)[1] = managedObj.V;
     }
@@ -1223,13 +949,8 @@ internal partial class Module1
     internal static unsafe void mso(Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mso"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mso");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsDBView();
     }
@@ -1237,13 +958,8 @@ internal partial class Module1
     internal static unsafe void msq(Autodesk.Revit.Proxy.DB.ArcProxy managedObj, GArc** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::msq"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::msq");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGArc();
     }
@@ -1251,35 +967,23 @@ internal partial class Module1
     internal static unsafe void mss(Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mss"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mss");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsPick();
     }
 
     internal static unsafe void msy(NativeAngularOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy((global::AngularDimensionGeometryOptions*)owned, true));
     }
 
     internal static unsafe void mtc(Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mtc"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mtc");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsElement();
     }
@@ -1287,13 +991,8 @@ internal partial class Module1
     internal static unsafe void mte(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mte"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mte");
+            return;
         }
         ((double*)nativeObj)[0] = managedObj.X; ((double*)nativeObj)[1] = managedObj.Y; ((double*)nativeObj)[2] = managedObj.Z;
     }
@@ -1305,9 +1004,7 @@ internal partial class Module1
 
     internal static unsafe void mtr(NativeArcLengthOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy((global::ArcLengthDimensionGeometryOptions*)owned, true));
     }
 
@@ -1319,35 +1016,23 @@ internal partial class Module1
     internal static unsafe void mtz(Autodesk.Revit.Proxy.DB.Lighting.BasicLossFactorProxy managedObj, BasicLossFactor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mtz"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mtz");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLossFactor();
     }
 
     internal static unsafe void muh(buf* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.CurveLoopProxy((global::CurveLoop*)owned, true));
     }
 
     internal static unsafe void muk(Autodesk.Revit.Proxy.DB.SketchPlaneProxy managedObj, SketchPlane** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::muk"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::muk");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsElement();
     }
@@ -1355,13 +1040,8 @@ internal partial class Module1
     internal static unsafe void mur(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mur"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mur");
+            return;
         }
         fixed (char* chars = managedObj) AssignNativeString((global::AString*)nativeObj, chars);
     }
@@ -1384,13 +1064,8 @@ internal partial class Module1
     internal static unsafe void mvg(Autodesk.Revit.Proxy.DB.Lighting.CircleLightShapeProxy managedObj, CircleLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mvg"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mvg");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
@@ -1408,13 +1083,8 @@ internal partial class Module1
     internal static unsafe void mvq(Autodesk.Revit.Proxy.DB.EdgeProxy managedObj, GEdge** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mvq"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mvq");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGEdge();
     }
@@ -1432,13 +1102,8 @@ internal partial class Module1
     internal static unsafe void mvy(Autodesk.Revit.Proxy.DB.ReferencePointProxy managedObj, ReferencePoint** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mvy"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mvy");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsReferencePoint();
     }
@@ -1456,13 +1121,8 @@ internal partial class Module1
     internal static unsafe void mwp(Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj, ForgeTypeId** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mwp"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mwp");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsForgeTypeId();
     }
@@ -1475,35 +1135,23 @@ internal partial class Module1
     internal static unsafe void mxa(Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj, CustomFieldGraphics** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mxa"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mxa");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsCustomFieldGraphics();
     }
 
     internal static unsafe void mxk(NativeBlock015* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.GeometryObjectProxy((global::GNode*)owned, true));
     }
 
     internal static unsafe void myh(Autodesk.Revit.Proxy.DB.Lighting.CustomInitialColorProxy managedObj, CustomInitialColor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::myh"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::myh");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialColor();
     }
@@ -1555,89 +1203,67 @@ internal partial class Module1
 
     internal static unsafe void nak(NativeBlock074* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.LeaderProxy((global::Leader*)owned, true));
     }
 
     internal static unsafe void nar(NativeDiameterOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy((global::DiameterDimensionGeometryOptions*)owned, true));
     }
 
     internal static unsafe void nbe(NativeBlock090* nativeObj, ref Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy((global::LinearDimensionGeometryOptions*)owned, true));
     }
 
     internal static unsafe void nbf(NativeRadialOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy((global::RadialDimensionGeometryOptions*)owned, true));
     }
 
     internal static unsafe void nct(NativeBlock126* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.PlaneProxy((global::Plane*)owned, true));
     }
 
     internal static unsafe void njn(NativeBlock062* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy((global::InitialColor*)owned, true));
     }
 
     internal static unsafe void nka(NativeBlock065* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy((global::InitialIntensity*)owned, true));
     }
 
     internal static unsafe void nlc(NativeBlock079* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy((global::LightDistribution*)owned, true));
     }
 
     internal static unsafe void nlu(NativeBlock084* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy((global::LightShape*)owned, true));
     }
 
     internal static unsafe void nlz(NativeBlock092* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy((global::LossFactor*)owned, true));
     }
 
     internal static unsafe void nnp(NativeBlock094* nativeObj, ref Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ModelPathProxy((global::ModelPath*)owned, true));
     }
 
@@ -1653,357 +1279,116 @@ internal partial class Module1
 
     internal static unsafe void oiy(ref System.Collections.Generic.IList<double> managedObj, LinkedHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::oiy"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(double*)at = item;
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::oiy", 8, (item, at) => *(double*)at = item);
     }
 
     internal static unsafe void oja(LinkedHandle* nativeObj, ref System.Collections.Generic.IList<double> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<double>();
-        for (byte* at = begin; at < end; at += 8) {
-            void* item = at;
-            result.Add(*(double*)item);
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 8ul, at => *(double*)at);
     }
 
     internal static unsafe void ojh(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, NativeElementIdList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ojh"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(long*)at = item.Value;
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ojh", 8, (item, at) => *(long*)at = item.Value);
     }
 
     internal static unsafe void ojk(NativeElementIdList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.ElementIdProxy>();
-        for (byte* at = begin; at < end; at += 8) {
-            void* item = at;
-            result.Add(new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)item));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 8ul, at => new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)at));
     }
 
     internal static unsafe void okj(NativeBlock63* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.XYZProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.XYZProxy>();
-        for (byte* at = begin; at < end; at += 24) {
-            void* item = at;
-            result.Add(new Autodesk.Revit.Proxy.DB.XYZProxy(((double*)item)[0], ((double*)item)[1], ((double*)item)[2]));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 24ul, at => new Autodesk.Revit.Proxy.DB.XYZProxy(((double*)at)[0], ((double*)at)[1], ((double*)at)[2]));
     }
 
     internal static unsafe void omq(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveProxy> managedObj, NativeBlock05* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::omq"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsGCurve();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::omq", 8, (item, at) => *(void**)at = item.getNativeObjectAsGCurve());
     }
 
     internal static unsafe void onb(NativeBlock02* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy((global::ForgeTypeId*)item, false)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy((global::ForgeTypeId*)item, false)); });
     }
 
     internal static unsafe void pio(ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, ImplRecord073* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_set tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::pio"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(long*)at = item.Value;
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::pio", 8, (item, at) => *(long*)at = item.Value);
     }
 
     internal static unsafe void piq(ImplRecord073* nativeObj, ref System.Collections.Generic.ISet<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_set tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.HashSet<Autodesk.Revit.Proxy.DB.ElementIdProxy>();
-        for (byte* at = begin; at < end; at += 8) {
-            void* item = at;
-            result.Add(new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)item));
-        }
-        managedObj = result;
+        managedObj = new System.Collections.Generic.HashSet<Autodesk.Revit.Proxy.DB.ElementIdProxy>(ReadVector(nativeObj, 8ul, at => new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)at)));
     }
 
     internal static unsafe void piq(ImplRecord073* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_set tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.ElementIdProxy>();
-        for (byte* at = begin; at < end; at += 8) {
-            void* item = at;
-            result.Add(new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)item));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 8ul, at => new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)at));
     }
 
     internal static unsafe void pit(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, NativeReferenceList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::pit"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsPick();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::pit", 8, (item, at) => *(void**)at = item.getNativeObjectAsPick());
     }
 
     internal static unsafe void piz(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveLoopProxy> managedObj, NativeCurveLoopList2* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::piz"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsCurveLoop();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::piz", 8, (item, at) => *(void**)at = item.getNativeObjectAsCurveLoop());
     }
 
     internal static unsafe void pjw(NativeBlock124* nativeObj, ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, _api_proxytype_tag_owner tag0)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ReferenceProxy((global::Pick*)owned, true));
     }
 
     internal static unsafe void pjx(NativeReferenceListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.ReferenceProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.ReferenceProxy((global::Pick*)item, true)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.ReferenceProxy((global::Pick*)item, true)); });
     }
 
     internal static unsafe void pka(NativeCurveElementList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveElementProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.CurveElementProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.CurveElementProxy((global::CurveElem*)item, false)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.CurveElementProxy((global::CurveElem*)item, false)); });
     }
 
     internal static unsafe void pkl(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy> managedObj, NativeBlock02* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::pkl"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsForgeTypeId();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::pkl", 8, (item, at) => *(void**)at = item.getNativeObjectAsForgeTypeId());
     }
 
     internal static unsafe void pko(NativeScheduleItemList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleItemProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.ScheduleItemProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.ScheduleItemProxy((global::ScheduleItem*)item, true)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.ScheduleItemProxy((global::ScheduleItem*)item, true)); });
     }
 
     internal static unsafe void pkp(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, NativeBlock08* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::pkp"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsGNode();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::pkp", 8, (item, at) => *(void**)at = item.getNativeObjectAsGNode());
     }
 
     internal static unsafe void pkq(NativeGeometryObjectListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.GeometryObjectProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.GeometryObjectProxy((global::GNode*)item, true)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.GeometryObjectProxy((global::GNode*)item, true)); });
     }
 
     internal static unsafe void pkv(NativeHandleAcq* nativeObj, ref Autodesk.Revit.Proxy.DB.BoundingBoxXYZProxy managedObj, _api_proxytype_tag_owner tag0)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.BoundingBoxXYZProxy((global::BoundedSpace*)owned, true));
     }
 
     internal static unsafe void pla(NativeBlock69* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy>();
-        for (byte* at = begin; at < end; at += 4) {
-            void* item = at;
-            result.Add((Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy)(*(int*)item));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 4ul, at => (Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy)(*(int*)at));
     }
 
     internal static unsafe void ywy(Autodesk.Revit.Proxy.DB.ArcProxy managedObj, GArc** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ywy"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ywy");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGArc();
     }
@@ -2011,13 +1396,8 @@ internal partial class Module1
     internal static unsafe void yxc(Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::yxc"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::yxc");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsGCurve();
     }
@@ -2025,234 +1405,88 @@ internal partial class Module1
 
     internal static unsafe void ConvertCurveListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveProxy> managedObj, NativeCurveListHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertCurveListToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsGCurve();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertCurveListToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsGCurve());
     }
 
     internal static unsafe void ConvertCurveLoopToNative(NativeCurveLoopList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveLoopProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.CurveLoopProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.CurveLoopProxy((global::CurveLoop*)item, true)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.CurveLoopProxy((global::CurveLoop*)item, true)); });
     }
 
     internal static unsafe void ConvertCurveToNative(NativeCurveList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.CurveProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.CurveProxy((global::GCurve*)item, true)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.CurveProxy((global::GCurve*)item, true)); });
     }
 
     internal static unsafe void ConvertCustomFieldGraphicsToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy> managedObj, NativeCustomFieldGraphicsList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertCustomFieldGraphicsToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsCustomFieldGraphics();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertCustomFieldGraphicsToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsCustomFieldGraphics());
     }
 
     internal static unsafe void ConvertCustomFieldOneRowDataToManagedAlt(NativeCustomFieldRowList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy((global::CustomFieldOneRowData*)item, true)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy((global::CustomFieldOneRowData*)item, true)); });
     }
 
     internal static unsafe void ConvertCustomFieldOneRowDataToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldOneRowDataProxy> managedObj, NativeCustomFieldRowListRef* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertCustomFieldOneRowDataToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsCustomFieldOneRowData();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertCustomFieldOneRowDataToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsCustomFieldOneRowData());
     }
 
     internal static unsafe void ConvertCustomFieldValueToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldValueProxy> managedObj, NativeCustomFieldValueList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertCustomFieldValueToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsCustomFieldValue();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertCustomFieldValueToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsCustomFieldValue());
     }
 
     internal static unsafe void ConvertGeometryObjectToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, NativeBlock07* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertGeometryObjectToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsGNode();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertGeometryObjectToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsGNode());
     }
 
     internal static unsafe void ConvertInitialColorToManaged(NativeBlock062* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy((global::InitialColor*)owned, true));
     }
 
     internal static unsafe void ConvertInitialIntensityToManaged(NativeBlock065* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy((global::InitialIntensity*)owned, true));
     }
 
     internal static unsafe void ConvertLabelFormattingToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy> managedObj, NativeEqualityLabelList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertLabelFormattingToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsDimensionEqualityLabelFormatting();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertLabelFormattingToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsDimensionEqualityLabelFormatting());
     }
 
     internal static unsafe void ConvertLightDistributionToManaged(NativeBlock079* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy((global::LightDistribution*)owned, true));
     }
 
     internal static unsafe void ConvertLightShapeToManaged(NativeBlock084* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy((global::LightShape*)owned, true));
     }
 
     internal static unsafe void ConvertLossFactorToManaged(NativeBlock092* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy((global::LossFactor*)owned, true));
     }
 
     internal static unsafe void ConvertModelPathToManaged(NativeBlock094* nativeObj, ref Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ModelPathProxy((global::ModelPath*)owned, true));
     }
 
     internal static unsafe void ConvertPlaneToManaged(NativeBlock126* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj)
     {
-        // The block holds the native object by its leading pointer; the proxy takes it over.
-        void* owned = *(void**)nativeObj;
-        *(void**)nativeObj = null;
+        void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.PlaneProxy((global::Plane*)owned, true));
     }
 
@@ -2263,261 +1497,70 @@ internal partial class Module1
 
     internal static unsafe void ConvertStringToNative(ref System.Collections.Generic.IList<string> managedObj, NativeHandleNe* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConvertStringToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            fixed (char* chars = item) AssignNativeString((global::AString*)at, chars);
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ConvertStringToNative", 8, (item, at) => { fixed (char* chars = item) AssignNativeString((global::AString*)at, chars); });
     }
 
     internal static unsafe void ExternalDataManagerDataItemToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy> managedObj, NativeDataItemList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ExternalDataManagerDataItemToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsExternalDataManagerDataItem();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ExternalDataManagerDataItemToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsExternalDataManagerDataItem());
     }
 
     internal static unsafe void GuidToNative(ref System.Collections.Generic.IList<System.Guid> managedObj, NativeBlock14* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::GuidToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 16));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            item.TryWriteBytes(new System.Span<byte>(at, 16));
-            at += 16;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::GuidToNative", 16, (item, at) => item.TryWriteBytes(new System.Span<byte>((void*)at, 16)));
     }
 
     internal static unsafe void LineToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.LineProxy> managedObj, NativeLineList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::LineToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsConstGLine();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::LineToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsConstGLine());
     }
 
     internal static unsafe void LongFromNative(NativeHandleBwr* nativeObj, ref System.Collections.Generic.IList<long> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<long>();
-        for (byte* at = begin; at < end; at += 8) {
-            void* item = at;
-            result.Add(*(long*)item);
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 8ul, at => *(long*)at);
     }
 
     internal static unsafe void LongToNative(ref System.Collections.Generic.IList<long> managedObj, NativeHandleBwr* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::LongToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(long*)at = item;
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::LongToNative", 8, (item, at) => *(long*)at = item);
     }
 
     internal static unsafe void SchedulableFieldListFromNative(NativeBlock48* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.SchedulableFieldProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.SchedulableFieldProxy>();
-        for (byte* at = begin; at < end; at += sizeof(void*)) {
-            void* item = *(void**)at;
-            result.Add((item == null ? null : new Autodesk.Revit.Proxy.DB.SchedulableFieldProxy((global::SchedulableField*)item, false)));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.SchedulableFieldProxy((global::SchedulableField*)item, false)); });
     }
 
     internal static unsafe void ScheduleFieldIdListFromNative(NativeBlock49* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
-        // A native vector: the first two words are its begin and end.
-        byte* begin = ((byte**)nativeObj)[0];
-        byte* end = ((byte**)nativeObj)[1];
-        var result = new System.Collections.Generic.List<Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy>();
-        for (byte* at = begin; at < end; at += 4) {
-            void* item = at;
-            result.Add(new Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy(*(int*)item));
-        }
-        managedObj = result;
+        managedObj = ReadVector(nativeObj, 4ul, at => new Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy(*(int*)at));
     }
 
     internal static unsafe void ScheduleFieldIdListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy> managedObj, NativeBlock49* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ScheduleFieldIdListToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 4));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(int*)at = item.IntegerValue;
-            at += 4;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ScheduleFieldIdListToNative", 4, (item, at) => *(int*)at = item.IntegerValue);
     }
 
     internal static unsafe void ScheduleFilterListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleFilterProxy> managedObj, NativeBlock50* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ScheduleFilterListToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsScheduleFilter();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ScheduleFilterListToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsScheduleFilter());
     }
 
     internal static unsafe void ScheduleSortGroupListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy> managedObj, NativeBlock51* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ScheduleSortGroupListToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsScheduleSortGroupField();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::ScheduleSortGroupListToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsScheduleSortGroupField());
     }
 
     internal static unsafe void TransformToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.TransformProxy> managedObj, NativeBlock56* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
-        if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                ((void**)nativeObj)[0] = null;
-                ((void**)nativeObj)[1] = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::TransformToNative"), convParam.ArgName, convParam.ToString());
-        }
-        // A native vector: the first two words are its begin and end.
-        byte* begin = (byte*)@new((ulong)(managedObj.Count * 8));
-        byte* at = begin;
-        foreach (var item in managedObj) {
-            *(void**)at = item.getNativeObjectAsTrf();
-            at += 8;
-        }
-        ((void**)nativeObj)[0] = begin;
-        ((void**)nativeObj)[1] = at;
+        WriteVector(managedObj, nativeObj, convParam, "Module1::TransformToNative", 8, (item, at) => *(void**)at = item.getNativeObjectAsTrf());
     }
 
 
     internal static unsafe void BuildingOperatingDayScheduleToNativeCore(Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj, HVACLoadScheduleElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::BuildingOperatingDayScheduleToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::BuildingOperatingDayScheduleToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsHVACLoadScheduleElem();
     }
@@ -2525,13 +1568,8 @@ internal partial class Module1
     internal static unsafe void ConnectorElementToNativeCore(Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj, ConnectorElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::ConnectorElementToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::ConnectorElementToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsConnectorElem();
     }
@@ -2539,13 +1577,8 @@ internal partial class Module1
     internal static unsafe void CurveElementToNativeCore(Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj, CurveElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CurveElementToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::CurveElementToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsCurveElem();
     }
@@ -2553,13 +1586,8 @@ internal partial class Module1
     internal static unsafe void DimensionStyleToNativeCore(Autodesk.Revit.Proxy.DB.DimensionTypeProxy managedObj, DimensionStyle** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::DimensionStyleToNativeCore"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::DimensionStyleToNativeCore");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsDimensionStyle();
     }
@@ -2567,13 +1595,8 @@ internal partial class Module1
     internal static unsafe void MarshalSpotElevationStyleToNative(Autodesk.Revit.Proxy.DB.SpotDimensionTypeProxy managedObj, SpotElevationStyle** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalSpotElevationStyleToNative"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::MarshalSpotElevationStyleToNative");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsSpotElevationStyle();
     }
@@ -2581,13 +1604,8 @@ internal partial class Module1
     internal static unsafe void msp(Autodesk.Revit.Proxy.DB.DimensionTypeProxy managedObj, DimensionStyle** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::msp"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::msp");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsDimensionStyle();
     }
@@ -2595,13 +1613,8 @@ internal partial class Module1
     internal static unsafe void mvc(Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj, HVACLoadScheduleElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mvc"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mvc");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsHVACLoadScheduleElem();
     }
@@ -2609,13 +1622,8 @@ internal partial class Module1
     internal static unsafe void mvp(Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj, ConnectorElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mvp"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mvp");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsConnectorElem();
     }
@@ -2623,13 +1631,8 @@ internal partial class Module1
     internal static unsafe void mvx(Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj, CurveElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
-                *(void**)nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mvx"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mvx");
+            return;
         }
         *(void**)nativeObj = managedObj.getNativeObjectAsCurveElem();
     }
@@ -2854,14 +1857,8 @@ internal partial class Module1
     {
         if (managedObj == null)
         {
-            if (convParam == null)
-                return;
-            if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
-            {
-                *nativeObj = null;
-                return;
-            }
-            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mwu"), convParam.ArgName, convParam.ToString());
+            NullToNative(nativeObj, 1, convParam, "Module1::mwu");
+            return;
         }
         *nativeObj = ((Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesNativeWrapper)managedObj).getNativeObjectAsICustomFieldProperties();
     }
@@ -2872,16 +1869,6 @@ internal partial class Module1
     internal static unsafe void ndl(IExternalDataManagerServer* nativeObj, ref Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase managedObj) { managedObj = nativeObj == null ? null : new Autodesk.Revit.Proxy.UI.IExternalDataManagerServerNativeWrapper(); }
 
     // ---- native vectors of objects held by value: each element is copied into a proxy that owns it ----
-
-    private static unsafe System.Collections.Generic.List<T> ReadVector<T>(void* vector, ulong elementSize, System.Func<nint, T> read)
-    {
-        byte* begin = ((byte**)vector)[0];
-        byte* end = ((byte**)vector)[1];
-        var result = new System.Collections.Generic.List<T>();
-        for (byte* at = begin; at < end; at += elementSize)
-            result.Add(read((nint)at));
-        return result;
-    }
 
     internal static unsafe void ConvertCustomFieldGraphicsToManaged(NativeCustomFieldGraphicsList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldGraphics), at => { Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy item = null; mwz((CustomFieldGraphics*)at, ref item); return item; }); }
     internal static unsafe void ConvertCustomFieldValueToManaged(NativeCustomFieldValueList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldValueProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldValue), at => { Autodesk.Revit.Proxy.DB.CustomFieldValueProxy item = null; mye((CustomFieldValue*)at, ref item); return item; }); }

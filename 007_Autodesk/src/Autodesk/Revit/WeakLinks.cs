@@ -1,5 +1,22 @@
 // The weak links' missing halves: link construction, validity and the checked read of the target.
 namespace Autodesk.Revit {
+    internal static class WeakLink {
+        /// <summary>A new link to the object; a null object gives a link to nothing.</summary>
+        internal static unsafe void* create(void* pObject) {
+            void* w = global::Module1.@new(8ul);
+            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
+            return w;
+        }
+
+        /// <summary>The link's target, after both the link and the target are checked.</summary>
+        internal static unsafe void* validTarget(void* weakPtr) {
+            global::Module1.validateManagedInstance(weakPtr);
+            void* pObject = global::Module1.getObject((global::ProxyLink*)weakPtr);
+            global::Module1.validateNativeInstance(pObject);
+            return pObject;
+        }
+    }
+
     internal partial class AreaBasedLoadBoundaryWeakHandle {
         internal unsafe AreaBasedLoadBoundaryWeakHandle() {
             m_weakPtr = null;
@@ -8,9 +25,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeAreaBasedLoadBoundaryWeakPointer* w = (NativeAreaBasedLoadBoundaryWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeAreaBasedLoadBoundaryWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -28,9 +43,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            CustomFieldDataWeakPointer* w = (CustomFieldDataWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (CustomFieldDataWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -48,9 +61,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeOneRowWeakPointer* w = (NativeOneRowWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeOneRowWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -68,16 +79,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            DatasmithExporterWeakRecord* w = (DatasmithExporterWeakRecord*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (DatasmithExporterWeakRecord*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::DatasmithRevitExporterOptions* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::DatasmithRevitExporterOptions* pObject = (global::DatasmithRevitExporterOptions*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::DatasmithRevitExporterOptions* pObject = (global::DatasmithRevitExporterOptions*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -96,16 +103,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeWeakPointer* w = (NativeWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::DimensionGeometryOptions* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::DimensionGeometryOptions* pObject = (global::DimensionGeometryOptions*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::DimensionGeometryOptions* pObject = (global::DimensionGeometryOptions*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -124,16 +127,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            InitialColorWeakPointer* w = (InitialColorWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (InitialColorWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::InitialColor* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::InitialColor* pObject = (global::InitialColor*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::InitialColor* pObject = (global::InitialColor*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -152,16 +151,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeInitialIntensityWeakPointer* w = (NativeInitialIntensityWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeInitialIntensityWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::InitialIntensity* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::InitialIntensity* pObject = (global::InitialIntensity*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::InitialIntensity* pObject = (global::InitialIntensity*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -180,16 +175,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            OpaqueWeakRecord* w = (OpaqueWeakRecord*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (OpaqueWeakRecord*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::Leader* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::Leader* pObject = (global::Leader*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::Leader* pObject = (global::Leader*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -208,16 +199,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeWeakRef* w = (NativeWeakRef*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeWeakRef*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::LevelAssociationCell* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::LevelAssociationCell* pObject = (global::LevelAssociationCell*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::LevelAssociationCell* pObject = (global::LevelAssociationCell*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -236,16 +223,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeWeakPointer2* w = (NativeWeakPointer2*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeWeakPointer2*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::LightDistribution* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::LightDistribution* pObject = (global::LightDistribution*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::LightDistribution* pObject = (global::LightDistribution*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -264,9 +247,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeLightFamilyWeakRef* w = (NativeLightFamilyWeakRef*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeLightFamilyWeakRef*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -284,9 +265,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeLightGroupManagerWeakRef* w = (NativeLightGroupManagerWeakRef*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeLightGroupManagerWeakRef*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -304,9 +283,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeLightGroupProxyWeakRef* w = (NativeLightGroupProxyWeakRef*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeLightGroupProxyWeakRef*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -324,16 +301,12 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            LightShapeWeakPointer* w = (LightShapeWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (LightShapeWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe global::LightShape* getValidPtr() {
-            global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::LightShape* pObject = (global::LightShape*)global::Module1.getObject((global::ProxyLink*)m_weakPtr);
-            global::Module1.validateNativeInstance((void*)pObject);
+            global::LightShape* pObject = (global::LightShape*)WeakLink.validTarget((void*)m_weakPtr);
             System.GC.KeepAlive(this);
             return pObject;
         }
@@ -352,9 +325,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeLightTypeWeakRef* w = (NativeLightTypeWeakRef*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeLightTypeWeakRef*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -372,9 +343,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            ScheduleSchemaWeakRecord* w = (ScheduleSchemaWeakRecord*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (ScheduleSchemaWeakRecord*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -392,9 +361,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativeScheduleFieldWeakPointer* w = (NativeScheduleFieldWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativeScheduleFieldWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -412,9 +379,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            ScheduleHeightsWeakRecord* w = (ScheduleHeightsWeakRecord*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (ScheduleHeightsWeakRecord*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -485,9 +450,7 @@ namespace Autodesk.Revit {
         /// <summary>Drops any earlier link, then links to the object; a null object gives a link to nothing.</summary>
         internal unsafe void assign(void* pObject) {
             deleteWeakPointer();
-            NativePropertiesWeakPointer* w = (NativePropertiesWeakPointer*)global::Module1.@new(8ul);
-            global::Module1.init((global::ProxyLink*)w, pObject != null ? global::Module1.asReferenceableClass((global::ReferenceableClass*)pObject) : null);
-            m_weakPtr = w;
+            m_weakPtr = (NativePropertiesWeakPointer*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
     }
