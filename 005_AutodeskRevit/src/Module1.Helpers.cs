@@ -5,15 +5,7 @@ internal static partial class Module1
 {
   internal static unsafe void ConvertFabricationConfigurationInfoRecord(global::SizedRecord099* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::FabricationConfigurationInfo**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy((global::FabricationConfigurationInfo*) p, true));
   }
 
   internal static unsafe void ConvertFabricationDimension(global::FabricationDim* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy managedObj)
@@ -28,15 +20,7 @@ internal static partial class Module1
 
   internal static unsafe void ConvertGeometryElementRecord(global::NativeQword003* nativeObj, ref global::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::GeometryElement**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy((global::GeometryElement*) p, true));
   }
 
   internal static unsafe void ConvertGuidToManaged(global::GUIDvalue* nativeObj, ref global::System.Guid managedObj)
@@ -46,28 +30,12 @@ internal static partial class Module1
 
   internal static unsafe void ConvertLineRecord(global::SizedRecord136* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::GLine* pObject = *(global::GLine**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::GLine**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.LineProxy((global::GLine*) p, true));
   }
 
   internal static unsafe void ConvertMEPNetworkSegmentDataRecord(global::NativeQword059* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::NetworkSegmentData**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy((global::NetworkSegmentData*) p, true));
   }
 
   internal static unsafe void ConvertMEPSize(global::RbsSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPSizeProxy managedObj)
@@ -77,28 +45,12 @@ internal static partial class Module1
 
   internal static unsafe void ConvertRoutingCriterionBaseRecord(global::NativeQword138* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::RoutingCriterionBase* pObject = *(global::RoutingCriterionBase**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::RoutingCriterionBase**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy((global::RoutingCriterionBase*) p, true));
   }
 
   internal static unsafe void ConvertRoutingPreferenceRuleRecord(global::NativeQword140* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::RoutingPreferenceRule* pObject = *(global::RoutingPreferenceRule**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::RoutingPreferenceRule**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy((global::RoutingPreferenceRule*) p, true));
   }
 
   internal static unsafe void CreateAreaBasedLoadTypeProxy(global::ElectricalLoadZoneType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AreaBasedLoadTypeProxy managedObj)
@@ -178,15 +130,7 @@ internal static partial class Module1
 
   internal static unsafe void CreateFabricationConfigurationInfoProxy(global::SizedRecord099* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::FabricationConfigurationInfo**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy((global::FabricationConfigurationInfo*) p, true));
   }
 
   internal static unsafe void CreateFabricationConfigurationInfoProxy(global::FabricationConfigurationInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
@@ -201,15 +145,7 @@ internal static partial class Module1
 
   internal static unsafe void CreateLineProxy(global::SizedRecord136* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::GLine* pObject = *(global::GLine**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::GLine**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.LineProxy((global::GLine*) p, true));
   }
 
   internal static unsafe void CreateMepNetworkSegmentIdProxy(global::NetworkSegmentId* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy managedObj)
@@ -289,28 +225,12 @@ internal static partial class Module1
 
   internal static unsafe void MarshalGeometryElementToManaged(global::NativeQword003* nativeObj, ref global::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::GeometryElement**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy((global::GeometryElement*) p, true));
   }
 
   internal static unsafe void MarshalLineToManaged(global::SizedRecord136* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::GLine* pObject = *(global::GLine**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::GLine**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.LineProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.LineProxy((global::GLine*) p, true));
   }
 
   internal static unsafe void MarshalMEPAnalyticalConnectionToManaged(global::MEPAnalyticalConnectionElement* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy managedObj)
@@ -350,15 +270,7 @@ internal static partial class Module1
 
   internal static unsafe void MarshalMEPNetworkSegmentDataToManaged(global::NativeQword059* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::NetworkSegmentData**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy((global::NetworkSegmentData*) p, true));
   }
 
   internal static unsafe void MarshalMechanicalEquipmentSetToManaged(global::MechanicalEquipmentSet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy managedObj)
@@ -463,15 +375,7 @@ internal static partial class Module1
 
   internal static unsafe void WrapNativeGeometryElement(global::NativeQword003* nativeObj, ref global::Autodesk.Revit.Proxy.DB.GeometryElementProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::GeometryElement* pObject = *(global::GeometryElement**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::GeometryElement**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.GeometryElementProxy((global::GeometryElement*) p, true));
   }
 
   internal static unsafe void WrapNativeMEPAnalyticalConnection(global::MEPAnalyticalConnectionElement* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPAnalyticalConnectionProxy managedObj)
@@ -511,15 +415,7 @@ internal static partial class Module1
 
   internal static unsafe void WrapNativeMEPNetworkSegmentData(global::NativeQword059* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::NetworkSegmentData* pObject = *(global::NetworkSegmentData**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::NetworkSegmentData**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentDataProxy((global::NetworkSegmentData*) p, true));
   }
 
   internal static unsafe void WrapNativeMechanicalEquipmentSet(global::MechanicalEquipmentSet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.MechanicalEquipmentSetProxy managedObj)
@@ -724,15 +620,7 @@ internal static partial class Module1
 
   internal static unsafe void nek(global::SizedRecord099* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::FabricationConfigurationInfo* pObject = *(global::FabricationConfigurationInfo**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::FabricationConfigurationInfo**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy((global::FabricationConfigurationInfo*) p, true));
   }
 
   internal static unsafe void nek(global::FabricationConfigurationInfo* nativeObj, ref global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy managedObj)
@@ -877,28 +765,12 @@ internal static partial class Module1
 
   internal static unsafe void nup(global::NativeQword138* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::RoutingCriterionBase* pObject = *(global::RoutingCriterionBase**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::RoutingCriterionBase**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy((global::RoutingCriterionBase*) p, true));
   }
 
   internal static unsafe void nut(global::NativeQword140* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy managedObj)
   {
-    // The slot owns the native object: it is taken out, and the proxy owns it from then on.
-    global::RoutingPreferenceRule* pObject = *(global::RoutingPreferenceRule**) nativeObj;
-    if (pObject == null)
-    {
-      managedObj = null;
-      return;
-    }
-    *(global::RoutingPreferenceRule**) nativeObj = null;
-    managedObj = new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy(pObject, true);
+    managedObj = Module1.TakeSlotObject(nativeObj, p => new global::Autodesk.Revit.Proxy.DB.RoutingPreferenceRuleProxy((global::RoutingPreferenceRule*) p, true));
   }
 
   internal static unsafe void nvo(global::ZoneEquipmentData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.ZoneEquipmentDataProxy managedObj)
@@ -913,607 +785,222 @@ internal static partial class Module1
 
   internal static unsafe void CopyConnectorListToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ConnectorProxy> managedObj, global::NativeHandleClearable* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CopyConnectorListToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.ConnectorProxy item in managedObj)
-    {
-      *(void**) e = (void*) item.getNativeObjectAsConnector();
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::CopyConnectorListToNative", 8UL, (e, item) => *(void**) e = (void*) item.getNativeObjectAsConnector());
   }
 
   internal static unsafe void CopyElectricalSystemSetToManaged(global::BitWindow* nativeObj, ref global::System.Collections.Generic.ISet<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy> managedObj, global::_api_proxytype_tag_set _tag)
   {
-    global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy> items = new global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy((global::RbsElectricalSystem*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalSystemProxy((global::RbsElectricalSystem*) p, false));
   }
 
   internal static unsafe void CopyElementIdCollectionToManaged(global::EventMarker* nativeObj, ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, global::_api_proxytype_tag_set _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(new global::Autodesk.Revit.Proxy.DB.ElementIdProxy(*(long*) e));
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 8UL, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>(), e => new global::Autodesk.Revit.Proxy.DB.ElementIdProxy(*(long*) e));
   }
 
   internal static unsafe void CopyElementIdCollectionToNative(ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, global::EventMarker* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_set _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CopyElementIdCollectionToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.ElementIdProxy item in managedObj)
-    {
-      *(long*) e = item.Value;
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::CopyElementIdCollectionToNative", 8UL, (e, item) => *(long*) e = item.Value);
   }
 
   internal static unsafe void CopyElementIdListToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, global::NativeElementIdArray* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CopyElementIdListToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.ElementIdProxy item in managedObj)
-    {
-      *(long*) e = item.Value;
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::CopyElementIdListToNative", 8UL, (e, item) => *(long*) e = item.Value);
   }
 
   internal static unsafe void CopyFabricationAncillaryUsageListToManaged(global::NativeRotorBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationAncillaryUsageProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationAncillaryUsageProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationAncillaryUsageProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationAncillaryUsageProxy((global::FabricationAncillaryUsage*) *(void**) e));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationAncillaryUsageProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationAncillaryUsageProxy((global::FabricationAncillaryUsage*) p));
   }
 
   internal static unsafe void CopyFabricationDimensionDefinitionListToManaged(global::NativeDimensionDefinitionArray* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy((global::FabricationDim*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationDimensionDefinitionProxy((global::FabricationDim*) p, false));
   }
 
   internal static unsafe void CopyFabricationPartCompareTypeListToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartCompareTypeProxy> managedObj, global::NativeHandleReset* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 4UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CopyFabricationPartCompareTypeListToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 4UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartCompareTypeProxy item in managedObj)
-    {
-      *(int*) e = (int) item;
-      e += 4;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::CopyFabricationPartCompareTypeListToNative", 4UL, (e, item) => *(int*) e = (int) item);
   }
 
   internal static unsafe void CopyFabricationPartSizeSetToManaged(global::BitCache* nativeObj, ref global::System.Collections.Generic.ISet<global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy> managedObj, global::_api_proxytype_tag_set _tag)
   {
-    global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy> items = new global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy((global::FabricationPartSizeMap*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy((global::FabricationPartSizeMap*) p, false));
   }
 
   internal static unsafe void CopyFabricationPartSizeSetToNative(ref global::System.Collections.Generic.ISet<global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy> managedObj, global::BitCache* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_set _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::CopyFabricationPartSizeSetToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy item in managedObj)
-    {
-      *(void**) e = (void*) item.getNativeObjectAsFabricationPartSizeMap();
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::CopyFabricationPartSizeSetToNative", 8UL, (e, item) => *(void**) e = (void*) item.getNativeObjectAsFabricationPartSizeMap());
   }
 
   internal static unsafe void CopyFabricationVersionInfoListToManaged(global::NativeSocketBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationVersionInfoProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationVersionInfoProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationVersionInfoProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationVersionInfoProxy((global::FabricationVersionInfo*) *(void**) e, true));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationVersionInfoProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationVersionInfoProxy((global::FabricationVersionInfo*) p, true));
   }
 
   internal static unsafe void CopyPipeFittingAndAccessoryConnectorListToManaged(global::NativeSleeveBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryConnectorDataProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryConnectorDataProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryConnectorDataProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryConnectorDataProxy((global::PipeFittingAndAccessoryConnectorData*) *(void**) e, true));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryConnectorDataProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryConnectorDataProxy((global::PipeFittingAndAccessoryConnectorData*) p, true));
   }
 
   internal static unsafe void CopyPipeFittingAndAccessoryPressureDropItemListToManaged(global::NativePressureDropItemArray* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryPressureDropItemProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryPressureDropItemProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryPressureDropItemProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryPressureDropItemProxy((global::PipeFittingAndAccessoryPressureDropItem*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryPressureDropItemProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeFittingAndAccessoryPressureDropItemProxy((global::PipeFittingAndAccessoryPressureDropItem*) p, false));
   }
 
   internal static unsafe void MarshalDemandFactorValueSetFromNative(global::crs_impl.ByteWindow* nativeObj, ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy> managedObj, global::_api_proxytype_tag_set _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy((global::ElectricalDemandFactorValue*) *(void**) e));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy((global::ElectricalDemandFactorValue*) p));
   }
 
   internal static unsafe void MarshalDemandFactorValueSetToNative(ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy> managedObj, global::crs_impl.ByteWindow* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_set _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalDemandFactorValueSetToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy item in managedObj)
-    {
-      *(void**) e = (void*) item.getNativeObjectAsElectricalDemandFactorValue();
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::MarshalDemandFactorValueSetToNative", 8UL, (e, item) => *(void**) e = (void*) item.getNativeObjectAsElectricalDemandFactorValue());
   }
 
   internal static unsafe void MarshalDoubleListFromNative(global::NativeHandleRef* nativeObj, ref global::System.Collections.Generic.IList<double> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<double> items = new global::System.Collections.Generic.List<double>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(double*) e);
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 8UL, new global::System.Collections.Generic.List<double>(), e => *(double*) e);
   }
 
   internal static unsafe void MarshalDuctFittingConnectorDataListFromNative(global::NativeMortarBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryConnectorDataProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryConnectorDataProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryConnectorDataProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryConnectorDataProxy((global::DuctFittingAndAccessoryConnectorData*) *(void**) e, true));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryConnectorDataProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryConnectorDataProxy((global::DuctFittingAndAccessoryConnectorData*) p, true));
   }
 
   internal static unsafe void MarshalDuctFittingPressureDropListFromNative(global::NativeDuctFittingPressureDropCollection* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryPressureDropItemProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryPressureDropItemProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryPressureDropItemProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryPressureDropItemProxy((global::DuctFittingAndAccessoryPressureDropItem*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryPressureDropItemProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctFittingAndAccessoryPressureDropItemProxy((global::DuctFittingAndAccessoryPressureDropItem*) p, false));
   }
 
   internal static unsafe void MarshalElementIdSetToNative(ref global::System.Collections.Generic.ISet<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, global::crs_impl.EventMarker* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_set _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalElementIdSetToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.ElementIdProxy item in managedObj)
-    {
-      *(long*) e = item.Value;
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::MarshalElementIdSetToNative", 8UL, (e, item) => *(long*) e = item.Value);
   }
 
   internal static unsafe void MarshalFabricationConfigurationInfoListFromNative(global::NativeSpindleBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy((global::FabricationConfigurationInfo*) *(void**) e, true));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationConfigurationInfoProxy((global::FabricationConfigurationInfo*) p, true));
   }
 
   internal static unsafe void MarshalFabricationItemFileListFromNative(global::NativeFabricationItemFileArrayCollection* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy((global::FabricationItemFile*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy((global::FabricationItemFile*) p, false));
   }
 
   internal static unsafe void MarshalFabricationItemFileListRefToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy> managedObj, global::NativeCowlBlock* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_ownerarrref _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalFabricationItemFileListRefToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy item in managedObj)
-    {
-      *(void**) e = (void*) item.getNativeObjectAsFabricationItemFile();
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::MarshalFabricationItemFileListRefToNative", 8UL, (e, item) => *(void**) e = (void*) item.getNativeObjectAsFabricationItemFile());
   }
 
   internal static unsafe void MarshalFabricationItemFileListToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy> managedObj, global::FabricationConfigurationInfoHandle* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalFabricationItemFileListToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy item in managedObj)
-    {
-      *(void**) e = (void*) item.getNativeObjectAsFabricationItemFile();
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::MarshalFabricationItemFileListToNative", 8UL, (e, item) => *(void**) e = (void*) item.getNativeObjectAsFabricationItemFile());
   }
 
   internal static unsafe void MarshalFabricationItemFolderListFromNative(global::NativeFabricationItemFolderCollection* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy((global::FabricationItemFolder*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy((global::FabricationItemFolder*) p, false));
   }
 
   internal static unsafe void MarshalFabricationServiceListFromNative(global::NativeClampBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationServiceProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationServiceProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationServiceProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationServiceProxy((global::FabricationService*) *(void**) e, true));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationServiceProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationServiceProxy((global::FabricationService*) p, true));
   }
 
   internal static unsafe void MarshalIntListFromNative(global::NativeIntCollection* nativeObj, ref global::System.Collections.Generic.IList<int> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<int> items = new global::System.Collections.Generic.List<int>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 4UL);
-    for (ulong i = 0; i < count; i++, e += 4)
-      items.Add(*(int*) e);
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 4UL, new global::System.Collections.Generic.List<int>(), e => *(int*) e);
   }
 
   internal static unsafe void MarshalIntListToNative(ref global::System.Collections.Generic.IList<int> managedObj, global::NativeIntCollection* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 4UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalIntListToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 4UL);
-    foreach (int item in managedObj)
-    {
-      *(int*) e = item;
-      e += 4;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::MarshalIntListToNative", 4UL, (e, item) => *(int*) e = item);
   }
 
   internal static unsafe void MarshalNetworkSegmentIdListFromNative(global::NativeMepSegmentIdCollection* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy((global::NetworkSegmentId*) *(void**) e));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Analysis.MEPNetworkSegmentIdProxy((global::NetworkSegmentId*) p));
   }
 
   internal static unsafe void MarshalOwnedFabricationItemFileListFromNative(global::NativeTrestleBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy((global::FabricationItemFile*) *(void**) e, true));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationItemFileProxy((global::FabricationItemFile*) p, true));
   }
 
   internal static unsafe void MarshalOwnedFabricationItemFolderListFromNative(global::NativeUtilityBlock* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy> managedObj, global::_api_proxytype_tag_ownerarr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy((global::FabricationItemFolder*) *(void**) e, true));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy>(), p => new global::Autodesk.Revit.Proxy.DB.FabricationItemFolderProxy((global::FabricationItemFolder*) p, true));
   }
 
   internal static unsafe void MarshalPartialFailureResultsListFromNative(global::NativePartialFailureResults* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Fabrication.PartialFailureResultsProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Fabrication.PartialFailureResultsProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Fabrication.PartialFailureResultsProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 4UL);
-    for (ulong i = 0; i < count; i++, e += 4)
-      items.Add((global::Autodesk.Revit.Proxy.DB.Fabrication.PartialFailureResultsProxy)(*(int*) e));
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 4UL, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Fabrication.PartialFailureResultsProxy>(), e => (global::Autodesk.Revit.Proxy.DB.Fabrication.PartialFailureResultsProxy)(*(int*) e));
   }
 
   internal static unsafe void MarshalStringListFromNative(global::NativeLinkSlot* nativeObj, ref global::System.Collections.Generic.IList<string> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<string> items = new global::System.Collections.Generic.List<string>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(new string(global::NativeHost.Strings.Chars(e)));
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 8UL, new global::System.Collections.Generic.List<string>(), e => new string(global::NativeHost.Strings.Chars(e)));
   }
 
   internal static unsafe void MarshalStringListToNative(ref global::System.Collections.Generic.IList<string> managedObj, global::NativeLinkSlot* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalStringListToNative"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (string item in managedObj)
-    {
-      global::NativeHost.Strings.Assign(e, item);
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::MarshalStringListToNative", 8UL, (e, item) => global::NativeHost.Strings.Assign(e, item));
   }
 
   internal static unsafe void MarshalTableCellCombinedParameterDataListFromNative(global::NativeTableCellCombinedParameterData* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy((global::TableCellCombinedParameterData*) *(void**) e, false));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy>(), p => new global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy((global::TableCellCombinedParameterData*) p, false));
   }
 
   internal static unsafe void owt(global::lt* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(new global::Autodesk.Revit.Proxy.DB.ElementIdProxy(*(long*) e));
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 8UL, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>(), e => new global::Autodesk.Revit.Proxy.DB.ElementIdProxy(*(long*) e));
   }
 
   internal static unsafe void oxb(ref global::System.Collections.Generic.IList<double> managedObj, global::NativeHandleRef* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::oxb"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (double item in managedObj)
-    {
-      *(double*) e = item;
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::oxb", 8UL, (e, item) => *(double*) e = item);
   }
 
   internal static unsafe void oxk(global::azk* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 4UL);
-    for (ulong i = 0; i < count; i++, e += 4)
-      items.Add((global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy)(*(int*) e));
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 4UL, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy>(), e => (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy)(*(int*) e));
   }
 
   internal static unsafe void oyi(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.XYZProxy> managedObj, global::acy* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 24UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::oyi"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 24UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.XYZProxy item in managedObj)
-    {
-      ((double*) e)[0] = item.X; ((double*) e)[1] = item.Y; ((double*) e)[2] = item.Z;
-      e += 24;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::oyi", 24UL, (e, item) => { ((double*) e)[0] = item.X; ((double*) e)[1] = item.Y; ((double*) e)[2] = item.Z; });
   }
 
   internal static unsafe void oyk(global::acy* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.XYZProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.XYZProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.XYZProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 24UL);
-    for (ulong i = 0; i < count; i++, e += 24)
-      items.Add(new global::Autodesk.Revit.Proxy.DB.XYZProxy(((double*) e)[0], ((double*) e)[1], ((double*) e)[2]));
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 24UL, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.XYZProxy>(), e => new global::Autodesk.Revit.Proxy.DB.XYZProxy(((double*) e)[0], ((double*) e)[1], ((double*) e)[2]));
   }
 
   internal static unsafe void qbi(global::azi* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy((global::ElectricalDemandFactorValue*) *(void**) e));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy>(), p => new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalDemandFactorValueProxy((global::ElectricalDemandFactorValue*) p));
   }
 
   internal static unsafe void qbk(global::crs_impl.EventMarker* nativeObj, ref global::System.Collections.Generic.ISet<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, global::_api_proxytype_tag_set _tag)
   {
-    global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> items = new global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(new global::Autodesk.Revit.Proxy.DB.ElementIdProxy(*(long*) e));
-    managedObj = items;
+    managedObj = Module1.ReadVector(nativeObj, 8UL, new global::System.Collections.Generic.HashSet<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>(), e => new global::Autodesk.Revit.Proxy.DB.ElementIdProxy(*(long*) e));
   }
 
   internal static unsafe void qbt(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy> managedObj, global::NativeTableCellCombinedParameterData* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_arr _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::qbt"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy item in managedObj)
-    {
-      *(void**) e = (void*) item.getNativeObjectAsTableCellCombinedParameterData();
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::qbt", 8UL, (e, item) => *(void**) e = (void*) item.getNativeObjectAsTableCellCombinedParameterData());
   }
 
   internal static unsafe void qgy(ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy> managedObj, global::DomainDescriptor* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_set _tag)
   {
-    if (managedObj == null)
-    {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 8UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::qgy"), convParam.ArgName, convParam.ToString());
-    }
-    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 8UL);
-    foreach (global::Autodesk.Revit.Proxy.DB.MEPSizeProxy item in managedObj)
-    {
-      *(void**) e = (void*) item.getNativeObjectAsRbsSize();
-      e += 8;
-    }
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::qgy", 8UL, (e, item) => *(void**) e = (void*) item.getNativeObjectAsRbsSize());
   }
 
   internal static unsafe void qhs(global::DomainDescriptor* nativeObj, ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy> managedObj, global::_api_proxytype_tag_set _tag)
   {
-    global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy> items = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy>();
-    byte* e = Module1.VectorBegin(nativeObj);
-    ulong count = Module1.VectorCount(nativeObj, 8UL);
-    for (ulong i = 0; i < count; i++, e += 8)
-      items.Add(*(void**) e == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy((global::RbsSize*) *(void**) e));
-    managedObj = items;
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy>(), p => new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy((global::RbsSize*) p));
   }
 
   /// <summary>A native vector record is {begin, end, capacity}; elements lie contiguously from begin.</summary>
@@ -1541,6 +1028,64 @@ internal static partial class Module1
     return block;
   }
 
+  /// <summary>The null rule for a null managed value going to native: without a parameter it is skipped (false); under
+  /// AllowNull the native side is to be written empty (true); else it is refused, naming the converter.</summary>
+  private static bool ApplyNullRule(global::ManagedProxyToNativeParameter convParam, string functionName)
+  {
+    if (convParam == null)
+      return false;
+    if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
+      return true;
+    throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, functionName), convParam.ArgName, convParam.ToString());
+  }
+
+  private unsafe delegate void ElementWriter<T>(byte* element, T item);
+
+  private unsafe delegate T ElementReader<T>(byte* element);
+
+  /// <summary>Writes the managed items one after another into the native vector; a null collection follows the null rule.</summary>
+  private static unsafe void WriteVector<T>(global::System.Collections.Generic.ICollection<T> managedObj, void* nativeObj, global::ManagedProxyToNativeParameter convParam, string functionName, ulong elementSize, Module1.ElementWriter<T> write)
+  {
+    if (managedObj == null)
+    {
+      if (Module1.ApplyNullRule(convParam, functionName))
+        Module1.VectorResize(nativeObj, 0UL, elementSize);
+      return;
+    }
+    byte* e = Module1.VectorResize(nativeObj, (ulong) managedObj.Count, elementSize);
+    foreach (T item in managedObj)
+    {
+      write(e, item);
+      e += elementSize;
+    }
+  }
+
+  /// <summary>Adds each element of the native vector, as read, to items and returns items.</summary>
+  private static unsafe TItems ReadVector<TItems, T>(void* nativeObj, ulong elementSize, TItems items, Module1.ElementReader<T> read) where TItems : global::System.Collections.Generic.ICollection<T>
+  {
+    byte* e = Module1.VectorBegin(nativeObj);
+    ulong count = Module1.VectorCount(nativeObj, elementSize);
+    for (ulong i = 0; i < count; i++, e += elementSize)
+      items.Add(read(e));
+    return items;
+  }
+
+  /// <summary>Reads a native vector of object pointers: a null pointer gives null, any other is wrapped.</summary>
+  private static unsafe TItems ReadPointerVector<TItems, T>(void* nativeObj, TItems items, global::System.Func<global::System.IntPtr, T> wrap) where TItems : global::System.Collections.Generic.ICollection<T> where T : class
+  {
+    return Module1.ReadVector(nativeObj, 8UL, items, e => *(void**) e == null ? null : wrap((global::System.IntPtr) (*(void**) e)));
+  }
+
+  /// <summary>The slot owns the native object: it is taken out, and the proxy owns it from then on.</summary>
+  private static unsafe T TakeSlotObject<T>(void* slot, global::System.Func<global::System.IntPtr, T> wrap) where T : class
+  {
+    void* pObject = *(void**) slot;
+    if (pObject == null)
+      return null;
+    *(void**) slot = null;
+    return wrap((global::System.IntPtr) pObject);
+  }
+
   // A host-or-link element id is three element ids: host element, link instance, linked element.
   internal static unsafe void MarshalLinkElementIdToManaged(global::HostOrLinkElementId* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LinkElementIdProxy managedObj)
   {
@@ -1566,24 +1111,11 @@ internal static partial class Module1
 
   internal static unsafe void MarshalElementIdMapToNative(ref global::System.Collections.Generic.IDictionary<global::Autodesk.Revit.Proxy.DB.ElementIdProxy, global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, global::CoreSupport.CoreSlot19* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_map _tag)
   {
-    if (managedObj == null)
+    Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::MarshalElementIdMapToNative", 16UL, (e, item) =>
     {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
-        Module1.VectorResize(nativeObj, 0UL, 16UL);
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalElementIdMapToNative"), convParam.ArgName, convParam.ToString());
-    }
-    long* e = (long*) Module1.VectorResize(nativeObj, (ulong) managedObj.Count, 16UL);
-    foreach (var item in managedObj)
-    {
-      e[0] = item.Key.Value;
-      e[1] = item.Value.Value;
-      e += 2;
-    }
+      ((long*) e)[0] = item.Key.Value;
+      ((long*) e)[1] = item.Value.Value;
+    });
   }
 
   internal static unsafe void MarshalElementIdSetMapFromNative(global::CoreSupport.CoreSlot21* nativeObj, ref global::System.Collections.Generic.IDictionary<global::Autodesk.Revit.Proxy.DB.ElementIdProxy, global::System.Collections.Generic.ISet<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>> managedObj, global::_api_proxytype_tag_map _tag)
@@ -1627,14 +1159,9 @@ internal static partial class Module1
   {
     if (managedObj == null)
     {
-      if (convParam == null)
-        return;
-      if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      {
+      if (Module1.ApplyNullRule(convParam, "Module1::MarshalExternalServiceIdToNative"))
         *(global::System.Guid*) nativeObj = global::System.Guid.Empty;
-        return;
-      }
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::MarshalExternalServiceIdToNative"), convParam.ArgName, convParam.ToString());
+      return;
     }
     *(global::System.Guid*) nativeObj = managedObj.Guid;
   }
@@ -1643,8 +1170,7 @@ internal static partial class Module1
   {
     if (managedObj == null)
     {
-      if (convParam != null && convParam.Option != global::ManagedProxyToNativeOption.AllowNull)
-        throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mwk"), convParam.ArgName, convParam.ToString());
+      Module1.ApplyNullRule(convParam, "Module1::mwk");
       return;
     }
     *(long*) nativeObj = managedObj.Value;
@@ -1652,8 +1178,8 @@ internal static partial class Module1
 
   internal static unsafe void mxa(string managedObj, global::AString* nativeObj, global::ManagedProxyToNativeParameter convParam)
   {
-    if (managedObj == null && convParam != null && convParam.Option != global::ManagedProxyToNativeOption.AllowNull)
-      throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::mxa"), convParam.ArgName, convParam.ToString());
+    if (managedObj == null)
+      Module1.ApplyNullRule(convParam, "Module1::mxa");
     global::NativeHost.Strings.Assign(nativeObj, managedObj);
   }
 
@@ -1661,8 +1187,7 @@ internal static partial class Module1
   {
     if (managedObj == null)
     {
-      if (convParam != null && convParam.Option != global::ManagedProxyToNativeOption.AllowNull)
-        throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, "Module1::myu"), convParam.ArgName, convParam.ToString());
+      Module1.ApplyNullRule(convParam, "Module1::myu");
       return;
     }
     double* xyz = (double*) nativeObj;
