@@ -27,60 +27,6 @@ namespace ATL
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct CAtlReleaseManagedClassFactories
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CAtlStringMgr
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComBSTR
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComCriticalSection
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComVariant
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CFileTimeSpan
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CHandle
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CNilStringData
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct IAtlStringMgr
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct kp
     {
     }
@@ -222,27 +168,9 @@ internal struct AnalysisResultSchema
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CDumpContext
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CurveLoopOpenFlagSettingAccessor
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 32)]
 [NativeCppClass]
 internal struct DoubleParameterValue
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct DoubleValueHandle
 {
 }
 
@@ -294,12 +222,6 @@ internal struct FieldDomainPointsByXYZ
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct FieldLocation
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 56)]
 [NativeCppClass]
 internal struct FieldValues
@@ -314,31 +236,13 @@ internal struct GRepHolder
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Int64Wrapper
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct NativeColorEntryList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct NativeCurveList
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct NativeDoubleList
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeElementIdList
 {
 }
 
@@ -405,12 +309,6 @@ internal struct NativeSpecialParameterSource
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct NativeStatusRef
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeStringList
 {
 }
 
@@ -484,24 +382,6 @@ internal struct PathOfTravelCalculationStatus
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct PrivateReferenceCount
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ProxyObject
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceCount
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ResolvedResolverA
 {
 }
@@ -562,12 +442,6 @@ namespace StdLayouts
     internal struct OpaqueRecord09
     {
     }
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ThreadSafeReferenceCount
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
@@ -689,11 +563,6 @@ internal struct ba
 
 namespace crs
 {
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct ArrayAllocator
-    {
-    }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
@@ -786,18 +655,6 @@ namespace d
     }
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct gw
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct gx
-{
-}
-
 namespace l
 {
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -859,12 +716,6 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct NodeHandle
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct NodeStub
     {
     }
@@ -872,30 +723,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
     internal struct NodeStubB
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Container_base0
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Fake_allocator
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Fake_proxy_ptr_impl
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Iterator_base12
     {
     }
 
@@ -957,12 +784,6 @@ namespace std
         {
         }
 
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct lo
-    {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]

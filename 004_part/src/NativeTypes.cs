@@ -2,12 +2,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct AObject
-{
-}
-
 namespace APIUnmanagedBoxes
 {
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -15,12 +9,6 @@ namespace APIUnmanagedBoxes
     internal struct BoxedHandleAns
     {
     }
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ARuntimeClass
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -37,11 +25,6 @@ namespace ATL
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct IAtlStringMgr
-    {
-    }
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -282,12 +265,6 @@ internal struct ElementHandleAof
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct ElementIdPlusIndex
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ElementWrapperEw
 {
 }
@@ -378,19 +355,7 @@ internal struct HostOrLinkElementId
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct IndexPlusElementId
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct InternalAPIMapsInitializer
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ListAllocator
 {
 }
 
@@ -641,25 +606,7 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct ListConstIterator
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct ListHolder
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct ListIterator
-    {
-    }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct ListNode
     {
     }
 

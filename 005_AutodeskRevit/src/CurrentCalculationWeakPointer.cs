@@ -11,16 +11,13 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::AnalyticalCurrentCalculationData* pObject)
     {
       deleteWeakPointer();
-      global::CurrentCalculationWeakTarget* pwkPtr = (global::CurrentCalculationWeakTarget*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::CurrentCalculationWeakTarget*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }

@@ -12,25 +12,20 @@ internal class FabricationConfigurationWeakRef : System.IDisposable {
     internal unsafe void assign(global::FabricationConfigurationInfo* pObject)
     {
       deleteWeakPointer();
-      global::NativeFabricationConfigurationWeakPointer* pwkPtr = (global::NativeFabricationConfigurationWeakPointer*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::NativeFabricationConfigurationWeakPointer*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::FabricationConfigurationInfo* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::FabricationConfigurationInfo* pObject = (global::FabricationConfigurationInfo*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::FabricationConfigurationInfo* pObject = (global::FabricationConfigurationInfo*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }

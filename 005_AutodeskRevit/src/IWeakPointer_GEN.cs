@@ -13,16 +13,13 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::PipePressureDropData* pObject)
     {
       deleteWeakPointer();
-      global::PipePressureDropNativeHandle* pwkPtr = (global::PipePressureDropNativeHandle*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::PipePressureDropNativeHandle*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
@@ -88,25 +85,20 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::MEPAnalyticalModelCell* pObject)
     {
       deleteWeakPointer();
-      global::MEPAnalyticalModelNativeHandle* pwkPtr = (global::MEPAnalyticalModelNativeHandle*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::MEPAnalyticalModelNativeHandle*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::MEPAnalyticalModelCell* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::MEPAnalyticalModelCell* pObject = (global::MEPAnalyticalModelCell*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::MEPAnalyticalModelCell* pObject = (global::MEPAnalyticalModelCell*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }
@@ -153,25 +145,20 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::MEPAnalyticalNode* pObject)
     {
       deleteWeakPointer();
-      global::MEPAnalyticalNodeNativeHandle* pwkPtr = (global::MEPAnalyticalNodeNativeHandle*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::MEPAnalyticalNodeNativeHandle*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::MEPAnalyticalNode* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::MEPAnalyticalNode* pObject = (global::MEPAnalyticalNode*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::MEPAnalyticalNode* pObject = (global::MEPAnalyticalNode*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }
@@ -217,25 +204,20 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::MEPAnalyticalSegment* pObject)
     {
       deleteWeakPointer();
-      global::MEPAnalyticalSegmentNativeHandle* pwkPtr = (global::MEPAnalyticalSegmentNativeHandle*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::MEPAnalyticalSegmentNativeHandle*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::MEPAnalyticalSegment* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::MEPAnalyticalSegment* pObject = (global::MEPAnalyticalSegment*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::MEPAnalyticalSegment* pObject = (global::MEPAnalyticalSegment*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }
@@ -279,25 +261,20 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::NetworkSegmentData* pObject)
     {
       deleteWeakPointer();
-      global::NetworkSegmentNativeHandle* pwkPtr = (global::NetworkSegmentNativeHandle*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::NetworkSegmentNativeHandle*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::NetworkSegmentData* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::NetworkSegmentData* pObject = (global::NetworkSegmentData*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::NetworkSegmentData* pObject = (global::NetworkSegmentData*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct APropertyULonglong { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ARuntimeClass { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AbsCurveType { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AbsDuctType { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AbsFlexDuctType { }
@@ -66,7 +65,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct Connector { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] [NativeCppClass] internal struct ConnectorDomainType { internal enum Enum { } }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ConnectorLinkHandle { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ConnectorManager { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] [NativeCppClass] internal struct ConnectorProfileType { internal enum Enum { } }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ConverterLinkHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct CriticalPathCollector { }
@@ -113,7 +111,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 1)] [NativeCppClass] internal struct ElectricalPhaseLine { internal enum Enum { } }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ElectricalSetting { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] [NativeCppClass] internal struct ElectricalSystemType { internal enum Enum { } }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ElementIdPlusIndex { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] [NativeCppClass] internal struct EquipmentClassification { internal enum Enum { } }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct Err { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct EventMarker { }
@@ -165,8 +162,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HostOrLinkElementId { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HostedInfoWeakPointer { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct IExternalServer { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct IndexPlusElementId { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct Int64Wrapper { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ItemFileLinkHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ItemFolderLinkHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct LayoutBlock053 { }
@@ -222,7 +217,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNodeHandleB { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNodeHandleC { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNodeHandleD { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeObjectHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativePartialFailureResults { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativePipeFittingAndAccessoryData { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativePipeFittingConnectorData { }
@@ -245,7 +239,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeSocketBlock { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeSpindleBlock { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeTableCellCombinedParameterData { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeTransform { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeTrestleBlock { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeUtilityBlock { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeWeakPointer { }
@@ -589,7 +582,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ie { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ij { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ma { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct piecewise_construct_t { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct wf { }
 }
 namespace CoreSupport
@@ -762,7 +754,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeRecord14 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeRecord22 { }
 }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AObject { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct DocumentHandle { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNode01 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNode02 { }
@@ -772,7 +763,6 @@ namespace std
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNode06 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNode07 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct NativeNode08 { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct Plane { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct LayoutBlock078 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct LayoutBlock086 { }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct LayoutBlock095 { }

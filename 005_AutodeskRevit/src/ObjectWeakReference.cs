@@ -11,25 +11,20 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::RoutingCriterionBase* pObject)
     {
       deleteWeakPointer();
-      global::NativeObjectHandle* pwkPtr = (global::NativeObjectHandle*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::NativeObjectHandle*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::RoutingCriterionBase* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::RoutingCriterionBase* pObject = (global::RoutingCriterionBase*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::RoutingCriterionBase* pObject = (global::RoutingCriterionBase*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }

@@ -7,25 +7,20 @@ namespace Autodesk.Revit
     internal unsafe void assign(global::AnalyticalLoadClassificationData* pObject)
     {
       deleteWeakPointer();
-      global::WeakPointerTargetC* pwkPtr = (global::WeakPointerTargetC*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::WeakPointerTargetC*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::AnalyticalLoadClassificationData* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::AnalyticalLoadClassificationData* pObject = (global::AnalyticalLoadClassificationData*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::AnalyticalLoadClassificationData* pObject = (global::AnalyticalLoadClassificationData*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }

@@ -8,12 +8,6 @@ internal struct AString
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ATime
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 152)]
 [NativeCppClass]
 internal struct BuildingEnvelopeAnalyzer
@@ -29,12 +23,6 @@ internal struct BuildingEnvelopeAnalyzerOptions
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ConstructionSetBase
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CurveLoopOpenFlagSettingAccessor
 {
 }
 
@@ -147,12 +135,6 @@ internal struct GRepHolder
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
 internal struct HostOrLinkElementId
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct Int64Wrapper
 {
 }
 

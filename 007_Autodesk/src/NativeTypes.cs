@@ -59,42 +59,12 @@ internal struct SketchEditScope
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct AObject
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ARuntimeClass
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ElemPick
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct PrivateReferenceCount
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ProxyLinkHandle
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ProxyObject
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceCount
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ThreadSafeReferenceCount
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -125,11 +95,6 @@ internal struct ElementSlowFilter
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct TableView
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ATime
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -241,11 +206,6 @@ internal struct BrowserOrganizationType
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct BuildingOperatingYearSchedule
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CDumpContext
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -632,11 +592,6 @@ internal struct FamilyGeomCombination
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct FieldLocation
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct FilledRegion
 {}
 
@@ -747,11 +702,6 @@ internal struct HorizontalAlignmentStyle
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct HostOrLinkElementId
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ICustomFieldProperties
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -1205,11 +1155,6 @@ internal struct NativeBlock132
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct NativeBlock136
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct NativeBlock14
 {}
 
@@ -1295,11 +1240,6 @@ internal struct NativeCurveElementList
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct NativeCurveList
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct NativeCurveListHandle
 {}
 
@@ -1341,11 +1281,6 @@ internal struct NativeDataItemList
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct NativeDiameterOptions
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeElementIdList
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -1461,11 +1396,6 @@ internal struct NativeSlotBtw
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct NativeSlotHandle
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeTransform
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -1603,11 +1533,6 @@ internal struct PlanViewRangeError
     {
     }
 }
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct Plane
-{}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
@@ -2198,51 +2123,6 @@ namespace ATL
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct CAtlReleaseManagedClassFactories
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CAtlStringMgr
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComBSTR
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComCriticalSection
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComVariant
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CFileTimeSpan
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CHandle
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CNilStringData
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct IAtlStringMgr
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct ayh
     {}
 
@@ -2482,8 +2362,6 @@ namespace StdLayouts
     internal struct LayoutSlot30
     {}
 }
-
-
 
 namespace aa
 {
@@ -2741,11 +2619,6 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct NodeHandle
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct NodeHandleAlt
     {}
 
@@ -2791,32 +2664,12 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct _Container_base0
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct _Exact_args_t
     {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct _Fake_allocator
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct _Iterator_base0
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Iterator_base12
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Zero_then_variadic_args_t
     {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -2907,11 +2760,6 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct exception_ptr
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct hl
     {}
 
@@ -2923,11 +2771,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
     internal struct lc
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct lo
     {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -2944,11 +2787,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
     internal struct nm
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct piecewise_construct_t
     {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]

@@ -4,16 +4,6 @@ using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct AObject
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ARuntimeClass
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct AlignmentTraits
 {}
 
@@ -179,11 +169,6 @@ internal struct ByteBufferB
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct CDumpContext
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct CallbackTag
 {}
 
@@ -195,11 +180,6 @@ internal struct ColumnAttachment
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ContainerBaseA
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ContainerHandle
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -240,11 +220,6 @@ internal struct DoubleParameterValue
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct DoubleUniquePtr
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ElementIdListHandle
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -317,11 +292,6 @@ internal struct FamilySymbolFilter
 internal struct FamilyThermalProperties
 {}
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct FieldLocation
-{}
-
 [StructLayout(LayoutKind.Sequential, Size = 48)]
 [NativeCppClass]
 internal struct GPolyCurve
@@ -345,11 +315,6 @@ internal struct IFamilyLoadOptionsBridgeCreatorConstructor
 [StructLayout(LayoutKind.Sequential, Size = 56)]
 [NativeCppClass]
 internal struct IndexPlusPick
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct Int64Wrapper
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -392,11 +357,6 @@ internal struct MovableSlot
 internal struct NativeHandle16
 {}
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NodeAllocator
-{}
-
 [StructLayout(LayoutKind.Sequential, Size = 16)]
 [NativeCppClass]
 internal struct NodePointer
@@ -429,17 +389,7 @@ internal struct PointerSlot
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct PrivateReferenceCount
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ProfileHandle
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ProxyObject
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -449,17 +399,7 @@ internal struct RecordHandle
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct ReferenceCount
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ReferenceLinkHandle
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceListHandle
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -475,11 +415,6 @@ internal struct SpecialParameterValue
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct SpecialUniquePtr
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct StringAllocator
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -530,11 +465,6 @@ internal struct SweptProfile
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ThermalPropertiesHandle
-{}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ThreadSafeReferenceCount
 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -688,55 +618,6 @@ internal struct StructuralType
     }
 }
 
-namespace ATL
-{
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct IAtlStringMgr
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComCriticalSection
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComBSTR
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComVariant
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CNilStringData
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CFileTimeSpan
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CHandle
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CAtlReleaseManagedClassFactories
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CAtlStringMgr
-    {}
-
-}
-
 namespace ATL.ATLImplementationDetails
 {
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -847,15 +728,6 @@ namespace ar
 
 }
 
-namespace crs_impl
-{
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct ElementIdSetHandle
-    {}
-
-}
-
 namespace g
 {
     [StructLayout(LayoutKind.Sequential, Size = 1)]
@@ -908,26 +780,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
     internal struct ElementBuffer
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Container_base0
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Fake_allocator
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Iterator_base12
-    {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct exception_ptr
     {}
 
 }

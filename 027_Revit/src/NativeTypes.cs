@@ -27,60 +27,6 @@ namespace ATL
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct CAtlReleaseManagedClassFactories
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CAtlStringMgr
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CComBSTR
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CComCriticalSection
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CComVariant
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CFileTimeSpan
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CHandle
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CNilStringData
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct IAtlStringMgr
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct ayk
 	{
 	}
@@ -320,15 +266,6 @@ namespace crs
 	}
 }
 
-namespace crs_impl
-{
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct ElementIdSetHandle
-	{
-	}
-}
-
 namespace d
 {
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -408,43 +345,7 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct _Container_base0
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct _Exact_args_t
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Fake_allocator
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Fake_proxy_ptr_impl
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Iterator_base12
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _One_then_variadic_args_t
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Zero_then_variadic_args_t
 	{
 	}
 
@@ -606,18 +507,6 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct exception_ptr
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct lg
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct li
 	{
 	}
@@ -696,12 +585,6 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct piecewise_construct_t
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct pj
 	{
 	}
@@ -729,18 +612,6 @@ namespace std
 	internal struct qa
 	{
 	}
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct AObject
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ARuntimeClass
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -794,12 +665,6 @@ internal struct BufferBase
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct BxuArrayHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CDumpContext
 {
 }
 
@@ -1000,18 +865,6 @@ internal struct CurtainGridLine
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct CurveLoopHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CurveLoopOpenFlagSettingAccessor
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct CurveProxyArrayNative
 {
 }
@@ -1079,18 +932,6 @@ internal struct EdgeSlabAttr
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ElementIdListHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ElementIdPlusIndex
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 4)]
 [NativeCppClass]
 internal struct EndCapCondition
@@ -1137,12 +978,6 @@ internal struct FailureMessage
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct FasciaAttr
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct FieldLocation
 {
 }
 
@@ -1214,19 +1049,7 @@ internal struct HandlePositions
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct IndexPlusElementId
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct IndexPlusPick
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct Int64Wrapper
 {
 }
 
@@ -1293,12 +1116,6 @@ internal struct NativeBlock117
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct NativeBlock121
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeBlock136
 {
 }
 
@@ -1373,12 +1190,6 @@ internal struct PointerBlockHandle
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct PrivateReferenceCount
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ProfileRoof
 {
 }
@@ -1401,12 +1212,6 @@ internal struct ProxyLinkC
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ProxyObject
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 4)]
 [NativeCppClass]
 internal struct RectangularGridSegmentOrientation
@@ -1414,18 +1219,6 @@ internal struct RectangularGridSegmentOrientation
 	internal enum Enum
 	{
 	}
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceCount
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceListHandle
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -1608,12 +1401,6 @@ internal struct SweepHost
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct SweepHostAttr
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ThreadSafeReferenceCount
 {
 }
 
@@ -1993,12 +1780,6 @@ internal struct i
 	{
 	}
 
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct jx
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]

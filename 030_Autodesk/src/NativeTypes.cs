@@ -209,12 +209,6 @@ internal struct CComVariant
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct CDumpContext
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct CFileTimeSpan
 {
 }
@@ -246,12 +240,6 @@ internal struct ConstraintHandle
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ConstraintsManagerHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ContainerHandle
 {
 }
 
@@ -305,18 +293,6 @@ internal struct CurveHandle2
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct CurveLoopHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CurveLoopOpenFlagSettingAccessor
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct DataHandle
 {
 }
@@ -333,12 +309,6 @@ internal struct DistributionType
 	internal enum Enum
 	{
 	}
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct DoubleValueHandle
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -491,12 +461,6 @@ internal struct FailureHandle
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct FieldLocation
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct FilterHandle
 {
 }
@@ -510,12 +474,6 @@ internal struct ForgeTypeHandle
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct FreeFormAccessorHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct FriendOfDimInfoCollection
 {
 }
 
@@ -548,18 +506,6 @@ internal struct HorizontalTextAlignment
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct IAtlStringMgr
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ICustomFieldProperties
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct Int64Wrapper
 {
 }
 
@@ -928,12 +874,6 @@ internal struct PathReinforcement
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct PathReinforcementType
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct PrivateReferenceCount
 {
 }
 
@@ -1485,12 +1425,6 @@ internal struct RebarWorkInstructions
 	}
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceCount
-{
-}
-
 [NativeCppClass]
 internal struct ReinforcementAbbreviationObjectType
 {
@@ -1619,12 +1553,6 @@ internal struct TargetRebarConstraintType
 	internal enum Enum
 	{
 	}
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ThreadSafeReferenceCount
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -1760,18 +1688,6 @@ internal struct gk
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct gl
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct gw
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct gx
 {
 }
 
@@ -2287,12 +2203,6 @@ namespace std70
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct LanguageSupport
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct bn
 {
 }
@@ -2306,12 +2216,6 @@ internal struct GeomRef
 [StructLayout(LayoutKind.Sequential, Size = 184)]
 [NativeCppClass]
 internal struct FailureMessage
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeTransform
 {
 }
 
@@ -2357,12 +2261,6 @@ namespace e
 	}
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ARuntimeClass
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 16)]
 [NativeCppClass]
 internal struct ExternalServiceId
@@ -2372,12 +2270,6 @@ internal struct ExternalServiceId
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
 internal struct HostOrLinkElementId
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ProxyObject
 {
 }
 

@@ -18,60 +18,6 @@ namespace ATL
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct CAtlReleaseManagedClassFactories
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CAtlStringMgr
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CComBSTR
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CComCriticalSection
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CComVariant
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CFileTimeSpan
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CHandle
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct CNilStringData
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct IAtlStringMgr
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct qs
 	{
 	}
@@ -118,17 +64,6 @@ namespace c
 
 namespace crs
 {
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct AllocatorHandle
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct ArrayAllocator
-	{
-	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
@@ -297,19 +232,7 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct ListNode
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct ListNodeBuffer
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct ListValue
 	{
 	}
 
@@ -393,42 +316,6 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct _Container_base0
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Fake_allocator
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Fake_proxy_ptr_impl
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Iterator_base12
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _One_then_variadic_args_t
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct _Zero_then_variadic_args_t
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct apr
 	{
 	}
@@ -490,12 +377,6 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
 	internal struct hx
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct hz
 	{
 	}
 
@@ -567,12 +448,6 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct lg
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
 	internal struct nx
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -592,12 +467,6 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
 	internal struct oz
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	[NativeCppClass]
-	internal struct piecewise_construct_t
 	{
 	}
 
@@ -630,12 +499,6 @@ namespace std
 	internal struct ye
 	{
 	}
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ARuntimeClass
-{
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -682,19 +545,7 @@ internal struct BuildingPadType
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct CDumpContext
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct CurveLoopArrayHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CurveLoopHandle
 {
 }
 
@@ -706,19 +557,7 @@ internal struct CurveLoopListHandle
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct CurveLoopOpenFlagSettingAccessor
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ElementIdAllocator
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ElementIdPlusIndex
 {
 }
 
@@ -731,12 +570,6 @@ internal struct EoaType
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ExternalServiceId
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct FieldLocation
 {
 }
 
@@ -761,21 +594,9 @@ internal struct IndexPickAllocator
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct IndexPlusElementId
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 56)]
 [NativeCppClass]
 internal struct IndexPlusPick
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct Int64Wrapper
 {
 }
 
@@ -799,12 +620,6 @@ internal struct LinkLoadResultHandle
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct ListAllocator
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ListNode
 {
 }
@@ -817,12 +632,6 @@ internal struct ListNodeBuffer
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct NativeElementIdList
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct NativeGenericPointer
 {
 }
@@ -830,12 +639,6 @@ internal struct NativeGenericPointer
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct NativeLinkOptionHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeStringList
 {
 }
 
@@ -913,12 +716,6 @@ internal struct PolymeshFacet
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct PrivateReferenceCount
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct Property
 {
 }
@@ -926,18 +723,6 @@ internal struct Property
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ProxyLinkHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ProxyObject
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceCount
 {
 }
 
@@ -1003,12 +788,6 @@ internal struct StdShim
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct StringAllocator
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct StringIterator
 {
 }
@@ -1034,12 +813,6 @@ internal struct StringNodeBuffer
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct TagType
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ThreadSafeReferenceCount
 {
 }
 
@@ -1123,12 +896,6 @@ internal struct gv
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct gw
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct iy
 {
 }
@@ -1169,7 +936,6 @@ internal struct tx
 {
 }
 
-
 internal enum bd
 {
 }
@@ -1183,8 +949,3 @@ namespace std
 	}
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct NativeObjectHandle
-{
-}

@@ -4,10 +4,6 @@ using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct ARuntimeClass {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct AcceptImportedElements {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -24,10 +20,6 @@ internal struct ArrayPlacementNewScope
 {
     [StructLayout(LayoutKind.Sequential, Size = 1)] [NativeCppClass] internal struct __clr_placement_new_t {}
 }
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CDumpContext {}
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
@@ -72,21 +64,9 @@ internal struct ConnectionTypeChangedServiceData {}
 [NativeCppClass]
 internal struct ConnectionTypeChangedWeakPtr {}
 
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ConnectorManager {}
-
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
 internal struct CurveArrayHandle {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CurveLoopHandle {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct CurveLoopOpenFlagSettingAccessor {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
@@ -118,10 +98,6 @@ internal struct FailureMessage {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct FieldLocation {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct FramingProfileDataHandle {}
 
 [StructLayout(LayoutKind.Sequential, Size = 56)]
@@ -131,10 +107,6 @@ internal struct FramingProfileServiceData {}
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct FramingProfileServiceDataWeakPtr {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct FriendOfDimInfoCollection {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
@@ -248,10 +220,6 @@ internal struct JoistSystemBase {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct LanguageSupport {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct LinkRef {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -354,10 +322,6 @@ internal struct NativeWord138 {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct NodeAllocator {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct NodeRef {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -369,23 +333,11 @@ internal struct PlacementNewScope
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct PrivateReferenceCount {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct ProxyLinkHandleD {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
 internal struct ProxyLinkHandleE {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ProxyObject {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
-internal struct ReferenceCount {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
@@ -705,10 +657,6 @@ internal struct Subelement {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct ThreadSafeReferenceCount {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct TrussElement {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -778,10 +726,6 @@ internal struct awc {}
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct jx {}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 internal struct tagVARIANT {}
 
 namespace APIUnmanagedBoxes
@@ -800,42 +744,6 @@ namespace ATL
     {
         [StructLayout(LayoutKind.Sequential, Size = 1)] [NativeCppClass] internal struct CAtlStringMgrStaticInitializer {}
     }
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CAtlReleaseManagedClassFactories {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CAtlStringMgr {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComBSTR {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComCriticalSection {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CComVariant {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CFileTimeSpan {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CHandle {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct CNilStringData {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct IAtlStringMgr {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
@@ -936,10 +844,6 @@ namespace crs
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
     internal struct AllocatorCarrier {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct AllocatorHandle {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
@@ -1067,23 +971,7 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct ListConstIterator {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct ListIterator {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct ListNode {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct ListUncheckedIterator {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct ListValue {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
@@ -1169,26 +1057,6 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct _Container_base0 {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Fake_allocator {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Fake_proxy_ptr_impl {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _Iterator_base12 {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct _One_then_variadic_args_t {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
     internal struct aiw {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -1214,10 +1082,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
     internal struct awq {}
-
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
-    [NativeCppClass]
-    internal struct hz {}
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]

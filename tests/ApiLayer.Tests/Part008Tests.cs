@@ -156,7 +156,7 @@ namespace ApiLayer.Tests {
             var instance = new FamilyInstanceProxy((Part008::FamilyInstance*)Part008::Module1.@new(32ul), true);
             Assert.Throws<InternalExceptionProxy>(() => { instance.getNativeObjectAsFamilyInstance(); });
 
-            *(Part008::ARuntimeClass**)instance.getNativeObjectAsElement() = Part008::Module1.iet();
+            *(ARuntimeClass**)instance.getNativeObjectAsElement() = Part008::Module1.iet();
             Assert.True(instance.getNativeObjectAsFamilyInstance() != null);
             instance.Dispose();
         }

@@ -289,32 +289,12 @@ namespace Autodesk.Revit
         /// </summary>
         internal unsafe void assign(SiteInsertServiceData* pObject) {
             deleteWeakPointer();
-            SiteInsertServiceDataHandle* link = (SiteInsertServiceDataHandle*)global::Module1.@new(8ul);
-            bool constructed = false;
-            SiteInsertServiceDataHandle* result;
-            try {
-                if (link != null) {
-                    global::ReferenceableClass* target = pObject != null ? global::Module1.fsr((global::ReferenceableClass*)pObject) : null;
-                    global::Module1.fss((global::ProxyLink*)link, target);
-                    result = link;
-                }
-                else {
-                    result = null;
-                }
-                constructed = true;
-            }
-            finally {
-                if (!constructed) {
-                    global::Module1.delete((void*)link, 8ul);
-                }
-            }
-            this.m_weakPtr = result;
+            this.m_weakPtr = (SiteInsertServiceDataHandle*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
         internal unsafe bool isValid() {
-            global::Module1.validateManagedInstance(m_weakPtr);
-            bool valid = global::Module1.fsq((global::ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }

@@ -148,25 +148,20 @@ partial class HostedInfoHandle : global::System.IDisposable
     internal unsafe void assign(global::FabricationHostedInfo* pObject)
     {
       deleteWeakPointer();
-      global::HostedInfoWeakPointer* pwkPtr = (global::HostedInfoWeakPointer*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::HostedInfoWeakPointer*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::FabricationHostedInfo* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::FabricationHostedInfo* pObject = (global::FabricationHostedInfo*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::FabricationHostedInfo* pObject = (global::FabricationHostedInfo*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }

@@ -146,25 +146,20 @@ partial class RodInfoHandle : global::System.IDisposable
     internal unsafe void assign(global::FabricationRodInfo* pObject)
     {
       deleteWeakPointer();
-      global::RodInfoWeakPointer* pwkPtr = (global::RodInfoWeakPointer*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::RodInfoWeakPointer*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::FabricationRodInfo* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::FabricationRodInfo* pObject = (global::FabricationRodInfo*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::FabricationRodInfo* pObject = (global::FabricationRodInfo*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }

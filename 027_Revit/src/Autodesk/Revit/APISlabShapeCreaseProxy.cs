@@ -112,8 +112,7 @@ namespace Autodesk.Revit
 
         internal unsafe bool isValid()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             GC.KeepAlive(this);
             return valid;
         }

@@ -54,47 +54,20 @@ namespace Autodesk.Revit
         internal unsafe void assign(AnalyticalPropertiesCell* pObject)
         {
             deleteWeakPointer();
-            var link = (NativeThermalWeakHandle*)Module1.@new(8ul);
-            bool constructed = false;
-            NativeThermalWeakHandle* result;
-            try
-            {
-                if (link != null)
-                {
-                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
-                    Module1.jyt((ProxyLink*)link, target);
-                    result = link;
-                }
-                else
-                {
-                    result = null;
-                }
-                constructed = true;
-            }
-            finally
-            {
-                if (!constructed)
-                {
-                    Module1.delete((void*)link, 8ul);
-                }
-            }
-            m_weakPtr = result;
+            m_weakPtr = (NativeThermalWeakHandle*)WeakLink.create(pObject);
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalyticalPropertiesCell* getValidPtr()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            var ptr = (AnalyticalPropertiesCell*)Module1.jyr((ProxyLink*)m_weakPtr);
-            Module1.validateNativeInstance((void*)ptr);
+            var ptr = (AnalyticalPropertiesCell*)WeakLink.validTarget(m_weakPtr);
             GC.KeepAlive(this);
             return ptr;
         }
 
         internal unsafe bool isValid()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             GC.KeepAlive(this);
             return valid;
         }

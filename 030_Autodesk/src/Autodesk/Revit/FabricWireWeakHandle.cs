@@ -8,17 +8,13 @@ namespace Autodesk.Revit
 		internal unsafe void assign(global::FabricWireItem* pObject)
 		{
 			deleteWeakPointer();
-			FabricWireWeakLink* ptr = (FabricWireWeakLink*)global::Module1.@new(8uL);
-			global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-			m_weakPtr = ptr;
+			m_weakPtr = (FabricWireWeakLink*)WeakLink.create(pObject);
 			GC.KeepAlive(this);
 		}
 
 		internal unsafe global::FabricWireItem* getValidPtr()
 		{
-			global::Module1.validateManagedInstance(m_weakPtr);
-			global::FabricWireItem* ptr = (global::FabricWireItem*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-			global::Module1.validateNativeInstance(ptr);
+			global::FabricWireItem* ptr = (global::FabricWireItem*)WeakLink.validTarget(m_weakPtr);
 			GC.KeepAlive(this);
 			return ptr;
 		}

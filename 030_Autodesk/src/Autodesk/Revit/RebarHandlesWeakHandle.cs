@@ -8,9 +8,7 @@ namespace Autodesk.Revit
 		internal unsafe void assign(global::RebarHandlesData* pObject)
 		{
 			deleteWeakPointer();
-			RebarHandlesWeakLink* ptr = (RebarHandlesWeakLink*)global::Module1.@new(8uL);
-			global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-			m_weakPtr = ptr;
+			m_weakPtr = (RebarHandlesWeakLink*)WeakLink.create(pObject);
 			GC.KeepAlive(this);
 		}
 

@@ -20,17 +20,13 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::RebarShapeConstraint* pObject)
         {
         	deleteWeakPointer();
-        	abk* ptr = (abk*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (abk*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
         internal unsafe global::RebarShapeConstraint* getValidPtr()
         {
-        	global::Module1.validateManagedInstance(m_weakPtr);
-        	global::RebarShapeConstraint* ptr = (global::RebarShapeConstraint*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-        	global::Module1.validateNativeInstance(ptr);
+        	global::RebarShapeConstraint* ptr = (global::RebarShapeConstraint*)WeakLink.validTarget(m_weakPtr);
         	GC.KeepAlive(this);
         	return ptr;
         }

@@ -10,9 +10,7 @@ internal class RebarShapeEdgeWeakRef : IDisposable
     internal unsafe void assign(global::RebarShapeEdge* pObject)
     {
     	deleteWeakPointer();
-    	NativeEdgeLink* ptr = (NativeEdgeLink*)global::Module1.@new(8uL);
-    	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-    	m_weakPtr = ptr;
+    	m_weakPtr = (NativeEdgeLink*)WeakLink.create(pObject);
     	GC.KeepAlive(this);
     }
 

@@ -10,17 +10,13 @@ internal class RebarShapeMultiplanarWeakRef : IDisposable
     internal unsafe void assign(global::RebarShapeMultiplanarDefinition* pObject)
     {
     	deleteWeakPointer();
-    	NativeMultiplanarLink* ptr = (NativeMultiplanarLink*)global::Module1.@new(8uL);
-    	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-    	m_weakPtr = ptr;
+    	m_weakPtr = (NativeMultiplanarLink*)WeakLink.create(pObject);
     	GC.KeepAlive(this);
     }
 
     internal unsafe global::RebarShapeMultiplanarDefinition* getValidPtr()
     {
-    	global::Module1.validateManagedInstance(m_weakPtr);
-    	global::RebarShapeMultiplanarDefinition* ptr = (global::RebarShapeMultiplanarDefinition*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-    	global::Module1.validateNativeInstance(ptr);
+    	global::RebarShapeMultiplanarDefinition* ptr = (global::RebarShapeMultiplanarDefinition*)WeakLink.validTarget(m_weakPtr);
     	GC.KeepAlive(this);
     	return ptr;
     }

@@ -10,9 +10,7 @@ internal class RebarShapeVertexWeakRef : IDisposable
     internal unsafe void assign(global::RebarShapeVertex* pObject)
     {
     	deleteWeakPointer();
-    	NativeVertexLink* ptr = (NativeVertexLink*)global::Module1.@new(8uL);
-    	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-    	m_weakPtr = ptr;
+    	m_weakPtr = (NativeVertexLink*)WeakLink.create(pObject);
     	GC.KeepAlive(this);
     }
 

@@ -14,9 +14,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::RebarTrimExtendData* pObject)
         {
         	deleteWeakPointer();
-        	RebarTrimExtendDataNative* ptr = (RebarTrimExtendDataNative*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (RebarTrimExtendDataNative*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 

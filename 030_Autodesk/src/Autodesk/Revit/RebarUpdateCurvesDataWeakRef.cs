@@ -15,9 +15,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::RebarUpdateCurvesData* pObject)
         {
         	deleteWeakPointer();
-        	RebarUpdateCurvesDataNative* ptr = (RebarUpdateCurvesDataNative*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (RebarUpdateCurvesDataNative*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 

@@ -8,17 +8,13 @@ namespace Autodesk.Revit
 		internal unsafe void assign(global::ReinforcementRoundingManager* pObject)
 		{
 			deleteWeakPointer();
-			ReinforcementWeakLink* ptr = (ReinforcementWeakLink*)global::Module1.@new(8uL);
-			global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-			m_weakPtr = ptr;
+			m_weakPtr = (ReinforcementWeakLink*)WeakLink.create(pObject);
 			GC.KeepAlive(this);
 		}
 
 		internal unsafe global::ReinforcementRoundingManager* getValidPtr()
 		{
-			global::Module1.validateManagedInstance(m_weakPtr);
-			global::ReinforcementRoundingManager* ptr = (global::ReinforcementRoundingManager*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-			global::Module1.validateNativeInstance(ptr);
+			global::ReinforcementRoundingManager* ptr = (global::ReinforcementRoundingManager*)WeakLink.validTarget(m_weakPtr);
 			GC.KeepAlive(this);
 			return ptr;
 		}

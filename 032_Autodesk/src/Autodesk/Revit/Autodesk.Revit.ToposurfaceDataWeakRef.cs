@@ -67,26 +67,7 @@ namespace Autodesk.Revit {
         /// </summary>
         internal unsafe void assign(global::ToposurfaceData* pObject) {
             deleteWeakPointer();
-            global::Autodesk.Revit.ToposurfaceWeakPtr* link = (global::Autodesk.Revit.ToposurfaceWeakPtr*)global::Module1.@new(8ul);
-            bool constructed = false;
-            global::Autodesk.Revit.ToposurfaceWeakPtr* result;
-            try {
-                if (link != null) {
-                    global::ReferenceableClass* target = pObject != null ? global::Module1.fsr((global::ReferenceableClass*)pObject) : null;
-                    global::Module1.fss((global::ProxyLink*)link, target);
-                    result = link;
-                }
-                else {
-                    result = null;
-                }
-                constructed = true;
-            }
-            finally {
-                if (!constructed) {
-                    global::Module1.delete((void*)link, 8ul);
-                }
-            }
-            this.m_weakPtr = result;
+            this.m_weakPtr = (global::Autodesk.Revit.ToposurfaceWeakPtr*)WeakLink.create(pObject);
             System.GC.KeepAlive(this);
         }
 
@@ -99,8 +80,7 @@ namespace Autodesk.Revit {
         }
 
         internal unsafe bool isValid() {
-            global::Module1.validateManagedInstance(m_weakPtr);
-            bool valid = global::Module1.fsq((global::ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }

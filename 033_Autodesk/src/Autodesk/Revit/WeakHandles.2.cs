@@ -3,12 +3,36 @@ using System.Runtime.InteropServices;
 
 namespace Autodesk.Revit
 {
+    internal static class WeakLink
+    {
+        /// <summary>Whether the link is there and reaches an object.</summary>
+        internal static unsafe bool isLinked(void* weakPtr)
+        {
+            return weakPtr != null && global::Module1.ioc((global::ProxyLink*)weakPtr) != null;
+        }
+
+        /// <summary>Sets the new 8-byte link up to the object; a null object gives a link to nothing.</summary>
+        internal static unsafe void link(void* weakPtr, void* p)
+        {
+            global::Module1.ioe((global::ProxyLink*)weakPtr, p == null ? null : global::Module1.iod((global::ReferenceableClass*)p));
+        }
+
+        /// <summary>The link's target, after both the link and the target are checked.</summary>
+        internal static unsafe void* validTarget(void* weakPtr)
+        {
+            global::Module1.validateManagedInstance(weakPtr);
+            void* p = global::Module1.ioc((global::ProxyLink*)weakPtr);
+            global::Module1.validateNativeInstance(p);
+            return p;
+        }
+    }
+
     internal partial class ConnectionTypeChangedServiceDataHandle
     {
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -17,7 +41,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::ConnectionTypeChangedServiceData* p)
         {
             m_weakPtr = (global::ConnectionTypeChangedWeakPtr*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -28,9 +52,7 @@ namespace Autodesk.Revit
     {
         internal unsafe global::ExtElemChangeBeamSectionRegistry* getValidPtr()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            global::ExtElemChangeBeamSectionRegistry* p = (global::ExtElemChangeBeamSectionRegistry*)Module1.ioc((ProxyLink*)m_weakPtr);
-            Module1.validateNativeInstance((void*)p);
+            global::ExtElemChangeBeamSectionRegistry* p = (global::ExtElemChangeBeamSectionRegistry*)WeakLink.validTarget(m_weakPtr);
             System.GC.KeepAlive(this);
             return p;
         }
@@ -38,7 +60,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -47,7 +69,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::ExtElemChangeBeamSectionRegistry* p)
         {
             m_weakPtr = (global::ExtElemChangeBeamSectionRegistryWeakPtr*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -59,7 +81,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -68,7 +90,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::FramingProfileServiceData* p)
         {
             m_weakPtr = (global::FramingProfileServiceDataWeakPtr*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -80,7 +102,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -89,7 +111,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::HoleDefinitionServiceData* p)
         {
             m_weakPtr = (global::HoleDefinitionServiceDataWeakPtr*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -101,7 +123,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -110,7 +132,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::IExtElemChangeBeamSection* p)
         {
             m_weakPtr = (global::IExtElemChangeBeamSectionWeakPtr*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -122,7 +144,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -131,7 +153,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::CodeCheckingParameterServiceData* p)
         {
             m_weakPtr = (global::agk*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -143,7 +165,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -152,7 +174,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::ModifyConnectionParametersServiceData* p)
         {
             m_weakPtr = (global::ModifyConnectionParametersWeakPointer*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -164,7 +186,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -173,7 +195,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::ModifyConnectionRangesServiceData* p)
         {
             m_weakPtr = (global::ModifyConnectionRangesWeakPointer*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -184,9 +206,7 @@ namespace Autodesk.Revit
     {
         internal unsafe global::SteelElementCell* getValidPtr()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            global::SteelElementCell* p = (global::SteelElementCell*)Module1.ioc((ProxyLink*)m_weakPtr);
-            Module1.validateNativeInstance((void*)p);
+            global::SteelElementCell* p = (global::SteelElementCell*)WeakLink.validTarget(m_weakPtr);
             System.GC.KeepAlive(this);
             return p;
         }
@@ -194,7 +214,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -203,7 +223,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::SteelElementCell* p)
         {
             m_weakPtr = (global::SteelElementCellNative*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -215,7 +235,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -229,7 +249,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -242,9 +262,7 @@ namespace Autodesk.Revit
     {
         internal unsafe global::StructuralConnectionsProviderRegistry* getValidPtr()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            global::StructuralConnectionsProviderRegistry* p = (global::StructuralConnectionsProviderRegistry*)Module1.ioc((ProxyLink*)m_weakPtr);
-            Module1.validateNativeInstance((void*)p);
+            global::StructuralConnectionsProviderRegistry* p = (global::StructuralConnectionsProviderRegistry*)WeakLink.validTarget(m_weakPtr);
             System.GC.KeepAlive(this);
             return p;
         }
@@ -252,7 +270,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -261,7 +279,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::StructuralConnectionsProviderRegistry* p)
         {
             m_weakPtr = (global::StructuralConnectionsProviderRegistryNative*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -273,7 +291,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -282,7 +300,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::IStructuralConnectionsProvider* p)
         {
             m_weakPtr = (global::StructuralConnectionsProviderWeakPointer*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }
@@ -294,7 +312,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -308,7 +326,7 @@ namespace Autodesk.Revit
         [return: MarshalAs(UnmanagedType.U1)]
         internal unsafe bool isValid()
         {
-            bool valid = m_weakPtr != null && Module1.ioc((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -317,7 +335,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::StructuralSectionsServiceData* p)
         {
             m_weakPtr = (global::StructuralSectionsServiceNative*)Module1.@new(8uL);
-            Module1.ioe((ProxyLink*)m_weakPtr, p == null ? null : Module1.iod((ReferenceableClass*)p));
+            WeakLink.link(m_weakPtr, p);
         }
     }
 }

@@ -482,8 +482,7 @@ internal partial class RevitWeakHandle : System.IDisposable
 {
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
@@ -1220,25 +1219,20 @@ internal partial class RevitWeakPointer : System.IDisposable
     internal unsafe void assign(global::MEPModel* pObject)
     {
       deleteWeakPointer();
-      global::NativeWeakTargetAlt* pwkPtr = (global::NativeWeakTargetAlt*) global::Module1.@new(8UL);
-      global::Module1.initializeProxyLink((global::ProxyLink*) pwkPtr, (global::ReferenceableClass*) pObject);
-      m_weakPtr = pwkPtr;
+      m_weakPtr = (global::NativeWeakTargetAlt*) WeakLink.create(pObject);
       global::System.GC.KeepAlive((object) this);
     }
 
     internal unsafe bool isValid()
     {
-      // A link whose target has been freed resolves to null.
-      bool valid = global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr) != null;
+      bool valid = WeakLink.isLinked(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return valid;
     }
 
     internal unsafe global::MEPModel* getValidPtr()
     {
-      global::Module1.validateManagedInstance((void*) m_weakPtr);
-      global::MEPModel* pObject = (global::MEPModel*) global::Module1.getUnmanagedObjectPointer((global::ProxyLink*) m_weakPtr);
-      global::Module1.validateNativeInstance((void*) pObject);
+      global::MEPModel* pObject = (global::MEPModel*) WeakLink.validTarget(m_weakPtr);
       global::System.GC.KeepAlive((object) this);
       return pObject;
     }

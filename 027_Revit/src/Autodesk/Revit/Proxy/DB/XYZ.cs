@@ -301,47 +301,20 @@ namespace Autodesk.Revit
         internal unsafe void assign(ContourSettingCellBase* pObject)
         {
             deleteWeakPointer();
-            var link = (ContourSettingWeakHandle*)Module1.@new(8ul);
-            bool constructed = false;
-            ContourSettingWeakHandle* result;
-            try
-            {
-                if (link != null)
-                {
-                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
-                    Module1.jyt((ProxyLink*)link, target);
-                    result = link;
-                }
-                else
-                {
-                    result = null;
-                }
-                constructed = true;
-            }
-            finally
-            {
-                if (!constructed)
-                {
-                    Module1.delete((void*)link, 8ul);
-                }
-            }
-            m_weakPtr = result;
+            m_weakPtr = (ContourSettingWeakHandle*)WeakLink.create(pObject);
             GC.KeepAlive(this);
         }
 
         internal unsafe ContourSettingCellBase* getValidPtr()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            var ptr = (ContourSettingCellBase*)Module1.jyr((ProxyLink*)m_weakPtr);
-            Module1.validateNativeInstance((void*)ptr);
+            var ptr = (ContourSettingCellBase*)WeakLink.validTarget(m_weakPtr);
             GC.KeepAlive(this);
             return ptr;
         }
 
         internal unsafe bool isValid()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             GC.KeepAlive(this);
             return valid;
         }
@@ -397,47 +370,20 @@ namespace Autodesk.Revit
         internal unsafe void assign(ContourSettingItem* pObject)
         {
             deleteWeakPointer();
-            var link = (ContourSettingItemWeakHandle*)Module1.@new(8ul);
-            bool constructed = false;
-            ContourSettingItemWeakHandle* result;
-            try
-            {
-                if (link != null)
-                {
-                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
-                    Module1.jyt((ProxyLink*)link, target);
-                    result = link;
-                }
-                else
-                {
-                    result = null;
-                }
-                constructed = true;
-            }
-            finally
-            {
-                if (!constructed)
-                {
-                    Module1.delete((void*)link, 8ul);
-                }
-            }
-            m_weakPtr = result;
+            m_weakPtr = (ContourSettingItemWeakHandle*)WeakLink.create(pObject);
             GC.KeepAlive(this);
         }
 
         internal unsafe ContourSettingItem* getValidPtr()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            var ptr = (ContourSettingItem*)Module1.jyr((ProxyLink*)m_weakPtr);
-            Module1.validateNativeInstance((void*)ptr);
+            var ptr = (ContourSettingItem*)WeakLink.validTarget(m_weakPtr);
             GC.KeepAlive(this);
             return ptr;
         }
 
         internal unsafe bool isValid()
         {
-            Module1.validateManagedInstance((void*)m_weakPtr);
-            bool valid = Module1.jyr((ProxyLink*)m_weakPtr) != null;
+            bool valid = WeakLink.isLinked(m_weakPtr);
             GC.KeepAlive(this);
             return valid;
         }

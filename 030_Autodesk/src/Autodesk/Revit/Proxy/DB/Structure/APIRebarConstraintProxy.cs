@@ -137,9 +137,7 @@ namespace Autodesk.Revit {
         internal unsafe void assign(global::RebarConstraintsManager* pObject)
         {
         	deleteWeakPointer();
-        	ConstraintsManagerHandle* ptr = (ConstraintsManagerHandle*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (ConstraintsManagerHandle*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
@@ -541,17 +539,13 @@ namespace Autodesk.Revit {
         internal unsafe void assign(global::RebarContainerItem* pObject)
         {
         	deleteWeakPointer();
-        	ContainerItemHandle* ptr = (ContainerItemHandle*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (ContainerItemHandle*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
         internal unsafe global::RebarContainerItem* getValidPtr()
         {
-        	global::Module1.validateManagedInstance(m_weakPtr);
-        	global::RebarContainerItem* ptr = (global::RebarContainerItem*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-        	global::Module1.validateNativeInstance(ptr);
+        	global::RebarContainerItem* ptr = (global::RebarContainerItem*)WeakLink.validTarget(m_weakPtr);
         	GC.KeepAlive(this);
         	return ptr;
         }
@@ -895,17 +889,13 @@ namespace Autodesk.Revit {
         internal unsafe void assign(global::RebarContainerParameterManager* pObject)
         {
         	deleteWeakPointer();
-        	ParameterManagerHandle* ptr = (ParameterManagerHandle*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (ParameterManagerHandle*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
         internal unsafe global::RebarContainerParameterManager* getValidPtr()
         {
-        	global::Module1.validateManagedInstance(m_weakPtr);
-        	global::RebarContainerParameterManager* ptr = (global::RebarContainerParameterManager*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-        	global::Module1.validateNativeInstance(ptr);
+        	global::RebarContainerParameterManager* ptr = (global::RebarContainerParameterManager*)WeakLink.validTarget(m_weakPtr);
         	GC.KeepAlive(this);
         	return ptr;
         }
@@ -1228,17 +1218,13 @@ namespace Autodesk.Revit {
         internal unsafe void assign(global::ReinforcementData* pObject)
         {
         	deleteWeakPointer();
-        	ReinforcementDataHandle* ptr = (ReinforcementDataHandle*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (ReinforcementDataHandle*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
         internal unsafe global::ReinforcementData* getValidPtr()
         {
-        	global::Module1.validateManagedInstance(m_weakPtr);
-        	global::ReinforcementData* ptr = (global::ReinforcementData*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-        	global::Module1.validateNativeInstance(ptr);
+        	global::ReinforcementData* ptr = (global::ReinforcementData*)WeakLink.validTarget(m_weakPtr);
         	GC.KeepAlive(this);
         	return ptr;
         }
@@ -1426,9 +1412,7 @@ namespace Autodesk.Revit {
         internal unsafe void assign(global::RebarFreeFormAccessor* pObject)
         {
         	deleteWeakPointer();
-        	FreeFormAccessorHandle* ptr = (FreeFormAccessorHandle*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (FreeFormAccessorHandle*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
@@ -1658,17 +1642,13 @@ namespace Autodesk.Revit {
         internal unsafe void assign(global::RebarHostData* pObject)
         {
         	deleteWeakPointer();
-        	ContainerHandle* ptr = (ContainerHandle*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (ContainerHandle*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
         internal unsafe global::RebarHostData* getValidPtr()
         {
-        	global::Module1.validateManagedInstance(m_weakPtr);
-        	global::RebarHostData* ptr = (global::RebarHostData*)global::Module1.lrf((ProxyLink*)m_weakPtr);
-        	global::Module1.validateNativeInstance(ptr);
+        	global::RebarHostData* ptr = (global::RebarHostData*)WeakLink.validTarget(m_weakPtr);
         	GC.KeepAlive(this);
         	return ptr;
         }

@@ -240,9 +240,7 @@ namespace Autodesk.Revit
         internal unsafe void assign(global::RebarShapeDrivenAccessor* pObject)
         {
         	deleteWeakPointer();
-        	abj* ptr = (abj*)global::Module1.@new(8uL);
-        	global::Module1.lrn((ProxyLink*)ptr, pObject != null ? global::Module1.lrm((ReferenceableClass*)pObject) : null);
-        	m_weakPtr = ptr;
+        	m_weakPtr = (abj*)WeakLink.create(pObject);
         	GC.KeepAlive(this);
         }
 
