@@ -58,8 +58,7 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (RejectNullProxy(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsADocument();
@@ -69,28 +68,34 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (RejectNullProxy(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsCurveLoop();
 	}
 
-	/// <summary>A null proxy passes only when the conversion parameter allows null.</summary>
-	private static void RejectNullProxy(ManagedProxyToNativeParameter convParam)
+	/// <summary>
+	/// A null proxy: with no conversion parameter the output is left unwritten (false); when the
+	/// parameter allows null it is written as null (true); any other option is rejected.
+	/// </summary>
+	private static bool RejectNullProxy(ManagedProxyToNativeParameter convParam)
 	{
-		if (convParam == null || convParam.Option != ManagedProxyToNativeOption.AllowNull)
+		if (convParam == null)
 		{
-			throw new ArgumentNullExceptionProxy(new FunctionIdProxy("Module1.4.cs", 0, "ManagedProxyToNative"), convParam != null ? convParam.ArgName : string.Empty);
+			return false;
 		}
+		if (convParam.Option != ManagedProxyToNativeOption.AllowNull)
+		{
+			throw new ArgumentNullExceptionProxy(new FunctionIdProxy("Module1.4.cs", 0, "ManagedProxyToNative"), convParam.ArgName);
+		}
+		return true;
 	}
 
 	internal static void erk(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*(long*)nativeObj = -1L;
+			if (RejectNullProxy(convParam)) *(long*)nativeObj = -1L;
 			return;
 		}
 		*(long*)nativeObj = managedObj.Value;
@@ -112,7 +117,7 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			if (!RejectNullProxy(convParam)) return;
 			managedObj = string.Empty;
 		}
 		NativeHost.Strings.Assign(nativeObj, managedObj);

@@ -1,5 +1,5 @@
 // Stand-in for the host program's native functions that part 030 calls and nothing declares.
-// Bodies work over the shared native stand-in (stubs/NativeHost); a native object is a zeroed block of its size.
+// Bodies work over the shared native stand-in (stubs/NativeHost); a native object is a zeroed block of its size that keeps its constructor's input.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -108,15 +108,42 @@ internal partial class Module1
 		return NativeHost.Runtime.MayFreeOnFinalizer();
 	}
 
-	// Constructors of native objects: each returns a new zeroed block of the object's size.
+	// Constructors of native objects: each returns a new zeroed block, at least the object's size, that keeps its
+	// input in argument order, one eight-byte slot a value: an id as its value, a UV or XYZ as its coordinates, a
+	// document or element as its native pointer (an element not given as null). One without input stays zeroed.
+	private static unsafe void* Keep(int size, params long[] input)
+	{
+		long* block = (long*)NativeHost.Heap.New((ulong)Math.Max(size, input.Length * 8));
+		for (int i = 0; i < input.Length; i++)
+		{
+			block[i] = input[i];
+		}
+		return block;
+	}
+
+	private static long Bits(double value)
+	{
+		return BitConverter.DoubleToInt64Bits(value);
+	}
+
+	private static unsafe long Native(DocumentProxy doc)
+	{
+		return (long)doc.getNativeObjectAsADocument();
+	}
+
+	private static unsafe long Native(ElementProxy element)
+	{
+		return element == null ? 0L : (long)element.getNativeObjectAsElement();
+	}
+
 	internal static unsafe RebarShapeConstraint180DegreeBendArcLength* ihp(ElementIdProxy paramId)
 	{
-		return (RebarShapeConstraint180DegreeBendArcLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraint180DegreeBendArcLength));
+		return (RebarShapeConstraint180DegreeBendArcLength*)Keep(sizeof(RebarShapeConstraint180DegreeBendArcLength), paramId.Value);
 	}
 
 	internal static unsafe RebarShapeConstraint180DegreeBendRadius* ihs(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
 	{
-		return (RebarShapeConstraint180DegreeBendRadius*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraint180DegreeBendRadius));
+		return (RebarShapeConstraint180DegreeBendRadius*)Keep(sizeof(RebarShapeConstraint180DegreeBendRadius), paramId.Value, (long)refType);
 	}
 
 	internal static unsafe RebarShapeConstraint180DegreeDefaultBend* ihv()
@@ -126,67 +153,67 @@ internal partial class Module1
 
 	internal static unsafe RebarShapeConstraintAngleFromFixedDir* iia(ElementIdProxy paramId, int sign, UVProxy direction)
 	{
-		return (RebarShapeConstraintAngleFromFixedDir*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintAngleFromFixedDir));
+		return (RebarShapeConstraintAngleFromFixedDir*)Keep(sizeof(RebarShapeConstraintAngleFromFixedDir), paramId.Value, sign, Bits(direction.U), Bits(direction.V));
 	}
 
 	internal static unsafe RebarShapeConstraintArcLength* iid(ElementIdProxy paramId)
 	{
-		return (RebarShapeConstraintArcLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintArcLength));
+		return (RebarShapeConstraintArcLength*)Keep(sizeof(RebarShapeConstraintArcLength), paramId.Value);
 	}
 
 	internal static unsafe RebarShapeConstraintChordLength* iig(ElementIdProxy paramId)
 	{
-		return (RebarShapeConstraintChordLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintChordLength));
+		return (RebarShapeConstraintChordLength*)Keep(sizeof(RebarShapeConstraintChordLength), paramId.Value);
 	}
 
 	internal static unsafe RebarShapeConstraintCircumference* iij(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
 	{
-		return (RebarShapeConstraintCircumference*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintCircumference));
+		return (RebarShapeConstraintCircumference*)Keep(sizeof(RebarShapeConstraintCircumference), paramId.Value, (long)refType);
 	}
 
 	internal static unsafe RebarShapeConstraintDiameter* iim(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
 	{
-		return (RebarShapeConstraintDiameter*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintDiameter));
+		return (RebarShapeConstraintDiameter*)Keep(sizeof(RebarShapeConstraintDiameter), paramId.Value, (long)refType);
 	}
 
 	internal static unsafe RebarShapeConstraintEdgeLength* iip(ElementIdProxy paramId, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
 	{
-		return (RebarShapeConstraintEdgeLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintEdgeLength));
+		return (RebarShapeConstraintEdgeLength*)Keep(sizeof(RebarShapeConstraintEdgeLength), paramId.Value, (long)refType0, (long)refType1);
 	}
 
 	internal static unsafe RebarShapeConstraintFixedEdgeDir* iis(UVProxy dir)
 	{
-		return (RebarShapeConstraintFixedEdgeDir*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintFixedEdgeDir));
+		return (RebarShapeConstraintFixedEdgeDir*)Keep(sizeof(RebarShapeConstraintFixedEdgeDir), Bits(dir.U), Bits(dir.V));
 	}
 
 	internal static unsafe RebarShapeConstraintProjectedEdgeLength* iiv(ElementIdProxy paramId, UVProxy direction, int tripleProductSign, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
 	{
-		return (RebarShapeConstraintProjectedEdgeLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintProjectedEdgeLength));
+		return (RebarShapeConstraintProjectedEdgeLength*)Keep(sizeof(RebarShapeConstraintProjectedEdgeLength), paramId.Value, Bits(direction.U), Bits(direction.V), tripleProductSign, (long)refType0, (long)refType1);
 	}
 
 	internal static unsafe RebarShapeConstraintRadius* ijc(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
 	{
-		return (RebarShapeConstraintRadius*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintRadius));
+		return (RebarShapeConstraintRadius*)Keep(sizeof(RebarShapeConstraintRadius), paramId.Value, (long)refType);
 	}
 
 	internal static unsafe RebarShapeConstraintSagittaLength* ijf(ElementIdProxy paramId)
 	{
-		return (RebarShapeConstraintSagittaLength*)NativeHost.Heap.New((ulong)sizeof(RebarShapeConstraintSagittaLength));
+		return (RebarShapeConstraintSagittaLength*)Keep(sizeof(RebarShapeConstraintSagittaLength), paramId.Value);
 	}
 
 	internal static unsafe RebarShapeDefinitionByArc* iji(DocumentProxy doc, double height, double pitch, int baseFinishingTurns, int topFinishingTurns)
 	{
-		return (RebarShapeDefinitionByArc*)NativeHost.Heap.New((ulong)sizeof(RebarShapeDefinitionByArc));
+		return (RebarShapeDefinitionByArc*)Keep(sizeof(RebarShapeDefinitionByArc), Native(doc), Bits(height), Bits(pitch), baseFinishingTurns, topFinishingTurns);
 	}
 
 	internal static unsafe RebarShapeDefinitionByArc* iji(DocumentProxy doc, RebarShapeDefinitionByArcTypeProxy type)
 	{
-		return (RebarShapeDefinitionByArc*)NativeHost.Heap.New((ulong)sizeof(RebarShapeDefinitionByArc));
+		return (RebarShapeDefinitionByArc*)Keep(sizeof(RebarShapeDefinitionByArc), Native(doc), (long)type);
 	}
 
 	internal static unsafe RebarShapeDefinitionBySegments* ijs(DocumentProxy doc, int numberOfSegments)
 	{
-		return (RebarShapeDefinitionBySegments*)NativeHost.Heap.New((ulong)sizeof(RebarShapeDefinitionBySegments));
+		return (RebarShapeDefinitionBySegments*)Keep(sizeof(RebarShapeDefinitionBySegments), Native(doc), numberOfSegments);
 	}
 
 	internal static unsafe BarTypeDiameterOptions* icx()
@@ -196,7 +223,7 @@ internal partial class Module1
 
 	internal static unsafe BarTypeDiameterOptions* icx(RebarBarTypeProxy barType)
 	{
-		return (BarTypeDiameterOptions*)NativeHost.Heap.New((ulong)sizeof(BarTypeDiameterOptions));
+		return (BarTypeDiameterOptions*)Keep(sizeof(BarTypeDiameterOptions), Native(barType));
 	}
 
 	internal static unsafe RebarBendData* CreateRebarBendData()
@@ -206,17 +233,17 @@ internal partial class Module1
 
 	internal static unsafe RebarBendData* CreateRebarBendData(RebarBarTypeProxy barType, RebarHookTypeProxy hookType0, RebarHookTypeProxy hookType1, RebarStyleProxy style, RebarHookOrientationProxy hookOrient0, RebarHookOrientationProxy hookOrient1)
 	{
-		return (RebarBendData*)NativeHost.Heap.New((ulong)sizeof(RebarBendData));
+		return (RebarBendData*)Keep(sizeof(RebarBendData), Native(barType), Native(hookType0), Native(hookType1), (long)style, (long)hookOrient0, (long)hookOrient1);
 	}
 
 	internal static unsafe RebarSpliceGeometry* CreateRebarSpliceGeometry(XYZProxy spliceOrigin, XYZProxy spliceNormal)
 	{
-		return (RebarSpliceGeometry*)NativeHost.Heap.New((ulong)sizeof(RebarSpliceGeometry));
+		return (RebarSpliceGeometry*)Keep(sizeof(RebarSpliceGeometry), Bits(spliceOrigin.X), Bits(spliceOrigin.Y), Bits(spliceOrigin.Z), Bits(spliceNormal.X), Bits(spliceNormal.Y), Bits(spliceNormal.Z));
 	}
 
 	internal static unsafe RebarSpliceOptions* CreateRebarSpliceOptions(DocumentProxy document, ElementIdProxy spliceTypeId, RebarSplicePositionProxy splicePosition)
 	{
-		return (RebarSpliceOptions*)NativeHost.Heap.New((ulong)sizeof(RebarSpliceOptions));
+		return (RebarSpliceOptions*)Keep(sizeof(RebarSpliceOptions), Native(document), spliceTypeId.Value, (long)splicePosition);
 	}
 
 	// Native strings (AString): eight bytes holding a UTF-16 buffer.

@@ -21,6 +21,7 @@ internal unsafe partial class Module1
     internal static void fsw(void* p) { NativeHost.Heap.Delete(p); }
     internal static void fux(void* p) { NativeHost.Heap.Delete(p); }
     internal static void fvf(void* p) { NativeHost.Heap.Delete(p); }
+    internal static void fvu(ToposurfaceData* p) { NativeHost.Heap.Delete(p); }
     internal static void AfxThrowMemoryException() { throw new OutOfMemoryException(); }
     internal static void AfxThrowOleException(int hr) { throw new COMException(string.Empty, hr); }
 
@@ -73,7 +74,6 @@ internal unsafe partial class Module1
     internal static void fwl(CurveLoop* p) { }
     internal static void fvo(SiteInsertServiceData* p) { }
     internal static void fvq(SiteSubRegion* p) { }
-    internal static void fvu(ToposurfaceData* p) { }
     internal static void fwt(ToposurfaceData* p) { }
     internal static void __ExceptionPtrDestroy(void* p) { NativeMemory.Clear(p, 16); }
 

@@ -8,9 +8,10 @@ namespace ApiLayer.Tests {
     public unsafe class Part030Tests {
         [Fact]
         public void ShapeConstraintMadeFromItsParametersIsOwnedUntilDisposed() {
-            var constraint = new RebarShapeConstraintRadiusProxy(new ElementIdProxy(7), default(RebarShapeArcReferenceTypeProxy));
+            var constraint = new RebarShapeConstraintRadiusProxy(new ElementIdProxy(7), (RebarShapeArcReferenceTypeProxy)1);
             Assert.True(constraint.IsValidObject);
-            Assert.True(constraint.getNativeObjectAsRebarShapeConstraint() != null);
+            long* kept = (long*)constraint.getNativeObjectAsRebarShapeConstraint();
+            Assert.Equal(new[] { 7L, 1L }, new[] { kept[0], kept[1] });
             var borrower = new RebarShapeConstraintProxy(constraint.getNativeObjectAsRebarShapeConstraint(), false);
             Assert.True(borrower.IsValidObject);
 
@@ -22,6 +23,21 @@ namespace ApiLayer.Tests {
             Assert.Throws<InvalidObjectExceptionProxy>(() => { borrower.getNativeObjectAsRebarShapeConstraint(); });
             borrower.Dispose();
             constraint.Dispose();
+        }
+
+        [Fact]
+        public void NativeObjectsKeepWhatTheyWereMadeFrom() {
+            var document = (ADocument*)NativeHost.Heap.New(8);
+            var definition = new RebarShapeDefinitionBySegmentsProxy(new DocumentProxy(document), 4);
+            long* slots = (long*)definition.getNativeObjectAsRebarShapeDefinitionBySegments();
+            Assert.True(slots[0] == (long)document);
+            Assert.Equal(4L, slots[1]);
+
+            var geometry = new RebarSpliceGeometryProxy(new XYZProxy(1, 2, 3), new XYZProxy(0, 0, 1));
+            double* point = (double*)geometry.getNativeObjectAsRebarSpliceGeometry();
+            Assert.Equal(new[] { 1.0, 2.0, 3.0, 0.0, 0.0, 1.0 }, new[] { point[0], point[1], point[2], point[3], point[4], point[5] });
+            definition.Dispose();
+            geometry.Dispose();
         }
 
         [Fact]
