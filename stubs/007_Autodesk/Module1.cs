@@ -1157,8 +1157,8 @@ internal unsafe partial class Module1
         }
     }
 
-    /// <summary>The model text's insertion point (three doubles), moved with its element.</summary>
-    internal static unsafe void* GetText3dElemPosition(Text3dElem* p0) { return SideState(p0, "position", 24ul); }
+    /// <summary>The model text's insertion point (three doubles after its class word), moved with its element.</summary>
+    internal static unsafe void* GetText3dElemPosition(Text3dElem* p0) { return (byte*)p0 + 8; }
 
     /// <summary>Stores one text field of a dimension segment.</summary>
     internal static unsafe void SetDimensionSegmentText(Dimension* dimension, int segmentIndex, int field, char* text)
@@ -1276,13 +1276,13 @@ internal unsafe partial class Module1
 
     internal static unsafe void* GetElementById(ADocument* document, ElementId* id) { return NativeHost.Elements.Find(document, *(long*)id); }
 
-    /// <summary>Moves the element's position by the translation; false when the document has no such element.</summary>
+    /// <summary>Moves the element's position (three doubles after its class word) by the translation; false when the document has no such element.</summary>
     internal static unsafe bool MoveElement(ADocument* document, ElementId* id, XYZUtils.XYZ* translation)
     {
         void* element = NativeHost.Elements.Find(document, *(long*)id);
         if (element == null)
             return false;
-        double* position = (double*)SideState(element, "position", 24ul);
+        double* position = (double*)((byte*)element + 8);
         double* by = (double*)translation;
         for (int i = 0; i < 3; i++) position[i] += by[i];
         return true;

@@ -207,10 +207,66 @@ internal unsafe partial class Module1
     /// <summary>No updater runs in the stand-in host, so no document is in a dynamic update.</summary>
     internal static bool IsInDynamicUpdate(ADocument* document) { return false; }
 
-    /// <summary>The stand-in host reads no family files and loads no families: loading answers none.</summary>
-    internal static Family* LoadFamilyIntoDocument(ADocument* source, ADocument* target) { return null; }
-    internal static bool LoadFamilyFromFile(ADocument* document, AString* filename, Family** family) { *family = null; return false; }
-    internal static bool LoadFamilySymbolFromFile(ADocument* document, AString* filename, AString* name, FamilySymbol** symbol) { *symbol = null; return false; }
+    // Loading makes a new family of the source's category an element of the target document. A family document
+    // keeps its family after its flag word; a family file is text, its first line the family's category id, each
+    // further line the name of one of its symbols. Where the source gives nothing to load, loading answers none.
+    internal static Family* LoadFamilyIntoDocument(ADocument* source, ADocument* target)
+    {
+        Family* family = *(Family**)((byte*)source + 8);
+        if (family == null)
+        {
+            return null;
+        }
+        Category* category = GetFamilyCategory(family);
+        return AddFamily(target, category == null ? null : GetCategoryId(category));
+    }
+    internal static bool LoadFamilyFromFile(ADocument* document, AString* filename, Family** family)
+    {
+        string[] lines = ReadFamilyFile(filename);
+        long categoryId = lines == null ? 0L : long.Parse(lines[0]);
+        *family = lines == null ? null : AddFamily(document, (ElementId*)&categoryId);
+        return *family != null;
+    }
+    internal static bool LoadFamilySymbolFromFile(ADocument* document, AString* filename, AString* name, FamilySymbol** symbol)
+    {
+        Family* family = null;
+        *symbol = null;
+        string[] lines = ReadFamilyFile(filename);
+        if (lines == null || Array.IndexOf(lines, new string(NativeHost.Strings.Chars(name)), 1) < 0 || !LoadFamilyFromFile(document, filename, &family))
+        {
+            return false;
+        }
+        *symbol = (FamilySymbol*)NativeHost.Heap.New(16ul);
+        *(Family**)((byte*)*symbol + 8) = family;
+        AddElement(document, *symbol);
+        return true;
+    }
+    private static string[] ReadFamilyFile(AString* filename)
+    {
+        string path = new string(NativeHost.Strings.Chars(filename));
+        string[] lines = System.IO.File.Exists(path) ? System.IO.File.ReadAllLines(path) : null;
+        return lines == null || lines.Length == 0 ? null : lines;
+    }
+    private static Family* AddFamily(ADocument* document, ElementId* categoryId)
+    {
+        Family* family = (Family*)NativeHost.Heap.New(8ul);
+        if (categoryId != null)
+        {
+            SetFamilyCategoryId(family, categoryId);
+        }
+        AddElement(document, family);
+        return family;
+    }
+    /// <summary>Puts the element into the document under the first id the document does not use yet.</summary>
+    private static void AddElement(ADocument* document, void* element)
+    {
+        long id = 1L;
+        while (NativeHost.Elements.Find(document, id) != null)
+        {
+            id++;
+        }
+        NativeHost.Elements.Add(document, id, element);
+    }
 
     // Native lists (element id sets and arrays, pick arrays, property containers): the first eight bytes of
     // the container hold a block [count][elements inline].

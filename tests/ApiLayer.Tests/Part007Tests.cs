@@ -32,7 +32,7 @@ namespace ApiLayer.Tests {
         [Fact]
         public void SettingALocationPointMovesTheElementByTheDifferenceAndRejectsNull() {
             var document = NativeHost.Heap.New(8ul);
-            var text = (Part007::Text3dElem*)NativeHost.Heap.New(8ul);
+            var text = (Part007::Text3dElem*)NativeHost.Heap.New(32ul);
             NativeHost.Elements.Add(document, 7L, text);
             double* position = (double*)Part007::Module1.GetText3dElemPosition(text);
             position[0] = 1;

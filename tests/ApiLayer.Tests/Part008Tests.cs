@@ -1,3 +1,4 @@
+extern alias Part007;
 extern alias Part008;
 using System.Collections.Generic;
 using Part008::Autodesk.Revit.Proxy.DB;
@@ -54,9 +55,9 @@ namespace ApiLayer.Tests {
         }
 
         [Fact]
-        public void LoadFamilyChecksRunInTheirOrder() {
+        public void LoadFamilyChecksRunInTheirOrderThenLoadsTheFamilyDocumentsFamily() {
             var project = new DocumentProxy((ADocument*)Part008::Module1.@new(8ul), true);
-            var family = new DocumentProxy((ADocument*)Part008::Module1.@new(8ul), true);
+            var family = new DocumentProxy((ADocument*)Part008::Module1.@new(16ul), true);
             *(byte*)family.getADocument() = 1;
             var target = new DocumentProxy((ADocument*)Part008::Module1.@new(8ul), true);
 
@@ -69,8 +70,40 @@ namespace ApiLayer.Tests {
             var failed = Assert.Throws<InvalidOperationExceptionProxy>(() => DocumentProxyFamilyUtil.LoadFamily(family, target));
             Assert.Equal("Family loading failed.", failed.Message);
 
+            var source = new FamilyProxy((Part008::Family*)Part008::Module1.@new(8ul), true);
+            var category = (Part008::Category*)Part008::Module1.@new(8ul);
+            *(long*)category = -2003000L;
+            source.FamilyCategory = new CategoryProxy(category, false);
+            *(Part008::Family**)((byte*)family.getADocument() + 8) = source.getNativeObjectAsFamily();
+            FamilyProxy loaded = DocumentProxyFamilyUtil.LoadFamily(family, target);
+            Assert.True(loaded.Document.getADocument() == target.getADocument());
+            Assert.Equal(-2003000L, loaded.FamilyCategory.Id.Value);
+
+            Part008::Module1.delete(category, 8ul);
+            source.Dispose();
             project.Dispose();
             family.Dispose();
+            target.Dispose();
+        }
+
+        [Fact]
+        public void LoadingFromAFamilyFileReadsTheFile() {
+            var target = new DocumentProxy((ADocument*)Part008::Module1.@new(8ul), true);
+            string path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllLines(path, new[] { "-2003000", "Type A" });
+            FamilyProxy family = null;
+            FamilySymbolProxy symbol = null;
+
+            Assert.True(DocumentProxyFamilyUtil.LoadFamily(target, path, ref family));
+            Assert.True(family.Document.getADocument() == target.getADocument());
+            Assert.Equal(-2003000L, family.FamilyCategory.Id.Value);
+            Assert.False(DocumentProxyFamilyUtil.LoadFamilySymbol(target, path, "Type B", ref symbol));
+            Assert.Null(symbol);
+            Assert.True(DocumentProxyFamilyUtil.LoadFamilySymbol(target, path, "Type A", ref symbol));
+            Assert.Equal(-2003000L, symbol.Family.FamilyCategory.Id.Value);
+            System.IO.File.Delete(path);
+            Assert.False(DocumentProxyFamilyUtil.LoadFamily(target, path, ref family));
+            Assert.Null(family);
             target.Dispose();
         }
 
@@ -159,6 +192,22 @@ namespace ApiLayer.Tests {
             *(ARuntimeClass**)instance.getNativeObjectAsElement() = Part008::Module1.iet();
             Assert.True(instance.getNativeObjectAsFamilyInstance() != null);
             instance.Dispose();
+        }
+
+        [Fact]
+        public void SettingAFamilyInstancePointMovesWhatItsGetterReads() {
+            var document = Part008::Module1.@new(8ul);
+            var native = (Part008::FamilyInstance*)Part008::Module1.@new(32ul);
+            *(ARuntimeClass**)native = Part008::Module1.iet();
+            NativeHost.Elements.Add(document, 7L, native);
+            double* at = Part008::Module1.GetFamilyInstanceLocationPoint(native);
+            at[0] = 10;
+            at[1] = 20;
+            var point = new LocationPointImplFamilyInstance(new Part007::Autodesk.Revit.Proxy.DB.LocationProxy(new FamilyInstanceProxy(native, false)));
+
+            point.Point = new XYZProxy(12, 18, 0);
+
+            Assert.Equal(new[] { 12.0, 18.0, 0.0 }, new[] { point.Point.X, point.Point.Y, point.Point.Z });
         }
     }
 }
