@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using Ac.Mui;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
+using Autodesk.Revit.UI;
+using CallaRix.Common.Excecutors.AppDomainBasedStatic;
 using CallaRix.Common.Filtering.Model;
 using CallaRix.CommonControls.UI.CheckedListControl;
 using CallaRix.Revit.FramingExtensions4D;
@@ -416,6 +419,32 @@ namespace AddIn.Tests
             Assert.False(read.MarkHorizontalTop || read.MarkHorizontalBottom || read.MarkVerticalLeft);
             Assert.Equal("N1", read.NailerFilterRules.Rules.Single().Value);
             Assert.Empty(read.SidingFilterRules.Rules);
+        }
+
+        [Fact]
+        public void ModelessUpdate_RunsThroughTheExternalEventInsideACommittedTransaction()
+        {
+            var doc = new Document();
+            new UIApplication(new UIDocument(doc));
+            var wall = new HostObject(doc);
+            var stored = new Parameter(wall, TotalFrame.ConfigurationParameterName, StorageType.String);
+            var frames = new List<TotalFrame> { new TotalFrame(new FramingHost(wall)) { Configuration = new FrameConfigurationInfo { Name = "Wall 145" } } };
+            var update = Framing.GetType("CallaRix.Revit.FramingExtensions4D.Commands.SelectedFrames").GetMethod("Update");
+            var executor = TaskExecutor.GetModellesFramingTaskExecutor();
+            executor.CreateExternalEvent();
+            TransactionStatus during = TransactionStatus.Uninitialized;
+
+            // What a modify command's OK hands over: the frames' update, queued and run by the host.
+            executor.Invoke(() =>
+            {
+                update.Invoke(null, new object[] { frames });
+                during = GlobalTransaction.CurrentTransaction.GetStatus();
+            });
+
+            Assert.Equal(TransactionStatus.Started, during);
+            Assert.Equal(TransactionStatus.Committed, GlobalTransaction.CurrentTransaction.GetStatus());
+            Assert.Same(doc, GlobalTransaction.CurrentTransaction.GetDocument());
+            Assert.Contains("Wall 145", stored.AsString());
         }
     }
 }

@@ -6,7 +6,11 @@ namespace Autodesk.Revit.UI
         public UIApplication(UIDocument activeUIDocument)
         {
             ActiveUIDocument = activeUIDocument;
+            Running = this;
         }
+
+        /// <summary>The stand-in host runs one application: the last one made.</summary>
+        internal static UIApplication Running { get; private set; }
 
         public UIDocument ActiveUIDocument { get; set; }
     }
