@@ -19,6 +19,7 @@ using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.Opening;
 using CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.Profile;
 using CallaRix.Revit.FramingExtensions4D.Classes.Framing.CustomJoins;
 using CallaRix.Revit.FramingExtensions4D.Classes.Framing.Symbols;
+using CallaRix.Revit.FramingExtensions4D.Classes.Framing.Update;
 using CallaRix.Revit.FramingExtensions4D.Classes.Framing.Update.TopBottomPlates.Services.Miter;
 using CallaRix.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
 using CallaRix.Revit.FramingExtensions4D.Classes.Services.GetFrameElement;
@@ -28,6 +29,7 @@ using CallaRix.Revit.FramingExtensions4D.Classes.Utils;
 using CallaRix.Revit.FramingExtensions4D.Classes.WorkShop;
 using CallaRix.Revit.FramingExtensions4D.Forms;
 using CallaRix.Revit.FramingExtensions4D.Forms.AssemblyErrorReport;
+using CallaRix.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
 using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 using CallaRix.Revit.FramingExtensions4D.Forms.RP;
 using CallaRix.Utilities.AppDomainUtils;
@@ -416,6 +418,80 @@ namespace AddIn.Tests
             Assert.False(read.MarkHorizontalTop || read.MarkHorizontalBottom || read.MarkVerticalLeft);
             Assert.Equal("N1", read.NailerFilterRules.Rules.Single().Value);
             Assert.Empty(read.SidingFilterRules.Rules);
+        }
+
+        private static void InFreshProfile(Action test)
+        {
+            string root = Path.Combine(Path.GetTempPath(), "Part001Tests-" + Guid.NewGuid().ToString("N"));
+            string oldConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
+            ConfigAppDomain.SetValue(FramingConfigurationPathConfigUtils.GetPathSettingsOld().Key, null);
+            try
+            {
+                test();
+            }
+            finally
+            {
+                ConfigAppDomain.SetValue(FramingConfigurationPathConfigUtils.GetPathSettingsOld().Key, null);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfigHome);
+                if (Directory.Exists(root)) Directory.Delete(root, true);
+            }
+        }
+
+        private static string ConfigurationXml(string name) =>
+            TotalWallFrameToDefaultFrameInfoUtils.ConvertToXml(new TotalFrame(null) { Configuration = new FrameConfigurationInfo { Name = name } });
+
+        [Fact]
+        public void FramingWindow_ListsTheSavedConfigurationsWithTheCurrentOneFirst()
+        {
+            InFreshProfile(() =>
+            {
+                string folder = ConfigurationRepositoryPathUtils.GetPathToFramingConfigurations();
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(Path.Combine(folder, "b.xml"), ConfigurationXml("Walls"));
+                File.WriteAllText(Path.Combine(folder, "a.xml"), ConfigurationXml("Floors"));
+                File.WriteAllText(Path.Combine(folder, "c.xml"), "not a configuration");
+
+                Assert.Equal(new[] { "Floors", "Walls" }, FramingWindowModel.ReadConfigurations(null).Select(c => c.Name));
+                var current = new FrameConfigurationInfo { Name = "Walls" };
+                var listed = FramingWindowModel.ReadConfigurations(current);
+                Assert.Same(current, listed[0]);
+                Assert.Equal(new[] { "Walls", "Floors" }, listed.Select(c => c.Name));
+            });
+        }
+
+        [Fact]
+        public void FramingWindow_TheChosenConfigurationReachesTheHostsOfTheFramesItModifies()
+        {
+            var doc = new Document();
+            foreach (var name in new[] { "A", "B" })
+                new Parameter(new HostObject(doc), TotalFrame.ConfigurationParameterName, StorageType.String).Set(ConfigurationXml(name));
+            var model = new FramingWindowModel();
+            model.UpdateTotalFrameModel(doc);
+            model.FramesToModify = model.TotalFrames.Take(1).ToList();
+
+            model.GiveToFrames(new FrameConfigurationInfo { Name = "C" });
+            foreach (var frame in model.TotalFrames)
+                new FramingUpdater(frame.FramingHost, frame).UpdateFrame(frame, true);
+
+            model.UpdateTotalFrameModel(doc);
+            Assert.Equal(new[] { "C", "B" }, model.TotalFrames.Select(frame => frame.Configuration.Name));
+        }
+
+        [Fact]
+        public void DimensioningWindow_LoadReadsTheNamesOfTheSavedConfigurations()
+        {
+            InFreshProfile(() =>
+            {
+                string folder = ConfigurationRepositoryPathUtils.GetPathToFrameDimensioningConfigurationsMainFolder();
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(Path.Combine(folder, "Walls.xml"), "<Walls />");
+                File.WriteAllText(Path.Combine(folder, "Floors.xml"), "<Floors />");
+
+                var viewModel = new DimensionConfigurationMainViewModel();
+                viewModel.Load();
+                Assert.Equal(new[] { "Floors", "Walls" }, viewModel.ConfigurationNames);
+            });
         }
     }
 }

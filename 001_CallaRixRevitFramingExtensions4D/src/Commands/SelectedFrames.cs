@@ -24,7 +24,12 @@ namespace CallaRix.Revit.FramingExtensions4D.Commands
                 .ToList();
 
             window.WPF.UpdateTotalFrameModel(uiDoc.Document);
-            return window.WPF.TotalFrames.Where(frame => hostIds.Contains(frame.FramingHost.ParentHost.Id)).ToList();
+            var frames = window.WPF.TotalFrames.Where(frame => hostIds.Contains(frame.FramingHost.ParentHost.Id)).ToList();
+
+            // The window shows the first frame's configuration as the chosen one and gives another chosen one to them.
+            window.CurrentConfiguration = frames.FirstOrDefault()?.Configuration;
+            window.WPF.FramesToModify = frames;
+            return frames;
         }
 
         /// <summary>

@@ -55,6 +55,16 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             Close();
         }
 
+        private void OkClick(object sender, RoutedEventArgs e)
+        {
+            ((ViewModels.DimensionConfigurationMainViewModel)DataContext).CloseView(true);
+        }
+
+        private void CancelClick(object sender, RoutedEventArgs e)
+        {
+            ((ViewModels.DimensionConfigurationMainViewModel)DataContext).CloseView(false);
+        }
+
         private void Load(object sender, System.EventArgs args)
         {
             // Runs once: the view model loads only after the window is shown.
