@@ -22,6 +22,15 @@ namespace Autodesk.Revit
 			deleteWeakPointer();
 		}
 
+		internal unsafe void assign(FedRampSupportService* pObject)
+		{
+			deleteWeakPointer();
+			FedRampSupportWeakPtr* link = (FedRampSupportWeakPtr*)Module1.@new(8ul);
+			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			m_weakPtr = link;
+			GC.KeepAlive(this);
+		}
+
 		//-----------------------------------------------------------------------------
 		internal unsafe FedRampSupportService* getValidPtr()
 		{
@@ -107,6 +116,20 @@ namespace Autodesk.Revit.Proxy.UI
 		protected readonly FedRampSupportWeakRef m_wpRefObject;
 
 		protected unsafe FedRampSupportService* m_pOwnedObject;
+
+		internal unsafe FedRampSupportServiceProxy(FedRampSupportService* pObject, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new FedRampSupportWeakRef();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
 
 		//-----------------------------------------------------------------------------
 		private void DestroyResources()

@@ -22,6 +22,15 @@ namespace Autodesk.Revit
 			deleteWeakPointer();
 		}
 
+		internal unsafe void assign(IFCExternalServiceUIData* pObject)
+		{
+			deleteWeakPointer();
+			IfcExternalServiceUIWeakPtr* link = (IfcExternalServiceUIWeakPtr*)Module1.@new(8ul);
+			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			m_weakPtr = link;
+			GC.KeepAlive(this);
+		}
+
 		//-----------------------------------------------------------------------------
 		internal unsafe IFCExternalServiceUIData* getValidPtr()
 		{
@@ -104,6 +113,20 @@ namespace Autodesk.Revit.Proxy.UI
 		protected readonly IfcExternalServiceUIWeakRef m_wpRefObject;
 
 		protected unsafe IFCExternalServiceUIData* m_pOwnedObject;
+
+		internal unsafe IFCExternalServiceUIDataProxy(IFCExternalServiceUIData* pObject, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new IfcExternalServiceUIWeakRef();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
 
 		//-----------------------------------------------------------------------------
 		private void DestroyResources()

@@ -6,7 +6,7 @@ using System.Threading;
 
 /// <summary>
 /// Layouts kept here only. A slab shape editor (40 bytes) holds an "enabled" byte at 0, its entity
-/// table at 8 (blocks of 16 bytes: int id, int entity type, double offset), the entity count at 16 and
+/// table at 8 (blocks of 24 bytes: int id, int entity type, double offset, crease curve), the entity count at 16 and
 /// the last id given at 20; a new editor is therefore disabled and empty. A slab shape crease or vertex
 /// (32 bytes) holds its editor at 0 and its id at 8. A compound structure layer holds its width at 0,
 /// its function at 8 and its material id at 16; a wall sweep info its type at 0, "fixed" at 4 and
@@ -246,27 +246,28 @@ internal unsafe partial class Module1
         int count = *(int*)((byte*)editor + 16);
         for (int i = 0; i < count; i++)
         {
-            if (*(int*)(table + 16 * i) == id) return table + 16 * i;
+            if (*(int*)(table + 24 * i) == id) return table + 24 * i;
         }
         return null;
     }
 
-    /// <summary>Draws a vertex or crease of the given kind into the editor; answers its id.</summary>
-    internal static int SlabShapeEditorAddEntity(SlabShapeEditorNative* editor, SlabShapeEditorNative.EntityType type)
+    /// <summary>Draws a vertex or crease of the given kind (a crease along curve) into the editor; answers its id.</summary>
+    internal static int SlabShapeEditorAddEntity(SlabShapeEditorNative* editor, SlabShapeEditorNative.EntityType type, GCurve* curve = null)
     {
         byte* e = (byte*)editor;
         int count = *(int*)(e + 16);
-        byte* table = (byte*)NativeHost.Heap.New((ulong)(16 * (count + 1)));
+        byte* table = (byte*)NativeHost.Heap.New((ulong)(24 * (count + 1)));
         byte* old = *(byte**)(e + 8);
         if (old != null)
         {
-            Buffer.MemoryCopy(old, table, 16 * count, 16 * count);
+            Buffer.MemoryCopy(old, table, 24 * count, 24 * count);
             NativeHost.Heap.Delete(old);
         }
         int id = *(int*)(e + 20) + 1;
-        *(int*)(table + 16 * count) = id;
-        *(int*)(table + 16 * count + 4) = (int)type;
-        *(double*)(table + 16 * count + 8) = 0.0;
+        *(int*)(table + 24 * count) = id;
+        *(int*)(table + 24 * count + 4) = (int)type;
+        *(double*)(table + 24 * count + 8) = 0.0;
+        *(GCurve**)(table + 24 * count + 16) = curve;
         *(byte**)(e + 8) = table;
         *(int*)(e + 16) = count + 1;
         *(int*)(e + 20) = id;
@@ -289,9 +290,9 @@ internal unsafe partial class Module1
         int kept = 0;
         for (int i = 0; i < count; i++)
         {
-            if (removeDrawn && *(int*)(table + 16 * i + 4) == (int)SlabShapeEditorNative.EntityType.kCreaseTypeUserDrawn) continue;
-            Buffer.MemoryCopy(table + 16 * i, table + 16 * kept, 16, 16);
-            *(double*)(table + 16 * kept + 8) = 0.0;
+            if (removeDrawn && *(int*)(table + 24 * i + 4) == (int)SlabShapeEditorNative.EntityType.kCreaseTypeUserDrawn) continue;
+            Buffer.MemoryCopy(table + 24 * i, table + 24 * kept, 24, 24);
+            *(double*)(table + 24 * kept + 8) = 0.0;
             kept++;
         }
         *(int*)(e + 16) = kept;
@@ -322,6 +323,6 @@ internal unsafe partial class Module1
     internal static int GetSlabShapeCreaseId(SlabShapeCrease* crease) { return *(int*)((byte*)crease + 8); }
     internal static int GetSlabShapeVertexId(SlabShapeVertex* vertex) { return *(int*)((byte*)vertex + 8); }
     internal static SlabShapeEditorNative* GetSlabShapeCreaseEditor(SlabShapeCrease* crease) { return *(SlabShapeEditorNative**)crease; }
-    /// <summary>The stand-in keeps no crease geometry: answers none.</summary>
-    internal static GCurve* GetSlabShapeCreaseCurve(SlabShapeEditorNative* editor, int id) { return null; }
+    /// <summary>The curve the crease was drawn with; none for an unknown id.</summary>
+    internal static GCurve* GetSlabShapeCreaseCurve(SlabShapeEditorNative* editor, int id) { byte* entity = SlabShapeEntity(editor, id); return entity == null ? null : *(GCurve**)(entity + 16); }
 }

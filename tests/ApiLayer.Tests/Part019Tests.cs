@@ -20,5 +20,19 @@ namespace ApiLayer.Tests {
             Assert.Throws<InvalidObjectExceptionProxy>(() => new TextRangeProxy(original));
             copy.Dispose();
         }
+
+        [Fact]
+        public void FormattedTextIsWrappedAsOwnerOrBorrower() {
+            var text = (Part019::FormattedText*)NativeHost.Heap.New(24);
+            var owner = new FormattedTextProxy(text, true);
+            var borrower = new FormattedTextProxy(text, false);
+            Assert.True(borrower.getNativeObjectAsFormattedText() == text);
+
+            owner.Dispose();
+
+            Assert.False(borrower.IsValidObject);
+            Assert.Throws<InvalidObjectExceptionProxy>(() => { borrower.getNativeObjectAsFormattedText(); });
+            borrower.Dispose();
+        }
     }
 }

@@ -62,6 +62,23 @@ namespace ApiLayer.Tests {
         }
 
         [Fact]
+        public void EachCreaseGivesBackTheCurveItWasDrawnWith() {
+            var native = NewEditor();
+            var editor = new SlabShapeEditorProxy(native, true);
+            var first = (GCurve*)Part027::Module1.@new(8ul);
+            var second = (GCurve*)Part027::Module1.@new(8ul);
+            var crease = NewCrease(native, Part027::Module1.SlabShapeEditorAddEntity(native, EntityType.kCreaseTypeUserDrawn, first));
+            var other = NewCrease(native, Part027::Module1.SlabShapeEditorAddEntity(native, EntityType.kCreaseTypeBoundary, second));
+
+            Assert.True(crease.Curve.getNativeObjectAsGCurve() == first);
+            Assert.True(other.Curve.getNativeObjectAsGCurve() == second);
+
+            crease.Dispose();
+            other.Dispose();
+            editor.Dispose();
+        }
+
+        [Fact]
         public void CompoundStructureLayerIsBuiltFromWidthFunctionAndMaterial() {
             var layer = new CompoundStructureLayerProxy(0.25, (MaterialFunctionAssignmentProxy)3, new ElementIdProxy(42L));
             var native = layer.getNativeObjectAsCompoundStructureLayer();

@@ -25,6 +25,26 @@ namespace ApiLayer.Tests {
         }
 
         [Fact]
+        public void ComparersByIdAndByParameterWrapOwnedOrBorrowedObjects() {
+            var byId = (Part028::ElementComparerById*)NativeHost.Heap.New(56);
+            var byParameter = (Part028::ElementComparerByParameter*)NativeHost.Heap.New(64);
+            var idOwner = new ElementComparerByIdProxy(byId, true);
+            var idBorrower = new ElementComparerByIdProxy(byId, false);
+            var parameterOwner = new ElementComparerByParameterProxy(byParameter, true);
+            var parameterBorrower = new ElementComparerByParameterProxy(byParameter, false);
+            Assert.True(idBorrower.getNativeObjectAsElementComparerById() == byId);
+            Assert.True(parameterBorrower.getNativeObjectAsElementComparerByParameter() == byParameter);
+
+            idOwner.Dispose();
+            parameterOwner.Dispose();
+
+            Assert.False(idBorrower.IsValidObject);
+            Assert.False(parameterBorrower.IsValidObject);
+            idBorrower.Dispose();
+            parameterBorrower.Dispose();
+        }
+
+        [Fact]
         public void IntegerRangeRejectsNull() {
             var error = Assert.Throws<ArgumentNullExceptionProxy>(() => new IntegerRangeProxy(null));
             Assert.Equal("object", error.ParamName);

@@ -14,6 +14,20 @@ internal class MacroManagerUIDataProxy : IDisposable
 	protected readonly MacroManagerUIWeakRef m_wpRefObject;
 	protected unsafe MacroManagerUIData* m_pOwnedObject;
 
+	internal unsafe MacroManagerUIDataProxy(MacroManagerUIData* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+	{
+		m_wpRefObject = new MacroManagerUIWeakRef();
+		if (owned)
+		{
+			m_pOwnedObject = pObject;
+		}
+		else
+		{
+			m_wpRefObject.assign(pObject);
+		}
+		GC.KeepAlive(this);
+	}
+
 	~MacroManagerUIDataProxy()
 	{
 		Dispose(false);
@@ -337,6 +351,20 @@ internal class PlugInManagerUIDataProxy : IDisposable
 	protected readonly PlugInManagerUIWeakPointer m_wpRefObject;
 	protected unsafe PlugInManagerUIData* m_pOwnedObject;
 
+	internal unsafe PlugInManagerUIDataProxy(PlugInManagerUIData* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+	{
+		m_wpRefObject = new PlugInManagerUIWeakPointer();
+		if (owned)
+		{
+			m_pOwnedObject = pObject;
+		}
+		else
+		{
+			m_wpRefObject.assign(pObject);
+		}
+		GC.KeepAlive(this);
+	}
+
 	~PlugInManagerUIDataProxy()
 	{
 		Dispose(false);
@@ -544,6 +572,15 @@ internal partial class RevisionsOnSheetUIWeakPointer : IDisposable
 		}
 	}
 
+	internal unsafe void assign(RevisionsOnSheetUIServiceData* pObject)
+	{
+		deleteWeakPointer();
+		NativeRevisionsOnSheetUIWeakPointer* link = (NativeRevisionsOnSheetUIWeakPointer*)Module1.@new(8ul);
+		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		m_weakPtr = link;
+		GC.KeepAlive(this);
+	}
+
 	/// <summary>
 	/// Validates both the link and its target before returning, so a non-null result is always
 	/// live.
@@ -585,6 +622,20 @@ internal class RevisionsOnSheetUIServiceDataProxy : IDisposable
 {
 	protected readonly RevisionsOnSheetUIWeakPointer m_wpRefObject;
 	protected unsafe RevisionsOnSheetUIServiceData* m_pOwnedObject;
+
+	internal unsafe RevisionsOnSheetUIServiceDataProxy(RevisionsOnSheetUIServiceData* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+	{
+		m_wpRefObject = new RevisionsOnSheetUIWeakPointer();
+		if (owned)
+		{
+			m_pOwnedObject = pObject;
+		}
+		else
+		{
+			m_wpRefObject.assign(pObject);
+		}
+		GC.KeepAlive(this);
+	}
 
 	~RevisionsOnSheetUIServiceDataProxy()
 	{
@@ -790,6 +841,15 @@ internal partial class SiteLinkerUIWeakPointer : IDisposable
 		}
 	}
 
+	internal unsafe void assign(SiteLinkerUIData* pObject)
+	{
+		deleteWeakPointer();
+		NativeSiteLinkerUIWeakPointer* link = (NativeSiteLinkerUIWeakPointer*)Module1.@new(8ul);
+		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		m_weakPtr = link;
+		GC.KeepAlive(this);
+	}
+
 	internal unsafe SiteLinkerUIData* getValidPtr()
 	{
 		Module1.validateManagedInstance(m_weakPtr);
@@ -827,6 +887,20 @@ internal class SiteLinkerUIDataProxy : IDisposable
 {
 	protected readonly SiteLinkerUIWeakPointer m_wpRefObject;
 	protected unsafe SiteLinkerUIData* m_pOwnedObject;
+
+	internal unsafe SiteLinkerUIDataProxy(SiteLinkerUIData* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+	{
+		m_wpRefObject = new SiteLinkerUIWeakPointer();
+		if (owned)
+		{
+			m_pOwnedObject = pObject;
+		}
+		else
+		{
+			m_wpRefObject.assign(pObject);
+		}
+		GC.KeepAlive(this);
+	}
 
 	~SiteLinkerUIDataProxy()
 	{
@@ -1031,6 +1105,15 @@ internal partial class ViewSheetSetUIWeakPointer : IDisposable
 		}
 	}
 
+	internal unsafe void assign(ViewSheetSetUIData* pObject)
+	{
+		deleteWeakPointer();
+		NativeViewSheetSetUIWeakPointer* link = (NativeViewSheetSetUIWeakPointer*)Module1.@new(8ul);
+		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		m_weakPtr = link;
+		GC.KeepAlive(this);
+	}
+
 	internal unsafe ViewSheetSetUIData* getValidPtr()
 	{
 		Module1.validateManagedInstance(m_weakPtr);
@@ -1068,6 +1151,20 @@ internal class ViewSheetSetUIDataProxy : IDisposable
 {
 	protected readonly ViewSheetSetUIWeakPointer m_wpRefObject;
 	protected unsafe ViewSheetSetUIData* m_pOwnedObject;
+
+	internal unsafe ViewSheetSetUIDataProxy(ViewSheetSetUIData* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+	{
+		m_wpRefObject = new ViewSheetSetUIWeakPointer();
+		if (owned)
+		{
+			m_pOwnedObject = pObject;
+		}
+		else
+		{
+			m_wpRefObject.assign(pObject);
+		}
+		GC.KeepAlive(this);
+	}
 
 	~ViewSheetSetUIDataProxy()
 	{
@@ -1213,6 +1310,15 @@ internal class MacroManagerUIWeakPointer : IDisposable
 		{
 			m_weakPtr = null;
 		}
+	}
+
+	internal unsafe void assign(MacroManagerUI* pObject)
+	{
+		deleteWeakPointer();
+		NativeMacroManagerUIWeakPointer* link = (NativeMacroManagerUIWeakPointer*)Module1.@new(8ul);
+		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		m_weakPtr = link;
+		GC.KeepAlive(this);
 	}
 
 	/// <summary>

@@ -18,6 +18,20 @@ namespace Autodesk.Revit.Proxy.UI
 
 		protected unsafe MacroManagerUI* m_pOwnedObject;
 
+		internal unsafe MacroManagerUIProxy(MacroManagerUI* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new MacroManagerUIWeakPointer();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
+
 		~MacroManagerUIProxy()
 		{
 			ReleaseUnmanagedResources(false);

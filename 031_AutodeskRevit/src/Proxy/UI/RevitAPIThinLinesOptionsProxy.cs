@@ -17,6 +17,20 @@ namespace Autodesk.Revit.Proxy.UI
 
 		protected unsafe ThinLinesOptions* m_pOwnedObject;
 
+		internal unsafe ThinLinesOptionsProxy(ThinLinesOptions* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new ThinLinesOptionsWeakRef();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
+
 		~ThinLinesOptionsProxy()
 		{
 			ReleaseUnmanagedResources(false);
@@ -213,6 +227,15 @@ namespace Autodesk.Revit
 		~UIViewWeakRef()
 		{
 			deleteWeakPointer();
+		}
+
+		internal unsafe void assign(UIView* pObject)
+		{
+			deleteWeakPointer();
+			UIViewNative* link = (UIViewNative*)Module1.@new(8ul);
+			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			m_weakPtr = link;
+			GC.KeepAlive(this);
 		}
 
 		/// <summary>

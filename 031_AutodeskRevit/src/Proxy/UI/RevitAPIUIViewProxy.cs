@@ -13,6 +13,20 @@ namespace Autodesk.Revit.Proxy.UI
 
 		protected unsafe UIView* m_pOwnedObject;
 
+		internal unsafe UIViewProxy(UIView* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new UIViewWeakRef();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
+
 		~UIViewProxy()
 		{
 			ReleaseUnmanagedResources(false);

@@ -154,6 +154,15 @@ namespace Autodesk.Revit
 			deleteWeakPointer();
 		}
 
+		internal unsafe void assign(PlugInManagerUI* pObject)
+		{
+			deleteWeakPointer();
+			PlugInManagerUINative* link = (PlugInManagerUINative*)Module1.@new(8ul);
+			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			m_weakPtr = link;
+			GC.KeepAlive(this);
+		}
+
 		/// <summary>
 		/// Checks both the managed weak pointer and the resolved native object before returning it.
 		/// </summary>
@@ -215,6 +224,20 @@ namespace Autodesk.Revit.Proxy.UI
 		protected readonly PlugInManagerUIWeakRef m_wpRefObject;
 
 		protected unsafe PlugInManagerUI* m_pOwnedObject;
+
+		internal unsafe PlugInManagerUIProxy(PlugInManagerUI* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new PlugInManagerUIWeakRef();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
 
 		~PlugInManagerUIProxy()
 		{
@@ -379,6 +402,15 @@ namespace Autodesk.Revit
 			deleteWeakPointer();
 		}
 
+		internal unsafe void assign(SelectionUIOptions* pObject)
+		{
+			deleteWeakPointer();
+			SelectionUIOptionsNative* link = (SelectionUIOptionsNative*)Module1.@new(8ul);
+			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			m_weakPtr = link;
+			GC.KeepAlive(this);
+		}
+
 		internal unsafe SelectionUIOptions* getValidPtr()
 		{
 			Module1.validateManagedInstance(m_weakPtr);
@@ -436,6 +468,20 @@ namespace Autodesk.Revit.Proxy.UI
 		protected readonly SelectionUIOptionsWeakRef m_wpRefObject;
 
 		protected unsafe SelectionUIOptions* m_pOwnedObject;
+
+		internal unsafe SelectionUIOptionsProxy(SelectionUIOptions* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new SelectionUIOptionsWeakRef();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
 
 		~SelectionUIOptionsProxy()
 		{
@@ -549,6 +595,15 @@ namespace Autodesk.Revit
 		~ThinLinesOptionsWeakRef()
 		{
 			deleteWeakPointer();
+		}
+
+		internal unsafe void assign(ThinLinesOptions* pObject)
+		{
+			deleteWeakPointer();
+			ThinLinesOptionsNative* link = (ThinLinesOptionsNative*)Module1.@new(8ul);
+			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			m_weakPtr = link;
+			GC.KeepAlive(this);
 		}
 
 		internal unsafe ThinLinesOptions* getValidPtr()

@@ -13,6 +13,20 @@ namespace Autodesk.Revit.Proxy.DB
 		
 		protected unsafe FormattedText* m_pOwnedObject;
 		
+		internal unsafe FormattedTextProxy(FormattedText* pObject, [MarshalAs(UnmanagedType.U1)] bool owned)
+		{
+			m_wpRefObject = new WeakPointerHandle();
+			if (owned)
+			{
+				m_pOwnedObject = pObject;
+			}
+			else
+			{
+				m_wpRefObject.assign(pObject);
+			}
+			GC.KeepAlive(this);
+		}
+		
 		/// <summary>
 		/// Disposing frees the text at once. From a finalizer it is handed to the host's
 		/// discarded-object holder while the application exists, freed directly if only the native

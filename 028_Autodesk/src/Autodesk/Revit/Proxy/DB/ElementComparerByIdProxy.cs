@@ -7,6 +7,15 @@ namespace Autodesk.Revit.Proxy.DB {
         protected readonly Autodesk.Revit.ElementComparerByIdWeakRef m_wpRefObject;
         protected unsafe global::ElementComparerById* m_pOwnedObject;
 
+        internal unsafe ElementComparerByIdProxy(global::ElementComparerById* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
+            m_wpRefObject = new Autodesk.Revit.ElementComparerByIdWeakRef();
+            if (owned) {
+                m_pOwnedObject = @object;
+            } else {
+                m_wpRefObject.assign(@object);
+            }
+        }
+
         private void ReleaseOnDispose() {
             ReleaseUnmanagedResources(true);
         }

@@ -6,6 +6,15 @@ namespace Autodesk.Revit.Proxy.DB {
         protected readonly Autodesk.Revit.ElementComparerByParameterWeakRef m_wpRefObject;
         protected unsafe global::ElementComparerByParameter* m_pOwnedObject;
 
+        internal unsafe ElementComparerByParameterProxy(global::ElementComparerByParameter* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
+            m_wpRefObject = new Autodesk.Revit.ElementComparerByParameterWeakRef();
+            if (owned) {
+                m_pOwnedObject = @object;
+            } else {
+                m_wpRefObject.assign(@object);
+            }
+        }
+
         private void ReleaseOnDispose() {
             ReleaseUnmanagedResources(true);
         }
