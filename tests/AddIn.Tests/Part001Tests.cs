@@ -500,8 +500,8 @@ namespace AddIn.Tests
             model.FramesToModify = model.TotalFrames.Take(1).ToList();
 
             model.GiveToFrames(new FrameConfigurationInfo { Name = "C" });
-            foreach (var frame in model.TotalFrames)
-                new FramingUpdater(frame.FramingHost, frame).UpdateFrame(frame, true);
+            Framing.GetType("CallaRix.Revit.FramingExtensions4D.Commands.SelectedFrames").GetMethod("Update")
+                .Invoke(null, new object[] { model.TotalFrames });
 
             model.UpdateTotalFrameModel(doc);
             Assert.Equal(new[] { "C", "B" }, model.TotalFrames.Select(frame => frame.Configuration.Name));
