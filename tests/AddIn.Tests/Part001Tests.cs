@@ -32,6 +32,7 @@ using CallaRix.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 using CallaRix.Revit.FramingExtensions4D.Forms.RP;
 using CallaRix.Utilities.AppDomainUtils;
 using CallaRix.Wpf.Extensions.ObservableCollections;
+using CallaRix.WorkshopDrawings.Assembly.Log;
 using Xunit;
 
 namespace AddIn.Tests
@@ -149,6 +150,12 @@ namespace AddIn.Tests
             mitred.CurrentIsPerpendicularSetNext(Segment(XYZ.Zero, new XYZ(0, 0, 2)), next);
 
             Assert.False(next.IsEndLeft || next.IsTConnectionStart);
+
+            // a segment along a sloped frame's bottom-to-top direction rises at a right angle
+            ILeftRightSetter bySlope = LeftRightSetterFactory.Create(false, true, new XYZ(1, 0, 1), miter: false, isertRidges: true, applyMitterOffToWallToolMitterTopBottomPlates: true);
+            ProfileSegment afterRise = Segment(new XYZ(1, 0, 1), new XYZ(1, 3, 1));
+            bySlope.CurrentIsPerpendicularSetNext(Segment(XYZ.Zero, new XYZ(1, 0, 1)), afterRise);
+            Assert.True(afterRise.IsEndLeft);
         }
 
         [Fact]
@@ -264,12 +271,16 @@ namespace AddIn.Tests
                 Assert.Equal(Path.Combine(common, "Selection Filters Configurations"), filters);
                 Assert.True(Directory.Exists(filters));
                 Assert.True(ConfigurationRepositoryPathUtils.CreateDefaultConfigurationFilesLocationUserSettingsPathXml(Path.Combine(root, "user")));
+                // a sub-product with no location chosen yet takes its folder in the common one
+                ConfigAppDomain.SetValue("ApplicationData_SubProductF58CLT", "CLT");
+                Assert.Equal(Path.Combine(common, "CLT"), ConfigurationRepositoryPathUtils.GetPathToCommonToolFolder());
 
                 ConfigurationRepositoryPathUtils.DeleteDefaultFramingConfigurationsFolder();
                 Assert.False(Directory.Exists(common));
             }
             finally
             {
+                ConfigAppDomain.SetValue("ApplicationData_SubProductF58CLT", null);
                 ConfigAppDomain.SetValue(FramingConfigurationPathConfigUtils.GetPathSettingsOld().Key, null);
                 Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfigHome);
                 if (Directory.Exists(root)) Directory.Delete(root, true);
@@ -292,8 +303,12 @@ namespace AddIn.Tests
             for (int number = 3; number < 50; number++)
                 new View(doc) { Name = "Sheet Plan" + number };
             var other = new View(doc);
+            Localization.SetString(Framing, Localization.Language, "warnSettingAssemblyViewNameFailed", "Cannot name the view {0}");
             Assert.False(new ViewConfigItem().SetViewName(other, "Plan", "Sheet ", tryToSetOtherNameIfFailedToSetPassedOne: true));
-            Assert.Same(other, AssemblyErrorLoger.Items.Last().Element);
+            AssemblyErrorReportItem entry = AssemblyErrorLoger.Items.Last();
+            Assert.Same(other, entry.Element);
+            Assert.Equal(ReportItemType.Other, entry.Type);
+            Assert.Equal("Cannot name the view Sheet Plan", entry.Message);
         }
 
         private static string Tree(string folder, string file) =>

@@ -21,12 +21,15 @@ namespace AddIn.Tests
                 Line.CreateBound(new XYZ(9, 3, 1), new XYZ(-4, 3, 1)),
                 Line.CreateBound(new XYZ(1, 1, 0), new XYZ(2, 2, 0)),
                 Line.CreateBound(new XYZ(7, 7, 0), new XYZ(6, 6, 0)),
+                // 2e-13 apart, on either side of a sixth-decimal rounding step
+                Line.CreateBound(XYZ.Zero, new XYZ(1, 5e-7 - 1e-13, 0)),
+                Line.CreateBound(new XYZ(0, 0, 1), new XYZ(1, 5e-7 + 1e-13, 1)),
             };
 
             var groups = lines.GroupBy(line => line, new ParallelLinesDirectionEqualityComparer())
                 .Select(group => group.Count()).ToList();
 
-            Assert.Equal(new[] { 2, 1, 2 }, groups);
+            Assert.Equal(new[] { 2, 1, 2, 2 }, groups);
         }
 
         [Fact]

@@ -61,5 +61,17 @@ namespace AddIn.Tests
             Assert.Same(beam, Assert.Single(light).Item1);
             Assert.Equal(1, searcher.Searches);
         }
+
+        [Fact]
+        public void Finder_SkipsASegmentWhollyOnOneSideOfThePlane()
+        {
+            var beam = new Element(new Document()) { Location = new LocationCurve(Line.CreateBound(new XYZ(1e-6, 1, 0), new XYZ(1e-4, 11, 0))) };
+            var searcher = new CountingSearcher(new List<Tuple<Element, Transform>> { Tuple.Create(beam, Transform.Identity) });
+            var planes = new List<Plane> { Plane.CreateByNormalAndOrigin(XYZ.BasisX, XYZ.Zero) };
+
+            var found = new Finder(new ElementHost(), searcher).Find(Line.CreateUnbound(XYZ.Zero, XYZ.BasisZ), planes, new List<XYZ> { XYZ.BasisY });
+
+            Assert.Empty(found);
+        }
     }
 }

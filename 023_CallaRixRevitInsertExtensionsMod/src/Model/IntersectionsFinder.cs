@@ -76,7 +76,7 @@ namespace CallaRix.Revit.InsertExtensions.Model
             var end = segment.GetEndPoint(1);
             var startDistance = plane.Normal.DotProduct(start - plane.Origin);
             var endDistance = plane.Normal.DotProduct(end - plane.Origin);
-            if (Math.Abs(startDistance - endDistance) < Tolerance || startDistance * endDistance > Tolerance)
+            if (Math.Abs(startDistance - endDistance) < Tolerance || Math.Min(startDistance, endDistance) > Tolerance || Math.Max(startDistance, endDistance) < -Tolerance)
                 return null;
 
             return start + (end - start).Multiply(startDistance / (startDistance - endDistance));

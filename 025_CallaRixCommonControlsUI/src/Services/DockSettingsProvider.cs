@@ -51,8 +51,12 @@ namespace CallaRix.CommonControls.Services
             return settings;
         }
 
+        /// <summary>
+        /// Stores the settings; with no repository directory set nothing is stored.
+        /// </summary>
         public void Save(DockSettings settings)
         {
+            if (string.IsNullOrEmpty(_repositoryDirectory)) return;
             Directory.CreateDirectory(_repositoryDirectory);
             using (var stream = File.Create(FilePath))
                 new XmlSerializer(typeof(DockSettings)).Serialize(stream, settings);

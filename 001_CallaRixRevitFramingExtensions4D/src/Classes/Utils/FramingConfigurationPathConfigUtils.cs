@@ -22,13 +22,13 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Utils
         }
 
         /// <summary>
-        /// The active location of the configure-paths dialog.
+        /// The active location of the configure-paths dialog, or the common tool folder while none is chosen.
         /// </summary>
         public static string GetPathSettings()
         {
             return ConfigurePathsController.Create()
                 .SetDirectoryPath(ConfigAppDomain.GetValue(UserSpecificFilesKey, ""))
-                .GetActiveLocation();
+                .GetActiveLocation() ?? ConfigurationRepositoryPathUtils.GetPathToCommonToolFolderNotChanging();
         }
     }
 

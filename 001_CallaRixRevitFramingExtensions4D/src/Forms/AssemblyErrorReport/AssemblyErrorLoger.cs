@@ -13,17 +13,21 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms.AssemblyErrorReport
 
         public static void Log(ReportItemType type, Element element, string message)
         {
-            Items.Add(new AssemblyErrorReportItem(element));
+            Items.Add(new AssemblyErrorReportItem(type, element, message));
         }
     }
 
     public class AssemblyErrorReportItem
     {
-        public AssemblyErrorReportItem(Element element)
+        public AssemblyErrorReportItem(ReportItemType type, Element element, string message)
         {
+            Type = type;
             Element = element;
+            Message = message;
         }
 
+        public ReportItemType Type { get; }
         public Element Element { get; }
+        public string Message { get; }
     }
 }

@@ -18,23 +18,12 @@ namespace CallaRix.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality
         }
 
         /// <summary>
-        /// Hashes the unit vector turned so that its first non-zero coordinate is positive, so v
-        /// and -v hash alike.
+        /// Equals allows a tolerance, and no rounding of the coordinates keeps the vectors within it on one hash: every
+        /// vector shares one hash code and Equals alone decides.
         /// </summary>
         public int GetHashCode(XYZ vector)
         {
-            XYZ direction = vector.Normalize();
-            double[] coordinates = { direction.X, direction.Y, direction.Z };
-            foreach (double coordinate in coordinates)
-            {
-                if (Math.Abs(coordinate) <= XYZ.Tolerance) continue;
-                if (coordinate < 0) direction = direction.Negate();
-                break;
-            }
-            // Adding 0.0 turns a rounded -0 into +0, which hashes differently.
-            return (Math.Round(direction.X, 6) + 0.0).GetHashCode()
-                ^ ((Math.Round(direction.Y, 6) + 0.0).GetHashCode() * 397)
-                ^ ((Math.Round(direction.Z, 6) + 0.0).GetHashCode() * 7919);
+            return 0;
         }
     }
 }

@@ -31,8 +31,9 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.DataClasses.Profile
         {
             XYZ up = rotateBySlope && bottomToTopDirection != null ? bottomToTopDirection.Normalize() : XYZ.BasisZ;
             XYZ direction = (Curve.GetEndPoint(1) - Curve.GetEndPoint(0)).Normalize();
-            double sine = Math.Max(-1.0, Math.Min(1.0, direction.DotProduct(up)));
-            return Math.Asin(sine) * 180.0 / Math.PI;
+            // Atan2 of the rise against the run stays exact near 90 degrees, where Asin of the rise loses digits.
+            double rise = direction.DotProduct(up);
+            return Math.Atan2(rise, (direction - up.Multiply(rise)).GetLength()) * 180.0 / Math.PI;
         }
 
         /// <summary>
