@@ -11,8 +11,39 @@ internal unsafe partial class Module1
 
     internal static void glu(ref System.Guid a0, global::GUIDvalue* a1, ManagedProxyToNativeParameter a2) { WriteGuidValue(ref a0, a1, a2); }
 
-    // An element id is one 64-bit value; a null proxy writes the invalid id.
-    internal static void UnwrapElementId(Autodesk.Revit.Proxy.DB.ElementIdProxy a0, global::ElementId* a1, ManagedProxyToNativeParameter a2) { *(long*)a1 = a0 == null ? -1L : a0.Value; }
+    /// <summary>
+    /// The converters' rule for a null proxy: without a conversion parameter the output is left as it is;
+    /// a parameter that allows null asks for the null value (true); any other throws.
+    /// </summary>
+    internal static bool NullProxyAllowed(ManagedProxyToNativeParameter a0, string a1)
+    {
+        if (a0 != null && a0.Option != ManagedProxyToNativeOption.AllowNull)
+            throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Values.cs", 0, a1), a0.ArgName, a0.ToString());
+        return a0 != null;
+    }
+
+    // An eight-byte native list here points to a block: [count][elements inline], as part 029's lists.
+    internal static byte* BlockAssign(void* a0, int a1, int a2)
+    {
+        long* block = (long*)global::NativeHost.Heap.New((ulong)(8 + a1 * a2));
+        *block = a1;
+        global::NativeHost.Heap.Delete(*(void**)a0);
+        *(long**)a0 = block;
+        return (byte*)(block + 1);
+    }
+
+    internal static int BlockCount(void* a0) { return *(long**)a0 == null ? 0 : (int)**(long**)a0; }
+
+    // A managed object handed to native code: an eight-byte block holding a handle to it.
+    internal static void* ManagedObjectBlock(object a0)
+    {
+        void* p = global::NativeHost.Heap.New(8);
+        *(nint*)p = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(a0));
+        return p;
+    }
+
+    // An element id is one 64-bit value; a null proxy that may be null writes the invalid id.
+    internal static void UnwrapElementId(Autodesk.Revit.Proxy.DB.ElementIdProxy a0, global::ElementId* a1, ManagedProxyToNativeParameter a2) { if (a0 != null) *(long*)a1 = a0.Value; else if (NullProxyAllowed(a2, "Module1::UnwrapElementId")) *(long*)a1 = -1L; }
 
     internal static void gkd(Autodesk.Revit.Proxy.DB.ElementIdProxy a0, global::ElementId* a1, ManagedProxyToNativeParameter a2) { UnwrapElementId(a0, a1, a2); }
 
@@ -20,14 +51,14 @@ internal unsafe partial class Module1
     internal static void UnwrapXyzProxy(Autodesk.Revit.Proxy.DB.XYZProxy a0, global::XYZUtils.XYZ* a1, ManagedProxyToNativeParameter a2)
     {
         double* p = (double*)a1;
-        if (a0 == null) { p[0] = p[1] = p[2] = 0.0; return; }
+        if (a0 == null) { if (NullProxyAllowed(a2, "Module1::UnwrapXyzProxy")) p[0] = p[1] = p[2] = 0.0; return; }
         p[0] = a0.X; p[1] = a0.Y; p[2] = a0.Z;
     }
 
     internal static void gmx(Autodesk.Revit.Proxy.DB.XYZProxy a0, global::XYZUtils.XYZ* a1, ManagedProxyToNativeParameter a2) { UnwrapXyzProxy(a0, a1, a2); }
 
     // A failure definition id is its guid.
-    internal static void UnwrapFailureDefinitionId(Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a0, global::FailureDefinitionId* a1, ManagedProxyToNativeParameter a2) { *(System.Guid*)a1 = a0 == null ? System.Guid.Empty : a0.Guid; }
+    internal static void UnwrapFailureDefinitionId(Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a0, global::FailureDefinitionId* a1, ManagedProxyToNativeParameter a2) { if (a0 != null) *(System.Guid*)a1 = a0.Guid; else if (NullProxyAllowed(a2, "Module1::UnwrapFailureDefinitionId")) *(System.Guid*)a1 = System.Guid.Empty; }
 
     internal static void gtp(Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a0, global::FailureDefinitionId* a1, ManagedProxyToNativeParameter a2) { UnwrapFailureDefinitionId(a0, a1, a2); }
 

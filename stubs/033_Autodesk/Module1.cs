@@ -8,14 +8,23 @@ internal static unsafe partial class Module1
     internal static void _cexit() {  }
     internal static void _exit_callback() {  }
     internal static global::ATL.IAtlStringMgr* AfxGetStringManager() { return null; }
-    internal static void AfxThrowMemoryException() {  }
-    internal static void AfxThrowOleException(int a0) {  }
+    internal static void AfxThrowMemoryException() { throw new System.OutOfMemoryException(); }
+    internal static void AfxThrowOleException(int a0) { throw new COMException(null, a0); }
     internal static void* AllocateAligned(ulong a0, ulong a1, void* a2) { return global::NativeHost.Heap.New(a0 * a1); }
     internal static void* AllocateLargeBlock(ulong a0) { return global::NativeHost.Heap.New(a0); }
     internal static void CleanupDefaultDomain() {  }
     internal static void ConstructClassNodeCore(global::NodeAllocator* a0, global::std.ClassNodeSlot* a1, global::std.piecewise_construct_t* a2, global::std.ClassPtrTuple* a3, global::std.EmptyPlaceholder* a4) {  }
-    internal static void ConvertBeamSectionToNative(global::Autodesk.Revit.Proxy.DB.Structure.IExtElemChangeBeamSectionBase a0, global::IExtElemChangeBeamSection** a1, global::ManagedProxyToNativeParameter a2) {  }
-    internal static void ConvertConnectionsProviderToNative(global::Autodesk.Revit.Proxy.DB.Structure.IStructuralConnectionsProviderBase a0, global::IStructuralConnectionsProvider** a1, global::ManagedProxyToNativeParameter a2) {  }
+    internal static void ConvertBeamSectionToNative(global::Autodesk.Revit.Proxy.DB.Structure.IExtElemChangeBeamSectionBase a0, global::IExtElemChangeBeamSection** a1, global::ManagedProxyToNativeParameter a2)
+    {
+        // A native wrapper gives the object it wraps; a managed implementation goes over in a block holding it.
+        if (a0 == null) { if (NullProxyAllowed(a2, "Module1::ConvertBeamSectionToNative")) *a1 = null; return; }
+        *a1 = a0 is global::Autodesk.Revit.Proxy.DB.Structure.IExtElemChangeBeamSectionNativeWrapper w ? w.getNativeObjectAsIExtElemChangeBeamSection() : (global::IExtElemChangeBeamSection*)ManagedObjectBlock(a0);
+    }
+    internal static void ConvertConnectionsProviderToNative(global::Autodesk.Revit.Proxy.DB.Structure.IStructuralConnectionsProviderBase a0, global::IStructuralConnectionsProvider** a1, global::ManagedProxyToNativeParameter a2)
+    {
+        if (a0 == null) { if (NullProxyAllowed(a2, "Module1::ConvertConnectionsProviderToNative")) *a1 = null; return; }
+        *a1 = a0 is global::Autodesk.Revit.Proxy.DB.Structure.IStructuralConnectionsProviderNativeWrapper w ? w.getNativeObjectAsIStructuralConnectionsProvider() : (global::IStructuralConnectionsProvider*)ManagedObjectBlock(a0);
+    }
     internal static void CopyNativeHandleEight(global::NativeHandleEight* a0, global::NativeHandleEight* a1) {  }
     internal static long CreateListHead(global::NodeRef* a0) { return default; }
     internal static long CreateRangeHead(global::NodeAllocator* a0) { return default; }
@@ -60,7 +69,20 @@ internal static unsafe partial class Module1
     internal static void DiscardFramingProfileServiceData(global::DiscardedObjectsHospice* a0, global::FramingProfileServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void DiscardHoleDefinitionServiceData(global::DiscardedObjectsHospice* a0, global::HoleDefinitionServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void EnterCriticalSection(global::_RTL_CRITICAL_SECTION* a0) {  }
-    internal static void FormatAString(global::AString* a0, char* a1, ushort* a2, ushort* a3, ushort* a4, ushort* a5) {  }
+    internal static void FormatAString(global::AString* a0, char* a1, ushort* a2, ushort* a3, ushort* a4, ushort* a5)
+    {
+        // Writes the format with each %s (or %ls) replaced by the next of the four arguments.
+        string format = new string(a1);
+        string[] args = { new string((char*)a2), new string((char*)a3), new string((char*)a4), new string((char*)a5) };
+        System.Text.StringBuilder result = new System.Text.StringBuilder();
+        int next = 0;
+        for (int i = 0; i < format.Length; i++)
+        {
+            int skip = next == args.Length ? 0 : string.CompareOrdinal(format, i, "%s", 0, 2) == 0 ? 1 : string.CompareOrdinal(format, i, "%ls", 0, 3) == 0 ? 2 : 0;
+            if (skip == 0) result.Append(format[i]); else { result.Append(args[next++]); i += skip; }
+        }
+        global::NativeHost.Strings.Assign(a0, result.ToString());
+    }
     internal static void FreeConnectionInputPointInfo(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
     internal static void FreeDoubleParameterValue(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
     internal static void FreePick(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
@@ -81,10 +103,10 @@ internal static unsafe partial class Module1
     internal static void gjx(global::AcceptImportedElements* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.AcceptImportedElementsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.AcceptImportedElementsProxy(a0, false); }
     internal static void gkj(global::ADocument* a0, ref global::Autodesk.Revit.Proxy.DB.DocumentProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.DocumentProxy(a0, false); }
     internal static void gmv(global::ConnectorManager* a0, ref global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy(a0, false); }
-    internal static void gnc(global::Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy a0, global::ExternalServiceId* a1, global::ManagedProxyToNativeParameter a2) {  }
+    internal static void gnc(global::Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy a0, global::ExternalServiceId* a1, global::ManagedProxyToNativeParameter a2) { UnwrapExternalServiceId(a0, a1, a2); }
     internal static void grx(global::GCurve* a0, ref global::Autodesk.Revit.Proxy.DB.CurveProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.CurveProxy(a0, false); }
     internal static void gsi(global::JoistSystem* a0, ref global::Autodesk.Revit.Proxy.DB.BeamSystemProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.BeamSystemProxy(a0, false); }
-    internal static void gsy(global::Autodesk.Revit.Proxy.DB.LinkElementIdProxy a0, global::HostOrLinkElementId* a1, global::ManagedProxyToNativeParameter a2) {  }
+    internal static void gsy(global::Autodesk.Revit.Proxy.DB.LinkElementIdProxy a0, global::HostOrLinkElementId* a1, global::ManagedProxyToNativeParameter a2) { UnwrapLinkElementIdProxy(a0, a1, a2); }
     internal static void gta(global::SpanDirectionSymbol* a0, ref global::Autodesk.Revit.Proxy.DB.SpanDirectionSymbolProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.SpanDirectionSymbolProxy(a0, false); }
     internal static void gtf(global::StructuralConnectionHandler* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy(a0, false); }
     internal static void gtq(global::SteelElementCell* a0, ref global::Autodesk.Revit.Proxy.DB.Steel.SteelElementPropertiesProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Steel.SteelElementPropertiesProxy(a0, false); }
@@ -136,8 +158,17 @@ internal static unsafe partial class Module1
     internal static void hbz(global::TrussElement* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy(a0, false); }
     internal static void hcu(global::ProxyLinkHandleD* a0, global::ProxyLinkHandleD* a1) {  }
     internal static void hks(global::DiscardedObjectsHospice* a0, global::CodeCheckingParameterServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
-    internal static void hkx(global::jx* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a1, global::_api_proxytype_tag_arr a2) {  }
-    internal static void hlz(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a0, global::jx* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_arr a3) {  }
+    internal static void hkx(global::jx* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a1, global::_api_proxytype_tag_arr a2)
+    {
+        global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> list = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>();
+        for (int i = 0; i < BlockCount(a0); i++) { global::Autodesk.Revit.Proxy.DB.ElementIdProxy item = null; ToManagedElementId((global::ElementId*)(*(byte**)a0 + 8) + i, ref item, default); list.Add(item); }
+        a1 = list;
+    }
+    internal static void hlz(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a0, global::jx* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_arr a3)
+    {
+        global::ElementId* data = (global::ElementId*)BlockAssign(a1, a0 == null ? 0 : a0.Count, 8);
+        for (int i = 0; i < BlockCount(a1); i++) { global::Autodesk.Revit.Proxy.DB.ElementIdProxy item = a0[i]; WriteElementId(ref item, data + i, a2); }
+    }
     internal static void hmw(global::DiscardedObjectsHospice* a0, global::ModifyConnectionParametersServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void hmz(global::DiscardedObjectsHospice* a0, global::ModifyConnectionRangesServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void hoc(global::DiscardedObjectsHospice* a0, global::StructuralConnectionTypeInfoData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
@@ -195,10 +226,36 @@ internal static unsafe partial class Module1
     internal static void* jvi(ulong a0, ulong a1, void* a2) { return global::NativeHost.Heap.New(a0 * a1); }
     internal static void* jvi(ulong a0, ulong a1, long a2) { return global::NativeHost.Heap.New(a0 * a1); }
     internal static void LeaveCriticalSection(global::_RTL_CRITICAL_SECTION* a0) {  }
-    internal static void ReadElementIdSet(global::crs_impl.ElementIdSetHandle* a0, ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a1, global::_api_proxytype_tag_set a2) {  }
-    internal static void ReadFailureDefinitionIdList(global::FailureIdArrayHandle* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy> a1, global::_api_proxytype_tag_arr a2) {  }
-    internal static void ReadIntArrayList(global::HandleU* a0, ref global::System.Collections.Generic.IList<global::System.Collections.Generic.IList<int>> a1, global::_api_proxytype_tag_arr a2) {  }
-    internal static void ReadReferenceList(global::NativeHandleFour* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ReferenceProxy> a1, global::_api_proxytype_tag_ownerarr a2) {  }
+    internal static void ReadElementIdSet(global::crs_impl.ElementIdSetHandle* a0, ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a1, global::_api_proxytype_tag_set a2)
+    {
+        global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> ids = null;
+        hkx((global::jx*)a0, ref ids, default);
+        a1 = ids;
+    }
+    internal static void ReadFailureDefinitionIdList(global::FailureIdArrayHandle* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy> a1, global::_api_proxytype_tag_arr a2)
+    {
+        global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy> list = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy>();
+        for (int i = 0; i < BlockCount(a0); i++) { global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy item = null; MarshalFailureDefinitionIdToManaged((global::FailureDefinitionId*)(*(byte**)a0 + 8) + i, ref item, default); list.Add(item); }
+        a1 = list;
+    }
+    internal static void ReadIntArrayList(global::HandleU* a0, ref global::System.Collections.Generic.IList<global::System.Collections.Generic.IList<int>> a1, global::_api_proxytype_tag_arr a2)
+    {
+        // The vector of int vectors that ToNativeIntArrayList writes.
+        global::System.Collections.Generic.List<global::System.Collections.Generic.IList<int>> list = new global::System.Collections.Generic.List<global::System.Collections.Generic.IList<int>>();
+        for (int i = 0; i < CountVector(a0, 24); i++)
+        {
+            byte* vector = *(byte**)a0 + i * 24;
+            list.Add(new global::System.Collections.Generic.List<int>(new global::System.ReadOnlySpan<int>(*(int**)vector, CountVector(vector, 4)).ToArray()));
+        }
+        a1 = list;
+    }
+    internal static void ReadReferenceList(global::NativeHandleFour* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ReferenceProxy> a1, global::_api_proxytype_tag_ownerarr a2)
+    {
+        // Each owner slot hands its reference over to the proxy.
+        global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ReferenceProxy> list = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ReferenceProxy>();
+        for (int i = 0; i < BlockCount(a0); i++) { global::Autodesk.Revit.Proxy.DB.ReferenceProxy item = null; ReadOwnedReference((global::NativeWord043*)(*(byte**)a0 + 8) + i, ref item, default); list.Add(item); }
+        a1 = list;
+    }
     internal static void ReleaseNodeHandle(global::std.ReleasableHandleTwo* a0) {  }
     internal static void ResetScopedState(global::ATL.ScopedState* a0) {  }
     internal static void* ResolveProxyLink(global::ProxyLink* a0) { return global::NativeHost.Links.Get(a0); }
@@ -206,8 +263,14 @@ internal static unsafe partial class Module1
     internal static uint SysStringByteLen(char* a0) { return default; }
     internal static void ThrowBadArrayLength() {  }
     internal static long UnfancyPointer(long a0) { return default; }
-    internal static void UnwrapExternalServiceId(global::Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy a0, global::ExternalServiceId* a1, global::ManagedProxyToNativeParameter a2) {  }
-    internal static void UnwrapLinkElementIdProxy(global::Autodesk.Revit.Proxy.DB.LinkElementIdProxy a0, global::HostOrLinkElementId* a1, global::ManagedProxyToNativeParameter a2) {  }
+    internal static void UnwrapExternalServiceId(global::Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy a0, global::ExternalServiceId* a1, global::ManagedProxyToNativeParameter a2) { if (a0 != null) *(System.Guid*)a1 = a0.Guid; else if (NullProxyAllowed(a2, "Module1::UnwrapExternalServiceId")) *(System.Guid*)a1 = System.Guid.Empty; }
+    internal static void UnwrapLinkElementIdProxy(global::Autodesk.Revit.Proxy.DB.LinkElementIdProxy a0, global::HostOrLinkElementId* a1, global::ManagedProxyToNativeParameter a2)
+    {
+        // Host element, link instance, linked element: three ids.
+        long* p = (long*)a1;
+        if (a0 == null) { if (NullProxyAllowed(a2, "Module1::UnwrapLinkElementIdProxy")) p[0] = p[1] = p[2] = -1L; return; }
+        UnwrapElementId(a0.HostElementId, (global::ElementId*)p, null); UnwrapElementId(a0.LinkInstanceId, (global::ElementId*)(p + 1), null); UnwrapElementId(a0.LinkedElementId, (global::ElementId*)(p + 2), null);
+    }
     internal static void validateManagedInstance(void* a0) { global::NativeHost.Heap.Validate(a0); }
     internal static void validateNativeInstance(void* a0) { global::NativeHost.Heap.Validate(a0); }
     internal static int VariantCopy(global::tagVARIANT* a0, global::tagVARIANT* a1) { return default; }
@@ -227,6 +290,15 @@ internal static unsafe partial class Module1
     internal static void WrapStructuralSettings(global::StructuralSettings* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy(a0, false); }
     internal static void WrapTruss(global::TrussElement* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy(a0, false); }
     internal static void WriteConnectionsProvider(ref global::Autodesk.Revit.Proxy.DB.Structure.IStructuralConnectionsProviderBase a0, global::NativeWord011* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_owner a3) {  }
-    internal static void WriteGuidMap(ref global::System.Collections.Generic.IDictionary<global::System.Guid, global::System.Guid> a0, global::crs.GuidMapHandle* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_map a3) {  }
-    internal static void WriteReferenceList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ReferenceProxy> a0, global::HandleL* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_arr a3) {  }
+    internal static void WriteGuidMap(ref global::System.Collections.Generic.IDictionary<global::System.Guid, global::System.Guid> a0, global::crs.GuidMapHandle* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_map a3)
+    {
+        // Each pair: key guid, then value guid.
+        System.Guid* data = (System.Guid*)BlockAssign(a1, a0 == null ? 0 : a0.Count, 32);
+        if (a0 != null) foreach (global::System.Collections.Generic.KeyValuePair<System.Guid, System.Guid> pair in a0) { *data++ = pair.Key; *data++ = pair.Value; }
+    }
+    internal static void WriteReferenceList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ReferenceProxy> a0, global::HandleL* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_arr a3)
+    {
+        global::Pick** data = (global::Pick**)BlockAssign(a1, a0 == null ? 0 : a0.Count, 8);
+        for (int i = 0; i < BlockCount(a1); i++) { global::Autodesk.Revit.Proxy.DB.ReferenceProxy item = a0[i]; WriteReference(ref item, data + i, a2, default(global::_api_proxytype_tag_refclass)); }
+    }
 }
