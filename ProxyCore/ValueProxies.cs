@@ -9,6 +9,15 @@ namespace Autodesk.Revit.Proxy.DB {
         }
 
         internal long Value { get; }
+
+        /// <summary>Two ids with the same value are equal.</summary>
+        public override bool Equals(object obj) {
+            return obj is ElementIdProxy other && other.Value == Value;
+        }
+
+        public override int GetHashCode() {
+            return Value.GetHashCode();
+        }
     }
 
     /// <summary>A point or vector held by value.</summary>

@@ -40,7 +40,8 @@ internal static partial class Module1
 
   internal static unsafe void ConvertMEPSize(global::RbsSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPSizeProxy managedObj)
   {
-    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy(nativeObj);
+    // The host keeps its size, so the owning proxy wraps a copy.
+    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy((global::RbsSize*) Module1.memmove(Module1.@new((ulong) sizeof(global::RbsSize)), nativeObj, (ulong) sizeof(global::RbsSize)));
   }
 
   internal static unsafe void ConvertRoutingCriterionBaseRecord(global::NativeQword138* nativeObj, ref global::Autodesk.Revit.Proxy.DB.RoutingCriterionBaseProxy managedObj)
@@ -505,7 +506,7 @@ internal static partial class Module1
 
   internal static unsafe void mzm(global::RbsSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPSizeProxy managedObj)
   {
-    managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy(nativeObj);
+    ConvertMEPSize(nativeObj, ref managedObj);
   }
 
   internal static unsafe void mzu(global::CircuitNamingScheme* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CircuitNamingSchemeProxy managedObj)

@@ -134,12 +134,12 @@ internal static unsafe partial class Module1
     { }
     internal static unsafe global::RbsSize* RbsSize__ctor(double p0, double p1, double p2, bool p3, bool p4)
     {
-        global::RbsSize* p = (global::RbsSize*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::RbsSize), 40UL));
+        global::RbsSize* p = (global::RbsSize*) global::NativeHost.Heap.New((ulong) sizeof(global::RbsSize));
         *(double*) ((byte*) p + 0) = p0;
         *(double*) ((byte*) p + 8) = p1;
         *(double*) ((byte*) p + 16) = p2;
         *(bool*) ((byte*) p + 24) = p3;
-        *(bool*) ((byte*) p + 32) = p4;
+        *(bool*) ((byte*) p + 25) = p4;
         return p;
     }
     internal static unsafe void ReleaseLink(global::ProxyLink* p0)

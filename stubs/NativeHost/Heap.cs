@@ -9,6 +9,19 @@ namespace NativeHost {
         private static readonly object s_lock = new object();
         private static readonly System.Collections.Generic.HashSet<nint> s_freed = new System.Collections.Generic.HashSet<nint>();
 
+        /// <summary>The C library's frees (hostnative.c) call back into <see cref="Delete(void*)"/>.</summary>
+        static Heap() {
+            RegisterHostFree(&FreeFromNative);
+        }
+
+        [System.Runtime.InteropServices.DllImport("RevitNative")]
+        private static extern void RegisterHostFree(delegate* unmanaged[Cdecl]<void*, void> free);
+
+        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
+        private static void FreeFromNative(void* block) {
+            Delete(block);
+        }
+
         public static void* New(ulong size) {
             void* block = System.Runtime.InteropServices.NativeMemory.AllocZeroed((nuint)(size == 0 ? 1 : size));
             lock (s_lock) {

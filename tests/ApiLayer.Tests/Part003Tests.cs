@@ -42,6 +42,17 @@ namespace ApiLayer.Tests {
         }
 
         [Fact]
+        public void ReleasedBufferIsFreedThroughTheHeap() {
+            void* buffer = NativeHost.Heap.New(24);
+            void* handle = buffer;
+
+            Part003::Module1.ReleaseNativeBuffer((Part003::crs.NativeHandle*)&handle);
+
+            Assert.True(handle == null);
+            Assert.Throws<System.InvalidOperationException>(() => NativeHost.Heap.Validate(buffer));
+        }
+
+        [Fact]
         public void PathOfTravelServerBridgeIsRegisteredForItsInterface() {
             Part003::Module1.CreatePathOfTravelServerBridge();
 

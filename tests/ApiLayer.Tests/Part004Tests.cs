@@ -1,5 +1,6 @@
 extern alias Part004;
 using Part004::Autodesk.Revit.Proxy.DB;
+using Autodesk.Revit.Proxy.DB;
 using Autodesk.Revit.Proxy.Exceptions;
 using Xunit;
 
@@ -17,6 +18,34 @@ namespace ApiLayer.Tests {
             Assert.False(array.IsValidObject);
             Assert.Throws<InvalidObjectExceptionProxy>(() => { array.getNativeObjectAsElement(); });
             Assert.Throws<System.InvalidOperationException>(() => NativeHost.Heap.Validate(pattern));
+        }
+
+        [Fact]
+        public void TakenIteratorIsDestroyedAndFreedOnDispose() {
+            void* iterator = NativeHost.Heap.New(32);
+            void* slot = iterator;
+            ComponentRepeaterIteratorProxy proxy = null;
+
+            Part004::Module1.ComponentRepeaterIteratorToManagedOwned((Part004::HandleAnv*)&slot, ref proxy, default);
+            Assert.True(slot == null);
+
+            proxy.Dispose();
+
+            Assert.False(proxy.IsValidObject);
+            Assert.Throws<System.InvalidOperationException>(() => NativeHost.Heap.Validate(iterator));
+        }
+
+        [Fact]
+        public void IdSetKeepsEachIdOnce() {
+            long* ids = stackalloc long[] { 7, 7, 12 };
+            long** set = stackalloc long*[] { ids, ids + 3 };
+            System.Collections.Generic.ISet<ElementIdProxy> managed = null;
+
+            Part004::Module1.ElementIdSetToManagedTagged((Part004::crs_impl.CrsHandle*)set, ref managed, default);
+
+            Assert.Equal(2, managed.Count);
+            Assert.Contains(new ElementIdProxy(7), managed);
+            Assert.Contains(new ElementIdProxy(12), managed);
         }
 
         [Fact]

@@ -21,14 +21,16 @@ namespace ApiLayer.Tests {
         }
 
         [Fact]
-        public void WeakLinkedValidationInfoIsInvalidOnceItsNativeObjectIsGone() {
+        public void WeakLinkedValidationInfoIsInvalidOnceItsOwnerIsDisposed() {
             void* native = NativeHost.Heap.New(24);
+            var owner = new ConnectionValidationInfoProxy((Part005::ConnectionValidationInfo*)native, true);
             var info = new ConnectionValidationInfoProxy((Part005::ConnectionValidationInfo*)native, false);
             Assert.True(info.IsValidObject);
 
-            NativeHost.Heap.Delete(native);
+            owner.Dispose();
 
             Assert.False(info.IsValidObject);
+            Assert.Throws<System.InvalidOperationException>(() => NativeHost.Heap.Validate(native));
             Assert.Throws<InvalidObjectExceptionProxy>(() => { info.getNativeObjectAsConnectionValidationInfo(); });
             info.Dispose();
         }
@@ -41,6 +43,34 @@ namespace ApiLayer.Tests {
             size.Dispose();
 
             Assert.Throws<InvalidObjectExceptionProxy>(() => { size.getNativeObjectAsRbsSize(); });
+        }
+
+        [Fact]
+        public void SizeTheHostOwnsIsWrappedAsACopy() {
+            Part005::RbsSize* hostSize = Part005::Module1.RbsSize__ctor(0.5, 0.45, 0.55, true, true);
+            MEPSizeProxy size = null;
+
+            Part005::Module1.MarshalMEPSizeFromNative(hostSize, ref size, default);
+            Part005::RbsSize* copy = size.getNativeObjectAsRbsSize();
+            Assert.True(copy != hostSize);
+            Assert.Equal(new System.ReadOnlySpan<byte>(hostSize, sizeof(Part005::RbsSize)).ToArray(), new System.ReadOnlySpan<byte>(copy, sizeof(Part005::RbsSize)).ToArray());
+
+            size.Dispose();
+
+            NativeHost.Heap.Validate(hostSize);
+            Assert.Throws<System.InvalidOperationException>(() => NativeHost.Heap.Validate(copy));
+            NativeHost.Heap.Delete(hostSize);
+        }
+
+        [Fact]
+        public void NativeStringReadsBackItsText() {
+            void* text = NativeHost.Heap.New(8);
+            NativeHost.Strings.Assign(text, "Supply Air");
+            string managed = null;
+
+            Part005::Module1.MarshalStringFromNative((Part005::AString*)text, ref managed, default);
+
+            Assert.Equal("Supply Air", managed);
         }
 
         [Fact]
