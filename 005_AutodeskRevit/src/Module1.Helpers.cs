@@ -1001,7 +1001,7 @@ internal static partial class Module1
 
   internal static unsafe void qhs(global::DomainDescriptor* nativeObj, ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy> managedObj, global::_api_proxytype_tag_set _tag)
   {
-    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy>(), p => new global::Autodesk.Revit.Proxy.DB.MEPSizeProxy((global::RbsSize*) p));
+    managedObj = Module1.ReadPointerVector(nativeObj, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.MEPSizeProxy>(), p => { global::Autodesk.Revit.Proxy.DB.MEPSizeProxy size = null; ConvertMEPSize((global::RbsSize*) p, ref size); return size; });
   }
 
   /// <summary>A native vector record is {begin, end, capacity}; elements lie contiguously from begin.</summary>

@@ -1,5 +1,6 @@
 extern alias Part005;
 using System.Collections.Generic;
+using System.Linq;
 using Part005::Autodesk.Revit.Proxy.DB;
 using Part005::Autodesk.Revit.Proxy.DB.Mechanical;
 using Part005::Autodesk.Revit.Proxy.DB.Plumbing;
@@ -59,6 +60,16 @@ namespace ApiLayer.Tests {
 
             NativeHost.Heap.Validate(hostSize);
             Assert.Throws<System.InvalidOperationException>(() => NativeHost.Heap.Validate(copy));
+
+            // A vector of the host's sizes is read as copies too.
+            long* vector = stackalloc long[3];
+            vector[0] = (long)&hostSize;
+            vector[1] = vector[0] + 8;
+            ICollection<MEPSizeProxy> sizes = null;
+            Part005::Module1.ConvertMepSizesToManaged((Part005::DomainDescriptor*)vector, ref sizes);
+            Assert.True(sizes.Single().getNativeObjectAsRbsSize() != hostSize);
+            sizes.Single().Dispose();
+            NativeHost.Heap.Validate(hostSize);
             NativeHost.Heap.Delete(hostSize);
         }
 
