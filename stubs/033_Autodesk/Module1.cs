@@ -173,8 +173,12 @@ internal static unsafe partial class Module1
     internal static void hmz(global::DiscardedObjectsHospice* a0, global::ModifyConnectionRangesServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void hoc(global::DiscardedObjectsHospice* a0, global::StructuralConnectionTypeInfoData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void hoh(global::DiscardedObjectsHospice* a0, global::StructuralConnectionMatchType* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
-    internal static void hte(ref global::Autodesk.Revit.Proxy.DB.Structure.IExtElemChangeBeamSectionBase a0, global::NativeWord005* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_owner a3) {  }
-    internal static void htf(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveLoopProxy> a0, global::ajq* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_ownerarrref a3) {  }
+    internal static void hte(ref global::Autodesk.Revit.Proxy.DB.Structure.IExtElemChangeBeamSectionBase a0, global::NativeWord005* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_owner a3) { ConvertBeamSectionToNative(a0, (global::IExtElemChangeBeamSection**)a1, a2); }
+    internal static void htf(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveLoopProxy> a0, global::ajq* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_ownerarrref a3)
+    {
+        global::CurveLoop** data = (global::CurveLoop**)BlockAssign(a1, a0 == null ? 0 : a0.Count, 8);
+        for (int i = 0; i < BlockCount(a1); i++) ConvertCurveLoopProxyToNative(a0[i], data + i, a2);
+    }
     internal static bool iah(global::crs.avy* a0, global::crs.avx* a1) { return false; }
     internal static void ibw(global::std.awo* a0) {  }
     internal static void idg(long a0, long a1) {  }
@@ -289,7 +293,7 @@ internal static unsafe partial class Module1
     internal static void WrapStructuralConnectionType(global::StructuralConnectionType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy(a0, false); }
     internal static void WrapStructuralSettings(global::StructuralSettings* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy(a0, false); }
     internal static void WrapTruss(global::TrussElement* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy(a0, false); }
-    internal static void WriteConnectionsProvider(ref global::Autodesk.Revit.Proxy.DB.Structure.IStructuralConnectionsProviderBase a0, global::NativeWord011* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_owner a3) {  }
+    internal static void WriteConnectionsProvider(ref global::Autodesk.Revit.Proxy.DB.Structure.IStructuralConnectionsProviderBase a0, global::NativeWord011* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_owner a3) { ConvertConnectionsProviderToNative(a0, (global::IStructuralConnectionsProvider**)a1, a2); }
     internal static void WriteGuidMap(ref global::System.Collections.Generic.IDictionary<global::System.Guid, global::System.Guid> a0, global::crs.GuidMapHandle* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_map a3)
     {
         // Each pair: key guid, then value guid.

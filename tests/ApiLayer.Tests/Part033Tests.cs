@@ -172,6 +172,12 @@ namespace ApiLayer.Tests {
             Part033::Module1.ToNativeGuidMap(ref map, (Part033::crs.GuidMapHandle*)&pairs, null);
             Assert.Equal(1L, *(long*)pairs);
             Assert.Equal(new[] { failure, Guid.Empty }, new[] { *(Guid*)((long*)pairs + 1), *(Guid*)((long*)pairs + 3) });
+
+            var loop = (Part007::CurveLoop*)Part033::Module1.@new(8);
+            IList<Part007::Autodesk.Revit.Proxy.DB.CurveLoopProxy> loops = new List<Part007::Autodesk.Revit.Proxy.DB.CurveLoopProxy> { new(loop, false) };
+            long* loopBlock = null;
+            Part033::Module1.ConvertCurveLoopListToNative(ref loops, (Part033::ajq*)&loopBlock, null);
+            Assert.Equal(new[] { 1L, (long)loop }, new[] { loopBlock[0], loopBlock[1] });
             owned[0].Dispose();
         }
 
@@ -190,6 +196,13 @@ namespace ApiLayer.Tests {
             Part033::IStructuralConnectionsProvider* nativeProvider = null;
             Part033::Module1.MarshalConnectionsProviderToNative(ref provider, &nativeProvider, null, default);
             Assert.Same(provider, GCHandle.FromIntPtr(*(nint*)nativeProvider).Target);
+
+            // The owner-slot converters hand over the same way.
+            nint* changeSlot = null, providerSlot = null;
+            Part033::Module1.ConvertBeamSectionBaseToNative(ref change, (Part033::NativeWord005*)&changeSlot, null);
+            Part033::Module1.ToNativeConnectionsProvider(ref provider, (Part033::NativeWord011*)&providerSlot, null);
+            Assert.Same(change, GCHandle.FromIntPtr(*changeSlot).Target);
+            Assert.Same(provider, GCHandle.FromIntPtr(*providerSlot).Target);
 
             IStructuralConnectionsProviderBase none = null;
             Part033::Module1.MarshalConnectionsProviderToNative(ref none, &nativeProvider, new ManagedProxyToNativeParameter("provider", ManagedProxyToNativeOption.AllowNull), default);
