@@ -22,4 +22,16 @@ internal class ManagedProxyToNativeParameter {
     public override string ToString() {
         return "The argument \"" + ArgName + "\" cannot be null.";
     }
+
+    /// <summary>
+    /// The converters' rule for a null managed value: without a parameter the output is left as it is (false); a
+    /// parameter that allows null asks for the null value (true); any other is refused, naming the converter.
+    /// </summary>
+    internal static bool AllowsNull(ManagedProxyToNativeParameter convParam, Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy function) {
+        if (convParam == null)
+            return false;
+        if (convParam.Option != ManagedProxyToNativeOption.AllowNull)
+            throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(function, convParam.ArgName, convParam.ToString());
+        return true;
+    }
 }

@@ -266,19 +266,11 @@ internal unsafe partial class Module1
         {
             return false;
         }
-        if (convParam == null)
+        if (ManagedProxyToNativeParameter.AllowsNull(convParam, new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.6.cs", 0, function)) && nativeObj != null)
         {
-            return true;
+            *nativeObj = null;
         }
-        if (convParam.Option == ManagedProxyToNativeOption.AllowNull)
-        {
-            if (nativeObj != null)
-            {
-                *nativeObj = null;
-            }
-            return true;
-        }
-        throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.6.cs", 0, function), convParam.ArgName, convParam.ToString());
+        return true;
     }
 
     internal static void ConvertStringToNative(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)

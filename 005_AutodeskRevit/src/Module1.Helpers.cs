@@ -1033,11 +1033,7 @@ internal static partial class Module1
   /// AllowNull the native side is to be written empty (true); else it is refused, naming the converter.</summary>
   private static bool ApplyNullRule(global::ManagedProxyToNativeParameter convParam, string functionName)
   {
-    if (convParam == null)
-      return false;
-    if (convParam.Option == global::ManagedProxyToNativeOption.AllowNull)
-      return true;
-    throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, functionName), convParam.ArgName, convParam.ToString());
+    return global::ManagedProxyToNativeParameter.AllowsNull(convParam, new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, functionName));
   }
 
   private unsafe delegate void ElementWriter<T>(byte* element, T item);

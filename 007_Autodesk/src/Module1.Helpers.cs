@@ -11,14 +11,10 @@ internal partial class Module1
     /// </summary>
     private static unsafe void NullToNative(void* nativeObj, int words, ManagedProxyToNativeParameter convParam, string functionName)
     {
-        if (convParam == null)
-            return;
-        if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
+        if (ManagedProxyToNativeParameter.AllowsNull(convParam, new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, functionName))) {
             for (int i = 0; i < words; i++)
                 ((void**)nativeObj)[i] = null;
-            return;
         }
-        throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Helpers.cs", 0, functionName), convParam.ArgName, convParam.ToString());
     }
 
     /// <summary>The block holds the native object by its leading pointer; the proxy takes it over.</summary>

@@ -197,8 +197,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsCompoundStructureLayer();
@@ -208,8 +207,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsCompoundStructureLayer();
@@ -219,8 +217,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsCompoundStructure();
@@ -230,8 +227,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsCompoundStructure();
@@ -241,8 +237,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsContourSettingItem();
@@ -252,8 +247,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsContourSettingItem();
@@ -263,8 +257,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsContourSettingCellBase();
@@ -274,8 +267,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsContourSettingCellBase();
@@ -285,8 +277,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsControlledConstDocAccess();
@@ -296,8 +287,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsControlledConstDocAccess();
@@ -307,8 +297,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsADocument();
@@ -318,8 +307,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsADocument();
@@ -329,8 +317,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsConstGLine();
@@ -340,8 +327,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsConstGLine();
@@ -351,8 +337,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsWallSweepInfo();
@@ -362,28 +347,23 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsWallSweepInfo();
 	}
 
-	/// <summary>A null proxy passes only when the conversion parameter allows null.</summary>
-	private static void RejectNullProxy(ManagedProxyToNativeParameter convParam)
+	/// <summary>The converters' null rule: true when the null value is to be written.</summary>
+	private static bool NullProxyAllowed(ManagedProxyToNativeParameter convParam)
 	{
-		if (convParam == null || convParam.Option != ManagedProxyToNativeOption.AllowNull)
-		{
-			throw new ArgumentNullExceptionProxy(new FunctionIdProxy("Module1.7.cs", 0, "ManagedProxyToNative"), convParam != null ? convParam.ArgName : string.Empty);
-		}
+		return ManagedProxyToNativeParameter.AllowsNull(convParam, new FunctionIdProxy("Module1.7.cs", 0, "ManagedProxyToNative"));
 	}
 
 	internal static unsafe void ConvertElementIdToNative(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
-			*(long*)nativeObj = -1L;
+			if (NullProxyAllowed(convParam)) *(long*)nativeObj = -1L;
 			return;
 		}
 		*(long*)nativeObj = managedObj.Value;
@@ -398,7 +378,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		((double*)nativeObj)[0] = managedObj.X;
@@ -410,7 +390,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		((double*)nativeObj)[0] = managedObj.U;
@@ -436,7 +416,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			if (!NullProxyAllowed(convParam)) return;
 			managedObj = string.Empty;
 		}
 		NativeHost.Strings.Assign(nativeObj, managedObj);
@@ -451,7 +431,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		*(Guid*)nativeObj = managedObj.Guid;
@@ -551,7 +531,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		void*[] items = new void*[managedObj.Count];
@@ -627,7 +607,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		void*[] items = new void*[managedObj.Count];
@@ -666,7 +646,7 @@ internal partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		void*[] items = new void*[managedObj.Count];

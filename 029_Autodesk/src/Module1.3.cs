@@ -14,12 +14,8 @@ internal sealed partial class Module1
 {
 	private static unsafe bool NullToNative(void** nativeObj, ManagedProxyToNativeParameter convParam, string file, int line, string function)
 	{
-		if ((object)convParam != null)
+		if (ManagedProxyToNativeParameter.AllowsNull(convParam, new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(file, line, function)))
 		{
-			if (convParam.Option != ManagedProxyToNativeOption.AllowNull)
-			{
-				throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(file, line, function), convParam.ArgName, convParam.ToString());
-			}
 			*nativeObj = null;
 		}
 		return true;

@@ -58,7 +58,7 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			if (RejectNullProxy(convParam)) *nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsADocument();
@@ -68,34 +68,23 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			if (RejectNullProxy(convParam)) *nativeObj = null;
+			if (NullProxyAllowed(convParam)) *nativeObj = null;
 			return;
 		}
 		*nativeObj = managedObj.getNativeObjectAsCurveLoop();
 	}
 
-	/// <summary>
-	/// A null proxy: with no conversion parameter the output is left unwritten (false); when the
-	/// parameter allows null it is written as null (true); any other option is rejected.
-	/// </summary>
-	private static bool RejectNullProxy(ManagedProxyToNativeParameter convParam)
+	/// <summary>The converters' null rule: true when the null value is to be written.</summary>
+	private static bool NullProxyAllowed(ManagedProxyToNativeParameter convParam)
 	{
-		if (convParam == null)
-		{
-			return false;
-		}
-		if (convParam.Option != ManagedProxyToNativeOption.AllowNull)
-		{
-			throw new ArgumentNullExceptionProxy(new FunctionIdProxy("Module1.4.cs", 0, "ManagedProxyToNative"), convParam.ArgName);
-		}
-		return true;
+		return ManagedProxyToNativeParameter.AllowsNull(convParam, new FunctionIdProxy("Module1.4.cs", 0, "ManagedProxyToNative"));
 	}
 
 	internal static void erk(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
-			if (RejectNullProxy(convParam)) *(long*)nativeObj = -1L;
+			if (NullProxyAllowed(convParam)) *(long*)nativeObj = -1L;
 			return;
 		}
 		*(long*)nativeObj = managedObj.Value;
@@ -105,7 +94,7 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		((double*)nativeObj)[0] = managedObj.X;
@@ -117,7 +106,7 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			if (!RejectNullProxy(convParam)) return;
+			if (!NullProxyAllowed(convParam)) return;
 			managedObj = string.Empty;
 		}
 		NativeHost.Strings.Assign(nativeObj, managedObj);
@@ -132,7 +121,7 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		*(Guid*)nativeObj = managedObj.Guid;
@@ -185,7 +174,7 @@ internal unsafe partial class Module1
 	{
 		if (managedObj == null)
 		{
-			RejectNullProxy(convParam);
+			NullProxyAllowed(convParam);
 			return;
 		}
 		int count = managedObj.Count;

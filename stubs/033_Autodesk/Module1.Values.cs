@@ -17,9 +17,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static bool NullProxyAllowed(ManagedProxyToNativeParameter a0, string a1)
     {
-        if (a0 != null && a0.Option != ManagedProxyToNativeOption.AllowNull)
-            throw new global::Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Values.cs", 0, a1), a0.ArgName, a0.ToString());
-        return a0 != null;
+        return ManagedProxyToNativeParameter.AllowsNull(a0, new global::Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1.Values.cs", 0, a1));
     }
 
     // An eight-byte native list here points to a block: [count][elements inline], as part 029's lists.

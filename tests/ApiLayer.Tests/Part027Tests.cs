@@ -89,5 +89,21 @@ namespace ApiLayer.Tests {
             layer.Dispose();
             Assert.Throws<InvalidObjectExceptionProxy>(() => { layer.getNativeObjectAsCompoundStructureLayer(); });
         }
+
+        [Fact]
+        public void NullProxyIsWrittenOnlyWhenAConversionParameterAllowsIt() {
+            var layer = (Part027::CompoundStructureLayer*)NativeHost.Heap.New(24ul);
+            Part027::CompoundStructureLayer* nativeLayer = layer;
+            void* text = NativeHost.Heap.New(8ul);
+            NativeHost.Strings.Assign(text, "kept");
+
+            Part027::Module1.ConvertCompoundLayerToNative(null, &nativeLayer, null);
+            Part027::Module1.ConvertStringToNative(null, (Part027::AString*)text, null);
+            Assert.True(nativeLayer == layer);
+            Assert.Equal("kept", new string(NativeHost.Strings.Chars(text)));
+
+            Part027::Module1.ConvertCompoundLayerToNative(null, &nativeLayer, new ManagedProxyToNativeParameter("layer", ManagedProxyToNativeOption.AllowNull));
+            Assert.True(nativeLayer == null);
+        }
     }
 }
