@@ -223,21 +223,19 @@ internal unsafe partial class Module1
     internal static bool LoadFamilyFromFile(ADocument* document, AString* filename, Family** family)
     {
         string[] lines = ReadFamilyFile(filename);
-        long categoryId = lines == null ? 0L : long.Parse(lines[0]);
-        *family = lines == null ? null : AddFamily(document, (ElementId*)&categoryId);
+        *family = lines == null ? null : AddFamily(document, lines);
         return *family != null;
     }
     internal static bool LoadFamilySymbolFromFile(ADocument* document, AString* filename, AString* name, FamilySymbol** symbol)
     {
-        Family* family = null;
         *symbol = null;
         string[] lines = ReadFamilyFile(filename);
-        if (lines == null || Array.IndexOf(lines, new string(NativeHost.Strings.Chars(name)), 1) < 0 || !LoadFamilyFromFile(document, filename, &family))
+        if (lines == null || Array.IndexOf(lines, new string(NativeHost.Strings.Chars(name)), 1) < 0)
         {
             return false;
         }
         *symbol = (FamilySymbol*)NativeHost.Heap.New(16ul);
-        *(Family**)((byte*)*symbol + 8) = family;
+        *(Family**)((byte*)*symbol + 8) = AddFamily(document, lines);
         AddElement(document, *symbol);
         return true;
     }
@@ -246,6 +244,12 @@ internal unsafe partial class Module1
         string path = new string(NativeHost.Strings.Chars(filename));
         string[] lines = System.IO.File.Exists(path) ? System.IO.File.ReadAllLines(path) : null;
         return lines == null || lines.Length == 0 ? null : lines;
+    }
+    /// <summary>The family of a family file's lines: its category id is the first line.</summary>
+    private static Family* AddFamily(ADocument* document, string[] lines)
+    {
+        long categoryId = long.Parse(lines[0]);
+        return AddFamily(document, (ElementId*)&categoryId);
     }
     private static Family* AddFamily(ADocument* document, ElementId* categoryId)
     {
