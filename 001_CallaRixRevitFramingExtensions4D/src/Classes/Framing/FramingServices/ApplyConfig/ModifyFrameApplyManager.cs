@@ -39,6 +39,8 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
                 catch
                 {
                     // ignored
+                    if (ProgressBar.Progress.IsShown)
+                        ProgressBar.Progress.Hide(true);
                 }
             });
         }
@@ -59,9 +61,16 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
                 {
                     TaskExecutor.GetModellesFramingTaskExecutor()?.Invoke(() =>
                     {
-                        RunUpdate();
-
-                        _window.Show();
+                        try
+                        {
+                            RunUpdate();
+                        }
+                        finally
+                        {
+                            if (ProgressBar.Progress.IsShown)
+                                ProgressBar.Progress.Hide(true);
+                            _window.Show();
+                        }
                     });
                 }
                 catch 
