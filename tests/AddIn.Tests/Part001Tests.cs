@@ -145,8 +145,8 @@ namespace AddIn.Tests
             setter.NextIsPerpendicularSetCurrent(beforeVertical, vertical);
             setter.NextIsPerpendicularSetCurrent(beforeSloped, sloped);
 
-            Assert.True(beforeVertical.IsTConnectionEnd);
-            Assert.True(beforeSloped.IsEndRight);
+            Assert.True(beforeVertical.IsEndRight);
+            Assert.True(beforeSloped.IsTConnectionEnd);
 
             // mitred joins without ridges stay unmarked
             ILeftRightSetter mitred = LeftRightSetterFactory.Create(true, false, XYZ.BasisZ, miter: true, isertRidges: false, applyMitterOffToWallToolMitterTopBottomPlates: true);

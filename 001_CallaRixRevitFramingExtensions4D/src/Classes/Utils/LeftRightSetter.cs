@@ -74,10 +74,10 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Utils
         {
             if (setLeftRightInPerpendicularJoins)
             {
-                // The test is inverted relative to CurrentIsPerpendicularSetNext: here a non-90
-                // pitch of the next segment marks a right end and a 90 pitch marks a T-connection
+                // The test mirrors CurrentIsPerpendicularSetNext: here a 90-degree
+                // pitch of the next segment marks a right end and any other pitch a T-connection
                 // end.
-                if (!MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
+                if (MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
                 {
                     current.IsEndRight = true;
                 }
