@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::FabricationItemFile (native).
   /// </summary>
-  public class FabricationItemFileProxy
+  internal partial class FabricationItemFileProxy
   {
   }
 }
