@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::FabricationService (native).
   /// </summary>
-  public class FabricationServiceProxy
+  partial class FabricationServiceProxy
   {
   }
 }
