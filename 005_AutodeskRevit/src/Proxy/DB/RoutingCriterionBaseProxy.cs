@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::RoutingCriterionBase (native).
   /// </summary>
-  public class RoutingCriterionBaseProxy
+  partial class RoutingCriterionBaseProxy
   {
   }
 }
