@@ -74,7 +74,6 @@ internal struct NativeHandle
 		bool flag = target != null;
 		if (flag)
 		{
-			*(long*)target = 0L;
 			global::Module1.AssignNativeHandle(ptr, source);
 		}
 	}
