@@ -68,6 +68,8 @@ namespace ApiLayer.Tests {
             Assert.Equal(-1.0, pipe.Width);
             Assert.Equal(-1.0, pipe.Height);
             Assert.Throws<InvalidOperationExceptionProxy>(() => pipe.Radius);
+            Part007::Module1.SetElementParameterDouble((Element*)round, (int)BuiltInParameterProxy.RBS_CONNECTOR_DIAMETER, 0.5);
+            Assert.Equal(0.25, pipe.Radius);
         }
 
         [Fact]

@@ -158,7 +158,7 @@ namespace Autodesk.Revit.Proxy.DB
                         throw new Exceptions.InvalidOperationExceptionProxy(new Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\Essentials\\EssentialsDBAPI\\Source\\APIConnectorElemProxyHandWritten.cpp", 158, "Autodesk::Revit::Proxy::DB::ConnectorElementProxy::Radius::get"), "Parameter is not accessible.");
                     }
                 
-                    value = param.AsDouble();
+                    value = param.AsDouble() / 2.0;
                 }
                 GC.KeepAlive(this);
                 return value;
