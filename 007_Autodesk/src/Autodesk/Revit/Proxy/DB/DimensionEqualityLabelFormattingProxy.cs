@@ -19,8 +19,8 @@ namespace Autodesk.Revit.Proxy.DB
 {
     
     /// <summary>
-    /// Owns one native DimensionEqualityLabelFormatting and deletes it on Dispose. No finalizer is
-    /// declared here, so an undisposed instance is not released by this class.
+    /// Owns one native DimensionEqualityLabelFormatting and deletes it on Dispose. An undisposed
+    /// instance is released by the finalizer.
     /// </summary>
     internal class DimensionEqualityLabelFormattingProxy : global::System.IDisposable
     {
@@ -56,6 +56,11 @@ namespace Autodesk.Revit.Proxy.DB
             Dispose(true);
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
+        }
+        
+        ~DimensionEqualityLabelFormattingProxy()
+        {
+            Dispose(false);
         }
         
         /// <summary>
