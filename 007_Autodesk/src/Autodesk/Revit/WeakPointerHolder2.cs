@@ -23,6 +23,10 @@ namespace Autodesk.Revit {
         
         unsafe private NativeWeakPointer* m_weakPtr;
         
+        ~WeakPointerHolder2() {
+            Dispose(false);
+        }
+        
         public void Dispose() {
             Dispose(true);
             GC.SuppressFinalize(this);
