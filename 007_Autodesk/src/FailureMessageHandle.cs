@@ -18,6 +18,7 @@ internal struct FailureMessageHandle
         {
             FailureMessage* message = *(FailureMessage**)source;
             *(long*)source = 0L;
+            Release(target);
             *(FailureMessage**)target = message;
         }
     }

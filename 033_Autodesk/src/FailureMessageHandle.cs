@@ -19,6 +19,7 @@ internal struct FailureMessageHandle
       return;
     FailureMessage* failureMessagePtr = *(FailureMessage**) A_1;
     *(FailureMessage**) A_1 = null;
+    Release(A_0);
     *(FailureMessage**) A_0 = failureMessagePtr;
   }
 
