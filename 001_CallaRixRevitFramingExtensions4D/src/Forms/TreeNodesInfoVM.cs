@@ -219,9 +219,9 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms
             // Tree\FloorFrame\ContinuousNoging.png.
             if (ft != FrameHostType.WallFrame)
             { 
-                var hmarkName = ft.ToString();
-                _nogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{hmarkName}\\Noging.png";
-                _nogging2.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{hmarkName}\\ContinuousNoging.png";
+                var hostFolderName = ft.ToString();
+                _nogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{hostFolderName}\\Noging.png";
+                _nogging2.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{hostFolderName}\\ContinuousNoging.png";
 
             }
         }
@@ -491,33 +491,33 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms
             tVM.VerticalNogging.DisplayName = FramingLocalizationUtils.GetString("globalCaptionVerticalSiding", "");
             if (ft != FrameHostType.WallFrame)
             {
-                // flower is "Floor" for floors and "Roof" for roofs. It selects icon folders such
+                // floorOrRoof is "Floor" for floors and "Roof" for roofs. It selects icon folders such
                 // as Tree\Floor_Flooring\ or Tree\Roof_Flooring\.
-                var flower = "Floor";
+                var floorOrRoof = "Floor";
                 if (ft== FrameHostType.RoofFrame)
-                    flower = "Roof";
-                tVM.CommonSettings.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Common_Settings.png";
+                    floorOrRoof = "Roof";
+                tVM.CommonSettings.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Common_Settings.png";
                 tVM.CommonSettings.PreviewResourceImage = "FlooringWallFrame";
-                tVM.WallFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Wall_Framing.png";
-                tVM.WindowFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Window_Framing.png";
+                tVM.WallFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Wall_Framing.png";
+                tVM.WindowFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Window_Framing.png";
                 tVM.WindowFraming.PreviewResourceImage = "LogOpeningFrame";
-                tVM.DoorFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Door_Framing.png";
+                tVM.DoorFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Door_Framing.png";
                 tVM.DoorFraming.PreviewResourceImage = "LogOpeningFrame";
-                tVM.OpeningFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Opening_Framing.png";
+                tVM.OpeningFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Opening_Framing.png";
                 tVM.OpeningFraming.PreviewResourceImage = "LogOpeningFrame";
-                tVM.LConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\L_Connections.png";
-                tVM.TConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\T_Connections.png";
-                tVM.FConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Free_End_Connection.png";
-                tVM.VConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\V_Connections.png";
-                tVM.Ridge.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Ridge.png";
+                tVM.LConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\L_Connections.png";
+                tVM.TConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\T_Connections.png";
+                tVM.FConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Free_End_Connection.png";
+                tVM.VConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\V_Connections.png";
+                tVM.Ridge.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Ridge.png";
                 tVM.Nogging.PreviewResourceImage = "LogOpeningFrame";
-                tVM.Nogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Common_Settings.png";
+                tVM.Nogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Common_Settings.png";
                 tVM.Nogging2.PreviewResourceImage = "LogOpeningFrame";
-                tVM.Nogging2.ResourceImage =  $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Common_Settings.png";
+                tVM.Nogging2.ResourceImage =  $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Common_Settings.png";
                 tVM.VerticalNogging.PreviewResourceImage = "LogOpeningFrame";
-                tVM.VerticalNogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\FLFlooring.png";
+                tVM.VerticalNogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\FLFlooring.png";
                 tVM.Nogging2.DisplayName = "Flooring";
-                tVM.Brace.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Flooring\\Bracing.png";
+                tVM.Brace.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Flooring\\Bracing.png";
                 // This repeats the "FlooringWallFrame" preview assigned above. The value is the
                 // same either way.
                 tVM.CommonSettings.PreviewResourceImage = "FlooringWallFrame";
@@ -538,9 +538,9 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms
                 tVM.Nogging.DisplayName = FramingLocalizationUtils.GetString("glocalCaptionTransverseFlooring", "");
                 // These three icons come from the plain host folders, like
                 // Tree\FloorFrame\AddVer.png, not from the *_Flooring folders used above.
-                tVM.VerAdditionalElements.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}Frame\\AddVer.png";
-                tVM.HorAdditionalElements.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}Frame\\AddHor.png";
-                tVM.CutOpenings.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}Frame\\CutOpenings.png";
+                tVM.VerAdditionalElements.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}Frame\\AddVer.png";
+                tVM.HorAdditionalElements.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}Frame\\AddHor.png";
+                tVM.CutOpenings.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}Frame\\CutOpenings.png";
             }
             else
             {
@@ -625,25 +625,25 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms
             tVM.VConnection.PreviewResourceImage = "BattenOpeningFrame";
             if (ft != FrameHostType.WallFrame)
             {
-                var flower = "Floor";
+                var floorOrRoof = "Floor";
                 if (ft== FrameHostType.RoofFrame)
-                    flower = "Roof";
-                tVM.CommonSettings.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Common_Settings.png";
-                tVM.WallFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Wall_Framing.png";
-                tVM.WindowFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Window_Framing.png";
-                tVM.DoorFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Door_Framing.png";
-                tVM.OpeningFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Opening_Framing.png";
-                tVM.LConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\L_Connections.png";
-                tVM.TConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\T_Connections.png";
-                tVM.FConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Free_End_Connection.png";
-                tVM.VConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\V_Connections.png";
-                tVM.Ridge.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Ridge.png";
-                tVM.Nogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Noging.png";
-                tVM.Nogging2.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Noging.png";
+                    floorOrRoof = "Roof";
+                tVM.CommonSettings.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Common_Settings.png";
+                tVM.WallFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Wall_Framing.png";
+                tVM.WindowFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Window_Framing.png";
+                tVM.DoorFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Door_Framing.png";
+                tVM.OpeningFraming.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Opening_Framing.png";
+                tVM.LConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\L_Connections.png";
+                tVM.TConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\T_Connections.png";
+                tVM.FConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Free_End_Connection.png";
+                tVM.VConnection.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\V_Connections.png";
+                tVM.Ridge.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Ridge.png";
+                tVM.Nogging.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Noging.png";
+                tVM.Nogging2.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Noging.png";
                 // Unlike the other icons in this block, this one comes from the plain host folder,
                 // for example Tree\FloorFrame\ContinuousNoging.png, not from *_Batten.
-                tVM.VerticalNogging.ResourceImage = "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + flower + "Frame\\ContinuousNoging.png";
-                tVM.Brace.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{flower}_Batten\\Bracing.png";
+                tVM.VerticalNogging.ResourceImage = "pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + floorOrRoof + "Frame\\ContinuousNoging.png";
+                tVM.Brace.ResourceImage = $"pack://application:,,,/CallaRix.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\{floorOrRoof}_Batten\\Bracing.png";
                 tVM.CommonSettings.PreviewResourceImage = "BattenWallFrame";
                 // This replaces the "Horizontal Siding" caption set above, but only for floor and
                 // roof hosts.

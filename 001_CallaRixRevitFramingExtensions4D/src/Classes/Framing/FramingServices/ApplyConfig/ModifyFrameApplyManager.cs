@@ -88,7 +88,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
 	        // Settings are taken from the first frame and written to every frame in the list, the
 	        // first one included.
 	        var defFrameConfig = TotalWallFrameToDefaultFrameInfoUtils.ConvertToXml(firstFrame);
-	        var frameRemain = 1;
+	        var frameNumber = 1;
 	        var allFrameToUpdate = _framesToUpdate.Count;
 	        FramingUpdater.StartProgress(true, "", true);
 
@@ -96,7 +96,7 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
 	        {
 				// The post-increment shows the current position: with three frames the status
 				// reads 1/3, then 2/3, then 3/3.
-				ProgressBar.Progress.SetStatus($"{frameRemain++}/{allFrameToUpdate}");
+				ProgressBar.Progress.SetStatus($"{frameNumber++}/{allFrameToUpdate}");
 				FrameDefaultUtilities.SetDefaultSettingsToFrame(_uiApp.ActiveUIDocument.Document, frame,
 			        frame.FramingHost.ParentHost, defFrameConfig, false);
 
