@@ -12,8 +12,6 @@ namespace CallaRix.Revit.Extentions.Forms
 	{
 		public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
 		{
-			List<FailureResolutionType> resolutions = new List<FailureResolutionType>();
-			List<FailureMessageAccessor> failuresToDelete = new List<FailureMessageAccessor>();
 			IList<FailureMessageAccessor> failures = failuresAccessor.GetFailureMessages();
 
 			string transactionName = failuresAccessor.GetTransactionName();

@@ -51,10 +51,10 @@ public class ListViewFieldsTranslation
 
 public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
 {
-    public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+    public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
     {
         // Both rows are dereferenced, so a null entry throws. Rows with equal default indexes
         // compare as equal, and List.Sort is unstable, so their order may change.
-        return index1.defaultIndex.CompareTo(index2.defaultIndex);
+        return row1.defaultIndex.CompareTo(row2.defaultIndex);
     }
 }
