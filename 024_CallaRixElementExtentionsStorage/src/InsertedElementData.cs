@@ -17,14 +17,14 @@ namespace CallaRix.ElementExtentions.StorageClasses
         /// </summary>
         public InsertedElementDataItem AddItem(Element RelatedElement, Element InsertedElement)
         {
-            InsertedElementDataItem _item = new InsertedElementDataItem();
+            InsertedElementDataItem item = new InsertedElementDataItem();
 
-            _item.RelatedElement = RelatedElement;
-            _item.InsertedElement = InsertedElement;
+            item.RelatedElement = RelatedElement;
+            item.InsertedElement = InsertedElement;
 
-            AddItem(_item);
+            AddItem(item);
 
-            return _item;
+            return item;
         }
 
         public void AddItem(InsertedElementDataItem item)
