@@ -20,13 +20,13 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Utils
             configDirectoryPath = configDirectoryPath ?? ConfigAppDomain.GetValue("PelreLiaRevitBidExtentionsF58.SpecialFolderForUserSpecificFiles", "");
             string initialPublicPath = GetPathToCommonToolFolderNotChanging();
 
-            ConfigurePathsShower toSet = new ConfigurePathsShower()
+            ConfigurePathsShower pathsShower = new ConfigurePathsShower()
                 .SetRepositoryDirectory(configDirectoryPath)
                 .SetInitialPersonalPath(initialPublicPath);
 
             // Success means the loaded provider holds at least one configuration; an empty
             // repository returns false.
-            return toSet.CreateDockSettingsProvider().Load().Configs.Count > 0;
+            return pathsShower.CreateDockSettingsProvider().Load().Configs.Count > 0;
         }
         public static bool ConfigurePath(
             string formTitle,
