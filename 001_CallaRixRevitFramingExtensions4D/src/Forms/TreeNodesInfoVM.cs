@@ -1038,9 +1038,9 @@ namespace CallaRix.Revit.FramingExtensions4D.Forms
                                             {
                                                 foreach (var p1 in (p as DoubleTabOpeningRuleParameterProviderBase).RuleParameters)
                                                 {
-                                                    if (p1.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> ce1)
+                                                    if (p1.ValueObject is ObservableCollectionEx<IRuleParameterExtendedProvider> nestedProviders)
                                                     {
-                                                        foreach (var p2 in ce1)
+                                                        foreach (var p2 in nestedProviders)
                                                         {
                                                             if (p2 != null && p2.TAG != "CustomHeaderSill" && p2.TAG != "CustomDisplayName")
                                                             {
