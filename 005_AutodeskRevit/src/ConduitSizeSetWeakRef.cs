@@ -33,7 +33,7 @@ internal unsafe ConduitSizeSet* getValidPtr() {
 Module1.validateManagedInstance(m_weakPtr);
 // Both the link and the resolved pointer are checked, so a dead or deleted set fails here before
 // it is used.
-global::ConduitSizeSet* nativeObject = (global::ConduitSizeSet*)Module1.smv(((global::ProxyLink*)(m_weakPtr)));
+global::ConduitSizeSet* nativeObject = (global::ConduitSizeSet*)Module1.GetLinkedObject(((global::ProxyLink*)(m_weakPtr)));
 Module1.validateNativeInstance(nativeObject);
 // Keeps this wrapper alive until the link has been read, so the finalizer cannot free it mid-call.
 GC.KeepAlive(this);
@@ -44,7 +44,7 @@ try {
 ConduitSizeSetLinkHandle* weakPtr = m_weakPtr;
 // A null link means already deleted, so repeated deletion does nothing.
 if (weakPtr != null) {
-void* result = global::Module1.ony(weakPtr, 1u);
+void* result = global::Module1.deleteInstance(weakPtr, 1u);
 }
 }
 finally {

@@ -41,11 +41,11 @@ global::ReferenceableClass* referenceable;
 // A null warning still gives a link, one that refers to nothing, so getValidPtr then fails its
 // native check.
 if (pObject != null) {
-referenceable = global::Module1.smw(((global::ReferenceableClass*)(pObject)));
+referenceable = global::Module1.asReferenceable(((global::ReferenceableClass*)(pObject)));
 } else {
 referenceable = ((global::ReferenceableClass*)0);
 }
-global::Module1.smx(((global::ProxyLink*)(newLink)), referenceable);
+global::Module1.SetLinkedObject(((global::ProxyLink*)(newLink)), referenceable);
 result = newLink;
 constructed = true;
 } else {
@@ -67,7 +67,7 @@ return;
 internal unsafe ConnectionValidationWarning* getValidPtr() {
 Module1.validateManagedInstance(m_weakPtr);
 // Both the link and the resolved warning are checked, so a deleted warning fails here before use.
-global::ConnectionValidationWarning* nativeObject = (global::ConnectionValidationWarning*)Module1.smv(((global::ProxyLink*)(m_weakPtr)));
+global::ConnectionValidationWarning* nativeObject = (global::ConnectionValidationWarning*)Module1.GetLinkedObject(((global::ProxyLink*)(m_weakPtr)));
 Module1.validateNativeInstance(nativeObject);
 GC.KeepAlive(this);
 return nativeObject;
@@ -77,7 +77,7 @@ try {
 NativeConnectionValidationWarningWeakPointer* weakPtr = m_weakPtr;
 // A null link means nothing assigned or already deleted, so deletion does nothing.
 if (weakPtr != null) {
-void* deleted = global::Module1.onw(weakPtr, 1u);
+void* deleted = global::Module1.deleteInstance(weakPtr, 1u);
 }
 }
 finally {

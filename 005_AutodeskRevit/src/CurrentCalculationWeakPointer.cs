@@ -29,7 +29,7 @@ namespace Autodesk.Revit
             // The link itself is validated before it is dereferenced, so a bad or cleared link is
             // caught here rather than read from.
             global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::AnalyticalCurrentCalculationData* nativeObject = (global::AnalyticalCurrentCalculationData*)global::Module1.smv((global::ProxyLink*)m_weakPtr);
+            global::AnalyticalCurrentCalculationData* nativeObject = (global::AnalyticalCurrentCalculationData*)global::Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
             // The resolved object is checked as well, since the link may still exist after its
             // target has been deleted.
             global::Module1.validateNativeInstance((void*)nativeObject);
@@ -49,7 +49,7 @@ namespace Autodesk.Revit
                 {
                     // The link is deleted through the native side; the finally clears the field
                     // even if deletion throws, so it is never deleted twice.
-                    global::Module1.ooc(weakPtr, 1u);
+                    global::Module1.destroyWeakPointer(weakPtr, 1u);
                 }
             }
             finally

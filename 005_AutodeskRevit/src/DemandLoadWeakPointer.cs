@@ -29,7 +29,7 @@ namespace Autodesk.Revit
             // The link is checked before being dereferenced, and the resolved target is checked
             // after, because either one may be gone.
             global::Module1.validateManagedInstance((void*)m_weakPtr);
-            global::AnalyticalDemandLoadCalculationDetailsData* nativeObject = (global::AnalyticalDemandLoadCalculationDetailsData*)global::Module1.smv((global::ProxyLink*)m_weakPtr);
+            global::AnalyticalDemandLoadCalculationDetailsData* nativeObject = (global::AnalyticalDemandLoadCalculationDetailsData*)global::Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
             global::Module1.validateNativeInstance((void*)nativeObject);
             GC.KeepAlive((object)this);
             return nativeObject;
@@ -47,7 +47,7 @@ namespace Autodesk.Revit
                 {
                     // The finally clears the field even if this deletion throws, so the link is
                     // never deleted twice.
-                    global::Module1.oob(weakPtr, 1u);
+                    global::Module1.destroyWeakPointer(weakPtr, 1u);
                 }
             }
             finally

@@ -41,13 +41,13 @@ namespace Autodesk.Revit
                     // A null target still produces a handle, one that refers to nothing.
                     if (pObject != null)
                     {
-                        setObject = Module1.smw((ReferenceableClass*)(pObject));
+                        setObject = Module1.asReferenceable((ReferenceableClass*)(pObject));
                     }
                     else
                     {
                         setObject = null;
                     }
-                    Module1.smx((ProxyLink*)(pWeakPtrLocal), setObject);
+                    Module1.SetLinkedObject((ProxyLink*)(pWeakPtrLocal), setObject);
                     pNewWeakPtr = pWeakPtrLocal;
                 }
                 else
@@ -58,7 +58,7 @@ namespace Autodesk.Revit
             }
             finally
             {
-                // If smx throws, constructed stays false and the fresh 8-byte allocation is freed
+                // If SetLinkedObject throws, constructed stays false and the fresh 8-byte allocation is freed
                 // here, so it does not leak.
                 if (!constructed)
                 {
@@ -76,7 +76,7 @@ namespace Autodesk.Revit
         internal unsafe DesignToFabricationConverter* getValidPtr()
         {
             Module1.validateManagedInstance((void*)(m_weakPtr));
-            DesignToFabricationConverter* pRet = (DesignToFabricationConverter*)(Module1.smv((ProxyLink*)(m_weakPtr)));
+            DesignToFabricationConverter* pRet = (DesignToFabricationConverter*)(Module1.GetLinkedObject((ProxyLink*)(m_weakPtr)));
             Module1.validateNativeInstance((void*)(pRet));
             System.GC.KeepAlive(this);
             return pRet;
@@ -93,7 +93,7 @@ namespace Autodesk.Revit
                 DesignToFabricationWeakHandle* pPointer = (DesignToFabricationWeakHandle*)(m_weakPtr);
                 if (pPointer != null)
                 {
-                    Module1.onq((DesignToFabricationWeakHandle*)(pPointer), 1u);
+                    Module1.destroyWeakPointer((DesignToFabricationWeakHandle*)(pPointer), 1u);
                 }
             }
             finally

@@ -32,7 +32,7 @@ namespace Autodesk.Revit
         internal unsafe DuctFittingAndAccessoryConnectorData* getValidPtr()
         {
             Module1.validateManagedInstance((void*)(m_weakPtr));
-            DuctFittingAndAccessoryConnectorData* pRet = (DuctFittingAndAccessoryConnectorData*)(Module1.smv((ProxyLink*)(m_weakPtr)));
+            DuctFittingAndAccessoryConnectorData* pRet = (DuctFittingAndAccessoryConnectorData*)(Module1.GetLinkedObject((ProxyLink*)(m_weakPtr)));
             Module1.validateNativeInstance((void*)(pRet));
             System.GC.KeepAlive(this);
             return pRet;
@@ -49,7 +49,7 @@ namespace Autodesk.Revit
                 DuctFittingConnectorDataWeakHandle* pPointer = (DuctFittingConnectorDataWeakHandle*)(m_weakPtr);
                 if (pPointer != null)
                 {
-                    Module1.onp((DuctFittingConnectorDataWeakHandle*)(pPointer), 1u);
+                    Module1.destroyWeakPointer((DuctFittingConnectorDataWeakHandle*)(pPointer), 1u);
                 }
             }
             finally

@@ -32,7 +32,7 @@ namespace Autodesk.Revit
         internal unsafe DuctFittingAndAccessoryData* getValidPtr()
         {
             Module1.validateManagedInstance((void*)(m_weakPtr));
-            DuctFittingAndAccessoryData* pRet = (DuctFittingAndAccessoryData*)(Module1.smv((ProxyLink*)(m_weakPtr)));
+            DuctFittingAndAccessoryData* pRet = (DuctFittingAndAccessoryData*)(Module1.GetLinkedObject((ProxyLink*)(m_weakPtr)));
             Module1.validateNativeInstance((void*)(pRet));
             System.GC.KeepAlive(this);
             return pRet;
@@ -49,7 +49,7 @@ namespace Autodesk.Revit
                 DuctFittingAndAccessoryDataWeakHandle* pPointer = (DuctFittingAndAccessoryDataWeakHandle*)(m_weakPtr);
                 if (pPointer != null)
                 {
-                    Module1.ono((DuctFittingAndAccessoryDataWeakHandle*)(pPointer), 1u);
+                    Module1.destroyWeakPointer((DuctFittingAndAccessoryDataWeakHandle*)(pPointer), 1u);
                 }
             }
             finally

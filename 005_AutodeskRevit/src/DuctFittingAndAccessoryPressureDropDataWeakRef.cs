@@ -42,13 +42,13 @@ namespace Autodesk.Revit
                     // A null target still produces a handle, one that refers to nothing.
                     if (pObject != null)
                     {
-                        setObject = Module1.smw((ReferenceableClass*)(pObject));
+                        setObject = Module1.asReferenceable((ReferenceableClass*)(pObject));
                     }
                     else
                     {
                         setObject = null;
                     }
-                    Module1.smx((ProxyLink*)(pWeakPtrLocal), setObject);
+                    Module1.SetLinkedObject((ProxyLink*)(pWeakPtrLocal), setObject);
                     pNewWeakPtr = pWeakPtrLocal;
                 }
                 else
@@ -59,7 +59,7 @@ namespace Autodesk.Revit
             }
             finally
             {
-                // If smx throws, constructed stays false and the fresh 8-byte allocation is freed
+                // If SetLinkedObject throws, constructed stays false and the fresh 8-byte allocation is freed
                 // here, so it does not leak.
                 if (!constructed)
                 {
@@ -77,7 +77,7 @@ namespace Autodesk.Revit
         internal unsafe DuctFittingAndAccessoryPressureDropData* getValidPtr()
         {
             Module1.validateManagedInstance((void*)(m_weakPtr));
-            DuctFittingAndAccessoryPressureDropData* pRet = (DuctFittingAndAccessoryPressureDropData*)(Module1.smv((ProxyLink*)(m_weakPtr)));
+            DuctFittingAndAccessoryPressureDropData* pRet = (DuctFittingAndAccessoryPressureDropData*)(Module1.GetLinkedObject((ProxyLink*)(m_weakPtr)));
             Module1.validateNativeInstance((void*)(pRet));
             System.GC.KeepAlive(this);
             return pRet;
@@ -94,7 +94,7 @@ namespace Autodesk.Revit
                 DuctFittingPressureDropDataWeakHandle* pPointer = (DuctFittingPressureDropDataWeakHandle*)(m_weakPtr);
                 if (pPointer != null)
                 {
-                    Module1.onm((DuctFittingPressureDropDataWeakHandle*)(pPointer), 1u);
+                    Module1.destroyWeakPointer((DuctFittingPressureDropDataWeakHandle*)(pPointer), 1u);
                 }
             }
             finally

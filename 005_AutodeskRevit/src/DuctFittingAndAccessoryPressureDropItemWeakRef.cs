@@ -32,7 +32,7 @@ namespace Autodesk.Revit
         internal unsafe DuctFittingAndAccessoryPressureDropItem* getValidPtr()
         {
             Module1.validateManagedInstance((void*)(m_weakPtr));
-            DuctFittingAndAccessoryPressureDropItem* pRet = (DuctFittingAndAccessoryPressureDropItem*)(Module1.smv((ProxyLink*)(m_weakPtr)));
+            DuctFittingAndAccessoryPressureDropItem* pRet = (DuctFittingAndAccessoryPressureDropItem*)(Module1.GetLinkedObject((ProxyLink*)(m_weakPtr)));
             Module1.validateNativeInstance((void*)(pRet));
             System.GC.KeepAlive(this);
             return pRet;
@@ -49,7 +49,7 @@ namespace Autodesk.Revit
                 DuctFittingPressureDropItemWeakHandle* pPointer = (DuctFittingPressureDropItemWeakHandle*)(m_weakPtr);
                 if (pPointer != null)
                 {
-                    Module1.onn((DuctFittingPressureDropItemWeakHandle*)(pPointer), 1u);
+                    Module1.destroyWeakPointer((DuctFittingPressureDropItemWeakHandle*)(pPointer), 1u);
                 }
             }
             finally

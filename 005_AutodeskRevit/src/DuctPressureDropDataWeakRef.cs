@@ -29,7 +29,7 @@ namespace Autodesk.Revit
 			// The link and the native object it resolves to are each validated before the pointer
 			// is returned.
 			global::Module1.validateManagedInstance(m_weakPtr);
-			global::DuctPressureDropData* ptr = (global::DuctPressureDropData*)global::Module1.smv((global::ProxyLink*)m_weakPtr);
+			global::DuctPressureDropData* ptr = (global::DuctPressureDropData*)global::Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
 			global::Module1.validateNativeInstance(ptr);
 			GC.KeepAlive(this);
 			return ptr;
@@ -42,7 +42,7 @@ namespace Autodesk.Revit
 				DuctPressureDropDataLink* ptr = m_weakPtr;
 				if (ptr != null)
 				{
-					void* ptr2 = global::Module1.onl(ptr, 1u);
+					void* ptr2 = global::Module1.deleteInstance(ptr, 1u);
 				}
 			}
 			finally

@@ -42,7 +42,7 @@ try {
 NativeFabricationConfigurationWeakPointer* weakPtr = m_weakPtr;
 // A null link means already deleted, so repeated deletion does nothing.
 if (weakPtr != null) {
-void* result = global::Module1.onx(weakPtr, 1u);
+void* result = global::Module1.deleteInstance(weakPtr, 1u);
 }
 }
 finally {

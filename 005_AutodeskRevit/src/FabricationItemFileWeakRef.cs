@@ -27,7 +27,7 @@ namespace Autodesk.Revit
 		{
 			// Both the link and the resolved pointer are validated before the pointer is returned.
 			global::Module1.validateManagedInstance(m_weakPtr);
-			global::FabricationItemFile* ptr = (global::FabricationItemFile*)global::Module1.smv((global::ProxyLink*)m_weakPtr);
+			global::FabricationItemFile* ptr = (global::FabricationItemFile*)global::Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
 			global::Module1.validateNativeInstance(ptr);
 			GC.KeepAlive(this);
 			return ptr;
@@ -40,7 +40,7 @@ namespace Autodesk.Revit
 				FabricationItemFileLink* ptr = m_weakPtr;
 				if (ptr != null)
 				{
-					void* ptr2 = global::Module1.onk(ptr, 1u);
+					void* ptr2 = global::Module1.deleteInstance(ptr, 1u);
 				}
 			}
 			finally

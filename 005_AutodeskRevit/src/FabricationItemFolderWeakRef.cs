@@ -27,7 +27,7 @@ namespace Autodesk.Revit
 		{
 			// Each step is validated so a stale link fails before the pointer is used.
 			global::Module1.validateManagedInstance(m_weakPtr);
-			global::FabricationItemFolder* ptr = (global::FabricationItemFolder*)global::Module1.smv((global::ProxyLink*)m_weakPtr);
+			global::FabricationItemFolder* ptr = (global::FabricationItemFolder*)global::Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
 			global::Module1.validateNativeInstance(ptr);
 			GC.KeepAlive(this);
 			return ptr;
@@ -40,7 +40,7 @@ namespace Autodesk.Revit
 				FabricationItemFolderLink* ptr = m_weakPtr;
 				if (ptr != null)
 				{
-					void* ptr2 = global::Module1.onj(ptr, 1u);
+					void* ptr2 = global::Module1.deleteInstance(ptr, 1u);
 				}
 			}
 			finally

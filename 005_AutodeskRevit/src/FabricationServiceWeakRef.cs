@@ -27,7 +27,7 @@ namespace Autodesk.Revit
 		{
 			// The link and the native pointer are validated before use.
 			global::Module1.validateManagedInstance(m_weakPtr);
-			global::FabricationService* ptr = (global::FabricationService*)global::Module1.smv((global::ProxyLink*)m_weakPtr);
+			global::FabricationService* ptr = (global::FabricationService*)global::Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
 			global::Module1.validateNativeInstance(ptr);
 			GC.KeepAlive(this);
 			return ptr;
@@ -40,7 +40,7 @@ namespace Autodesk.Revit
 				FabricationServiceLink* ptr = m_weakPtr;
 				if (ptr != null)
 				{
-					void* ptr2 = global::Module1.oni(ptr, 1u);
+					void* ptr2 = global::Module1.deleteInstance(ptr, 1u);
 				}
 			}
 			finally

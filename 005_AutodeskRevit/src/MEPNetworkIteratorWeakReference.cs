@@ -44,7 +44,7 @@ namespace Autodesk.Revit
 	    {
 		    if (m_weakPtr != null)
 		    {
-			    Module1.oms(m_weakPtr, 1);
+			    Module1.destroyWeakPointer(m_weakPtr, 1);
 		    }
 	    }
       }
@@ -82,13 +82,13 @@ namespace Autodesk.Revit
         // A null object still gets a handle, linked to nothing, which later reads as invalid.
         if (pObject != null)
         {
-          pReferenceable = Module1.smw((ReferenceableClass*)(pObject));
+          pReferenceable = Module1.asReferenceable((ReferenceableClass*)(pObject));
         }
         else
         {
           pReferenceable = (ReferenceableClass*)(0);
         }
-        Module1.smx((ProxyLink*)pWeakPtr, pReferenceable);
+        Module1.SetLinkedObject((ProxyLink*)pWeakPtr, pReferenceable);
       }
     }
     catch
@@ -118,7 +118,7 @@ namespace Autodesk.Revit
   unsafe internal MEPNetworkIterator* getValidPtr()
   {
 	Module1.validateManagedInstance(m_weakPtr);
-    MEPNetworkIterator* pObject = (MEPNetworkIterator*)Module1.smv((ProxyLink*)m_weakPtr);
+    MEPNetworkIterator* pObject = (MEPNetworkIterator*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
 	Module1.validateNativeInstance(pObject);
     GC.KeepAlive(this);
     return pObject;

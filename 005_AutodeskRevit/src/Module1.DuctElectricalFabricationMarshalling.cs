@@ -545,12 +545,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseProxyLinkHandle(BbfHandle* h)
     {
-        snb((ProxyLink*)h);
+        ReleaseLink((ProxyLink*)h);
     }
 
     internal static unsafe void ReleaseProxyLinkChainHandle(BbgHandle* h)
     {
-        snb((ProxyLink*)h);
+        ReleaseLink((ProxyLink*)h);
     }
 
     /// <summary>
@@ -565,7 +565,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseFabricationLinkHandle(FabricationLinkHandle* h)
     {
-        snb((ProxyLink*)h);
+        ReleaseLink((ProxyLink*)h);
     }
 
     internal static unsafe void ToNativeFabricationPart(FabricationPartProxy managedObj, FabricationPart** nativeObj, ManagedProxyToNativeParameter convParam)

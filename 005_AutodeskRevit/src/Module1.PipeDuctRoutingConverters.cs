@@ -681,12 +681,12 @@ internal partial class Module1
         // edges need 4096 bytes.
         ulong num = _Count * 8UL;
         void* ptr;
-        // Requests of 4096 bytes or more take the muy path; smaller ones take plain operator new.
+        // Requests of 4096 bytes or more take the AllocateManuallyVectorAligned path; smaller ones take plain operator new.
         // A buffer must later be freed by the routine that pairs with the path that made it, so
         // this threshold has to match the release side.
         if (num >= 4096UL)
         {
-            ptr = Module1.muy(num);
+            ptr = Module1.AllocateManuallyVectorAligned(num);
         }
         else
         {

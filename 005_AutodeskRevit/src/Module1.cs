@@ -43,7 +43,7 @@ internal partial class Module1
         void* buffer;
         if (count >= 4096uL)
         {
-            buffer = muy(count);
+            buffer = AllocateManuallyVectorAligned(count);
         }
         else if (count != 0L)
         {
@@ -70,7 +70,7 @@ internal partial class Module1
         void* buffer;
         if (byteCount >= 4096uL)
         {
-            buffer = muy(byteCount);
+            buffer = AllocateManuallyVectorAligned(byteCount);
         }
         else if (byteCount != 0L)
         {
@@ -92,7 +92,7 @@ internal partial class Module1
         void* buffer;
         if (_Count >= 4096uL)
         {
-            buffer = muy(_Count);
+            buffer = AllocateManuallyVectorAligned(_Count);
         }
         else if (_Count != 0L)
         {
@@ -109,7 +109,7 @@ internal partial class Module1
     {
         if (_Bytes >= 4096L)
         {
-            return muy(_Bytes);
+            return AllocateManuallyVectorAligned(_Bytes);
         }
         if (_Bytes != 0L)
         {

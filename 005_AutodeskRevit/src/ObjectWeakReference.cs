@@ -49,7 +49,7 @@ namespace Autodesk.Revit
 	    {
 		    if (m_weakPtr != null)
 		    {
-			    Module1.omo(m_weakPtr, 1);
+			    Module1.destroyWeakPointer(m_weakPtr, 1);
 		    }
 	    }
       }

@@ -33,12 +33,12 @@ namespace Autodesk.Revit {
           ReferenceableClass* p1;
           // A null target still builds a link, one that points at nothing.
           if (pObject != null) {
-            p1 = global::Module1.smw((ReferenceableClass*)pObject);
+            p1 = global::Module1.asReferenceable((ReferenceableClass*)pObject);
           }
           else {
             p1 = null;
           }
-          global::Module1.smx((ProxyLink*)p0, p1);
+          global::Module1.SetLinkedObject((ProxyLink*)p0, p1);
           v1 = p0;
           v0 = true;
         }
@@ -60,7 +60,7 @@ namespace Autodesk.Revit {
     }
     internal unsafe PipeFittingAndAccessoryPressureDropData* getValidPtr() {
       global::Module1.validateManagedInstance(m_weakPtr);
-      PipeFittingAndAccessoryPressureDropData* p0 = (PipeFittingAndAccessoryPressureDropData*)global::Module1.smv((ProxyLink*)m_weakPtr);
+      PipeFittingAndAccessoryPressureDropData* p0 = (PipeFittingAndAccessoryPressureDropData*)global::Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
       global::Module1.validateNativeInstance(p0);
       global::System.GC.KeepAlive(this);
       return p0;
@@ -72,7 +72,7 @@ namespace Autodesk.Revit {
       try {
         global::avp* p0 = m_weakPtr;
         if (p0 != null) {
-          void* p1 = global::Module1.ona(p0, 1u);
+          void* p1 = global::Module1.deleteInstance(p0, 1u);
         }
       }
       finally {

@@ -32,7 +32,7 @@ namespace Autodesk.Revit {
     /// </summary>
     internal unsafe PipeFittingAndAccessoryPressureDropItem* getValidPtr() {
       global::Module1.validateManagedInstance(m_weakPtr);
-      PipeFittingAndAccessoryPressureDropItem* p0 = (PipeFittingAndAccessoryPressureDropItem*)global::Module1.smv((ProxyLink*)m_weakPtr);
+      PipeFittingAndAccessoryPressureDropItem* p0 = (PipeFittingAndAccessoryPressureDropItem*)global::Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
       global::Module1.validateNativeInstance(p0);
       global::System.GC.KeepAlive(this);
       return p0;
@@ -45,7 +45,7 @@ namespace Autodesk.Revit {
       try {
         global::avo* p0 = m_weakPtr;
         if (p0 != null) {
-          void* p1 = global::Module1.onb(p0, 1u);
+          void* p1 = global::Module1.deleteInstance(p0, 1u);
         }
       }
       finally {

@@ -39,7 +39,7 @@ namespace Autodesk.Revit
 	    {
 		    if (m_weakPtr != null)
 		    {
-			    Module1.omq(m_weakPtr, 1);
+			    Module1.destroyWeakPointer(m_weakPtr, 1);
 		    }
 	    }
       }
@@ -66,7 +66,7 @@ namespace Autodesk.Revit
   unsafe internal PipeFittingAndAccessoryData* getValidPtr()
   {
 	Module1.validateManagedInstance(m_weakPtr);
-    PipeFittingAndAccessoryData* pObject = (PipeFittingAndAccessoryData*)Module1.smv((ProxyLink*)m_weakPtr);
+    PipeFittingAndAccessoryData* pObject = (PipeFittingAndAccessoryData*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
 	Module1.validateNativeInstance(pObject);
     GC.KeepAlive(this);
     return pObject;

@@ -37,7 +37,7 @@ namespace Autodesk.Revit
       {
         if (m_weakPtr != null)
         {
-          Module1.omr(m_weakPtr, 1);
+          Module1.destroyWeakPointer(m_weakPtr, 1);
         }
       }
       finally
@@ -57,7 +57,7 @@ namespace Autodesk.Revit
     unsafe internal PipeFittingAndAccessoryConnectorData* getValidPtr()
     {
       Module1.validateManagedInstance(m_weakPtr);
-      PipeFittingAndAccessoryConnectorData* pObject = (PipeFittingAndAccessoryConnectorData*)Module1.smv((ProxyLink*)m_weakPtr);
+      PipeFittingAndAccessoryConnectorData* pObject = (PipeFittingAndAccessoryConnectorData*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
       Module1.validateNativeInstance(pObject);
       GC.KeepAlive(this);
       return pObject;

@@ -30,7 +30,7 @@ namespace Autodesk.Revit {
     /// </summary>
     internal unsafe PipePlumbingFixtureFlowData* getValidPtr() {
       global::Module1.validateManagedInstance(m_weakPtr);
-      PipePlumbingFixtureFlowData* p0 = (PipePlumbingFixtureFlowData*)global::Module1.smv((ProxyLink*)m_weakPtr);
+      PipePlumbingFixtureFlowData* p0 = (PipePlumbingFixtureFlowData*)global::Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
       global::Module1.validateNativeInstance(p0);
       global::System.GC.KeepAlive(this);
       return p0;
@@ -42,7 +42,7 @@ namespace Autodesk.Revit {
       try {
         global::avv* p0 = m_weakPtr;
         if (p0 != null) {
-          void* p1 = global::Module1.omz(p0, 1u);
+          void* p1 = global::Module1.deleteInstance(p0, 1u);
         }
       }
       finally {

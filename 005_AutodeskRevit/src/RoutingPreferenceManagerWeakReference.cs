@@ -44,7 +44,7 @@ namespace Autodesk.Revit
       {
         if (m_weakPtr != null)
         {
-          Module1.omp(m_weakPtr, 1);
+          Module1.destroyWeakPointer(m_weakPtr, 1);
         }
       }
       finally

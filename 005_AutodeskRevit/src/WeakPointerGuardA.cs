@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                 {
                     // The finally clears the field whether or not deletion succeeds, which makes a
                     // repeated dispose harmless.
-                    global::Module1.ooe(weakPtr, 1u);
+                    global::Module1.destroyWeakPointer(weakPtr, 1u);
                 }
             }
             finally

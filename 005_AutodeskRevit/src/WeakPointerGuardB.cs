@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                 {
                     // The finally clears the field even if deletion throws, so a repeated dispose
                     // does nothing.
-                    global::Module1.ood(weakPtr, 1u);
+                    global::Module1.destroyWeakPointer(weakPtr, 1u);
                 }
             }
             finally

@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                 {
                     // The field is cleared in the finally, so a failed or repeated deletion never
                     // frees the same link twice.
-                    global::Module1.ooa(weakPtr, 1u);
+                    global::Module1.destroyWeakPointer(weakPtr, 1u);
                 }
             }
             finally

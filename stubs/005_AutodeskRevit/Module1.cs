@@ -306,9 +306,9 @@ internal static unsafe partial class Module1
     { global::NativeHost.Links.Create(p0, p1); }
     internal static unsafe void initializeProxyLink(global::ProxyLink* p0, global::ReferenceableClass* p1)
     { global::NativeHost.Links.Create(p0, p1); }
-    internal static unsafe void* mab(global::NativeWeakTarget* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeWeakTarget* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* maq(global::NativeWeakTargetAlt* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeWeakTargetAlt* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
     internal static unsafe void markDiscardedObject(global::DiscardedObjectsHospice* p0, global::FabricationHostedInfo* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
@@ -320,7 +320,7 @@ internal static unsafe partial class Module1
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
     internal static unsafe void markDiscardedObject(global::DiscardedObjectsHospice* p0, global::FabricationDim* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void* muy(ulong p0)
+    internal static unsafe void* AllocateManuallyVectorAligned(ulong p0)
     { return global::NativeHost.Heap.New(p0); }
     internal static unsafe global::ConduitSize* nbb(double p0, double p1, double p2, double p3, bool p4, bool p5)
     {
@@ -352,119 +352,119 @@ internal static unsafe partial class Module1
         *(double*) ((byte*) p + 16) = p2;
         return p;
     }
-    internal static unsafe void omo(global::NativeObjectHandle* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativeObjectHandle* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void omp(global::NativeRoutingPreferenceManager* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativeRoutingPreferenceManager* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void omq(global::NativePipeFittingAndAccessoryData* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativePipeFittingAndAccessoryData* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void omr(global::NativePipeFittingConnectorData* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativePipeFittingConnectorData* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void oms(global::NativeMEPNetworkIterator* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativeMEPNetworkIterator* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* omz(global::avv* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::avv* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* ona(global::avp* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::avp* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onb(global::avo* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::avo* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* oni(global::FabricationServiceLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::FabricationServiceLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onj(global::FabricationItemFolderLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::FabricationItemFolderLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onk(global::FabricationItemFileLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::FabricationItemFileLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onl(global::DuctPressureDropDataLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::DuctPressureDropDataLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onm(global::DuctFittingPressureDropDataWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingPressureDropDataWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onn(global::DuctFittingPressureDropItemWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingPressureDropItemWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ono(global::DuctFittingAndAccessoryDataWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingAndAccessoryDataWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onp(global::DuctFittingConnectorDataWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingConnectorDataWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onq(global::DesignToFabricationWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DesignToFabricationWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onw(global::NativeConnectionValidationWarningWeakPointer* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeConnectionValidationWarningWeakPointer* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onx(global::NativeFabricationConfigurationWeakPointer* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeFabricationConfigurationWeakPointer* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* ony(global::ConduitSizeSetLinkHandle* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::ConduitSizeSetLinkHandle* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ooa(global::WeakPointerTargetC* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::WeakPointerTargetC* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void oob(global::DemandLoadLinkHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DemandLoadLinkHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ooc(global::CurrentCalculationWeakTarget* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::CurrentCalculationWeakTarget* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ood(global::WeakPointerTargetB* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::WeakPointerTargetB* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ooe(global::WeakPointerTargetA* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::WeakPointerTargetA* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void owo(global::DiscardedObjectsHospice* p0, global::AirLoopData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::AirLoopData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void oxc(global::DiscardedObjectsHospice* p0, global::AnalyticalCurrentCalculationData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::AnalyticalCurrentCalculationData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void oxq(global::DiscardedObjectsHospice* p0, global::AnalyticalDemandLoadCalculationDetailsData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::AnalyticalDemandLoadCalculationDetailsData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void oxz(global::DiscardedObjectsHospice* p0, global::ElectricalPerPhaseData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ElectricalPerPhaseData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozh(global::DiscardedObjectsHospice* p0, global::ConduitSizeSettingIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSizeSettingIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozm(global::DiscardedObjectsHospice* p0, global::ConduitSize* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSize* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozn(global::DiscardedObjectsHospice* p0, global::ConduitSizeIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSizeIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozp(global::DiscardedObjectsHospice* p0, global::ConduitSizeSet* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSizeSet* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozv(global::DiscardedObjectsHospice* p0, global::CriticalPathCollector* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::CriticalPathCollector* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozz(global::DiscardedObjectsHospice* p0, global::DesignToFabricationConverter* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DesignToFabricationConverter* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pai(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryConnectorData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryConnectorData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pam(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pau(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropItem* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropItem* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pav(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pba(global::DiscardedObjectsHospice* p0, global::DuctPressureDropData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctPressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pcf(global::DiscardedObjectsHospice* p0, global::FabricationAncillaryUsage* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FabricationAncillaryUsage* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pcq(global::DiscardedObjectsHospice* p0, global::FabricationConfigurationInfo* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FabricationConfigurationInfo* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pff(void* p0, global::FabricationSaveJobOptions* p1)
+    internal static unsafe void DiscardedObjectsHospice_giveObject(void* p0, global::FabricationSaveJobOptions* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pfz(global::DiscardedObjectsHospice* p0, global::FabricationPartRouteEnd* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FabricationPartRouteEnd* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void piw(global::DiscardedObjectsHospice* p0, global::MEPNetworkIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::MEPNetworkIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pjm(global::DiscardedObjectsHospice* p0, global::NetworkSegmentId* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::NetworkSegmentId* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkj(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryConnectorData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryConnectorData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkk(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkn(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropItem* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropItem* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pko(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkr(global::DiscardedObjectsHospice* p0, global::PipePlumbingFixtureFlowData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipePlumbingFixtureFlowData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void plr(global::DiscardedObjectsHospice* p0, global::DuctSizeIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctSizeIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pls(global::DiscardedObjectsHospice* p0, global::RbsDuctSizes* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::RbsDuctSizes* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void plu(global::DiscardedObjectsHospice* p0, global::DuctSizeSettingIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctSizeSettingIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pmq(global::DiscardedObjectsHospice* p0, global::FluidTemperatureSetIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FluidTemperatureSetIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pmt(global::DiscardedObjectsHospice* p0, global::RbsFluidTemperature* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::RbsFluidTemperature* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pon(global::DiscardedObjectsHospice* p0, global::RoutingPreferenceManager* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::RoutingPreferenceManager* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
     internal static unsafe void ree(global::std.LayoutBlock059* p0)
     { }
@@ -488,14 +488,6 @@ internal static unsafe partial class Module1
     { }
     internal static unsafe void slq(global::b.LanguageSupport* p0)
     { }
-    internal static unsafe void* smv(global::ProxyLink* p0)
-    { return global::NativeHost.Links.Get(p0); }
-    internal static unsafe global::ReferenceableClass* smw(global::ReferenceableClass* p0)
-    { return p0; }
-    internal static unsafe void smx(global::ProxyLink* p0, global::ReferenceableClass* p1)
-    { global::NativeHost.Links.Create(p0, p1); }
-    internal static unsafe void snb(global::ProxyLink* p0)
-    { global::NativeHost.Links.Destroy(p0, 0U); }
     internal static unsafe void snc(global::FailureDefinitionId* p0)
     { }
     internal static unsafe global::ARuntimeClass* sno()

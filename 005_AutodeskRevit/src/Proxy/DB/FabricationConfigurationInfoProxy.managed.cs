@@ -47,7 +47,7 @@ namespace Autodesk.Revit.Proxy.DB {
           if (Module1.getHospiceOwner() != null) {
             global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             nativeObject = this.m_pOwnedObject;
-            global::Module1.pcq(hospice, nativeObject);
+            global::Module1.DiscardedObjectsHospice_AddObject(hospice, nativeObject);
           } else {
             // With no hospice, the object is freed here only when this check passes; otherwise it
             // is left allocated.

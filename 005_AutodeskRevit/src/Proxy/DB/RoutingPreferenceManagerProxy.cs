@@ -47,7 +47,7 @@ namespace Autodesk.Revit.Proxy.DB
       else if (Module1.getHospiceOwner() != null)
       {
         DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
-        Module1.pon(pHospice, m_pOwnedObject);
+        Module1.DiscardedObjectsHospice_AddObject(pHospice, m_pOwnedObject);
       }
       else if (Module1.canDeleteUnmanagedObjects())
       {

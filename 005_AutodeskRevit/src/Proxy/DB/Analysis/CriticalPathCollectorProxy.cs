@@ -42,7 +42,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                         pOwnedObject = (global::CriticalPathCollector*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.ozv((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else

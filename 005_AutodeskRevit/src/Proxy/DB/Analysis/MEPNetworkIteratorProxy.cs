@@ -51,7 +51,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
           {
             DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             ppSelfNative = m_pOwnedObject;
-            Module1.piw(pHospice, ppSelfNative);
+            Module1.DiscardedObjectsHospice_AddObject(pHospice, ppSelfNative);
           }
           else if (Module1.canDeleteUnmanagedObjects())
           {

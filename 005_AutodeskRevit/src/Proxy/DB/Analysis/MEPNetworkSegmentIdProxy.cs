@@ -71,7 +71,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                         pOwnedObject = (global::NetworkSegmentId*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.pjm((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else

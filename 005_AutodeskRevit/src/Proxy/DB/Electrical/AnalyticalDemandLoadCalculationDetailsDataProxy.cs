@@ -46,7 +46,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                 {
                     global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
                     ownedObject = m_pOwnedObject;
-                    global::Module1.oxq(hospice, ownedObject);
+                    global::Module1.DiscardedObjectsHospice_AddObject(hospice, ownedObject);
                 }
                 else if (global::Module1.canDeleteUnmanagedObjects())
                 {

@@ -43,7 +43,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
           if (Module1.getHospiceOwner() != null) {
             global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             nativeObject = this.m_pOwnedObject;
-            global::Module1.ozn(hospice, nativeObject);
+            global::Module1.DiscardedObjectsHospice_AddObject(hospice, nativeObject);
           } else {
             // With no hospice, the iterator is freed here only when this check passes; otherwise
             // it is left in place.

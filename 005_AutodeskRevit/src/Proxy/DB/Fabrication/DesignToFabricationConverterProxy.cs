@@ -40,7 +40,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
                         pOwnedObject = (global::DesignToFabricationConverter*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.ozz((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else

@@ -45,7 +45,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 				}
 				else if (global::Module1.getHospiceOwner() != null)
 				{
-					global::Module1.pff(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), m_pOwnedObject);
+					global::Module1.DiscardedObjectsHospice_giveObject(global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner()), m_pOwnedObject);
 				}
 				else if (global::Module1.canDeleteUnmanagedObjects())
 				{

@@ -50,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                         pOwnedObject = (global::DuctFittingAndAccessoryConnectorData*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.pai((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else

@@ -49,7 +49,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                         pOwnedObject = (global::DuctFittingAndAccessoryData*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.pam((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else

@@ -38,7 +38,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 				{
 					global::DiscardedObjectsHospice* ptr2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 					pOwnedObject = m_pOwnedObject;
-					global::Module1.pav(ptr2, pOwnedObject);
+					global::Module1.DiscardedObjectsHospice_AddObject(ptr2, pOwnedObject);
 				}
 				else if (global::Module1.canDeleteUnmanagedObjects())
 				{

@@ -49,7 +49,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                         pOwnedObject = (global::DuctFittingAndAccessoryPressureDropItem*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.pau((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else

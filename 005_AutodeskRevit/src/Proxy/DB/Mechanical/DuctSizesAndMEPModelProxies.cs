@@ -398,7 +398,7 @@ internal class DuctSizeIteratorProxy : System.IDisposable
 				// gives a value it is handed to the hospice to be dealt with later.
 				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
-				global::Module1.plr(hospice, pOwnedObject);
+				global::Module1.DiscardedObjectsHospice_AddObject(hospice, pOwnedObject);
 			}
 			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
@@ -520,7 +520,7 @@ internal partial class RevitWeakHandle : System.IDisposable
 			if (m_weakPtr != null)
 			{
 				// The call result is ignored; only the release matters.
-				void* deleted = Module1.mab(m_weakPtr, 1u);
+				void* deleted = Module1.deleteInstance(m_weakPtr, 1u);
 			}
 		}
 		finally
@@ -570,7 +570,7 @@ internal partial class RevitWeakHandle : System.IDisposable
 		// Both the managed instance and the resolved native pointer are validated; a target that
 		// no longer exists can yield null, which callers must check.
 		Module1.validateManagedInstance(m_weakPtr);
-		global::RbsDuctSizes* t0 = (global::RbsDuctSizes*)Module1.smv((ProxyLink*)m_weakPtr);
+		global::RbsDuctSizes* t0 = (global::RbsDuctSizes*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
 		Module1.validateNativeInstance(t0);
 		// Keeps this wrapper and its weak pointer alive until the native pointer has been read.
 		GC.KeepAlive(this);
@@ -641,7 +641,7 @@ internal class DuctSizesProxy : System.IDisposable
 			{
 				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
-				global::Module1.pls(hospice, pOwnedObject);
+				global::Module1.DiscardedObjectsHospice_AddObject(hospice, pOwnedObject);
 			}
 			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
@@ -804,7 +804,7 @@ internal class DuctSizeSettingIteratorProxy : System.IDisposable
 			{
 				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
-				global::Module1.plu(hospice, pOwnedObject);
+				global::Module1.DiscardedObjectsHospice_AddObject(hospice, pOwnedObject);
 			}
 			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
@@ -1269,7 +1269,7 @@ internal partial class RevitWeakPointer : System.IDisposable
 			if (m_weakPtr != null)
 			{
 				// Same release pattern as RevitWeakHandle, for the alternate weak target type.
-				void* deleted = Module1.maq(m_weakPtr, 1u);
+				void* deleted = Module1.deleteInstance(m_weakPtr, 1u);
 			}
 		}
 		finally

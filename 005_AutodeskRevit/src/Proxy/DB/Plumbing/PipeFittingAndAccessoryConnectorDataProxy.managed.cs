@@ -61,7 +61,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
           {
             DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             ppSelfNative = m_pOwnedObject;
-            Module1.pkj(pHospice, ppSelfNative);
+            Module1.DiscardedObjectsHospice_AddObject(pHospice, ppSelfNative);
           }
           else if (Module1.canDeleteUnmanagedObjects())
           {

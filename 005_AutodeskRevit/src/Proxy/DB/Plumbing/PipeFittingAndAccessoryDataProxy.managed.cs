@@ -46,7 +46,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
       else if (Module1.getHospiceOwner() != null)
       {
         DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
-        Module1.pkk(pHospice, m_pOwnedObject);
+        Module1.DiscardedObjectsHospice_AddObject(pHospice, m_pOwnedObject);
       }
       else if (Module1.canDeleteUnmanagedObjects())
       {

@@ -35,7 +35,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
         else if (global::Module1.getHospiceOwner() != null) {
           global::DiscardedObjectsHospice* p2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
           p0 = m_pOwnedObject;
-          global::Module1.pkr(p2, p0);
+          global::Module1.DiscardedObjectsHospice_AddObject(p2, p0);
         }
         else if (global::Module1.canDeleteUnmanagedObjects()) {
           p0 = m_pOwnedObject;
