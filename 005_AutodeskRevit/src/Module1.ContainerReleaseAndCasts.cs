@@ -33,9 +33,9 @@ internal static partial class Module1
 		FabricationVersionInfo* obj = (FabricationVersionInfo*)(*(nint*)h);
 		if (obj != null)
 		{
-			// swq runs before the 32-byte sized delete so the object is torn down while its memory
+			// destroyFabricationVersionInfo runs before the 32-byte sized delete so the object is torn down while its memory
 			// is still valid.
-			swq(obj);
+			destroyFabricationVersionInfo(obj);
 			delete((void*)obj, 32uL);
 		}
 		*(long*)h = 0L;
@@ -203,7 +203,7 @@ internal static partial class Module1
 		DuctFittingAndAccessoryConnectorData* obj = (DuctFittingAndAccessoryConnectorData*)(*(nint*)h);
 		if (obj != null)
 		{
-			suq(obj);
+			DestroyDuctConnectorData(obj);
 			delete((void*)obj, 208uL);
 		}
 		*(long*)h = 0L;
@@ -705,19 +705,19 @@ internal static partial class Module1
 	}
 
 	/// <summary>
-	/// This follows the C++ deleting-destructor convention. tdt always destroys the object. Bit 1
+	/// This follows the C++ deleting-destructor convention. NamedParam_Destruct always destroys the object. Bit 1
 	/// of _Flags asks for the memory to be freed as well.
 	/// </summary>
 	internal unsafe static void* DestroyNamedParam(NamedParam* h, uint _Flags)
 	{
-		tdt(h);
+		NamedParam_Destruct(h);
 		if ((_Flags & 1) != 0)
 		{
-			// When bit 4 is clear, spw frees the memory. When bit 4 is set, a sized delete of 48
+			// When bit 4 is clear, NamedParam_Delete frees the memory. When bit 4 is set, a sized delete of 48
 			// bytes frees it instead.
 			if ((_Flags & 4) == 0)
 			{
-				spw(h);
+				NamedParam_Delete(h);
 			}
 			else
 			{

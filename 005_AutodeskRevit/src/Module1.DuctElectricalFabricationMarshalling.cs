@@ -17,7 +17,7 @@ internal partial class Module1
     {
         // The cleanup call must come before delete, because once the block is freed its fields can
         // no longer be read.
-        stx(h);
+        destroyCriticalPathIterator(h);
         // Only bit 1 of flags is tested here; any other bits have no effect in this method.
         if ((flags & 1u) != 0u)
         {
@@ -32,7 +32,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseCriticalPathCollector(CriticalPathCollector* h, uint flags)
     {
-        stz(h);
+        CriticalPathCollector_Destruct(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 48ul);
@@ -46,7 +46,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseDesignToFabricationConverter(DesignToFabricationConverter* h, uint flags)
     {
-        uxo(h);
+        DesignToFabricationConverter_Destruct(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 88ul);
@@ -132,7 +132,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseDuctFittingAndAccessoryConnectorData(DuctFittingAndAccessoryConnectorData* h, uint flags)
     {
-        suq(h);
+        DestroyDuctConnectorData(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 208ul);
@@ -146,7 +146,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseDuctFittingAndAccessoryData(DuctFittingAndAccessoryData* h, uint flags)
     {
-        sur(h);
+        DuctFittingAndAccessoryData_Destruct(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 88ul);
@@ -217,7 +217,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseDuctFittingAndAccessoryPressureDropItem(DuctFittingAndAccessoryPressureDropItem* h, uint flags)
     {
-        sva(h);
+        DuctFittingAndAccessoryPressureDropItem_Destruct(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 40ul);
@@ -231,7 +231,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseDuctFittingAndAccessoryPressureDropData(DuctFittingAndAccessoryPressureDropData* h, uint flags)
     {
-        svb(h);
+        DuctFittingAndAccessoryPressureDropData_Destruct(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 56ul);
@@ -281,7 +281,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseDuctPressureDropData(DuctPressureDropData* h, uint flags)
     {
-        svz(h);
+        DuctPressureDropData_Destruct(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 152ul);
@@ -337,19 +337,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Bit 1 of flags asks for the memory to be freed, and bit 4 picks how. With bit 4 clear, sqw
+    /// Bit 1 of flags asks for the memory to be freed, and bit 4 picks how. With bit 4 clear, ElectricalDemandFactorValue_Delete
     /// runs instead of the sized 24-byte delete. With bit 1 clear, neither runs.
     /// </summary>
     internal static unsafe void* ReleaseElectricalDemandFactorValue(ElectricalDemandFactorValue* h, uint flags)
     {
-        uvr(h);
+        ElectricalDemandFactorValue_Destruct(h);
         if ((flags & 1u) != 0u)
         {
             // This check is reached only when bit 1 is set. Bit 4 alone, without bit 1, frees
             // nothing.
             if ((flags & 4u) == 0)
             {
-                sqw(h);
+                ElectricalDemandFactorValue_Delete(h);
             }
             else
             {
@@ -403,7 +403,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseFabricationAncillaryUsage(FabricationAncillaryUsage* h, uint flags)
     {
-        utc(h);
+        DestroyAncillaryUsage(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 56ul);
@@ -637,16 +637,16 @@ internal partial class Module1
 
     /// <summary>
     /// Bit 1 asks for the memory to be freed. Bit 4 picks the sized 152-byte delete, and with bit 4
-    /// clear ssp runs instead.
+    /// clear FabricationConfigurationInfo_Delete runs instead.
     /// </summary>
     internal static unsafe void* ReleaseFabricationConfigurationInfo(FabricationConfigurationInfo* h, uint flags)
     {
-        usx(h);
+        DestroyConfigurationInfo(h);
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0)
             {
-                ssp(h);
+                FabricationConfigurationInfo_Delete(h);
             }
             else
             {
@@ -658,7 +658,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseConnectionValidationWarning(ConnectionValidationWarning* h, uint flags)
     {
-        swo(h);
+        destroyConnectionValidationWarning(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 32ul);
@@ -668,7 +668,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseConnectionValidationInfo(ConnectionValidationInfo* h, uint flags)
     {
-        swp(h);
+        destroyConnectionValidationInfo(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 24ul);
@@ -678,7 +678,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseFabricationVersionInfo(FabricationVersionInfo* h, uint flags)
     {
-        swq(h);
+        destroyFabricationVersionInfo(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 32ul);
@@ -688,7 +688,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseReloadSwapOutInfo(ReloadSwapOutInfo* h, uint flags)
     {
-        swr(h);
+        destroyReloadSwapOutInfo(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 40ul);
@@ -698,7 +698,7 @@ internal partial class Module1
 
     internal static unsafe void* ReleaseConfigurationReloadInfo(ConfigurationReloadInfo* h, uint flags)
     {
-        ury(h);
+        destroyConfigurationReloadInfo(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 80ul);
@@ -741,16 +741,16 @@ internal partial class Module1
 
     /// <summary>
     /// Bit 1 asks for the memory to be freed. Bit 4 picks the sized 104-byte delete, and with bit 4
-    /// clear swi runs instead.
+    /// clear deleteFabricationDim runs instead.
     /// </summary>
     internal static unsafe void* ReleaseFabricationDim(FabricationDim* h, uint flags)
     {
-        uof(h);
+        destructFabricationDim(h);
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0)
             {
-                swi(h);
+                deleteFabricationDim(h);
             }
             else
             {
@@ -807,16 +807,16 @@ internal partial class Module1
 
     /// <summary>
     /// Bit 1 asks for the memory to be freed. Bit 4 picks the sized 96-byte delete, and with bit 4
-    /// clear swt runs instead.
+    /// clear deleteFabricationHostedInfo runs instead.
     /// </summary>
     internal static unsafe void* ReleaseFabricationHostedInfo(FabricationHostedInfo* h, uint flags)
     {
-        swu(h);
+        destructFabricationHostedInfo(h);
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0)
             {
-                swt(h);
+                deleteFabricationHostedInfo(h);
             }
             else
             {
@@ -864,7 +864,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseFabricationNetworkChangeService(FabricationNetworkChangeService* h, uint flags)
     {
-        unk(h);
+        destructFabricationNetworkChangeService(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 320ul);

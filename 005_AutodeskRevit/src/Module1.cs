@@ -219,17 +219,17 @@ internal partial class Module1
 
     /// <summary>
     /// Runs the destructor step first, then frees only when bit 1 of flags is set. With bit 4 also
-    /// set the memory goes through a sized delete of 80 bytes; otherwise sqe releases it. The
+    /// set the memory goes through a sized delete of 80 bytes; otherwise AirLoopData_Delete releases it. The
     /// pointer is returned in every case, including when nothing is freed.
     /// </summary>
     internal static unsafe void* DeleteAirLoopData(AirLoopData* obj, uint flags)
     {
-        vgr(obj);
+        AirLoopData_Destruct(obj);
         if ((flags & 1) != 0)
         {
             if ((flags & 4) == 0)
             {
-                sqe(obj);
+                AirLoopData_Delete(obj);
             }
             else
             {
@@ -263,7 +263,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DeleteCurrentCalculationData(AnalyticalCurrentCalculationData* obj, uint flags)
     {
-        squ(obj);
+        AnalyticalCurrentCalculationData_Destruct(obj);
         if ((flags & 1) != 0)
         {
             delete(obj, 80uL);
@@ -401,7 +401,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DeleteDemandLoadDetailsData(AnalyticalDemandLoadCalculationDetailsData* obj, uint flags)
     {
-        srg(obj);
+        AnalyticalDemandLoadCalculationDetailsData_Destruct(obj);
         if ((flags & 1) != 0)
         {
             delete(obj, 96uL);
@@ -420,17 +420,17 @@ internal partial class Module1
 
     /// <summary>
     /// Same flag scheme as DeleteAirLoopData: bit 1 asks for the memory to be freed, and bit 4
-    /// picks the sized delete of 48 bytes over srf. Without bit 1 only the destructor step srh runs
+    /// picks the sized delete of 48 bytes over AnalyticalLoadClassificationData_Delete. Without bit 1 only the destructor step AnalyticalLoadClassificationData_Destruct runs
     /// and the object memory stays allocated.
     /// </summary>
     internal static unsafe void* DeleteLoadClassificationData(AnalyticalLoadClassificationData* obj, uint flags)
     {
-        srh(obj);
+        AnalyticalLoadClassificationData_Destruct(obj);
         if ((flags & 1) != 0)
         {
             if ((flags & 4) == 0)
             {
-                srf(obj);
+                AnalyticalLoadClassificationData_Delete(obj);
             }
             else
             {
@@ -446,17 +446,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 40-byte delete over sri. The object
+    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 40-byte delete over AnalyticalLoadCombinationData_Delete. The object
     /// pointer is returned whether or not it was freed.
     /// </summary>
     internal static unsafe void* DeleteLoadCombinationData(AnalyticalLoadCombinationData* obj, uint flags)
     {
-        vet(obj);
+        AnalyticalLoadCombinationData_Destruct(obj);
         if ((flags & 1) != 0)
         {
             if ((flags & 4) == 0)
             {
-                sri(obj);
+                AnalyticalLoadCombinationData_Delete(obj);
             }
             else
             {
@@ -472,16 +472,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 104-byte delete over sqi.
+    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 104-byte delete over ElectricalPerPhaseData_Delete.
     /// </summary>
     internal static unsafe void* DeletePerPhaseData(ElectricalPerPhaseData* obj, uint flags)
     {
-        srj(obj);
+        ElectricalPerPhaseData_Destruct(obj);
         if ((flags & 1) != 0)
         {
             if ((flags & 4) == 0)
             {
-                sqi(obj);
+                ElectricalPerPhaseData_Delete(obj);
             }
             else
             {
@@ -573,7 +573,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DeleteCableTraySizeIterator(CableTraySizeIterator* obj, uint flags)
     {
-        srq(obj);
+        CableTraySizeIterator_Destruct(obj);
         if ((flags & 1) != 0)
         {
             delete(obj, 32uL);
@@ -720,7 +720,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DeleteConduitSizeSettingIterator(ConduitSizeSettingIterator* obj, uint flags)
     {
-        ssf(obj);
+        ConduitSizeSettingIterator_Destruct(obj);
         if ((flags & 1) != 0)
         {
             delete(obj, 32uL);
@@ -734,16 +734,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 40-byte delete over ssd.
+    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 40-byte delete over ConduitSize_Delete.
     /// </summary>
     internal static unsafe void* DeleteConduitSize(ConduitSize* obj, uint flags)
     {
-        uyu(obj);
+        ConduitSize_Destruct(obj);
         if ((flags & 1) != 0)
         {
             if ((flags & 4) == 0)
             {
-                ssd(obj);
+                ConduitSize_Delete(obj);
             }
             else
             {
@@ -758,7 +758,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DeleteConduitSizeIterator(ConduitSizeIterator* obj, uint flags)
     {
-        ssg(obj);
+        ConduitSizeIterator_Destruct(obj);
         if ((flags & 1) != 0)
         {
             delete(obj, 32uL);
@@ -767,16 +767,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 32-byte delete over sse.
+    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 32-byte delete over ConduitSizeSet_Delete.
     /// </summary>
     internal static unsafe void* DeleteConduitSizeSet(ConduitSizeSet* obj, uint flags)
     {
-        uyh(obj);
+        ConduitSizeSet_Destruct(obj);
         if ((flags & 1) != 0)
         {
             if ((flags & 4) == 0)
             {
-                sse(obj);
+                ConduitSizeSet_Delete(obj);
             }
             else
             {
@@ -802,7 +802,7 @@ internal partial class Module1
 
     internal static unsafe void ReleasePlaneWrapper(HandlePositions.PlaneWrapper* wrapper)
     {
-        spy((Plane*)wrapper);
+        Plane_Destruct((Plane*)wrapper);
     }
 
     /// <summary>
@@ -892,16 +892,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 24-byte delete over stf.
+    /// Same flag scheme: bit 1 frees and bit 4 picks the sized 24-byte delete over NetworkSegmentId_Delete.
     /// </summary>
     internal static unsafe void* DeleteNetworkSegmentId(NetworkSegmentId* obj, uint flags)
     {
-        stw(obj);
+        NetworkSegmentId_Destruct(obj);
         if ((flags & 1) != 0)
         {
             if ((flags & 4) == 0)
             {
-                stf(obj);
+                NetworkSegmentId_Delete(obj);
             }
             else
             {

@@ -488,128 +488,82 @@ internal static unsafe partial class Module1
     { }
     internal static unsafe void slq(global::b.LanguageSupport* p0)
     { }
-    internal static unsafe void snc(global::FailureDefinitionId* p0)
+    internal static unsafe void FailureDefinitionId_Destruct(global::FailureDefinitionId* p0)
     { }
     internal static unsafe global::ARuntimeClass* sno()
     {
         global::ARuntimeClass* p = (global::ARuntimeClass*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::ARuntimeClass), 8UL));
         return p;
     }
-    internal static unsafe void spg(global::ForgeTypeId* p0)
+    internal static unsafe void ForgeTypeId_Destruct(global::ForgeTypeId* p0)
     { }
-    internal static unsafe void spw(global::NamedParam* p0)
+    internal static unsafe void NamedParam_Delete(global::NamedParam* p0)
     { }
-    internal static unsafe void spy(global::Plane* p0)
+    internal static unsafe void Plane_Destruct(global::Plane* p0)
     { }
-    internal static unsafe void sqc(global::RoutingPreferenceManager* p0)
+    internal static unsafe void DelRefCountedPreferenceManager(global::RoutingPreferenceManager* p0)
     { }
-    internal static unsafe void sqe(global::AirLoopData* p0)
+    internal static unsafe void AirLoopData_Delete(global::AirLoopData* p0)
     { }
-    internal static unsafe void sqe(void* p0)
+    internal static unsafe void AirLoopData_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void sqi(global::ElectricalPerPhaseData* p0)
+    internal static unsafe void ElectricalPerPhaseData_Delete(global::ElectricalPerPhaseData* p0)
     { }
-    internal static unsafe void sqi(void* p0)
+    internal static unsafe void ElectricalPerPhaseData_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void squ(global::AnalyticalCurrentCalculationData* p0)
+    internal static unsafe void AnalyticalCurrentCalculationData_Destruct(global::AnalyticalCurrentCalculationData* p0)
     { }
-    internal static unsafe void sqw(global::ElectricalDemandFactorValue* p0)
+    internal static unsafe void ElectricalDemandFactorValue_Delete(global::ElectricalDemandFactorValue* p0)
     { }
-    internal static unsafe void srf(global::AnalyticalLoadClassificationData* p0)
+    internal static unsafe void AnalyticalLoadClassificationData_Delete(global::AnalyticalLoadClassificationData* p0)
     { }
-    internal static unsafe void srg(global::AnalyticalDemandLoadCalculationDetailsData* p0)
+    internal static unsafe void AnalyticalDemandLoadCalculationDetailsData_Destruct(global::AnalyticalDemandLoadCalculationDetailsData* p0)
     { }
-    internal static unsafe void srh(global::AnalyticalLoadClassificationData* p0)
+    internal static unsafe void AnalyticalLoadCombinationData_Delete(global::AnalyticalLoadCombinationData* p0)
     { }
-    internal static unsafe void sri(global::AnalyticalLoadCombinationData* p0)
+    internal static unsafe void ElectricalPerPhaseData_Destruct(global::ElectricalPerPhaseData* p0)
     { }
-    internal static unsafe void srj(global::ElectricalPerPhaseData* p0)
+    internal static unsafe void ConduitSize_Delete(global::ConduitSize* p0)
     { }
-    internal static unsafe void srq(global::CableTraySizeIterator* p0)
-    { }
-    internal static unsafe void ssd(global::ConduitSize* p0)
-    { }
-    internal static unsafe void ssd(void* p0)
+    internal static unsafe void ConduitSize_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void sse(global::ConduitSizeSet* p0)
+    internal static unsafe void ConduitSizeSet_Delete(global::ConduitSizeSet* p0)
     { }
-    internal static unsafe void sse(void* p0)
+    internal static unsafe void ConduitSizeSet_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void ssf(global::ConduitSizeSettingIterator* p0)
+    internal static unsafe void ConduitSizeSettingIterator_Destruct(global::ConduitSizeSettingIterator* p0)
     { }
-    internal static unsafe void ssg(global::ConduitSizeIterator* p0)
+    internal static unsafe void ConduitSizeIterator_Destruct(global::ConduitSizeIterator* p0)
     { }
-    internal static unsafe void ssp(void* p0)
+    internal static unsafe void FabricationConfigurationInfo_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void ssp(global::FabricationConfigurationInfo* p0)
+    internal static unsafe void FabricationConfigurationInfo_Delete(global::FabricationConfigurationInfo* p0)
     { }
-    internal static unsafe void stf(global::NetworkSegmentId* p0)
+    internal static unsafe void NetworkSegmentId_Delete(global::NetworkSegmentId* p0)
     { }
-    internal static unsafe void stf(void* p0)
+    internal static unsafe void NetworkSegmentId_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void stw(global::NetworkSegmentId* p0)
+    internal static unsafe void NetworkSegmentId_Destruct(global::NetworkSegmentId* p0)
     { }
-    internal static unsafe void stx(global::CriticalPathIterator* p0)
+    internal static unsafe void CriticalPathCollector_Destruct(global::CriticalPathCollector* p0)
     { }
-    internal static unsafe void stz(global::CriticalPathCollector* p0)
+    internal static unsafe void DuctFittingAndAccessoryData_Destruct(global::DuctFittingAndAccessoryData* p0)
     { }
-    internal static unsafe void suq(global::DuctFittingAndAccessoryConnectorData* p0)
+    internal static unsafe void DuctFittingAndAccessoryPressureDropItem_Destruct(global::DuctFittingAndAccessoryPressureDropItem* p0)
     { }
-    internal static unsafe void sur(global::DuctFittingAndAccessoryData* p0)
+    internal static unsafe void DuctFittingAndAccessoryPressureDropData_Destruct(global::DuctFittingAndAccessoryPressureDropData* p0)
     { }
-    internal static unsafe void sva(global::DuctFittingAndAccessoryPressureDropItem* p0)
+    internal static unsafe void DuctPressureDropData_Destruct(global::DuctPressureDropData* p0)
     { }
-    internal static unsafe void svb(global::DuctFittingAndAccessoryPressureDropData* p0)
+    internal static unsafe void RbsDuctSizes_Delete(global::RbsDuctSizes* p0)
     { }
-    internal static unsafe void svz(global::DuctPressureDropData* p0)
+    internal static unsafe void deleteFabricationDim(global::FabricationDim* p0)
     { }
-    internal static unsafe void swa(global::RbsDuctSizes* p0)
+    internal static unsafe void deleteFabricationHostedInfo(global::FabricationHostedInfo* p0)
     { }
-    internal static unsafe void swi(global::FabricationDim* p0)
+    internal static unsafe void NamedParam_Destruct(global::NamedParam* p0)
     { }
-    internal static unsafe void swo(global::ConnectionValidationWarning* p0)
-    { }
-    internal static unsafe void swp(global::ConnectionValidationInfo* p0)
-    { }
-    internal static unsafe void swq(global::FabricationVersionInfo* p0)
-    { }
-    internal static unsafe void swr(global::ReloadSwapOutInfo* p0)
-    { }
-    internal static unsafe void swt(global::FabricationHostedInfo* p0)
-    { }
-    internal static unsafe void swu(global::FabricationHostedInfo* p0)
-    { }
-    internal static unsafe void sww(global::FabricationPartRouteEnd* p0)
-    { }
-    internal static unsafe void sxb(void* p0)
-    { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void tax(global::MEPNetworkIterator* p0)
-    { }
-    internal static unsafe void tbt(global::PipeFittingAndAccessoryConnectorData* p0)
-    { }
-    internal static unsafe void tbu(global::PipeFittingAndAccessoryData* p0)
-    { }
-    internal static unsafe void tbv(global::PipeFittingAndAccessoryPressureDropItem* p0)
-    { }
-    internal static unsafe void tbw(global::PipeFittingAndAccessoryPressureDropData* p0)
-    { }
-    internal static unsafe void tbx(global::PipePlumbingFixtureFlowData* p0)
-    { }
-    internal static unsafe void tcn(global::DuctSizeIterator* p0)
-    { }
-    internal static unsafe void tco(global::DuctSizeSettingIterator* p0)
-    { }
-    internal static unsafe void tcp(global::FluidTemperatureSetIterator* p0)
-    { }
-    internal static unsafe void tdt(global::NamedParam* p0)
-    { }
-    internal static unsafe void tdy(global::FailureMessage* p0)
-    { }
-    internal static unsafe void tgi(global::RoutingPreferenceManager* p0)
-    { }
-    internal static unsafe void tmt(global::RbsFluidTemperature* p0)
-    { }
-    internal static unsafe void tqs(global::RbsDuctSizes* p0)
+    internal static unsafe void FailureMessage_Destruct(global::FailureMessage* p0)
     { }
     internal static unsafe void tryDiscardForLater(global::DiscardedObjectsHospice* p0, global::PipePressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
@@ -623,23 +577,11 @@ internal static unsafe partial class Module1
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
     internal static unsafe void tryDiscardForLater(global::DiscardedObjectsHospice* p0, global::WaterLoopData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void unk(global::FabricationNetworkChangeService* p0)
+    internal static unsafe void DesignToFabricationConverter_Destruct(global::DesignToFabricationConverter* p0)
     { }
-    internal static unsafe void uof(global::FabricationDim* p0)
+    internal static unsafe void ConduitSizeSet_Destruct(global::ConduitSizeSet* p0)
     { }
-    internal static unsafe void ury(global::ConfigurationReloadInfo* p0)
-    { }
-    internal static unsafe void usx(global::FabricationConfigurationInfo* p0)
-    { }
-    internal static unsafe void utc(global::FabricationAncillaryUsage* p0)
-    { }
-    internal static unsafe void uvr(global::ElectricalDemandFactorValue* p0)
-    { }
-    internal static unsafe void uxo(global::DesignToFabricationConverter* p0)
-    { }
-    internal static unsafe void uyh(global::ConduitSizeSet* p0)
-    { }
-    internal static unsafe void uyu(global::ConduitSize* p0)
+    internal static unsafe void ConduitSize_Destruct(global::ConduitSize* p0)
     { }
     internal static unsafe void validateManagedInstance(void* p0)
     { global::NativeHost.Heap.Validate((void*) p0); }
@@ -697,15 +639,11 @@ internal static unsafe partial class Module1
     { global::NativeHost.Heap.Validate((void*) p0); }
     internal static unsafe void validateNativeInstance(global::PipeFittingAndAccessoryPressureDropItem* p0)
     { global::NativeHost.Heap.Validate((void*) p0); }
-    internal static unsafe void vet(global::AnalyticalLoadCombinationData* p0)
+    internal static unsafe void AirLoopData_Destruct(global::AirLoopData* p0)
     { }
-    internal static unsafe void vgr(global::AirLoopData* p0)
+    internal static unsafe void ResourceId_Destruct(global::ResourceId* p0)
     { }
-    internal static unsafe void vgx(global::RbsSize* p0)
-    { }
-    internal static unsafe void vhs(global::ResourceId* p0)
-    { }
-    internal static unsafe void vhy(global::AString* p0)
+    internal static unsafe void AString_Destruct(global::AString* p0)
     { global::NativeHost.Strings.Destroy(p0); }
 
     private static readonly object s_criticalSection = new object();

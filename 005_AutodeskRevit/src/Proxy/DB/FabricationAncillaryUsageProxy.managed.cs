@@ -33,7 +33,7 @@ namespace Autodesk.Revit.Proxy.DB {
         // Explicit Dispose destroys the object and frees its 56-byte block on the calling thread.
         if (disposing) {
           global::FabricationAncillaryUsage* toDelete = nativeObject;
-          Module1.utc(toDelete);
+          Module1.DestroyAncillaryUsage(toDelete);
           // This size must match the native allocation of this type.
           global::Module1.delete((void*)toDelete, 56ul);
         } else {
@@ -50,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.utc(pending);
+                global::Module1.DestroyAncillaryUsage(pending);
                 global::Module1.delete((void*)pending, 56ul);
               }
             }

@@ -39,8 +39,8 @@ namespace Autodesk.Revit.Proxy.DB {
         // Explicit Dispose destroys and frees the owned object at once on the calling thread.
         if (disposing) {
           global::FabricationConfigurationInfo* toDelete = nativeObject;
-          Module1.usx(toDelete);
-          global::Module1.ssp((void*)toDelete);
+          Module1.DestroyConfigurationInfo(toDelete);
+          global::Module1.FabricationConfigurationInfo_Delete((void*)toDelete);
         } else {
           // During finalization the object goes to the hospice for later release, not destroyed on
           // the finalizer thread.
@@ -55,8 +55,8 @@ namespace Autodesk.Revit.Proxy.DB {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.usx(pending);
-                global::Module1.ssp((void*)pending);
+                global::Module1.DestroyConfigurationInfo(pending);
+                global::Module1.FabricationConfigurationInfo_Delete((void*)pending);
               }
             }
           }

@@ -41,8 +41,8 @@ namespace Autodesk.Revit.Proxy.DB
       // by the other wrappers.
       if (disposing)
       {
-        Module1.tgi(pSelf);
-        Module1.sqc(pSelf);
+        Module1.TryDestroyUnmanagedRoutingPreferenceManager(pSelf);
+        Module1.DelRefCountedPreferenceManager(pSelf);
       }
       else if (Module1.getHospiceOwner() != null)
       {
@@ -54,8 +54,8 @@ namespace Autodesk.Revit.Proxy.DB
         RoutingPreferenceManager* pObject = m_pOwnedObject;
         if (pObject != null)
         {
-          Module1.tgi(pObject);
-          Module1.sqc(pObject);
+          Module1.TryDestroyUnmanagedRoutingPreferenceManager(pObject);
+          Module1.DelRefCountedPreferenceManager(pObject);
         }
       }
 

@@ -27,7 +27,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.stz(pProxy);
+                    global::Module1.CriticalPathCollector_Destruct(pProxy);
                     // The size given to delete must match the native allocation for this type, 48
                     // bytes.
                     global::Module1.delete((void*)(pProxy), 48ul);
@@ -53,7 +53,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.stz(pProxy);
+                                global::Module1.CriticalPathCollector_Destruct(pProxy);
                                 global::Module1.delete((void*)(pProxy), 48ul);
                             }
                         }

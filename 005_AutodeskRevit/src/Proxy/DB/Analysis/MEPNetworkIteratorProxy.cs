@@ -40,7 +40,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         if (disposing)
         {
           MEPNetworkIterator* ppSelf = ppSelfNative;
-          Module1.tax(ppSelf);
+          Module1.DestroyMEPNetworkIterator(ppSelf);
           Module1.delete(ppSelf, 192);
         }
         else
@@ -59,7 +59,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
             MEPNetworkIterator* pObject = ppSelfNative;
             if (pObject != null) 	
 	          {	
-              Module1.tax(pObject);
+              Module1.DestroyMEPNetworkIterator(pObject);
               Module1.delete(pObject, 192);
 	          }
           }

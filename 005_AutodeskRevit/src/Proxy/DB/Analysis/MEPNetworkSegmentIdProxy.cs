@@ -56,10 +56,10 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.stw(pProxy);
-                    // Freed through stf, not the sized delete the other proxies use, so the
+                    global::Module1.NetworkSegmentId_Destruct(pProxy);
+                    // Freed through NetworkSegmentId_Delete, not the sized delete the other proxies use, so the
                     // release pairing differs for this type.
-                    global::Module1.stf((void*)(pProxy));
+                    global::Module1.NetworkSegmentId_Delete((void*)(pProxy));
                 }
                 else
                 {
@@ -82,8 +82,8 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.stw(pProxy);
-                                global::Module1.stf((void*)(pProxy));
+                                global::Module1.NetworkSegmentId_Destruct(pProxy);
+                                global::Module1.NetworkSegmentId_Delete((void*)(pProxy));
                             }
                         }
                     }

@@ -38,7 +38,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                 if (disposing)
                 {
                     global::AnalyticalCurrentCalculationData* toDelete = ownedObject;
-                    global::Module1.squ(toDelete);
+                    global::Module1.AnalyticalCurrentCalculationData_Destruct(toDelete);
                     // The size passed to delete, 80 bytes, must match the native object's size for
                     // the sized deallocation to be correct.
                     global::Module1.delete((void*)toDelete, 80uL);
@@ -56,7 +56,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     global::AnalyticalCurrentCalculationData* pending = m_pOwnedObject;
                     if (pending != null)
                     {
-                        global::Module1.squ(pending);
+                        global::Module1.AnalyticalCurrentCalculationData_Destruct(pending);
                         global::Module1.delete((void*)pending, 80uL);
                     }
                 }

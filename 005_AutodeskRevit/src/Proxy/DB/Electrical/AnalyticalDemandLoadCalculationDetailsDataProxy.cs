@@ -37,7 +37,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                 if (disposing)
                 {
                     global::AnalyticalDemandLoadCalculationDetailsData* toDelete = ownedObject;
-                    global::Module1.srg(toDelete);
+                    global::Module1.AnalyticalDemandLoadCalculationDetailsData_Destruct(toDelete);
                     // 96 is the byte size given to sized delete and must match the native object's
                     // allocation size.
                     global::Module1.delete((void*)toDelete, 96uL);
@@ -54,7 +54,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     global::AnalyticalDemandLoadCalculationDetailsData* pending = m_pOwnedObject;
                     if (pending != null)
                     {
-                        global::Module1.srg(pending);
+                        global::Module1.AnalyticalDemandLoadCalculationDetailsData_Destruct(pending);
                         global::Module1.delete((void*)pending, 96uL);
                     }
                 }

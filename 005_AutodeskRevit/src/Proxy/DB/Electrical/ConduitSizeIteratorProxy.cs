@@ -34,7 +34,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         // thread.
         if (disposing) {
           global::ConduitSizeIterator* toDelete = nativeObject;
-          Module1.ssg(toDelete);
+          Module1.ConduitSizeIterator_Destruct(toDelete);
           // The size passed here must match the native allocation of this iterator type.
           global::Module1.delete((void*)toDelete, 32ul);
         } else {
@@ -51,7 +51,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.ssg(pending);
+                global::Module1.ConduitSizeIterator_Destruct(pending);
                 global::Module1.delete((void*)pending, 32ul);
               }
             }

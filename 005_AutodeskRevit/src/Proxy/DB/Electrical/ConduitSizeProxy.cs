@@ -46,8 +46,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         // thread.
         if (disposing) {
           global::ConduitSize* toDelete = nativeObject;
-          Module1.uyu(toDelete);
-          global::Module1.ssd((void*)toDelete);
+          Module1.ConduitSize_Destruct(toDelete);
+          global::Module1.ConduitSize_Delete((void*)toDelete);
         } else {
           // On the finalizer thread the object is handed to the hospice to be freed later instead
           // of being destroyed here.
@@ -62,8 +62,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.uyu(pending);
-                global::Module1.ssd((void*)pending);
+                global::Module1.ConduitSize_Destruct(pending);
+                global::Module1.ConduitSize_Delete((void*)pending);
               }
             }
           }

@@ -34,7 +34,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         // calling thread.
         if (disposing) {
           global::ConduitSizeSettingIterator* toDelete = nativeObject;
-          Module1.ssf(toDelete);
+          Module1.ConduitSizeSettingIterator_Destruct(toDelete);
           // This size must match the native allocation of the iterator type.
           global::Module1.delete((void*)toDelete, 32ul);
         } else {
@@ -51,7 +51,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.ssf(pending);
+                global::Module1.ConduitSizeSettingIterator_Destruct(pending);
                 global::Module1.delete((void*)pending, 32ul);
               }
             }

@@ -39,8 +39,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         // Explicit Dispose destroys and frees the owned set at once on the calling thread.
         if (disposing) {
           global::ConduitSizeSet* toDelete = nativeObject;
-          Module1.uyh(toDelete);
-          global::Module1.sse((void*)toDelete);
+          Module1.ConduitSizeSet_Destruct(toDelete);
+          global::Module1.ConduitSizeSet_Delete((void*)toDelete);
         } else {
           // During finalization the set goes to the hospice for later release, not destroyed on
           // the finalizer thread.
@@ -55,8 +55,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.uyh(pending);
-                global::Module1.sse((void*)pending);
+                global::Module1.ConduitSizeSet_Destruct(pending);
+                global::Module1.ConduitSizeSet_Delete((void*)pending);
               }
             }
           }

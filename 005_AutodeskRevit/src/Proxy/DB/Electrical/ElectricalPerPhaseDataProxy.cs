@@ -31,8 +31,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                 if (disposing)
                 {
                     global::ElectricalPerPhaseData* toDelete = ownedObject;
-                    global::Module1.srj(toDelete);
-                    global::Module1.sqi((void*)toDelete);
+                    global::Module1.ElectricalPerPhaseData_Destruct(toDelete);
+                    global::Module1.ElectricalPerPhaseData_Delete((void*)toDelete);
                 }
                 else if (global::Module1.getHospiceOwner() != null)
                 {
@@ -45,8 +45,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
                     global::ElectricalPerPhaseData* pending = m_pOwnedObject;
                     if (pending != null)
                     {
-                        global::Module1.srj(pending);
-                        global::Module1.sqi((void*)pending);
+                        global::Module1.ElectricalPerPhaseData_Destruct(pending);
+                        global::Module1.ElectricalPerPhaseData_Delete((void*)pending);
                     }
                 }
                 // Cleared so a repeated dispose is a no-op and later access throws instead of

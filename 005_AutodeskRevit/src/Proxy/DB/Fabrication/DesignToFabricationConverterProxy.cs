@@ -26,7 +26,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.uxo(pProxy);
+                    global::Module1.DesignToFabricationConverter_Destruct(pProxy);
                     // The size given to delete must match this type's native allocation, 88 bytes.
                     global::Module1.delete((void*)(pProxy), 88ul);
                 }
@@ -51,7 +51,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.uxo(pProxy);
+                                global::Module1.DesignToFabricationConverter_Destruct(pProxy);
                                 global::Module1.delete((void*)(pProxy), 88ul);
                             }
                         }

@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 				if (disposing)
 				{
 					global::FabricationPartRouteEnd* ptr = pOwnedObject;
-					global::Module1.sww(ptr);
+					global::Module1.DestroyFabricationPartRouteEnd(ptr);
 					global::Module1.delete(ptr, 64uL);
 				}
 				else if (global::Module1.getHospiceOwner() != null)
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 					global::FabricationPartRouteEnd* ptr3 = pOwnedObject;
 					if (ptr3 != null)
 					{
-						global::Module1.sww(ptr3);
+						global::Module1.DestroyFabricationPartRouteEnd(ptr3);
 						global::Module1.delete(ptr3, 64uL);
 					}
 				}

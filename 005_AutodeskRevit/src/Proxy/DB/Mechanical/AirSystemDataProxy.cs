@@ -38,8 +38,8 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                 if (disposing)
                 {
                     global::AirLoopData* toDelete = ownedObject;
-                    global::Module1.vgr(toDelete);
-                    global::Module1.sqe((void*)toDelete);
+                    global::Module1.AirLoopData_Destruct(toDelete);
+                    global::Module1.AirLoopData_Delete((void*)toDelete);
                 }
                 else if (global::Module1.getHospiceOwner() != null)
                 {
@@ -52,8 +52,8 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                     global::AirLoopData* pending = m_pOwnedObject;
                     if (pending != null)
                     {
-                        global::Module1.vgr(pending);
-                        global::Module1.sqe((void*)pending);
+                        global::Module1.AirLoopData_Destruct(pending);
+                        global::Module1.AirLoopData_Delete((void*)pending);
                     }
                 }
                 // Cleared on every path so a second call releases nothing and the wrapper then

@@ -35,7 +35,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.suq(pProxy);
+                    global::Module1.DestroyDuctConnectorData(pProxy);
                     // The size given to delete must match this type's native allocation, 208
                     // bytes.
                     global::Module1.delete((void*)(pProxy), 208ul);
@@ -61,7 +61,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.suq(pProxy);
+                                global::Module1.DestroyDuctConnectorData(pProxy);
                                 global::Module1.delete((void*)(pProxy), 208ul);
                             }
                         }

@@ -35,7 +35,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.sur(pProxy);
+                    global::Module1.DuctFittingAndAccessoryData_Destruct(pProxy);
                     // The size given to delete must match this type's native allocation, 88 bytes.
                     global::Module1.delete((void*)(pProxy), 88ul);
                 }
@@ -60,7 +60,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.sur(pProxy);
+                                global::Module1.DuctFittingAndAccessoryData_Destruct(pProxy);
                                 global::Module1.delete((void*)(pProxy), 88ul);
                             }
                         }

@@ -31,7 +31,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 				if (disposing)
 				{
 					global::DuctFittingAndAccessoryPressureDropData* ptr = pOwnedObject;
-					global::Module1.svb(ptr);
+					global::Module1.DuctFittingAndAccessoryPressureDropData_Destruct(ptr);
 					global::Module1.delete(ptr, 56uL);
 				}
 				else if (global::Module1.getHospiceOwner() != null)
@@ -46,7 +46,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 					global::DuctFittingAndAccessoryPressureDropData* ptr3 = pOwnedObject;
 					if (ptr3 != null)
 					{
-						global::Module1.svb(ptr3);
+						global::Module1.DuctFittingAndAccessoryPressureDropData_Destruct(ptr3);
 						global::Module1.delete(ptr3, 56uL);
 					}
 				}

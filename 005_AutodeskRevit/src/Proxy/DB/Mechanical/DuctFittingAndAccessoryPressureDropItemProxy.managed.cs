@@ -35,7 +35,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.sva(pProxy);
+                    global::Module1.DuctFittingAndAccessoryPressureDropItem_Destruct(pProxy);
                     // The size given to delete must match this type's native allocation, 40 bytes.
                     global::Module1.delete((void*)(pProxy), 40ul);
                 }
@@ -60,7 +60,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.sva(pProxy);
+                                global::Module1.DuctFittingAndAccessoryPressureDropItem_Destruct(pProxy);
                                 global::Module1.delete((void*)(pProxy), 40ul);
                             }
                         }

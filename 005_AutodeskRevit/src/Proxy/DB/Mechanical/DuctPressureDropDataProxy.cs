@@ -30,7 +30,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 				if (disposing)
 				{
 					global::DuctPressureDropData* ptr = pOwnedObject;
-					global::Module1.svz(ptr);
+					global::Module1.DuctPressureDropData_Destruct(ptr);
 					global::Module1.delete(ptr, 152uL);
 				}
 				else if (global::Module1.getHospiceOwner() != null)
@@ -45,7 +45,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 					global::DuctPressureDropData* ptr3 = pOwnedObject;
 					if (ptr3 != null)
 					{
-						global::Module1.svz(ptr3);
+						global::Module1.DuctPressureDropData_Destruct(ptr3);
 						global::Module1.delete(ptr3, 152uL);
 					}
 				}

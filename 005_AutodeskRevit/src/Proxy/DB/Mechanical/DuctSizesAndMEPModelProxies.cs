@@ -387,7 +387,7 @@ internal class DuctSizeIteratorProxy : System.IDisposable
 			if (disposing)
 			{
 				global::DuctSizeIterator* pOwnedObject2 = pOwnedObject;
-				global::Module1.tcn(pOwnedObject2);
+				global::Module1.TryDestroyUnmanagedDuctSizeIterator(pOwnedObject2);
 				// The size passed to delete must match the native object's size; 32 matches the
 				// iterator types here.
 				global::Module1.delete(pOwnedObject2, 32UL);
@@ -406,7 +406,7 @@ internal class DuctSizeIteratorProxy : System.IDisposable
 				global::DuctSizeIterator* pOwnedObject3 = pOwnedObject;
 				if (pOwnedObject3 != null)
 				{
-					global::Module1.tcn(pOwnedObject3);
+					global::Module1.TryDestroyUnmanagedDuctSizeIterator(pOwnedObject3);
 					global::Module1.delete(pOwnedObject3, 32UL);
 				}
 			}
@@ -632,10 +632,10 @@ internal class DuctSizesProxy : System.IDisposable
 			if (disposing)
 			{
 				global::RbsDuctSizes* pOwnedObject2 = pOwnedObject;
-				global::Module1.tqs(pOwnedObject2);
-				// Unlike the iterator proxies, destruction here goes through tqs then swa rather
+				global::Module1.TryDestroyUnmanagedRbsDuctSizes(pOwnedObject2);
+				// Unlike the iterator proxies, destruction here goes through TryDestroyUnmanagedRbsDuctSizes then RbsDuctSizes_Delete rather
 				// than delete with a size.
-				global::Module1.swa(pOwnedObject2);
+				global::Module1.RbsDuctSizes_Delete(pOwnedObject2);
 			}
 			else if (global::Module1.getHospiceOwner() != null)
 			{
@@ -649,8 +649,8 @@ internal class DuctSizesProxy : System.IDisposable
 				global::RbsDuctSizes* pOwnedObject3 = pOwnedObject;
 				if (pOwnedObject3 != null)
 				{
-					global::Module1.tqs(pOwnedObject3);
-					global::Module1.swa(pOwnedObject3);
+					global::Module1.TryDestroyUnmanagedRbsDuctSizes(pOwnedObject3);
+					global::Module1.RbsDuctSizes_Delete(pOwnedObject3);
 				}
 			}
 			m_pOwnedObject = null;
@@ -797,7 +797,7 @@ internal class DuctSizeSettingIteratorProxy : System.IDisposable
 			if (disposing)
 			{
 				global::DuctSizeSettingIterator* pOwnedObject2 = pOwnedObject;
-				global::Module1.tco(pOwnedObject2);
+				global::Module1.TryDestroyUnmanagedDuctSizeSettingIterator(pOwnedObject2);
 				global::Module1.delete(pOwnedObject2, 32UL);
 			}
 			else if (global::Module1.getHospiceOwner() != null)
@@ -812,7 +812,7 @@ internal class DuctSizeSettingIteratorProxy : System.IDisposable
 				global::DuctSizeSettingIterator* pOwnedObject3 = pOwnedObject;
 				if (pOwnedObject3 != null)
 				{
-					global::Module1.tco(pOwnedObject3);
+					global::Module1.TryDestroyUnmanagedDuctSizeSettingIterator(pOwnedObject3);
 					global::Module1.delete(pOwnedObject3, 32UL);
 				}
 			}
@@ -968,7 +968,7 @@ internal struct RbsSize
 	[SpecialName]
 	public static unsafe void Destruct(RbsSize* target)
 	{
-		Module1.vgx(target);
+		Module1.RbsSize_Destruct(target);
 	}
 
 	private long storage;
@@ -999,7 +999,7 @@ internal struct FailureMessagePtr
 		{
 			// The destructor runs before the 184-byte block is freed; the slot is nulled
 			// afterwards so a repeated Destruct does nothing.
-			Module1.tdy(message);
+			Module1.FailureMessage_Destruct(message);
 			Module1.delete(message, 184UL);
 		}
 		*(FailureMessage**)target = null;
@@ -1016,7 +1016,7 @@ internal struct FailureDefinitionId
 	[SpecialName]
 	public static unsafe void Destruct(FailureDefinitionId* target)
 	{
-		Module1.snc(target);
+		Module1.FailureDefinitionId_Destruct(target);
 	}
 
 	private int storage;
@@ -1029,7 +1029,7 @@ internal struct ForgeTypeId
 	[SpecialName]
 	public static unsafe void Destruct(ForgeTypeId* target)
 	{
-		Module1.spg(target);
+		Module1.ForgeTypeId_Destruct(target);
 	}
 
 	private long storage;
@@ -1042,7 +1042,7 @@ internal struct ResourceId
 	[SpecialName]
 	public static unsafe void Destruct(ResourceId* target)
 	{
-		Module1.vhs(target);
+		Module1.ResourceId_Destruct(target);
 	}
 
 	private long storage;
@@ -1055,7 +1055,7 @@ internal partial struct AString
 	[SpecialName]
 	public static unsafe void Destruct(AString* target)
 	{
-		Module1.vhy(target);
+		Module1.AString_Destruct(target);
 	}
 
 	private long storage;

@@ -35,8 +35,8 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       if (p0 != null) {
         if (disposing) {
           global::RbsFluidTemperature* p1 = p0;
-          global::Module1.tmt(p1);
-          global::Module1.sxb((void*)p1);
+          global::Module1.TryDestroyUnmanagedRbsFluidTemperature(p1);
+          global::Module1.DelRefCountedFluidTemperature((void*)p1);
         }
         else if (global::Module1.getHospiceOwner() != null) {
           global::DiscardedObjectsHospice* p2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
@@ -47,8 +47,8 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
           p0 = m_pOwnedObject;
           global::RbsFluidTemperature* p3 = p0;
           if (p3 != null) {
-            global::Module1.tmt(p3);
-            global::Module1.sxb((void*)p3);
+            global::Module1.TryDestroyUnmanagedRbsFluidTemperature(p3);
+            global::Module1.DelRefCountedFluidTemperature((void*)p3);
           }
         }
         // Nulling the field makes release run at most once.

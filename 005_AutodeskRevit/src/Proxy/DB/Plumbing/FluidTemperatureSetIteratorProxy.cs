@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       if (p0 != null) {
         if (disposing) {
           global::FluidTemperatureSetIterator* p1 = p0;
-          global::Module1.tcp(p1);
+          global::Module1.TryDestroyUnmanagedFluidTemperatureSetIterator(p1);
           global::Module1.delete((void*)p1, 32ul);
         }
         else if (global::Module1.getHospiceOwner() != null) {
@@ -41,7 +41,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
           p0 = m_pOwnedObject;
           global::FluidTemperatureSetIterator* p3 = p0;
           if (p3 != null) {
-            global::Module1.tcp(p3);
+            global::Module1.TryDestroyUnmanagedFluidTemperatureSetIterator(p3);
             global::Module1.delete((void*)p3, 32ul);
           }
         }

@@ -27,7 +27,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 
@@ -41,7 +41,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 

@@ -30,7 +30,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 

@@ -49,7 +49,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
         if (disposing)
         {
           PipeFittingAndAccessoryConnectorData* ppSelf = ppSelfNative;
-          Module1.tbt(ppSelf);
+          Module1.TryDestroyUnmanagedPipeFittingAndAccessoryConnectorData(ppSelf);
           Module1.delete(ppSelf, 208);
         }
         else
@@ -69,7 +69,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
             PipeFittingAndAccessoryConnectorData* pObject = ppSelfNative;
             if (pObject != null) 	
 	          {	
-              Module1.tbt(pObject);
+              Module1.TryDestroyUnmanagedPipeFittingAndAccessoryConnectorData(pObject);
               Module1.delete(pObject, 208);
 	          }
           }

@@ -40,7 +40,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
 
       if (disposing)
       {
-        Module1.tbu(pSelf);
+        Module1.TryDestroyUnmanagedPipeFittingAndAccessoryData(pSelf);
         Module1.delete(pSelf, 104);
       }
       else if (Module1.getHospiceOwner() != null)
@@ -53,7 +53,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
         PipeFittingAndAccessoryData* pObject = m_pOwnedObject;
         if (pObject != null)
         {
-          Module1.tbu(pObject);
+          Module1.TryDestroyUnmanagedPipeFittingAndAccessoryData(pObject);
           Module1.delete(pObject, 104);
         }
       }

@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       if (p0 != null) {
         if (disposing) {
           global::PipeFittingAndAccessoryPressureDropItem* p1 = p0;
-          global::Module1.tbv(p1);
+          global::Module1.TryDestroyUnmanagedPipeFittingAndAccessoryPressureDropItem(p1);
           global::Module1.delete((void*)p1, 40ul);
         }
         else if (global::Module1.getHospiceOwner() != null) {
@@ -41,7 +41,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
           p0 = m_pOwnedObject;
           global::PipeFittingAndAccessoryPressureDropItem* p3 = p0;
           if (p3 != null) {
-            global::Module1.tbv(p3);
+            global::Module1.TryDestroyUnmanagedPipeFittingAndAccessoryPressureDropItem(p3);
             global::Module1.delete((void*)p3, 40ul);
           }
         }

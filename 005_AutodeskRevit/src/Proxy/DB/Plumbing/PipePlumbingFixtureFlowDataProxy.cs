@@ -29,7 +29,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       if (p0 != null) {
         if (disposing) {
           global::PipePlumbingFixtureFlowData* p1 = p0;
-          global::Module1.tbx(p1);
+          global::Module1.TryDestroyUnmanagedPipePlumbingFixtureFlowData(p1);
           global::Module1.delete((void*)p1, 64ul);
         }
         else if (global::Module1.getHospiceOwner() != null) {
@@ -41,7 +41,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
           p0 = m_pOwnedObject;
           global::PipePlumbingFixtureFlowData* p3 = p0;
           if (p3 != null) {
-            global::Module1.tbx(p3);
+            global::Module1.TryDestroyUnmanagedPipePlumbingFixtureFlowData(p3);
             global::Module1.delete((void*)p3, 64ul);
           }
         }
