@@ -985,7 +985,7 @@ internal static partial class Module1
 
 	internal unsafe static void ConvertStringToManaged(AString* nativeObj, ref string managedObj)
 	{
-		managedObj = new string(vhx(nativeObj));
+		managedObj = new string(AString_GetChars(nativeObj));
 	}
 
 	internal unsafe static void ConvertStringToNative(ref string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)

@@ -559,7 +559,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe BbgHandle* CopyProxyLinkChain(BbgHandle* h, BbgHandle* source)
     {
-        nyx((BbfHandle*)h, (BbfHandle*)source);
+        CopyBbfHandle((BbfHandle*)h, (BbfHandle*)source);
         return h;
     }
 

@@ -661,12 +661,12 @@ internal partial class Module1
     internal unsafe static void ReserveBjmCapacity(std.bjm* h, ulong _Newcapacity)
     {
         // 2305843009213693951 is 2^61 - 1, the largest element count whose size in 8-byte slots
-        // still fits in a 64-bit byte count; a larger request goes to ore before orf sees it.
+        // still fits in a 64-bit byte count; a larger request goes to ThrowVectorTooLong before ReallocateVector sees it.
         if (_Newcapacity > 2305843009213693951UL)
         {
-            Module1.ore();
+            Module1.ThrowVectorTooLong();
         }
-        Module1.orf(h, _Newcapacity);
+        Module1.ReallocateVector(h, _Newcapacity);
     }
 
     internal unsafe static RbsSystemEdge** AllocateEdgeArray(std.bsg* h, ulong _Count)
@@ -675,7 +675,7 @@ internal partial class Module1
         // yield a short buffer, so the count is rejected before the multiply.
         if (_Count > 2305843009213693951UL)
         {
-            Module1.mod();
+            Module1.ThrowBadArrayNewLength();
         }
         // Each slot holds one RbsSystemEdge pointer of 8 bytes, so 3 edges need 24 bytes and 512
         // edges need 4096 bytes.

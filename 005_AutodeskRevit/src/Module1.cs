@@ -60,11 +60,11 @@ internal partial class Module1
 
     internal static unsafe char* AllocateWideCharBuffer(std.agf* allocator, ulong _Count)
     {
-        // Counts above long.MaxValue reach mod() before doubling. Any count at or below that limit
+        // Counts above long.MaxValue reach ThrowBadArrayNewLength() before doubling. Any count at or below that limit
         // doubles without wrapping, because 2 * long.MaxValue still fits in a ulong.
         if (_Count > long.MaxValue)
         {
-            mod();
+            ThrowBadArrayNewLength();
         }
         ulong byteCount = _Count * 2;
         void* buffer;
@@ -125,7 +125,7 @@ internal partial class Module1
     {
         if (_Count > long.MaxValue)
         {
-            mod();
+            ThrowBadArrayNewLength();
         }
         return _Count * 2L;
     }
@@ -250,11 +250,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Builds a new managed string from the characters returned by vhx.
+    /// Builds a new managed string from the characters returned by AString_GetChars.
     /// </summary>
     internal static unsafe void ConvertNativeStringToManaged(AString* nativeObj, ref string managedObj)
     {
-        managedObj = new string(vhx(nativeObj));
+        managedObj = new string(AString_GetChars(nativeObj));
     }
 
     /// <summary>

@@ -322,7 +322,7 @@ internal static unsafe partial class Module1
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
     internal static unsafe void* AllocateManuallyVectorAligned(ulong p0)
     { return global::NativeHost.Heap.New(p0); }
-    internal static unsafe global::ConduitSize* nbb(double p0, double p1, double p2, double p3, bool p4, bool p5)
+    internal static unsafe global::ConduitSize* ConduitSize__ctor(double p0, double p1, double p2, double p3, bool p4, bool p5)
     {
         global::ConduitSize* p = (global::ConduitSize*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::ConduitSize), 48UL));
         *(double*) ((byte*) p + 0) = p0;
@@ -333,18 +333,18 @@ internal static unsafe partial class Module1
         *(bool*) ((byte*) p + 40) = p5;
         return p;
     }
-    internal static unsafe global::FabricationSaveJobOptions* nhq(bool p0)
+    internal static unsafe global::FabricationSaveJobOptions* FabricationSaveJobOptions__ctor(bool p0)
     {
         global::FabricationSaveJobOptions* p = (global::FabricationSaveJobOptions*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::FabricationSaveJobOptions), 8UL));
         *(bool*) ((byte*) p + 0) = p0;
         return p;
     }
-    internal static unsafe global::FabricationSaveJobOptions* nhq()
+    internal static unsafe global::FabricationSaveJobOptions* FabricationSaveJobOptions__ctor()
     {
         global::FabricationSaveJobOptions* p = (global::FabricationSaveJobOptions*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::FabricationSaveJobOptions), 8UL));
         return p;
     }
-    internal static unsafe global::RbsFluidTemperature* nsi(double p0, double p1, double p2)
+    internal static unsafe global::RbsFluidTemperature* RbsFluidTemperature__ctor(double p0, double p1, double p2)
     {
         global::RbsFluidTemperature* p = (global::RbsFluidTemperature*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::RbsFluidTemperature), 24UL));
         *(double*) ((byte*) p + 0) = p0;
@@ -486,11 +486,11 @@ internal static unsafe partial class Module1
     { }
     internal static unsafe void rjx(global::LayoutBlock082* p0, global::NativeIndexPlusElementIdNode* p1)
     { }
-    internal static unsafe void slq(global::b.LanguageSupport* p0)
+    internal static unsafe void InitializeLanguageSupport(global::b.LanguageSupport* p0)
     { }
     internal static unsafe void FailureDefinitionId_Destruct(global::FailureDefinitionId* p0)
     { }
-    internal static unsafe global::ARuntimeClass* sno()
+    internal static unsafe global::ARuntimeClass* GetRbsWireTemperatureRatingTypeRuntimeClass()
     {
         global::ARuntimeClass* p = (global::ARuntimeClass*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::ARuntimeClass), 8UL));
         return p;
@@ -689,8 +689,8 @@ internal static unsafe partial class Module1
     /// <summary>The list head is its own root: an empty list links to itself.</summary>
     internal static unsafe void* GetRootNode(global::NativeElementIdNode* p0) { return p0; }
     internal static void ThrowArrayLengthTooLarge() { throw new global::System.OverflowException("array too long"); }
-    internal static void mod() { throw new global::System.OverflowException("string too long"); }
-    internal static void ore() { throw new global::System.OverflowException("vector too long"); }
+    internal static void ThrowBadArrayNewLength() { throw new global::System.OverflowException("string too long"); }
+    internal static void ThrowVectorTooLong() { throw new global::System.OverflowException("vector too long"); }
     internal static unsafe void __ExceptionPtrDestroy(void* p0) { }
     internal static unsafe global::ReferenceableClass* asReferenceableClass(global::ReferenceableClass* p0) { return p0; }
     internal static unsafe global::RoutingCriterionBase* createPrimarySizeCriterion(double p0, double p1)
@@ -700,10 +700,10 @@ internal static unsafe partial class Module1
         *(double*) ((byte*) p + 8) = p1;
         return p;
     }
-    internal static unsafe void nyx(global::BbfHandle* p0, global::BbfHandle* p1) { *(void**) p0 = *(void**) p1; }
-    internal static unsafe void olf(global::NativeHandleRef* p0, global::NativeHandleRef* p1) { *(void**) p0 = *(void**) p1; }
+    internal static unsafe void CopyBbfHandle(global::BbfHandle* p0, global::BbfHandle* p1) { *(void**) p0 = *(void**) p1; }
+    internal static unsafe void CopyNativeHandleRef(global::NativeHandleRef* p0, global::NativeHandleRef* p1) { *(void**) p0 = *(void**) p1; }
     /// <summary>Grows a vector record {begin, end, capacity} of 8-byte elements to the new capacity.</summary>
-    internal static unsafe void orf(global::std.bjm* p0, ulong p1)
+    internal static unsafe void ReallocateVector(global::std.bjm* p0, ulong p1)
     {
         long* v = (long*) p0;
         ulong count = (ulong) (v[1] - v[0]) / 8UL;
@@ -748,11 +748,11 @@ internal static unsafe partial class Module1
             destructor(element);
         }
     }
-    internal static object smg() { return s_moduleLock; }
-    internal static void smh() { }
+    internal static object GetLockObject() { return s_moduleLock; }
+    internal static void DestroyLockObject() { }
     /// <summary>The runtime class of a native object is stored in its first eight bytes.</summary>
-    internal static unsafe bool snp(global::AObject* p0, global::ARuntimeClass* p1) { return p0 != null && *(global::ARuntimeClass**) p0 == p1; }
-    internal static unsafe char* vhx(global::AString* p0) { return global::NativeHost.Strings.Chars(p0); }
+    internal static unsafe bool IsOfRuntimeClass(global::AObject* p0, global::ARuntimeClass* p1) { return p0 != null && *(global::ARuntimeClass**) p0 == p1; }
+    internal static unsafe char* AString_GetChars(global::AString* p0) { return global::NativeHost.Strings.Chars(p0); }
 
     /// <summary>
     /// A managed server handed to native code: the native side gets an eight-byte block holding a handle
@@ -809,7 +809,7 @@ internal static unsafe partial class Module1
     }
 
     /// <summary>The MEP model of a family instance keeps the instance's native pointer.</summary>
-    internal static unsafe void* ndv(global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy familyInstance)
+    internal static unsafe void* CreateMEPModel(global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy familyInstance)
     {
         void* model = global::NativeHost.Heap.New(8UL);
         *(void**) model = familyInstance.getNativeObjectAsFamilyInstance();
@@ -817,7 +817,7 @@ internal static unsafe partial class Module1
     }
 
     /// <summary>A network segment id: the element id, then the segment index.</summary>
-    internal static unsafe global::NetworkSegmentId* nou(global::Autodesk.Revit.Proxy.DB.ElementIdProxy idElem, int segment)
+    internal static unsafe global::NetworkSegmentId* NetworkSegmentId__ctor(global::Autodesk.Revit.Proxy.DB.ElementIdProxy idElem, int segment)
     {
         global::NetworkSegmentId* id = (global::NetworkSegmentId*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::NetworkSegmentId), 16UL));
         *(long*) id = idElem.Value;
@@ -825,22 +825,22 @@ internal static unsafe partial class Module1
         return id;
     }
 
-    internal static unsafe global::NetworkSegmentId* nou()
+    internal static unsafe global::NetworkSegmentId* NetworkSegmentId__ctor()
     {
         return (global::NetworkSegmentId*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::NetworkSegmentId), 16UL));
     }
 
     // Module start-up of the mixed runtime: a failure to start is reported by throwing.
-    internal static void sks(string message, global::System.Exception inner)
+    internal static void ThrowModuleLoadException(string message, global::System.Exception inner)
     {
         throw new global::System.InvalidOperationException(message, inner);
     }
 
-    internal static unsafe void slv(global::b.LanguageSupport* languageSupport, global::System.Exception inner)
+    internal static unsafe void CleanupLanguageSupport(global::b.LanguageSupport* languageSupport, global::System.Exception inner)
     {
     }
 
-    internal static unsafe void smf(object value)
+    internal static unsafe void StoreLockHandle(object value)
     {
         global::Module1.StoredHandle = (void*) global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(value));
     }

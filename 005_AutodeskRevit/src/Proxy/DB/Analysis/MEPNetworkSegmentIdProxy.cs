@@ -28,7 +28,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         /// </summary>
         internal unsafe MEPNetworkSegmentIdProxy(Autodesk.Revit.Proxy.DB.ElementIdProxy idElem, int segment)
         {
-            m_pOwnedObject = global::Module1.nou((Autodesk.Revit.Proxy.DB.ElementIdProxy)(idElem), segment);
+            m_pOwnedObject = global::Module1.NetworkSegmentId__ctor((Autodesk.Revit.Proxy.DB.ElementIdProxy)(idElem), segment);
             System.GC.KeepAlive(this);
         }
         
@@ -37,7 +37,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         /// </summary>
         internal unsafe MEPNetworkSegmentIdProxy()
         {
-            m_pOwnedObject = global::Module1.nou();
+            m_pOwnedObject = global::Module1.NetworkSegmentId__ctor();
             System.GC.KeepAlive(this);
         }
         

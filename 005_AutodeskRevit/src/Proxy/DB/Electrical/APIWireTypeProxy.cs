@@ -159,10 +159,10 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
             global::RbsWireTemperatureRatingType* result = null;
             if (element != null)
             {
-                global::ARuntimeClass* runtimeClass = global::Module1.sno();
+                global::ARuntimeClass* runtimeClass = global::Module1.GetRbsWireTemperatureRatingTypeRuntimeClass();
                 // The cast below is only reached after the runtime class test passes, so a
                 // mismatched element yields null rather than a wrong pointer.
-                if (global::Module1.snp(element, runtimeClass))
+                if (global::Module1.IsOfRuntimeClass(element, runtimeClass))
                 {
                     result = (global::RbsWireTemperatureRatingType*)element;
                 }

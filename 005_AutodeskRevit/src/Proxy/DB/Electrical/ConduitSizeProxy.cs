@@ -25,7 +25,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
     internal unsafe ConduitSizeProxy(double nominalDiameter, double innerDiameter, double outerDiameter, double bendRadius, [MarshalAs(UnmanagedType.U1)] bool usedInSizeLists, [MarshalAs(UnmanagedType.U1)] bool usedInSizing) {
       // Both flags pass through as 1 or 0 bytes compared with zero, so each reaches the native
       // side as a strict true or false.
-      this.m_pOwnedObject = Module1.nbb(nominalDiameter, innerDiameter, outerDiameter, bendRadius, (usedInSizeLists ? ((sbyte)1) : ((sbyte)0)) != 0, (usedInSizing ? ((sbyte)1) : ((sbyte)0)) != 0);
+      this.m_pOwnedObject = Module1.ConduitSize__ctor(nominalDiameter, innerDiameter, outerDiameter, bendRadius, (usedInSizeLists ? ((sbyte)1) : ((sbyte)0)) != 0, (usedInSizing ? ((sbyte)1) : ((sbyte)0)) != 0);
       // Keeps the wrapper reachable until the native object is stored, so a finalizer cannot run
       // on a half-built wrapper.
       GC.KeepAlive(this);

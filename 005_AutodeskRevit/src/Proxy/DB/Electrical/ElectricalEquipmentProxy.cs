@@ -22,7 +22,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical
 		/// by this proxy.
 		/// </summary>
 		internal unsafe ElectricalEquipmentProxy(FamilyInstanceProxy familyInstance)
-			: base((global::MEPModel*)global::Module1.ndv(familyInstance), true)
+			: base((global::MEPModel*)global::Module1.CreateMEPModel(familyInstance), true)
 		{
 		}
 

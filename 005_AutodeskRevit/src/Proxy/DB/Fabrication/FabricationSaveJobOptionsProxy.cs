@@ -23,13 +23,13 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 		internal unsafe FabricationSaveJobOptionsProxy([RuntimeMarshal(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool addHolesForTaps)
 		{
 			// The created object is owned by this proxy and freed on release.
-			m_pOwnedObject = global::Module1.nhq(addHolesForTaps);
+			m_pOwnedObject = global::Module1.FabricationSaveJobOptions__ctor(addHolesForTaps);
 			GC.KeepAlive(this);
 		}
 
 		internal unsafe FabricationSaveJobOptionsProxy()
 		{
-			m_pOwnedObject = global::Module1.nhq();
+			m_pOwnedObject = global::Module1.FabricationSaveJobOptions__ctor();
 			GC.KeepAlive(this);
 		}
 

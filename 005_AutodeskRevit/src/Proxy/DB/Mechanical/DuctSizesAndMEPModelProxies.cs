@@ -45,7 +45,7 @@ internal static void InitializeNativeModule(b.LanguageSupport* h)
 	try
 	{
 		// The failure text is stored before loading so the handlers below can report it through
-		// sks even if loading fails early.
+		// ThrowModuleLoadException even if loading fails early.
 		SetHandleString((NativeHandleSlot*)h, "The C++ module failed to load.\n");
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
@@ -55,34 +55,34 @@ internal static void InitializeNativeModule(b.LanguageSupport* h)
 		{
 			// The increment runs in a finally block inside a constrained region, so a thread abort
 			// cannot land between the bump and setting the flag; the flag then tells the catch
-			// blocks whether slv must run.
+			// blocks whether CleanupLanguageSupport must run.
 			Interlocked.Increment(ref lwg);
 			initialized = true;
 		}
 
-		slq(h);
+		InitializeLanguageSupport(h);
 		return;
 	}
 	catch (Exception ex)
 	{
-		// slv runs only when the increment above happened; a failure before it skips straight to
+		// CleanupLanguageSupport runs only when the increment above happened; a failure before it skips straight to
 		// reporting.
 		if (initialized)
 		{
-			slv(h, ex);
+			CleanupLanguageSupport(h, ex);
 		}
 
-		sks(GetHandleString((NativeHandleSlot*)h), ex);
+		ThrowModuleLoadException(GetHandleString((NativeHandleSlot*)h), ex);
 		return;
 	}
 	catch
 	{
 		if (initialized)
 		{
-			slv(h, null);
+			CleanupLanguageSupport(h, null);
 		}
 
-		sks(GetHandleString((NativeHandleSlot*)h), null);
+		ThrowModuleLoadException(GetHandleString((NativeHandleSlot*)h), null);
 	}
 }
 
@@ -150,10 +150,10 @@ internal static ValueType GetStoredHandleTarget()
 [DebuggerStepThrough]
 internal static void SetStoredHandle(object value)
 {
-	// The slot is cleared before smf runs, so a failing store leaves it null rather than holding
+	// The slot is cleared before StoreLockHandle runs, so a failing store leaves it null rather than holding
 	// the old handle.
 	StoredHandle = null;
-	smf(value);
+	StoreLockHandle(value);
 }
 
 [SecurityCritical]
@@ -162,7 +162,7 @@ internal static void SetStoredHandle(object value)
 internal static bool HasLockObject()
 {
 	int num;
-	if (smg() != null)
+	if (GetLockObject() != null)
 	{
 		num = 1;
 	}
@@ -179,7 +179,7 @@ internal static bool HasLockObject()
 internal static void EnterInitScope()
 {
 	// The first entry creates the lock object and resets the depth; nested entries only count.
-	// Example: enter, enter gives depth 2; exit, exit reaches 0 and calls smh once.
+	// Example: enter, enter gives depth 2; exit, exit reaches 0 and calls DestroyLockObject once.
 	if (!HasLockObject())
 	{
 		SetStoredHandle(new object());
@@ -194,11 +194,11 @@ internal static void ExitInitScope()
 {
 	int num = InitDepth;
 	InitDepth = num + -1;
-	// smh runs only when the outermost scope exits; unbalanced exits would move the depth below
+	// DestroyLockObject runs only when the outermost scope exits; unbalanced exits would move the depth below
 	// zero and skip it.
 	if (InitDepth == 0)
 	{
-		smh();
+		DestroyLockObject();
 	}
 }
 
@@ -207,14 +207,14 @@ internal static void ExitInitScope()
 internal static void EnterLock()
 {
 	// Requires a lock object; use TryEnterLock when it may not exist yet.
-	Monitor.Enter(smg());
+	Monitor.Enter(GetLockObject());
 }
 
 [DebuggerStepThrough]
 [SecurityCritical]
 internal static void ExitLock()
 {
-	Monitor.Exit(smg());
+	Monitor.Exit(GetLockObject());
 }
 
 [DebuggerStepThrough]
@@ -1337,7 +1337,7 @@ internal partial class MEPModelProxy : APIObjectProxy
     internal unsafe MEPModelProxy(global::MEPModel* @object) : this(@object, false)
     {
     }
-    internal unsafe MEPModelProxy(Autodesk.Revit.Proxy.DB.FamilyInstanceProxy instance) : this((global::MEPModel*) global::Module1.ndv(instance), true)
+    internal unsafe MEPModelProxy(Autodesk.Revit.Proxy.DB.FamilyInstanceProxy instance) : this((global::MEPModel*) global::Module1.CreateMEPModel(instance), true)
     {
     }
 	// =======================================================================
@@ -1604,7 +1604,7 @@ internal struct NativeHandleRef
 		if (target != null)
 		{
 			*(long*)target = 0L;
-			Module1.olf(target, source);
+			Module1.CopyNativeHandleRef(target, source);
 		}
 	}
 

@@ -23,7 +23,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical {
       global::Module1.DuctPressureDropServerGetInformationLink(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {
@@ -37,7 +37,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical {
       global::Module1.DuctPressureDropServerGetHtmlDescription(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {

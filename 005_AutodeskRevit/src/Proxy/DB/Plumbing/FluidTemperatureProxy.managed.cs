@@ -15,7 +15,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
     }
     internal unsafe FluidTemperatureProxy(double temperature, double viscosity, double density) {
       // The three values pass straight to native construction with no range checks here.
-      m_pOwnedObject = global::Module1.nsi(temperature, viscosity, density);
+      m_pOwnedObject = global::Module1.RbsFluidTemperature__ctor(temperature, viscosity, density);
       // Keeps the proxy alive until the native object is stored, so a finalizer cannot see a
       // half-set field.
       global::System.GC.KeepAlive(this);

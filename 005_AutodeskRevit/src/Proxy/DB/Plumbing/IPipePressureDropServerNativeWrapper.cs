@@ -26,7 +26,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
       global::Module1.PipePressureDropServerGetInformationLink(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {
@@ -40,7 +40,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
       global::Module1.PipePressureDropServerGetHtmlDescription(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {
