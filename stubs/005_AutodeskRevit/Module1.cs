@@ -306,9 +306,9 @@ internal static unsafe partial class Module1
     { global::NativeHost.Links.Create(p0, p1); }
     internal static unsafe void initializeProxyLink(global::ProxyLink* p0, global::ReferenceableClass* p1)
     { global::NativeHost.Links.Create(p0, p1); }
-    internal static unsafe void* mab(global::NativeWeakTarget* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeWeakTarget* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* maq(global::NativeWeakTargetAlt* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeWeakTargetAlt* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
     internal static unsafe void markDiscardedObject(global::DiscardedObjectsHospice* p0, global::FabricationHostedInfo* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
@@ -320,9 +320,9 @@ internal static unsafe partial class Module1
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
     internal static unsafe void markDiscardedObject(global::DiscardedObjectsHospice* p0, global::FabricationDim* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void* muy(ulong p0)
+    internal static unsafe void* AllocateManuallyVectorAligned(ulong p0)
     { return global::NativeHost.Heap.New(p0); }
-    internal static unsafe global::ConduitSize* nbb(double p0, double p1, double p2, double p3, bool p4, bool p5)
+    internal static unsafe global::ConduitSize* ConduitSize__ctor(double p0, double p1, double p2, double p3, bool p4, bool p5)
     {
         global::ConduitSize* p = (global::ConduitSize*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::ConduitSize), 48UL));
         *(double*) ((byte*) p + 0) = p0;
@@ -333,18 +333,18 @@ internal static unsafe partial class Module1
         *(bool*) ((byte*) p + 40) = p5;
         return p;
     }
-    internal static unsafe global::FabricationSaveJobOptions* nhq(bool p0)
+    internal static unsafe global::FabricationSaveJobOptions* FabricationSaveJobOptions__ctor(bool p0)
     {
         global::FabricationSaveJobOptions* p = (global::FabricationSaveJobOptions*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::FabricationSaveJobOptions), 8UL));
         *(bool*) ((byte*) p + 0) = p0;
         return p;
     }
-    internal static unsafe global::FabricationSaveJobOptions* nhq()
+    internal static unsafe global::FabricationSaveJobOptions* FabricationSaveJobOptions__ctor()
     {
         global::FabricationSaveJobOptions* p = (global::FabricationSaveJobOptions*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::FabricationSaveJobOptions), 8UL));
         return p;
     }
-    internal static unsafe global::RbsFluidTemperature* nsi(double p0, double p1, double p2)
+    internal static unsafe global::RbsFluidTemperature* RbsFluidTemperature__ctor(double p0, double p1, double p2)
     {
         global::RbsFluidTemperature* p = (global::RbsFluidTemperature*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::RbsFluidTemperature), 24UL));
         *(double*) ((byte*) p + 0) = p0;
@@ -352,119 +352,119 @@ internal static unsafe partial class Module1
         *(double*) ((byte*) p + 16) = p2;
         return p;
     }
-    internal static unsafe void omo(global::NativeObjectHandle* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativeObjectHandle* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void omp(global::NativeRoutingPreferenceManager* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativeRoutingPreferenceManager* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void omq(global::NativePipeFittingAndAccessoryData* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativePipeFittingAndAccessoryData* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void omr(global::NativePipeFittingConnectorData* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativePipeFittingConnectorData* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void oms(global::NativeMEPNetworkIterator* p0, int p1)
+    internal static unsafe void destroyWeakPointer(global::NativeMEPNetworkIterator* p0, int p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* omz(global::avv* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::avv* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* ona(global::avp* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::avp* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onb(global::avo* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::avo* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* oni(global::FabricationServiceLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::FabricationServiceLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onj(global::FabricationItemFolderLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::FabricationItemFolderLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onk(global::FabricationItemFileLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::FabricationItemFileLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onl(global::DuctPressureDropDataLink* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::DuctPressureDropDataLink* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onm(global::DuctFittingPressureDropDataWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingPressureDropDataWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onn(global::DuctFittingPressureDropItemWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingPressureDropItemWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ono(global::DuctFittingAndAccessoryDataWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingAndAccessoryDataWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onp(global::DuctFittingConnectorDataWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DuctFittingConnectorDataWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void onq(global::DesignToFabricationWeakHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DesignToFabricationWeakHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onw(global::NativeConnectionValidationWarningWeakPointer* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeConnectionValidationWarningWeakPointer* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* onx(global::NativeFabricationConfigurationWeakPointer* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::NativeFabricationConfigurationWeakPointer* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void* ony(global::ConduitSizeSetLinkHandle* p0, uint p1)
+    internal static unsafe void* deleteInstance(global::ConduitSizeSetLinkHandle* p0, uint p1)
     { return global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ooa(global::WeakPointerTargetC* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::WeakPointerTargetC* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void oob(global::DemandLoadLinkHandle* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::DemandLoadLinkHandle* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ooc(global::CurrentCalculationWeakTarget* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::CurrentCalculationWeakTarget* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ood(global::WeakPointerTargetB* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::WeakPointerTargetB* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void ooe(global::WeakPointerTargetA* p0, uint p1)
+    internal static unsafe void destroyWeakPointer(global::WeakPointerTargetA* p0, uint p1)
     { global::NativeHost.Links.Destroy((void*) p0, (uint) p1); }
-    internal static unsafe void owo(global::DiscardedObjectsHospice* p0, global::AirLoopData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::AirLoopData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void oxc(global::DiscardedObjectsHospice* p0, global::AnalyticalCurrentCalculationData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::AnalyticalCurrentCalculationData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void oxq(global::DiscardedObjectsHospice* p0, global::AnalyticalDemandLoadCalculationDetailsData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::AnalyticalDemandLoadCalculationDetailsData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void oxz(global::DiscardedObjectsHospice* p0, global::ElectricalPerPhaseData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ElectricalPerPhaseData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozh(global::DiscardedObjectsHospice* p0, global::ConduitSizeSettingIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSizeSettingIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozm(global::DiscardedObjectsHospice* p0, global::ConduitSize* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSize* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozn(global::DiscardedObjectsHospice* p0, global::ConduitSizeIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSizeIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozp(global::DiscardedObjectsHospice* p0, global::ConduitSizeSet* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::ConduitSizeSet* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozv(global::DiscardedObjectsHospice* p0, global::CriticalPathCollector* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::CriticalPathCollector* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void ozz(global::DiscardedObjectsHospice* p0, global::DesignToFabricationConverter* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DesignToFabricationConverter* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pai(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryConnectorData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryConnectorData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pam(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pau(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropItem* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropItem* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pav(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctFittingAndAccessoryPressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pba(global::DiscardedObjectsHospice* p0, global::DuctPressureDropData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctPressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pcf(global::DiscardedObjectsHospice* p0, global::FabricationAncillaryUsage* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FabricationAncillaryUsage* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pcq(global::DiscardedObjectsHospice* p0, global::FabricationConfigurationInfo* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FabricationConfigurationInfo* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pff(void* p0, global::FabricationSaveJobOptions* p1)
+    internal static unsafe void DiscardedObjectsHospice_giveObject(void* p0, global::FabricationSaveJobOptions* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pfz(global::DiscardedObjectsHospice* p0, global::FabricationPartRouteEnd* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FabricationPartRouteEnd* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void piw(global::DiscardedObjectsHospice* p0, global::MEPNetworkIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::MEPNetworkIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pjm(global::DiscardedObjectsHospice* p0, global::NetworkSegmentId* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::NetworkSegmentId* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkj(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryConnectorData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryConnectorData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkk(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkn(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropItem* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropItem* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pko(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipeFittingAndAccessoryPressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pkr(global::DiscardedObjectsHospice* p0, global::PipePlumbingFixtureFlowData* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::PipePlumbingFixtureFlowData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void plr(global::DiscardedObjectsHospice* p0, global::DuctSizeIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctSizeIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pls(global::DiscardedObjectsHospice* p0, global::RbsDuctSizes* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::RbsDuctSizes* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void plu(global::DiscardedObjectsHospice* p0, global::DuctSizeSettingIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::DuctSizeSettingIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pmq(global::DiscardedObjectsHospice* p0, global::FluidTemperatureSetIterator* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::FluidTemperatureSetIterator* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pmt(global::DiscardedObjectsHospice* p0, global::RbsFluidTemperature* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::RbsFluidTemperature* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void pon(global::DiscardedObjectsHospice* p0, global::RoutingPreferenceManager* p1)
+    internal static unsafe void DiscardedObjectsHospice_AddObject(global::DiscardedObjectsHospice* p0, global::RoutingPreferenceManager* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
     internal static unsafe void ree(global::std.LayoutBlock059* p0)
     { }
@@ -486,138 +486,84 @@ internal static unsafe partial class Module1
     { }
     internal static unsafe void rjx(global::LayoutBlock082* p0, global::NativeIndexPlusElementIdNode* p1)
     { }
-    internal static unsafe void slq(global::b.LanguageSupport* p0)
+    internal static unsafe void InitializeLanguageSupport(global::b.LanguageSupport* p0)
     { }
-    internal static unsafe void* smv(global::ProxyLink* p0)
-    { return global::NativeHost.Links.Get(p0); }
-    internal static unsafe global::ReferenceableClass* smw(global::ReferenceableClass* p0)
-    { return p0; }
-    internal static unsafe void smx(global::ProxyLink* p0, global::ReferenceableClass* p1)
-    { global::NativeHost.Links.Create(p0, p1); }
-    internal static unsafe void snb(global::ProxyLink* p0)
-    { global::NativeHost.Links.Destroy(p0, 0U); }
-    internal static unsafe void snc(global::FailureDefinitionId* p0)
+    internal static unsafe void FailureDefinitionId_Destruct(global::FailureDefinitionId* p0)
     { }
-    internal static unsafe global::ARuntimeClass* sno()
+    internal static unsafe global::ARuntimeClass* GetRbsWireTemperatureRatingTypeRuntimeClass()
     {
         global::ARuntimeClass* p = (global::ARuntimeClass*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::ARuntimeClass), 8UL));
         return p;
     }
-    internal static unsafe void spg(global::ForgeTypeId* p0)
+    internal static unsafe void ForgeTypeId_Destruct(global::ForgeTypeId* p0)
     { }
-    internal static unsafe void spw(global::NamedParam* p0)
+    internal static unsafe void NamedParam_Delete(global::NamedParam* p0)
     { }
-    internal static unsafe void spy(global::Plane* p0)
+    internal static unsafe void Plane_Destruct(global::Plane* p0)
     { }
-    internal static unsafe void sqc(global::RoutingPreferenceManager* p0)
+    internal static unsafe void DelRefCountedPreferenceManager(global::RoutingPreferenceManager* p0)
     { }
-    internal static unsafe void sqe(global::AirLoopData* p0)
+    internal static unsafe void AirLoopData_Delete(global::AirLoopData* p0)
     { }
-    internal static unsafe void sqe(void* p0)
+    internal static unsafe void AirLoopData_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void sqi(global::ElectricalPerPhaseData* p0)
+    internal static unsafe void ElectricalPerPhaseData_Delete(global::ElectricalPerPhaseData* p0)
     { }
-    internal static unsafe void sqi(void* p0)
+    internal static unsafe void ElectricalPerPhaseData_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void squ(global::AnalyticalCurrentCalculationData* p0)
+    internal static unsafe void AnalyticalCurrentCalculationData_Destruct(global::AnalyticalCurrentCalculationData* p0)
     { }
-    internal static unsafe void sqw(global::ElectricalDemandFactorValue* p0)
+    internal static unsafe void ElectricalDemandFactorValue_Delete(global::ElectricalDemandFactorValue* p0)
     { }
-    internal static unsafe void srf(global::AnalyticalLoadClassificationData* p0)
+    internal static unsafe void AnalyticalLoadClassificationData_Delete(global::AnalyticalLoadClassificationData* p0)
     { }
-    internal static unsafe void srg(global::AnalyticalDemandLoadCalculationDetailsData* p0)
+    internal static unsafe void AnalyticalDemandLoadCalculationDetailsData_Destruct(global::AnalyticalDemandLoadCalculationDetailsData* p0)
     { }
-    internal static unsafe void srh(global::AnalyticalLoadClassificationData* p0)
+    internal static unsafe void AnalyticalLoadCombinationData_Delete(global::AnalyticalLoadCombinationData* p0)
     { }
-    internal static unsafe void sri(global::AnalyticalLoadCombinationData* p0)
+    internal static unsafe void ElectricalPerPhaseData_Destruct(global::ElectricalPerPhaseData* p0)
     { }
-    internal static unsafe void srj(global::ElectricalPerPhaseData* p0)
+    internal static unsafe void ConduitSize_Delete(global::ConduitSize* p0)
     { }
-    internal static unsafe void srq(global::CableTraySizeIterator* p0)
-    { }
-    internal static unsafe void ssd(global::ConduitSize* p0)
-    { }
-    internal static unsafe void ssd(void* p0)
+    internal static unsafe void ConduitSize_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void sse(global::ConduitSizeSet* p0)
+    internal static unsafe void ConduitSizeSet_Delete(global::ConduitSizeSet* p0)
     { }
-    internal static unsafe void sse(void* p0)
+    internal static unsafe void ConduitSizeSet_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void ssf(global::ConduitSizeSettingIterator* p0)
+    internal static unsafe void ConduitSizeSettingIterator_Destruct(global::ConduitSizeSettingIterator* p0)
     { }
-    internal static unsafe void ssg(global::ConduitSizeIterator* p0)
+    internal static unsafe void ConduitSizeIterator_Destruct(global::ConduitSizeIterator* p0)
     { }
-    internal static unsafe void ssp(void* p0)
+    internal static unsafe void FabricationConfigurationInfo_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void ssp(global::FabricationConfigurationInfo* p0)
+    internal static unsafe void FabricationConfigurationInfo_Delete(global::FabricationConfigurationInfo* p0)
     { }
-    internal static unsafe void stf(global::NetworkSegmentId* p0)
+    internal static unsafe void NetworkSegmentId_Delete(global::NetworkSegmentId* p0)
     { }
-    internal static unsafe void stf(void* p0)
+    internal static unsafe void NetworkSegmentId_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void stw(global::NetworkSegmentId* p0)
+    internal static unsafe void NetworkSegmentId_Destruct(global::NetworkSegmentId* p0)
     { }
-    internal static unsafe void stx(global::CriticalPathIterator* p0)
+    internal static unsafe void CriticalPathCollector_Destruct(global::CriticalPathCollector* p0)
     { }
-    internal static unsafe void stz(global::CriticalPathCollector* p0)
+    internal static unsafe void DuctFittingAndAccessoryData_Destruct(global::DuctFittingAndAccessoryData* p0)
     { }
-    internal static unsafe void suq(global::DuctFittingAndAccessoryConnectorData* p0)
+    internal static unsafe void DuctFittingAndAccessoryPressureDropItem_Destruct(global::DuctFittingAndAccessoryPressureDropItem* p0)
     { }
-    internal static unsafe void sur(global::DuctFittingAndAccessoryData* p0)
+    internal static unsafe void DuctFittingAndAccessoryPressureDropData_Destruct(global::DuctFittingAndAccessoryPressureDropData* p0)
     { }
-    internal static unsafe void sva(global::DuctFittingAndAccessoryPressureDropItem* p0)
+    internal static unsafe void DuctPressureDropData_Destruct(global::DuctPressureDropData* p0)
     { }
-    internal static unsafe void svb(global::DuctFittingAndAccessoryPressureDropData* p0)
+    internal static unsafe void RbsDuctSizes_Delete(global::RbsDuctSizes* p0)
     { }
-    internal static unsafe void svz(global::DuctPressureDropData* p0)
+    internal static unsafe void deleteFabricationDim(global::FabricationDim* p0)
     { }
-    internal static unsafe void swa(global::RbsDuctSizes* p0)
+    internal static unsafe void deleteFabricationHostedInfo(global::FabricationHostedInfo* p0)
     { }
-    internal static unsafe void swi(global::FabricationDim* p0)
+    internal static unsafe void NamedParam_Destruct(global::NamedParam* p0)
     { }
-    internal static unsafe void swo(global::ConnectionValidationWarning* p0)
-    { }
-    internal static unsafe void swp(global::ConnectionValidationInfo* p0)
-    { }
-    internal static unsafe void swq(global::FabricationVersionInfo* p0)
-    { }
-    internal static unsafe void swr(global::ReloadSwapOutInfo* p0)
-    { }
-    internal static unsafe void swt(global::FabricationHostedInfo* p0)
-    { }
-    internal static unsafe void swu(global::FabricationHostedInfo* p0)
-    { }
-    internal static unsafe void sww(global::FabricationPartRouteEnd* p0)
-    { }
-    internal static unsafe void sxb(void* p0)
-    { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void tax(global::MEPNetworkIterator* p0)
-    { }
-    internal static unsafe void tbt(global::PipeFittingAndAccessoryConnectorData* p0)
-    { }
-    internal static unsafe void tbu(global::PipeFittingAndAccessoryData* p0)
-    { }
-    internal static unsafe void tbv(global::PipeFittingAndAccessoryPressureDropItem* p0)
-    { }
-    internal static unsafe void tbw(global::PipeFittingAndAccessoryPressureDropData* p0)
-    { }
-    internal static unsafe void tbx(global::PipePlumbingFixtureFlowData* p0)
-    { }
-    internal static unsafe void tcn(global::DuctSizeIterator* p0)
-    { }
-    internal static unsafe void tco(global::DuctSizeSettingIterator* p0)
-    { }
-    internal static unsafe void tcp(global::FluidTemperatureSetIterator* p0)
-    { }
-    internal static unsafe void tdt(global::NamedParam* p0)
-    { }
-    internal static unsafe void tdy(global::FailureMessage* p0)
-    { }
-    internal static unsafe void tgi(global::RoutingPreferenceManager* p0)
-    { }
-    internal static unsafe void tmt(global::RbsFluidTemperature* p0)
-    { }
-    internal static unsafe void tqs(global::RbsDuctSizes* p0)
+    internal static unsafe void FailureMessage_Destruct(global::FailureMessage* p0)
     { }
     internal static unsafe void tryDiscardForLater(global::DiscardedObjectsHospice* p0, global::PipePressureDropData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
@@ -631,23 +577,11 @@ internal static unsafe partial class Module1
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
     internal static unsafe void tryDiscardForLater(global::DiscardedObjectsHospice* p0, global::WaterLoopData* p1)
     { global::NativeHost.Hospice.Admit((void*) p0, (void*) p1); }
-    internal static unsafe void unk(global::FabricationNetworkChangeService* p0)
+    internal static unsafe void DesignToFabricationConverter_Destruct(global::DesignToFabricationConverter* p0)
     { }
-    internal static unsafe void uof(global::FabricationDim* p0)
+    internal static unsafe void ConduitSizeSet_Destruct(global::ConduitSizeSet* p0)
     { }
-    internal static unsafe void ury(global::ConfigurationReloadInfo* p0)
-    { }
-    internal static unsafe void usx(global::FabricationConfigurationInfo* p0)
-    { }
-    internal static unsafe void utc(global::FabricationAncillaryUsage* p0)
-    { }
-    internal static unsafe void uvr(global::ElectricalDemandFactorValue* p0)
-    { }
-    internal static unsafe void uxo(global::DesignToFabricationConverter* p0)
-    { }
-    internal static unsafe void uyh(global::ConduitSizeSet* p0)
-    { }
-    internal static unsafe void uyu(global::ConduitSize* p0)
+    internal static unsafe void ConduitSize_Destruct(global::ConduitSize* p0)
     { }
     internal static unsafe void validateManagedInstance(void* p0)
     { global::NativeHost.Heap.Validate((void*) p0); }
@@ -705,15 +639,11 @@ internal static unsafe partial class Module1
     { global::NativeHost.Heap.Validate((void*) p0); }
     internal static unsafe void validateNativeInstance(global::PipeFittingAndAccessoryPressureDropItem* p0)
     { global::NativeHost.Heap.Validate((void*) p0); }
-    internal static unsafe void vet(global::AnalyticalLoadCombinationData* p0)
+    internal static unsafe void AirLoopData_Destruct(global::AirLoopData* p0)
     { }
-    internal static unsafe void vgr(global::AirLoopData* p0)
+    internal static unsafe void ResourceId_Destruct(global::ResourceId* p0)
     { }
-    internal static unsafe void vgx(global::RbsSize* p0)
-    { }
-    internal static unsafe void vhs(global::ResourceId* p0)
-    { }
-    internal static unsafe void vhy(global::AString* p0)
+    internal static unsafe void AString_Destruct(global::AString* p0)
     { global::NativeHost.Strings.Destroy(p0); }
 
     private static readonly object s_criticalSection = new object();
@@ -759,8 +689,8 @@ internal static unsafe partial class Module1
     /// <summary>The list head is its own root: an empty list links to itself.</summary>
     internal static unsafe void* GetRootNode(global::NativeElementIdNode* p0) { return p0; }
     internal static void ThrowArrayLengthTooLarge() { throw new global::System.OverflowException("array too long"); }
-    internal static void mod() { throw new global::System.OverflowException("string too long"); }
-    internal static void ore() { throw new global::System.OverflowException("vector too long"); }
+    internal static void ThrowBadArrayNewLength() { throw new global::System.OverflowException("string too long"); }
+    internal static void ThrowVectorTooLong() { throw new global::System.OverflowException("vector too long"); }
     internal static unsafe void __ExceptionPtrDestroy(void* p0) { }
     internal static unsafe global::ReferenceableClass* asReferenceableClass(global::ReferenceableClass* p0) { return p0; }
     internal static unsafe global::RoutingCriterionBase* createPrimarySizeCriterion(double p0, double p1)
@@ -770,10 +700,10 @@ internal static unsafe partial class Module1
         *(double*) ((byte*) p + 8) = p1;
         return p;
     }
-    internal static unsafe void nyx(global::BbfHandle* p0, global::BbfHandle* p1) { *(void**) p0 = *(void**) p1; }
-    internal static unsafe void olf(global::NativeHandleRef* p0, global::NativeHandleRef* p1) { *(void**) p0 = *(void**) p1; }
+    internal static unsafe void CopyBbfHandle(global::BbfHandle* p0, global::BbfHandle* p1) { *(void**) p0 = *(void**) p1; }
+    internal static unsafe void CopyNativeHandleRef(global::NativeHandleRef* p0, global::NativeHandleRef* p1) { *(void**) p0 = *(void**) p1; }
     /// <summary>Grows a vector record {begin, end, capacity} of 8-byte elements to the new capacity.</summary>
-    internal static unsafe void orf(global::std.bjm* p0, ulong p1)
+    internal static unsafe void ReallocateVector(global::std.bjm* p0, ulong p1)
     {
         long* v = (long*) p0;
         ulong count = (ulong) (v[1] - v[0]) / 8UL;
@@ -818,11 +748,11 @@ internal static unsafe partial class Module1
             destructor(element);
         }
     }
-    internal static object smg() { return s_moduleLock; }
-    internal static void smh() { }
+    internal static object GetLockObject() { return s_moduleLock; }
+    internal static void DestroyLockObject() { }
     /// <summary>The runtime class of a native object is stored in its first eight bytes.</summary>
-    internal static unsafe bool snp(global::AObject* p0, global::ARuntimeClass* p1) { return p0 != null && *(global::ARuntimeClass**) p0 == p1; }
-    internal static unsafe char* vhx(global::AString* p0) { return global::NativeHost.Strings.Chars(p0); }
+    internal static unsafe bool IsOfRuntimeClass(global::AObject* p0, global::ARuntimeClass* p1) { return p0 != null && *(global::ARuntimeClass**) p0 == p1; }
+    internal static unsafe char* AString_GetChars(global::AString* p0) { return global::NativeHost.Strings.Chars(p0); }
 
     /// <summary>
     /// A managed server handed to native code: the native side gets an eight-byte block holding a handle
@@ -879,7 +809,7 @@ internal static unsafe partial class Module1
     }
 
     /// <summary>The MEP model of a family instance keeps the instance's native pointer.</summary>
-    internal static unsafe void* ndv(global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy familyInstance)
+    internal static unsafe void* CreateMEPModel(global::Autodesk.Revit.Proxy.DB.FamilyInstanceProxy familyInstance)
     {
         void* model = global::NativeHost.Heap.New(8UL);
         *(void**) model = familyInstance.getNativeObjectAsFamilyInstance();
@@ -887,7 +817,7 @@ internal static unsafe partial class Module1
     }
 
     /// <summary>A network segment id: the element id, then the segment index.</summary>
-    internal static unsafe global::NetworkSegmentId* nou(global::Autodesk.Revit.Proxy.DB.ElementIdProxy idElem, int segment)
+    internal static unsafe global::NetworkSegmentId* NetworkSegmentId__ctor(global::Autodesk.Revit.Proxy.DB.ElementIdProxy idElem, int segment)
     {
         global::NetworkSegmentId* id = (global::NetworkSegmentId*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::NetworkSegmentId), 16UL));
         *(long*) id = idElem.Value;
@@ -895,22 +825,22 @@ internal static unsafe partial class Module1
         return id;
     }
 
-    internal static unsafe global::NetworkSegmentId* nou()
+    internal static unsafe global::NetworkSegmentId* NetworkSegmentId__ctor()
     {
         return (global::NetworkSegmentId*) global::NativeHost.Heap.New(global::System.Math.Max((ulong) sizeof(global::NetworkSegmentId), 16UL));
     }
 
     // Module start-up of the mixed runtime: a failure to start is reported by throwing.
-    internal static void sks(string message, global::System.Exception inner)
+    internal static void ThrowModuleLoadException(string message, global::System.Exception inner)
     {
         throw new global::System.InvalidOperationException(message, inner);
     }
 
-    internal static unsafe void slv(global::b.LanguageSupport* languageSupport, global::System.Exception inner)
+    internal static unsafe void CleanupLanguageSupport(global::b.LanguageSupport* languageSupport, global::System.Exception inner)
     {
     }
 
-    internal static unsafe void smf(object value)
+    internal static unsafe void StoreLockHandle(object value)
     {
         global::Module1.StoredHandle = (void*) global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(value));
     }

@@ -41,21 +41,21 @@ namespace Autodesk.Revit.Proxy.DB
       // by the other wrappers.
       if (disposing)
       {
-        Module1.tgi(pSelf);
-        Module1.sqc(pSelf);
+        Module1.TryDestroyUnmanagedRoutingPreferenceManager(pSelf);
+        Module1.DelRefCountedPreferenceManager(pSelf);
       }
       else if (Module1.getHospiceOwner() != null)
       {
         DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
-        Module1.pon(pHospice, m_pOwnedObject);
+        Module1.DiscardedObjectsHospice_AddObject(pHospice, m_pOwnedObject);
       }
       else if (Module1.canDeleteUnmanagedObjects())
       {
         RoutingPreferenceManager* pObject = m_pOwnedObject;
         if (pObject != null)
         {
-          Module1.tgi(pObject);
-          Module1.sqc(pObject);
+          Module1.TryDestroyUnmanagedRoutingPreferenceManager(pObject);
+          Module1.DelRefCountedPreferenceManager(pObject);
         }
       }
 

@@ -40,7 +40,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         if (disposing)
         {
           MEPNetworkIterator* ppSelf = ppSelfNative;
-          Module1.tax(ppSelf);
+          Module1.DestroyMEPNetworkIterator(ppSelf);
           Module1.delete(ppSelf, 192);
         }
         else
@@ -51,7 +51,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
           {
             DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             ppSelfNative = m_pOwnedObject;
-            Module1.piw(pHospice, ppSelfNative);
+            Module1.DiscardedObjectsHospice_AddObject(pHospice, ppSelfNative);
           }
           else if (Module1.canDeleteUnmanagedObjects())
           {
@@ -59,7 +59,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
             MEPNetworkIterator* pObject = ppSelfNative;
             if (pObject != null) 	
 	          {	
-              Module1.tax(pObject);
+              Module1.DestroyMEPNetworkIterator(pObject);
               Module1.delete(pObject, 192);
 	          }
           }

@@ -28,7 +28,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         /// </summary>
         internal unsafe MEPNetworkSegmentIdProxy(Autodesk.Revit.Proxy.DB.ElementIdProxy idElem, int segment)
         {
-            m_pOwnedObject = global::Module1.nou((Autodesk.Revit.Proxy.DB.ElementIdProxy)(idElem), segment);
+            m_pOwnedObject = global::Module1.NetworkSegmentId__ctor((Autodesk.Revit.Proxy.DB.ElementIdProxy)(idElem), segment);
             System.GC.KeepAlive(this);
         }
         
@@ -37,7 +37,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
         /// </summary>
         internal unsafe MEPNetworkSegmentIdProxy()
         {
-            m_pOwnedObject = global::Module1.nou();
+            m_pOwnedObject = global::Module1.NetworkSegmentId__ctor();
             System.GC.KeepAlive(this);
         }
         
@@ -56,10 +56,10 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.stw(pProxy);
-                    // Freed through stf, not the sized delete the other proxies use, so the
+                    global::Module1.NetworkSegmentId_Destruct(pProxy);
+                    // Freed through NetworkSegmentId_Delete, not the sized delete the other proxies use, so the
                     // release pairing differs for this type.
-                    global::Module1.stf((void*)(pProxy));
+                    global::Module1.NetworkSegmentId_Delete((void*)(pProxy));
                 }
                 else
                 {
@@ -71,7 +71,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                         pOwnedObject = (global::NetworkSegmentId*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.pjm((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else
@@ -82,8 +82,8 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.stw(pProxy);
-                                global::Module1.stf((void*)(pProxy));
+                                global::Module1.NetworkSegmentId_Destruct(pProxy);
+                                global::Module1.NetworkSegmentId_Delete((void*)(pProxy));
                             }
                         }
                     }

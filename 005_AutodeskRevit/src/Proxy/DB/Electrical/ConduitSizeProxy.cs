@@ -25,7 +25,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
     internal unsafe ConduitSizeProxy(double nominalDiameter, double innerDiameter, double outerDiameter, double bendRadius, [MarshalAs(UnmanagedType.U1)] bool usedInSizeLists, [MarshalAs(UnmanagedType.U1)] bool usedInSizing) {
       // Both flags pass through as 1 or 0 bytes compared with zero, so each reaches the native
       // side as a strict true or false.
-      this.m_pOwnedObject = Module1.nbb(nominalDiameter, innerDiameter, outerDiameter, bendRadius, (usedInSizeLists ? ((sbyte)1) : ((sbyte)0)) != 0, (usedInSizing ? ((sbyte)1) : ((sbyte)0)) != 0);
+      this.m_pOwnedObject = Module1.ConduitSize__ctor(nominalDiameter, innerDiameter, outerDiameter, bendRadius, (usedInSizeLists ? ((sbyte)1) : ((sbyte)0)) != 0, (usedInSizing ? ((sbyte)1) : ((sbyte)0)) != 0);
       // Keeps the wrapper reachable until the native object is stored, so a finalizer cannot run
       // on a half-built wrapper.
       GC.KeepAlive(this);
@@ -46,15 +46,15 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         // thread.
         if (disposing) {
           global::ConduitSize* toDelete = nativeObject;
-          Module1.uyu(toDelete);
-          global::Module1.ssd((void*)toDelete);
+          Module1.ConduitSize_Destruct(toDelete);
+          global::Module1.ConduitSize_Delete((void*)toDelete);
         } else {
           // On the finalizer thread the object is handed to the hospice to be freed later instead
           // of being destroyed here.
           if (Module1.getHospiceOwner() != null) {
             global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             nativeObject = this.m_pOwnedObject;
-            global::Module1.ozm(hospice, nativeObject);
+            global::Module1.DiscardedObjectsHospice_AddObject(hospice, nativeObject);
           } else {
             // With no hospice, the object is freed here only when this check passes; otherwise it
             // is left in place.
@@ -62,8 +62,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.uyu(pending);
-                global::Module1.ssd((void*)pending);
+                global::Module1.ConduitSize_Destruct(pending);
+                global::Module1.ConduitSize_Delete((void*)pending);
               }
             }
           }

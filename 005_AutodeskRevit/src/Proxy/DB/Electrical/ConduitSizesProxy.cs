@@ -39,15 +39,15 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
         // Explicit Dispose destroys and frees the owned set at once on the calling thread.
         if (disposing) {
           global::ConduitSizeSet* toDelete = nativeObject;
-          Module1.uyh(toDelete);
-          global::Module1.sse((void*)toDelete);
+          Module1.ConduitSizeSet_Destruct(toDelete);
+          global::Module1.ConduitSizeSet_Delete((void*)toDelete);
         } else {
           // During finalization the set goes to the hospice for later release, not destroyed on
           // the finalizer thread.
           if (Module1.getHospiceOwner() != null) {
             global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             nativeObject = this.m_pOwnedObject;
-            global::Module1.ozp(hospice, nativeObject);
+            global::Module1.DiscardedObjectsHospice_AddObject(hospice, nativeObject);
           } else {
             // With no hospice, the set is freed here only when this check passes; otherwise it is
             // left in place.
@@ -55,8 +55,8 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.uyh(pending);
-                global::Module1.sse((void*)pending);
+                global::Module1.ConduitSizeSet_Destruct(pending);
+                global::Module1.ConduitSizeSet_Delete((void*)pending);
               }
             }
           }

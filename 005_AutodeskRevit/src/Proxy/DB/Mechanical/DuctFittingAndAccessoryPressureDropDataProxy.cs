@@ -31,14 +31,14 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 				if (disposing)
 				{
 					global::DuctFittingAndAccessoryPressureDropData* ptr = pOwnedObject;
-					global::Module1.svb(ptr);
+					global::Module1.DuctFittingAndAccessoryPressureDropData_Destruct(ptr);
 					global::Module1.delete(ptr, 56uL);
 				}
 				else if (global::Module1.getHospiceOwner() != null)
 				{
 					global::DiscardedObjectsHospice* ptr2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 					pOwnedObject = m_pOwnedObject;
-					global::Module1.pav(ptr2, pOwnedObject);
+					global::Module1.DiscardedObjectsHospice_AddObject(ptr2, pOwnedObject);
 				}
 				else if (global::Module1.canDeleteUnmanagedObjects())
 				{
@@ -46,7 +46,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 					global::DuctFittingAndAccessoryPressureDropData* ptr3 = pOwnedObject;
 					if (ptr3 != null)
 					{
-						global::Module1.svb(ptr3);
+						global::Module1.DuctFittingAndAccessoryPressureDropData_Destruct(ptr3);
 						global::Module1.delete(ptr3, 56uL);
 					}
 				}

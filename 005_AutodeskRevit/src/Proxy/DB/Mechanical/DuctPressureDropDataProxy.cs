@@ -30,14 +30,14 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 				if (disposing)
 				{
 					global::DuctPressureDropData* ptr = pOwnedObject;
-					global::Module1.svz(ptr);
+					global::Module1.DuctPressureDropData_Destruct(ptr);
 					global::Module1.delete(ptr, 152uL);
 				}
 				else if (global::Module1.getHospiceOwner() != null)
 				{
 					global::DiscardedObjectsHospice* ptr2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 					pOwnedObject = m_pOwnedObject;
-					global::Module1.pba(ptr2, pOwnedObject);
+					global::Module1.DiscardedObjectsHospice_AddObject(ptr2, pOwnedObject);
 				}
 				else if (global::Module1.canDeleteUnmanagedObjects())
 				{
@@ -45,7 +45,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
 					global::DuctPressureDropData* ptr3 = pOwnedObject;
 					if (ptr3 != null)
 					{
-						global::Module1.svz(ptr3);
+						global::Module1.DuctPressureDropData_Destruct(ptr3);
 						global::Module1.delete(ptr3, 152uL);
 					}
 				}

@@ -23,11 +23,11 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       global::Module1.PipePlumbingFixtureFlowServerGetInformationLink(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 
@@ -37,11 +37,11 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       global::Module1.PipePlumbingFixtureFlowServerGetHtmlDescription(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 

@@ -26,11 +26,11 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
       global::Module1.PipePressureDropServerGetInformationLink(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 
@@ -40,11 +40,11 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
       global::Module1.PipePressureDropServerGetHtmlDescription(m_pNativeServer, &text);
       try
       {
-        return new string(global::Module1.vhx(&text));
+        return new string(global::Module1.AString_GetChars(&text));
       }
       finally
       {
-        global::Module1.vhy(&text);
+        global::Module1.AString_Destruct(&text);
       }
     }
 

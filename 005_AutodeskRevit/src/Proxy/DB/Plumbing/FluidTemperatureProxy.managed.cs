@@ -15,7 +15,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
     }
     internal unsafe FluidTemperatureProxy(double temperature, double viscosity, double density) {
       // The three values pass straight to native construction with no range checks here.
-      m_pOwnedObject = global::Module1.nsi(temperature, viscosity, density);
+      m_pOwnedObject = global::Module1.RbsFluidTemperature__ctor(temperature, viscosity, density);
       // Keeps the proxy alive until the native object is stored, so a finalizer cannot see a
       // half-set field.
       global::System.GC.KeepAlive(this);
@@ -35,20 +35,20 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
       if (p0 != null) {
         if (disposing) {
           global::RbsFluidTemperature* p1 = p0;
-          global::Module1.tmt(p1);
-          global::Module1.sxb((void*)p1);
+          global::Module1.TryDestroyUnmanagedRbsFluidTemperature(p1);
+          global::Module1.DelRefCountedFluidTemperature((void*)p1);
         }
         else if (global::Module1.getHospiceOwner() != null) {
           global::DiscardedObjectsHospice* p2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
           p0 = m_pOwnedObject;
-          global::Module1.pmt(p2, p0);
+          global::Module1.DiscardedObjectsHospice_AddObject(p2, p0);
         }
         else if (global::Module1.canDeleteUnmanagedObjects()) {
           p0 = m_pOwnedObject;
           global::RbsFluidTemperature* p3 = p0;
           if (p3 != null) {
-            global::Module1.tmt(p3);
-            global::Module1.sxb((void*)p3);
+            global::Module1.TryDestroyUnmanagedRbsFluidTemperature(p3);
+            global::Module1.DelRefCountedFluidTemperature((void*)p3);
           }
         }
         // Nulling the field makes release run at most once.

@@ -45,7 +45,7 @@ internal static void InitializeNativeModule(b.LanguageSupport* h)
 	try
 	{
 		// The failure text is stored before loading so the handlers below can report it through
-		// sks even if loading fails early.
+		// ThrowModuleLoadException even if loading fails early.
 		SetHandleString((NativeHandleSlot*)h, "The C++ module failed to load.\n");
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
@@ -55,34 +55,34 @@ internal static void InitializeNativeModule(b.LanguageSupport* h)
 		{
 			// The increment runs in a finally block inside a constrained region, so a thread abort
 			// cannot land between the bump and setting the flag; the flag then tells the catch
-			// blocks whether slv must run.
+			// blocks whether CleanupLanguageSupport must run.
 			Interlocked.Increment(ref lwg);
 			initialized = true;
 		}
 
-		slq(h);
+		InitializeLanguageSupport(h);
 		return;
 	}
 	catch (Exception ex)
 	{
-		// slv runs only when the increment above happened; a failure before it skips straight to
+		// CleanupLanguageSupport runs only when the increment above happened; a failure before it skips straight to
 		// reporting.
 		if (initialized)
 		{
-			slv(h, ex);
+			CleanupLanguageSupport(h, ex);
 		}
 
-		sks(GetHandleString((NativeHandleSlot*)h), ex);
+		ThrowModuleLoadException(GetHandleString((NativeHandleSlot*)h), ex);
 		return;
 	}
 	catch
 	{
 		if (initialized)
 		{
-			slv(h, null);
+			CleanupLanguageSupport(h, null);
 		}
 
-		sks(GetHandleString((NativeHandleSlot*)h), null);
+		ThrowModuleLoadException(GetHandleString((NativeHandleSlot*)h), null);
 	}
 }
 
@@ -150,10 +150,10 @@ internal static ValueType GetStoredHandleTarget()
 [DebuggerStepThrough]
 internal static void SetStoredHandle(object value)
 {
-	// The slot is cleared before smf runs, so a failing store leaves it null rather than holding
+	// The slot is cleared before StoreLockHandle runs, so a failing store leaves it null rather than holding
 	// the old handle.
 	StoredHandle = null;
-	smf(value);
+	StoreLockHandle(value);
 }
 
 [SecurityCritical]
@@ -162,7 +162,7 @@ internal static void SetStoredHandle(object value)
 internal static bool HasLockObject()
 {
 	int num;
-	if (smg() != null)
+	if (GetLockObject() != null)
 	{
 		num = 1;
 	}
@@ -179,7 +179,7 @@ internal static bool HasLockObject()
 internal static void EnterInitScope()
 {
 	// The first entry creates the lock object and resets the depth; nested entries only count.
-	// Example: enter, enter gives depth 2; exit, exit reaches 0 and calls smh once.
+	// Example: enter, enter gives depth 2; exit, exit reaches 0 and calls DestroyLockObject once.
 	if (!HasLockObject())
 	{
 		SetStoredHandle(new object());
@@ -194,11 +194,11 @@ internal static void ExitInitScope()
 {
 	int num = InitDepth;
 	InitDepth = num + -1;
-	// smh runs only when the outermost scope exits; unbalanced exits would move the depth below
+	// DestroyLockObject runs only when the outermost scope exits; unbalanced exits would move the depth below
 	// zero and skip it.
 	if (InitDepth == 0)
 	{
-		smh();
+		DestroyLockObject();
 	}
 }
 
@@ -207,14 +207,14 @@ internal static void ExitInitScope()
 internal static void EnterLock()
 {
 	// Requires a lock object; use TryEnterLock when it may not exist yet.
-	Monitor.Enter(smg());
+	Monitor.Enter(GetLockObject());
 }
 
 [DebuggerStepThrough]
 [SecurityCritical]
 internal static void ExitLock()
 {
-	Monitor.Exit(smg());
+	Monitor.Exit(GetLockObject());
 }
 
 [DebuggerStepThrough]
@@ -387,7 +387,7 @@ internal class DuctSizeIteratorProxy : System.IDisposable
 			if (disposing)
 			{
 				global::DuctSizeIterator* pOwnedObject2 = pOwnedObject;
-				global::Module1.tcn(pOwnedObject2);
+				global::Module1.TryDestroyUnmanagedDuctSizeIterator(pOwnedObject2);
 				// The size passed to delete must match the native object's size; 32 matches the
 				// iterator types here.
 				global::Module1.delete(pOwnedObject2, 32UL);
@@ -398,7 +398,7 @@ internal class DuctSizeIteratorProxy : System.IDisposable
 				// gives a value it is handed to the hospice to be dealt with later.
 				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
-				global::Module1.plr(hospice, pOwnedObject);
+				global::Module1.DiscardedObjectsHospice_AddObject(hospice, pOwnedObject);
 			}
 			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
@@ -406,7 +406,7 @@ internal class DuctSizeIteratorProxy : System.IDisposable
 				global::DuctSizeIterator* pOwnedObject3 = pOwnedObject;
 				if (pOwnedObject3 != null)
 				{
-					global::Module1.tcn(pOwnedObject3);
+					global::Module1.TryDestroyUnmanagedDuctSizeIterator(pOwnedObject3);
 					global::Module1.delete(pOwnedObject3, 32UL);
 				}
 			}
@@ -520,7 +520,7 @@ internal partial class RevitWeakHandle : System.IDisposable
 			if (m_weakPtr != null)
 			{
 				// The call result is ignored; only the release matters.
-				void* deleted = Module1.mab(m_weakPtr, 1u);
+				void* deleted = Module1.deleteInstance(m_weakPtr, 1u);
 			}
 		}
 		finally
@@ -570,7 +570,7 @@ internal partial class RevitWeakHandle : System.IDisposable
 		// Both the managed instance and the resolved native pointer are validated; a target that
 		// no longer exists can yield null, which callers must check.
 		Module1.validateManagedInstance(m_weakPtr);
-		global::RbsDuctSizes* t0 = (global::RbsDuctSizes*)Module1.smv((ProxyLink*)m_weakPtr);
+		global::RbsDuctSizes* t0 = (global::RbsDuctSizes*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
 		Module1.validateNativeInstance(t0);
 		// Keeps this wrapper and its weak pointer alive until the native pointer has been read.
 		GC.KeepAlive(this);
@@ -632,16 +632,16 @@ internal class DuctSizesProxy : System.IDisposable
 			if (disposing)
 			{
 				global::RbsDuctSizes* pOwnedObject2 = pOwnedObject;
-				global::Module1.tqs(pOwnedObject2);
-				// Unlike the iterator proxies, destruction here goes through tqs then swa rather
+				global::Module1.TryDestroyUnmanagedRbsDuctSizes(pOwnedObject2);
+				// Unlike the iterator proxies, destruction here goes through TryDestroyUnmanagedRbsDuctSizes then RbsDuctSizes_Delete rather
 				// than delete with a size.
-				global::Module1.swa(pOwnedObject2);
+				global::Module1.RbsDuctSizes_Delete(pOwnedObject2);
 			}
 			else if (global::Module1.getHospiceOwner() != null)
 			{
 				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
-				global::Module1.pls(hospice, pOwnedObject);
+				global::Module1.DiscardedObjectsHospice_AddObject(hospice, pOwnedObject);
 			}
 			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
@@ -649,8 +649,8 @@ internal class DuctSizesProxy : System.IDisposable
 				global::RbsDuctSizes* pOwnedObject3 = pOwnedObject;
 				if (pOwnedObject3 != null)
 				{
-					global::Module1.tqs(pOwnedObject3);
-					global::Module1.swa(pOwnedObject3);
+					global::Module1.TryDestroyUnmanagedRbsDuctSizes(pOwnedObject3);
+					global::Module1.RbsDuctSizes_Delete(pOwnedObject3);
 				}
 			}
 			m_pOwnedObject = null;
@@ -797,14 +797,14 @@ internal class DuctSizeSettingIteratorProxy : System.IDisposable
 			if (disposing)
 			{
 				global::DuctSizeSettingIterator* pOwnedObject2 = pOwnedObject;
-				global::Module1.tco(pOwnedObject2);
+				global::Module1.TryDestroyUnmanagedDuctSizeSettingIterator(pOwnedObject2);
 				global::Module1.delete(pOwnedObject2, 32UL);
 			}
 			else if (global::Module1.getHospiceOwner() != null)
 			{
 				global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 				pOwnedObject = m_pOwnedObject;
-				global::Module1.plu(hospice, pOwnedObject);
+				global::Module1.DiscardedObjectsHospice_AddObject(hospice, pOwnedObject);
 			}
 			else if (global::Module1.canDeleteUnmanagedObjects())
 			{
@@ -812,7 +812,7 @@ internal class DuctSizeSettingIteratorProxy : System.IDisposable
 				global::DuctSizeSettingIterator* pOwnedObject3 = pOwnedObject;
 				if (pOwnedObject3 != null)
 				{
-					global::Module1.tco(pOwnedObject3);
+					global::Module1.TryDestroyUnmanagedDuctSizeSettingIterator(pOwnedObject3);
 					global::Module1.delete(pOwnedObject3, 32UL);
 				}
 			}
@@ -968,7 +968,7 @@ internal struct RbsSize
 	[SpecialName]
 	public static unsafe void Destruct(RbsSize* target)
 	{
-		Module1.vgx(target);
+		Module1.RbsSize_Destruct(target);
 	}
 
 	private long storage;
@@ -999,7 +999,7 @@ internal struct FailureMessagePtr
 		{
 			// The destructor runs before the 184-byte block is freed; the slot is nulled
 			// afterwards so a repeated Destruct does nothing.
-			Module1.tdy(message);
+			Module1.FailureMessage_Destruct(message);
 			Module1.delete(message, 184UL);
 		}
 		*(FailureMessage**)target = null;
@@ -1016,7 +1016,7 @@ internal struct FailureDefinitionId
 	[SpecialName]
 	public static unsafe void Destruct(FailureDefinitionId* target)
 	{
-		Module1.snc(target);
+		Module1.FailureDefinitionId_Destruct(target);
 	}
 
 	private int storage;
@@ -1029,7 +1029,7 @@ internal struct ForgeTypeId
 	[SpecialName]
 	public static unsafe void Destruct(ForgeTypeId* target)
 	{
-		Module1.spg(target);
+		Module1.ForgeTypeId_Destruct(target);
 	}
 
 	private long storage;
@@ -1042,7 +1042,7 @@ internal struct ResourceId
 	[SpecialName]
 	public static unsafe void Destruct(ResourceId* target)
 	{
-		Module1.vhs(target);
+		Module1.ResourceId_Destruct(target);
 	}
 
 	private long storage;
@@ -1055,7 +1055,7 @@ internal partial struct AString
 	[SpecialName]
 	public static unsafe void Destruct(AString* target)
 	{
-		Module1.vhy(target);
+		Module1.AString_Destruct(target);
 	}
 
 	private long storage;
@@ -1269,7 +1269,7 @@ internal partial class RevitWeakPointer : System.IDisposable
 			if (m_weakPtr != null)
 			{
 				// Same release pattern as RevitWeakHandle, for the alternate weak target type.
-				void* deleted = Module1.maq(m_weakPtr, 1u);
+				void* deleted = Module1.deleteInstance(m_weakPtr, 1u);
 			}
 		}
 		finally
@@ -1337,7 +1337,7 @@ internal partial class MEPModelProxy : APIObjectProxy
     internal unsafe MEPModelProxy(global::MEPModel* @object) : this(@object, false)
     {
     }
-    internal unsafe MEPModelProxy(Autodesk.Revit.Proxy.DB.FamilyInstanceProxy instance) : this((global::MEPModel*) global::Module1.ndv(instance), true)
+    internal unsafe MEPModelProxy(Autodesk.Revit.Proxy.DB.FamilyInstanceProxy instance) : this((global::MEPModel*) global::Module1.CreateMEPModel(instance), true)
     {
     }
 	// =======================================================================
@@ -1604,7 +1604,7 @@ internal struct NativeHandleRef
 		if (target != null)
 		{
 			*(long*)target = 0L;
-			Module1.olf(target, source);
+			Module1.CopyNativeHandleRef(target, source);
 		}
 	}
 

@@ -3,22 +3,22 @@ using Autodesk.Revit.Proxy.Exceptions;
 namespace Autodesk.Revit.Proxy.DB.Mechanical
 {
     /// <summary>
-    /// Wraps a native DuctFittingAndAccessoryData, either owned through m_pOwnedObject or reached
-    /// through a weak reference. An owned pointer, when set, takes precedence.
+    /// Wraps a native DuctFittingAndAccessoryConnectorData, either owned through m_pOwnedObject or
+    /// reached through a weak reference. An owned pointer, when set, takes precedence.
     /// </summary>
-    internal class DuctFittingAndAccessoryDataProxy : IDisposable
+    internal class DuctFittingAndAccessoryConnectorDataProxy : IDisposable
     {
-    internal unsafe DuctFittingAndAccessoryDataProxy(global::DuctFittingAndAccessoryData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
+    internal unsafe DuctFittingAndAccessoryConnectorDataProxy(global::DuctFittingAndAccessoryConnectorData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
-      m_wpRefObject = new Autodesk.Revit.DuctFittingAndAccessoryDataWeakRef();
+      m_wpRefObject = new Autodesk.Revit.DuctFittingAndAccessoryConnectorDataWeakRef();
       if (owned)
         m_pOwnedObject = @object;
       else
         m_wpRefObject.assign(@object);
       GC.KeepAlive((object) this);
     }
-        protected readonly Autodesk.Revit.DuctFittingAndAccessoryDataWeakRef m_wpRefObject;
-        protected unsafe global::DuctFittingAndAccessoryData* m_pOwnedObject;
+        protected readonly Autodesk.Revit.DuctFittingAndAccessoryConnectorDataWeakRef m_wpRefObject;
+        protected unsafe global::DuctFittingAndAccessoryConnectorData* m_pOwnedObject;
         
         /// <summary>
         /// Runs at most once per owned pointer, because the field is cleared at the end. When
@@ -28,16 +28,17 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            global::DuctFittingAndAccessoryData* pOwnedObject = (global::DuctFittingAndAccessoryData*)(m_pOwnedObject);
-            global::DuctFittingAndAccessoryData* pProxy;
+            global::DuctFittingAndAccessoryConnectorData* pOwnedObject = (global::DuctFittingAndAccessoryConnectorData*)(m_pOwnedObject);
+            global::DuctFittingAndAccessoryConnectorData* pProxy;
             if (pOwnedObject != null)
             {
                 if (disposing)
                 {
                     pProxy = pOwnedObject;
-                    global::Module1.sur(pProxy);
-                    // The size given to delete must match this type's native allocation, 88 bytes.
-                    global::Module1.delete((void*)(pProxy), 88ul);
+                    global::Module1.DestroyDuctConnectorData(pProxy);
+                    // The size given to delete must match this type's native allocation, 208
+                    // bytes.
+                    global::Module1.delete((void*)(pProxy), 208ul);
                 }
                 else
                 {
@@ -46,22 +47,22 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
                         // On the finalizer path the object is handed to the hospice instead of
                         // being destroyed on this thread.
                         global::DiscardedObjectsHospice* pDiscardedObjectsHospice = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
-                        pOwnedObject = (global::DuctFittingAndAccessoryData*)(m_pOwnedObject);
+                        pOwnedObject = (global::DuctFittingAndAccessoryConnectorData*)(m_pOwnedObject);
                         unsafe
                         {
-                            global::Module1.pam((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
+                            global::Module1.DiscardedObjectsHospice_AddObject((global::DiscardedObjectsHospice*)(pDiscardedObjectsHospice), pOwnedObject);
                         }
                     }
                     else
                     {
                         if (global::Module1.canDeleteUnmanagedObjects())
                         {
-                            pOwnedObject = (global::DuctFittingAndAccessoryData*)(m_pOwnedObject);
+                            pOwnedObject = (global::DuctFittingAndAccessoryConnectorData*)(m_pOwnedObject);
                             pProxy = pOwnedObject;
                             if (pProxy != null)
                             {
-                                global::Module1.sur(pProxy);
-                                global::Module1.delete((void*)(pProxy), 88ul);
+                                global::Module1.DestroyDuctConnectorData(pProxy);
+                                global::Module1.delete((void*)(pProxy), 208ul);
                             }
                         }
                     }
@@ -98,27 +99,27 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
         /// <summary>
         /// Returns a non-null native pointer or throws InvalidObjectExceptionProxy.
         /// </summary>
-        protected unsafe global::DuctFittingAndAccessoryData* getValidObject()
+        protected unsafe global::DuctFittingAndAccessoryConnectorData* getValidObject()
         {
-            global::DuctFittingAndAccessoryData* h;
-            global::DuctFittingAndAccessoryData* pOwnedObject = (global::DuctFittingAndAccessoryData*)(m_pOwnedObject);
+            global::DuctFittingAndAccessoryConnectorData* h;
+            global::DuctFittingAndAccessoryConnectorData* pOwnedObject = (global::DuctFittingAndAccessoryConnectorData*)(m_pOwnedObject);
             if (pOwnedObject != null)
             {
-                h = (global::DuctFittingAndAccessoryData*)(pOwnedObject);
+                h = (global::DuctFittingAndAccessoryConnectorData*)(pOwnedObject);
             }
             else
             {
                 h = m_wpRefObject.getValidPtr();
             }
             if (h == null)
-                throw new Autodesk.Revit.Proxy.Exceptions.InvalidObjectExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\BuildingSystems\\BuildingSystemsDBAPI\\gensrc\\APIDuctFittingAndAccessoryConnectorDataProxy.cpp", 495, "Autodesk::Revit::Proxy::DB::Mechanical::DuctFittingAndAccessoryDataProxy::getValidObject"), "Cannot access disposed object of type DuctFittingAndAccessoryData.");
+                throw new Autodesk.Revit.Proxy.Exceptions.InvalidObjectExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\BuildingSystems\\BuildingSystemsDBAPI\\gensrc\\APIDuctFittingAndAccessoryConnectorDataProxy.cpp", 287, "Autodesk::Revit::Proxy::DB::Mechanical::DuctFittingAndAccessoryConnectorDataProxy::getValidObject"), "Cannot access disposed object of type DuctFittingAndAccessoryConnectorData.");
             // Keeps this proxy reachable until the pointer is read, so the finalizer cannot
             // release the owned object mid-call.
             System.GC.KeepAlive(this);
             return h;
         }
         
-        internal unsafe global::DuctFittingAndAccessoryData* getNativeObjectAsDuctFittingAndAccessoryData()
+        internal unsafe global::DuctFittingAndAccessoryConnectorData* getNativeObjectAsDuctFittingAndAccessoryConnectorData()
         {
             return getValidObject();
         }

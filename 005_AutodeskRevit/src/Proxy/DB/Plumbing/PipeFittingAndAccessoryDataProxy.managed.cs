@@ -40,20 +40,20 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
 
       if (disposing)
       {
-        Module1.tbu(pSelf);
+        Module1.TryDestroyUnmanagedPipeFittingAndAccessoryData(pSelf);
         Module1.delete(pSelf, 104);
       }
       else if (Module1.getHospiceOwner() != null)
       {
         DiscardedObjectsHospice* pHospice = Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
-        Module1.pkk(pHospice, m_pOwnedObject);
+        Module1.DiscardedObjectsHospice_AddObject(pHospice, m_pOwnedObject);
       }
       else if (Module1.canDeleteUnmanagedObjects())
       {
         PipeFittingAndAccessoryData* pObject = m_pOwnedObject;
         if (pObject != null)
         {
-          Module1.tbu(pObject);
+          Module1.TryDestroyUnmanagedPipeFittingAndAccessoryData(pObject);
           Module1.delete(pObject, 104);
         }
       }

@@ -33,7 +33,7 @@ namespace Autodesk.Revit.Proxy.DB {
         // Explicit Dispose destroys the object and frees its 56-byte block on the calling thread.
         if (disposing) {
           global::FabricationAncillaryUsage* toDelete = nativeObject;
-          Module1.utc(toDelete);
+          Module1.DestroyAncillaryUsage(toDelete);
           // This size must match the native allocation of this type.
           global::Module1.delete((void*)toDelete, 56ul);
         } else {
@@ -42,7 +42,7 @@ namespace Autodesk.Revit.Proxy.DB {
           if (Module1.getHospiceOwner() != null) {
             global::DiscardedObjectsHospice* hospice = global::Module1.getDiscardedObjectsHospice(Module1.getHospiceOwner());
             nativeObject = this.m_pOwnedObject;
-            global::Module1.pcf(hospice, nativeObject);
+            global::Module1.DiscardedObjectsHospice_AddObject(hospice, nativeObject);
           } else {
             // With no hospice, the object is freed here only when this check passes; otherwise it
             // is left allocated.
@@ -50,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB {
               nativeObject = this.m_pOwnedObject;
               pending = nativeObject;
               if (pending != null) {
-                global::Module1.utc(pending);
+                global::Module1.DestroyAncillaryUsage(pending);
                 global::Module1.delete((void*)pending, 56ul);
               }
             }

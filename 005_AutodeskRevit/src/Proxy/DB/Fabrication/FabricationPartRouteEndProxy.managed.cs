@@ -29,14 +29,14 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 				if (disposing)
 				{
 					global::FabricationPartRouteEnd* ptr = pOwnedObject;
-					global::Module1.sww(ptr);
+					global::Module1.DestroyFabricationPartRouteEnd(ptr);
 					global::Module1.delete(ptr, 64uL);
 				}
 				else if (global::Module1.getHospiceOwner() != null)
 				{
 					global::DiscardedObjectsHospice* ptr2 = global::Module1.getDiscardedObjectsHospice(global::Module1.getHospiceOwner());
 					pOwnedObject = m_pOwnedObject;
-					global::Module1.pfz(ptr2, pOwnedObject);
+					global::Module1.DiscardedObjectsHospice_AddObject(ptr2, pOwnedObject);
 				}
 				else if (global::Module1.canDeleteUnmanagedObjects())
 				{
@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 					global::FabricationPartRouteEnd* ptr3 = pOwnedObject;
 					if (ptr3 != null)
 					{
-						global::Module1.sww(ptr3);
+						global::Module1.DestroyFabricationPartRouteEnd(ptr3);
 						global::Module1.delete(ptr3, 64uL);
 					}
 				}
