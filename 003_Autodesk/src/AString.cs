@@ -14,7 +14,7 @@ internal struct AString
     [SpecialName]
     public unsafe static void ReleaseString(AString* A_0)
     {
-        Module1.gum(A_0);
+        Module1.DestructAString(A_0);
         return;
     }
 

@@ -25,52 +25,52 @@ internal unsafe partial class Module1
     }
 
     // The proxies' constructors.
-    internal static AnalysisDisplayColorEntry* epn()
+    internal static AnalysisDisplayColorEntry* NewColorEntry()
     {
         return (AnalysisDisplayColorEntry*)@new(16ul);
     }
 
-    internal static AnalysisDisplayColorEntry* epn(ColorProxy color)
+    internal static AnalysisDisplayColorEntry* NewColorEntry(ColorProxy color)
     {
-        return epn(color, 0.0);
+        return NewColorEntry(color, 0.0);
     }
 
-    internal static AnalysisDisplayColorEntry* epn(ColorProxy color, double value)
+    internal static AnalysisDisplayColorEntry* NewColorEntry(ColorProxy color, double value)
     {
-        AnalysisDisplayColorEntry* p = epn();
+        AnalysisDisplayColorEntry* p = NewColorEntry();
         ConstructColorEntry(p, color.getAColor(), value);
         return p;
     }
 
-    internal static AnalysisDisplayColorSettings* epp() { return (AnalysisDisplayColorSettings*)@new(16ul); }
-    internal static AnalysisDisplayColorSettings* epp(AnalysisDisplayColorSettingsProxy other) { return (AnalysisDisplayColorSettings*)memmove(epp(), other.getNativeObjectAsAnalysisDisplayColorSettings(), 16ul); }
-    internal static AnalysisDisplayLegendSettings* ept() { return (AnalysisDisplayLegendSettings*)@new(48ul); }
-    internal static AnalysisDisplayLegendSettings* ept(AnalysisDisplayLegendSettingsProxy other) { return (AnalysisDisplayLegendSettings*)memmove(ept(), other.getNativeObjectAsAnalysisDisplayLegendSettings(), 48ul); }
-    internal static AnalysisDisplayColoredSurfaceSettings* epv() { return (AnalysisDisplayColoredSurfaceSettings*)@new(16ul); }
-    internal static AnalysisDisplayColoredSurfaceSettings* epv(AnalysisDisplayColoredSurfaceSettingsProxy other) { return (AnalysisDisplayColoredSurfaceSettings*)memmove(epv(), other.getNativeObjectAsAnalysisDisplayColoredSurfaceSettings(), 16ul); }
-    internal static AnalysisDisplayMarkersAndTextSettings* epx() { return (AnalysisDisplayMarkersAndTextSettings*)@new(40ul); }
-    internal static AnalysisDisplayMarkersAndTextSettings* epx(AnalysisDisplayMarkersAndTextSettingsProxy other) { return (AnalysisDisplayMarkersAndTextSettings*)memmove(epx(), other.getNativeObjectAsAnalysisDisplayMarkersAndTextSettings(), 40ul); }
-    internal static AnalysisDisplayDiagramSettings* epz() { return (AnalysisDisplayDiagramSettings*)@new(40ul); }
-    internal static AnalysisDisplayDiagramSettings* epz(AnalysisDisplayDiagramSettingsProxy other) { return (AnalysisDisplayDiagramSettings*)memmove(epz(), other.getNativeObjectAsAnalysisDisplayDiagramSettings(), 40ul); }
-    internal static AnalysisDisplayVectorSettings* eqb() { return (AnalysisDisplayVectorSettings*)@new(40ul); }
-    internal static AnalysisDisplayVectorSettings* eqb(AnalysisDisplayVectorSettingsProxy other) { return (AnalysisDisplayVectorSettings*)memmove(eqb(), other.getNativeObjectAsAnalysisDisplayVectorSettings(), 40ul); }
-    internal static AnalysisDisplayDeformedShapeSettings* eqd() { return (AnalysisDisplayDeformedShapeSettings*)@new(40ul); }
-    internal static AnalysisDisplayDeformedShapeSettings* eqd(AnalysisDisplayDeformedShapeSettingsProxy other) { return (AnalysisDisplayDeformedShapeSettings*)memmove(eqd(), other.getNativeObjectAsAnalysisDisplayDeformedShapeSettings(), 40ul); }
+    internal static AnalysisDisplayColorSettings* NewColorSettings() { return (AnalysisDisplayColorSettings*)@new(16ul); }
+    internal static AnalysisDisplayColorSettings* NewColorSettings(AnalysisDisplayColorSettingsProxy other) { return (AnalysisDisplayColorSettings*)memmove(NewColorSettings(), other.getNativeObjectAsAnalysisDisplayColorSettings(), 16ul); }
+    internal static AnalysisDisplayLegendSettings* NewLegendSettings() { return (AnalysisDisplayLegendSettings*)@new(48ul); }
+    internal static AnalysisDisplayLegendSettings* NewLegendSettings(AnalysisDisplayLegendSettingsProxy other) { return (AnalysisDisplayLegendSettings*)memmove(NewLegendSettings(), other.getNativeObjectAsAnalysisDisplayLegendSettings(), 48ul); }
+    internal static AnalysisDisplayColoredSurfaceSettings* NewColoredSurfaceSettings() { return (AnalysisDisplayColoredSurfaceSettings*)@new(16ul); }
+    internal static AnalysisDisplayColoredSurfaceSettings* NewColoredSurfaceSettings(AnalysisDisplayColoredSurfaceSettingsProxy other) { return (AnalysisDisplayColoredSurfaceSettings*)memmove(NewColoredSurfaceSettings(), other.getNativeObjectAsAnalysisDisplayColoredSurfaceSettings(), 16ul); }
+    internal static AnalysisDisplayMarkersAndTextSettings* NewMarkersAndTextSettings() { return (AnalysisDisplayMarkersAndTextSettings*)@new(40ul); }
+    internal static AnalysisDisplayMarkersAndTextSettings* NewMarkersAndTextSettings(AnalysisDisplayMarkersAndTextSettingsProxy other) { return (AnalysisDisplayMarkersAndTextSettings*)memmove(NewMarkersAndTextSettings(), other.getNativeObjectAsAnalysisDisplayMarkersAndTextSettings(), 40ul); }
+    internal static AnalysisDisplayDiagramSettings* NewDiagramSettings() { return (AnalysisDisplayDiagramSettings*)@new(40ul); }
+    internal static AnalysisDisplayDiagramSettings* NewDiagramSettings(AnalysisDisplayDiagramSettingsProxy other) { return (AnalysisDisplayDiagramSettings*)memmove(NewDiagramSettings(), other.getNativeObjectAsAnalysisDisplayDiagramSettings(), 40ul); }
+    internal static AnalysisDisplayVectorSettings* NewVectorSettings() { return (AnalysisDisplayVectorSettings*)@new(40ul); }
+    internal static AnalysisDisplayVectorSettings* NewVectorSettings(AnalysisDisplayVectorSettingsProxy other) { return (AnalysisDisplayVectorSettings*)memmove(NewVectorSettings(), other.getNativeObjectAsAnalysisDisplayVectorSettings(), 40ul); }
+    internal static AnalysisDisplayDeformedShapeSettings* NewDeformedShapeSettings() { return (AnalysisDisplayDeformedShapeSettings*)@new(40ul); }
+    internal static AnalysisDisplayDeformedShapeSettings* NewDeformedShapeSettings(AnalysisDisplayDeformedShapeSettingsProxy other) { return (AnalysisDisplayDeformedShapeSettings*)memmove(NewDeformedShapeSettings(), other.getNativeObjectAsAnalysisDisplayDeformedShapeSettings(), 40ul); }
 
-    internal static AnalysisResultSchema* eql(string name, string description)
+    internal static AnalysisResultSchema* NewAnalysisResultSchema(string name, string description)
     {
         AnalysisResultSchema* p = (AnalysisResultSchema*)@new(72ul);
         ConstructAnalysisResultSchema(p, name, description);
         return p;
     }
 
-    internal static AnalysisResultSchema* eql(AnalysisResultSchemaProxy other)
+    internal static AnalysisResultSchema* NewAnalysisResultSchema(AnalysisResultSchemaProxy other)
     {
         AnalysisResultSchema* source = other.getNativeObjectAsAnalysisResultSchema();
-        return eql(new string(guh((AString*)source)), new string(guh((AString*)source + 1)));
+        return NewAnalysisResultSchema(new string(guh((AString*)source)), new string(guh((AString*)source + 1)));
     }
 
-    internal static FieldDomainPointsByParameter* eqz(IList<double> points)
+    internal static FieldDomainPointsByParameter* NewFieldDomainPointsByParameter(IList<double> points)
     {
         FieldDomainPointsByParameter* p = (FieldDomainPointsByParameter*)@new(72ul);
         DoubleListToNative(ref points, (NativeDoubleList*)p, null, default);
@@ -92,21 +92,21 @@ internal unsafe partial class Module1
         return p;
     }
 
-    internal static FieldDomainPointsByXYZ* ere(IList<XYZProxy> points)
+    internal static FieldDomainPointsByXYZ* NewFieldDomainPointsByXYZ(IList<XYZProxy> points)
     {
         FieldDomainPointsByXYZ* p = (FieldDomainPointsByXYZ*)@new(72ul);
         XYZListToNative(ref points, (NativeXYZList*)p, null, default);
         return p;
     }
 
-    internal static ValueAtPoint* ero(IList<double> values)
+    internal static ValueAtPoint* NewValueAtPoint(IList<double> values)
     {
         ValueAtPoint* p = (ValueAtPoint*)@new(40ul);
         DoubleListToNative(ref values, (NativeDoubleList*)p, null, default);
         return p;
     }
 
-    internal static ValueAtPoint* ero(ValueAtPointProxy otherObject)
+    internal static ValueAtPoint* NewValueAtPoint(ValueAtPointProxy otherObject)
     {
         double* source = *(double**)otherObject.getNativeObjectAsValueAtPointBase();
         List<double> values = new List<double>();
@@ -114,21 +114,21 @@ internal unsafe partial class Module1
         {
             values.Add(source[i]);
         }
-        return ero(values);
+        return NewValueAtPoint(values);
     }
 
-    internal static VectorAtPoint* erq(IList<XYZProxy> vectors)
+    internal static VectorAtPoint* NewVectorAtPoint(IList<XYZProxy> vectors)
     {
         VectorAtPoint* p = (VectorAtPoint*)@new(40ul);
         XYZListToNative(ref vectors, (NativeXYZList*)p, null, default);
         return p;
     }
 
-    internal static VectorAtPoint* erq(VectorAtPointProxy otherObject)
+    internal static VectorAtPoint* NewVectorAtPoint(VectorAtPointProxy otherObject)
     {
         IList<XYZProxy> vectors = null;
         XYZListFromNative((NativeXYZList*)otherObject.getNativeObjectAsValueAtPointBase(), ref vectors, default);
-        return erq(vectors);
+        return NewVectorAtPoint(vectors);
     }
 
     /// <summary>
@@ -167,7 +167,7 @@ internal unsafe partial class Module1
     }
 
     // Native to managed.
-    internal static void enr(AnalysisDisplayColorEntry* nativeObj, ref AnalysisDisplayColorEntryProxy managedObj)
+    internal static void CopyColorEntryToManaged(AnalysisDisplayColorEntry* nativeObj, ref AnalysisDisplayColorEntryProxy managedObj)
     {
         managedObj = nativeObj == null ? null : new AnalysisDisplayColorEntryProxy(new ColorProxy(GetColorEntryColor(nativeObj)), GetColorEntryValue(nativeObj));
     }
@@ -333,7 +333,7 @@ internal unsafe partial class Module1
         for (byte* p = ((byte**)nativeObj)[0]; p != ((byte**)nativeObj)[1]; p += 16)
         {
             AnalysisDisplayColorEntryProxy item = null;
-            enr((AnalysisDisplayColorEntry*)p, ref item);
+            CopyColorEntryToManaged((AnalysisDisplayColorEntry*)p, ref item);
             list.Add(item);
         }
         managedObj = list;

@@ -16,10 +16,10 @@ internal partial class Module1
 {
 	internal static unsafe void* DestroyDisplayDiagramSettings(AnalysisDisplayDiagramSettings* h, uint A_0)
 	{
-		grt(h);
-		// Bit 1 of A_0 asks for the storage to be released after grt tears the object down.
+		DestructDiagramSettings(h);
+		// Bit 1 of A_0 asks for the storage to be released after DestructDiagramSettings tears the object down.
 		// Without it only the teardown runs and the memory stays with the caller. Bit 4 then picks
-		// a sized delete of 40 bytes over gfs.
+		// a sized delete of 40 bytes over the plain delete.
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -28,7 +28,7 @@ internal partial class Module1
 			}
 			else
 			{
-				gfs((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -36,7 +36,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyDisplayVectorSettings(AnalysisDisplayVectorSettings* h, uint A_0)
 	{
-		gre(h);
+		DestructVectorSettings(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -45,7 +45,7 @@ internal partial class Module1
 			}
 			else
 			{
-				gfx((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -53,7 +53,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyDisplayDeformedShapeSettings(AnalysisDisplayDeformedShapeSettings* h, uint A_0)
 	{
-		gqr(h);
+		DestructDeformedShapeSettings(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -62,7 +62,7 @@ internal partial class Module1
 			}
 			else
 			{
-				gge((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -96,7 +96,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyAnalysisResultSchema(AnalysisResultSchema* h, uint A_0)
 	{
-		gpd(h);
+		DestructAnalysisResultSchema(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -107,7 +107,7 @@ internal partial class Module1
 			}
 			else
 			{
-				ggn((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -195,7 +195,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyValueAtPoint(ValueAtPoint* h, uint A_0)
 	{
-		gnx(h);
+		DestructValueAtPoint(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -204,7 +204,7 @@ internal partial class Module1
 			}
 			else
 			{
-				ggw((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -212,7 +212,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyVectorAtPoint(VectorAtPoint* h, uint A_0)
 	{
-		gnv(h);
+		DestructVectorAtPoint(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -221,7 +221,7 @@ internal partial class Module1
 			}
 			else
 			{
-				ggy((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -229,7 +229,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyFieldValues(FieldValues* h, uint A_0)
 	{
-		gnt(h);
+		DestructFieldValues(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -240,7 +240,7 @@ internal partial class Module1
 			}
 			else
 			{
-				gha((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -327,7 +327,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyPathOfTravelCalculationServiceData(PathOfTravelCalculationServiceData* h, uint A_0)
 	{
-		ghz(h);
+		DestructPathOfTravelServiceData(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			// Unlike the other destroy helpers, this one has no bit 4 branch. Bit 1 alone always
@@ -499,8 +499,8 @@ internal partial class Module1
 		SpecialParameterValue* ptr = *(SpecialParameterValue**)h;
 		if (ptr != null)
 		{
-			git(ptr);
-			ghw((void*)ptr);
+			DestructSpecialParameterValue(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -510,8 +510,8 @@ internal partial class Module1
 		DoubleParameterValue* ptr = *(DoubleParameterValue**)h;
 		if (ptr != null)
 		{
-			gis(ptr);
-			ghs((void*)ptr);
+			DestructDoubleParameterValue(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -521,7 +521,7 @@ internal partial class Module1
 		FailureMessage* ptr = *(FailureMessage**)h;
 		if (ptr != null)
 		{
-			gir(ptr);
+			DestructFailureMessage(ptr);
 			// A FailureMessage is always returned with a sized delete of 184 bytes, matching
 			// DestroyFailureMessage.
 			delete(ptr, 184UL);
@@ -609,8 +609,8 @@ internal partial class Module1
 		AnalysisResultSchema* ptr = *(AnalysisResultSchema**)h;
 		if (ptr != null)
 		{
-			gpd(ptr);
-			ggn((void*)ptr);
+			DestructAnalysisResultSchema(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -618,7 +618,7 @@ internal partial class Module1
 	internal unsafe static NativeDoubleList* MoveAayHandle(NativeDoubleList* @this, NativeDoubleList* other)
 	{
 		*(long*)@this = 0L;
-		eyu(@this, other);
+		MoveDoubleList(@this, other);
 		return @this;
 	}
 
@@ -657,8 +657,8 @@ internal partial class Module1
 		AnalysisDisplayDeformedShapeSettings* ptr = *(AnalysisDisplayDeformedShapeSettings**)h;
 		if (ptr != null)
 		{
-			gqr(ptr);
-			gge((void*)ptr);
+			DestructDeformedShapeSettings(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -675,8 +675,8 @@ internal partial class Module1
 		AnalysisDisplayVectorSettings* ptr = *(AnalysisDisplayVectorSettings**)h;
 		if (ptr != null)
 		{
-			gre(ptr);
-			gfx((void*)ptr);
+			DestructVectorSettings(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -693,8 +693,8 @@ internal partial class Module1
 		AnalysisDisplayDiagramSettings* ptr = *(AnalysisDisplayDiagramSettings**)h;
 		if (ptr != null)
 		{
-			grt(ptr);
-			gfs((void*)ptr);
+			DestructDiagramSettings(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -711,8 +711,8 @@ internal partial class Module1
 		AnalysisDisplayMarkersAndTextSettings* ptr = *(AnalysisDisplayMarkersAndTextSettings**)h;
 		if (ptr != null)
 		{
-			gse(ptr);
-			gfn((void*)ptr);
+			DestructMarkersAndTextSettings(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -729,8 +729,8 @@ internal partial class Module1
 		AnalysisDisplayColoredSurfaceSettings* ptr = *(AnalysisDisplayColoredSurfaceSettings**)h;
 		if (ptr != null)
 		{
-			gsn(ptr);
-			gfg((void*)ptr);
+			DestructColoredSurfaceSettings(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -747,8 +747,8 @@ internal partial class Module1
 		AnalysisDisplayLegendSettings* ptr = *(AnalysisDisplayLegendSettings**)h;
 		if (ptr != null)
 		{
-			gtg(ptr);
-			gev((void*)ptr);
+			DestructLegendSettings(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -765,8 +765,8 @@ internal partial class Module1
 		AnalysisDisplayColorSettings* ptr = *(AnalysisDisplayColorSettings**)h;
 		if (ptr != null)
 		{
-			gtt(ptr);
-			ger((void*)ptr);
+			DestructColorSettings(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -783,8 +783,8 @@ internal partial class Module1
 		AnalysisDisplayColorEntry* ptr = *(AnalysisDisplayColorEntry**)h;
 		if (ptr != null)
 		{
-			gtx(ptr);
-			gem((void*)ptr);
+			DestructColorEntry(ptr);
+			delete((void*)ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -792,7 +792,7 @@ internal partial class Module1
 	internal unsafe static NativeElementIdList* MoveAceHandle(NativeElementIdList* @this, NativeElementIdList* other)
 	{
 		*(long*)@this = 0L;
-		eyv(@this, other);
+		MoveElementIdList(@this, other);
 		return @this;
 	}
 
@@ -804,7 +804,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroySpecialParameterValue(SpecialParameterValue* h, uint A_0)
 	{
-		git(h);
+		DestructSpecialParameterValue(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -813,7 +813,7 @@ internal partial class Module1
 			}
 			else
 			{
-				ghw((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -821,7 +821,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyDoubleParameterValue(DoubleParameterValue* h, uint A_0)
 	{
-		gis(h);
+		DestructDoubleParameterValue(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			if ((A_0 & 4U) != 0U)
@@ -830,7 +830,7 @@ internal partial class Module1
 			}
 			else
 			{
-				ghs((void*)h);
+				delete((void*)h);
 			}
 		}
 		return (void*)h;
@@ -838,7 +838,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyFailureMessage(FailureMessage* h, uint A_0)
 	{
-		gir(h);
+		DestructFailureMessage(h);
 		if ((A_0 & 1U) != 0U)
 		{
 			// Only bit 1 is tested, and a set bit always frees the 184 bytes with a sized delete.
@@ -872,14 +872,14 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			// A non-null pointer goes through giv before being stored in the link. A null pointer
-			// clears the link through the same giw call.
+			// clears the link through the same CreateProxyLink call.
 			ptr2 = giv((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			ptr2 = null;
 		}
-		giw((ProxyLink*)h, ptr2);
+		CreateProxyLink((ProxyLink*)h, ptr2);
 		return h;
 	}
 
@@ -963,10 +963,10 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyGRepHolder(GRepHolder* h, uint A_0)
 	{
-		gid(h);
+		DestructGRepHolder(h);
 		if ((A_0 & 1U) != 0U)
 		{
-			// A set bit 1 deletes 48 bytes after gid has run.
+			// A set bit 1 deletes 48 bytes after DestructGRepHolder has run.
 			delete(h, 48UL);
 		}
 		return (void*)h;
@@ -974,7 +974,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyProxyLinkYy(yy* h, uint A_0)
 	{
-		gun((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((A_0 & 1U) != 0U)
 		{
 			// The link occupies a single 8 byte pointer, so the size given to delete is 8. The
@@ -986,7 +986,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyProxyLinkYx(NativeValueWeakPointer* h, uint A_0)
 	{
-		gun((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((A_0 & 1U) != 0U)
 		{
 			delete(h, 8UL);
@@ -996,7 +996,7 @@ internal partial class Module1
 
 	internal static unsafe void* DestroyProxyLinkYw(NativeWeakPointer* h, uint A_0)
 	{
-		gun((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((A_0 & 1U) != 0U)
 		{
 			delete(h, 8UL);
@@ -1006,17 +1006,17 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseProxyLinkYy(yy* h)
 	{
-		gun((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseProxyLinkYx(NativeValueWeakPointer* h)
 	{
-		gun((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseProxyLinkYw(NativeWeakPointer* h)
 	{
-		gun((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseAkiHandle(crs.aki* h)

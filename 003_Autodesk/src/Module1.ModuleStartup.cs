@@ -126,10 +126,10 @@ internal unsafe partial class Module1 {
       }
     }
     catch (Exception ex7) {
-      gat(innerException, ex7);
+      ThrowNestedModuleLoadException(innerException, ex7);
     }
     catch {
-      gat(innerException, (Exception)null);
+      ThrowNestedModuleLoadException(innerException, (Exception)null);
     }
   }
 
@@ -170,13 +170,13 @@ internal unsafe partial class Module1 {
       if (flag2) {
         UnloadOnFailure(h, ex6);
       }
-      gau(GetHandleString((NativeHandleCell*)h), ex6);
+      ThrowModuleLoadException(GetHandleString((NativeHandleCell*)h), ex6);
     }
     catch {
       if (flag2) {
         UnloadOnFailure(h, (Exception)null);
       }
-      gau(GetHandleString((NativeHandleCell*)h), (Exception)null);
+      ThrowModuleLoadException(GetHandleString((NativeHandleCell*)h), (Exception)null);
     }
   }
 

@@ -1,11 +1,11 @@
 internal partial class Module1 {
     /// <summary>
-    /// The same address is viewed both as the vector header and as the sequence that fsl tears
+    /// The same address is viewed both as the vector header and as the sequence that FreeSequenceNodes tears
     /// down. This only works while both types begin at offset zero of the buffer. The allocator
     /// argument is not used.
     /// </summary>
     internal static unsafe void DestroyNodeList(crs.NativeAllocatorA* _Al, std.NativeBufferA* _Ptr) {
-        fsl((std.NativeVectorHeader*)_Ptr, (NativeSequence*)_Ptr);
+        FreeSequenceNodes((std.NativeVectorHeader*)_Ptr, (NativeSequence*)_Ptr);
     }
 
     /// <summary>
@@ -349,7 +349,7 @@ internal partial class Module1 {
     /// a 16-bit UTF-16 unit. The format receives exactly four string arguments.
     /// </summary>
     internal static unsafe void AppendFormattedString(AString* h, char* fmt, char* n, char* o, char* p, char* r) {
-        gih(h, fmt, (ushort*)n, (ushort*)o, (ushort*)p, (ushort*)r);
+        AStringAppendFormat(h, fmt, (ushort*)n, (ushort*)o, (ushort*)p, (ushort*)r);
     }
 
     internal static unsafe void GuidToNative(ref System.Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guidvalue tag) {
@@ -472,7 +472,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void DestroyNodeListAt(crs.NativeAllocatorA* h, std.NativeBufferA* p) {
-        fsl((std.NativeVectorHeader*)p, (NativeSequence*)p);
+        FreeSequenceNodes((std.NativeVectorHeader*)p, (NativeSequence*)p);
     }
 
     /// <summary>
@@ -503,12 +503,12 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Bit 0 of flags decides whether the 16-byte block is released after fsl tears down its
+    /// Bit 0 of flags decides whether the 16-byte block is released after FreeSequenceNodes tears down its
     /// contents; any other bits are ignored here. The same pointer is returned either way, so once
     /// bit 0 was set the caller must treat it as dangling.
     /// </summary>
     internal static unsafe void* DestroyNodeListAndFree(std.NativeBufferA* h, uint flags) {
-        fsl((std.NativeVectorHeader*)h, (NativeSequence*)h);
+        FreeSequenceNodes((std.NativeVectorHeader*)h, (NativeSequence*)h);
         if ((flags & 1u) != 0u) {
             delete(h, 16ul);
         }
@@ -524,10 +524,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// This tears down the contents with fsl but never frees the block.
+    /// This tears down the contents with FreeSequenceNodes but never frees the block.
     /// </summary>
     internal static unsafe void ClearNodeList(std.NativeBufferA* h) {
-        fsl((std.NativeVectorHeader*)h, (NativeSequence*)h);
+        FreeSequenceNodes((std.NativeVectorHeader*)h, (NativeSequence*)h);
     }
 
     /// <summary>

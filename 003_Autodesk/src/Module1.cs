@@ -68,7 +68,7 @@ internal partial class Module1
 		// A zero result is failure. The last error is read at once, before any other call can
 		// overwrite it, and turned into an HRESULT the same way HRESULT_FROM_WIN32 does it. On
 		// success the result is 0 (S_OK).
-		if (gcx((_RTL_CRITICAL_SECTION*)h, 0u, 0u) == 0)
+		if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)h, 0u, 0u) == 0)
 		{
 			n = GetLastError();
 			uint p;
@@ -591,7 +591,7 @@ internal partial class Module1
 		// by its matching routine.
 		if (h >= 4096)
 		{
-			n = enn(h);
+			n = @new(h);
 		}
 		else if (h != 0)
 		{
@@ -651,7 +651,7 @@ internal partial class Module1
 		void* n;
 		if (h >= 4096)
 		{
-			n = enn(h);
+			n = @new(h);
 		}
 		else if (h != 0)
 		{
@@ -671,18 +671,18 @@ internal partial class Module1
 
 	internal static unsafe char* AllocateCharArray(std.lo* h, ulong _Count)
 	{
-		// Counts above long.MaxValue would overflow when doubled to a byte size, so egp is called
+		// Counts above long.MaxValue would overflow when doubled to a byte size, so ThrowLengthError is called
 		// before the multiply.
 		if (_Count > long.MaxValue)
 		{
-			egp();
+			ThrowLengthError();
 		}
 		// Two bytes per UTF-16 char. Example: 10 chars need 20 bytes.
 		ulong n = _Count * 2;
 		void* o;
 		if (n >= 4096)
 		{
-			o = enn(n);
+			o = @new(n);
 		}
 		else if (n != 0)
 		{
@@ -700,7 +700,7 @@ internal partial class Module1
 		void* n;
 		if (_Count >= 4096)
 		{
-			n = enn(_Count);
+			n = @new(_Count);
 		}
 		else if (_Count != 0)
 		{
@@ -717,7 +717,7 @@ internal partial class Module1
 	{
 		if (_Bytes >= 4096)
 		{
-			return enn(_Bytes);
+			return @new(_Bytes);
 		}
 		if (_Bytes != 0)
 		{
@@ -732,7 +732,7 @@ internal partial class Module1
 		// it would allocate.
 		if (_Count > long.MaxValue)
 		{
-			egp();
+			ThrowLengthError();
 		}
 		return _Count * 2;
 	}
@@ -756,7 +756,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertColorEntryToManaged(AnalysisDisplayColorEntry* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayColorEntryProxy managedObj)
 	{
-		enr(nativeObj, ref managedObj);
+		CopyColorEntryToManaged(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertColorEntryToNative(Autodesk.Revit.Proxy.DB.Analysis.AnalysisDisplayColorEntryProxy managedObj, AnalysisDisplayColorEntry** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1036,12 +1036,12 @@ internal partial class Module1
 		// plain free routine. With neither bit set, memory is left for the caller, as for
 		// placement or stack objects. The delete functions below follow the same pattern with
 		// their own sizes.
-		gtx(h);
+		DestructColorEntry(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				gem((void*)h);
+				delete((void*)h);
 			}
 			else
 			{
@@ -1053,12 +1053,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteColorSettings(AnalysisDisplayColorSettings* h, uint flags)
 	{
-		gtt(h);
+		DestructColorSettings(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				ger((void*)h);
+				delete((void*)h);
 			}
 			else
 			{
@@ -1076,12 +1076,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteLegendSettings(AnalysisDisplayLegendSettings* h, uint flags)
 	{
-		gtg(h);
+		DestructLegendSettings(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				gev((void*)h);
+				delete((void*)h);
 			}
 			else
 			{
@@ -1094,12 +1094,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteColoredSurfaceSettings(AnalysisDisplayColoredSurfaceSettings* h, uint flags)
 	{
-		gsn(h);
+		DestructColoredSurfaceSettings(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				gfg((void*)h);
+				delete((void*)h);
 			}
 			else
 			{
@@ -1111,12 +1111,12 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteMarkersAndTextSettings(AnalysisDisplayMarkersAndTextSettings* h, uint flags)
 	{
-		gse(h);
+		DestructMarkersAndTextSettings(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				gfn((void*)h);
+				delete((void*)h);
 			}
 			else
 			{

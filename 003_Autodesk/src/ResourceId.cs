@@ -15,7 +15,7 @@ internal struct ResourceId
     [SpecialName]
     public unsafe static void ReleaseResource(ResourceId* A_0)
     {
-        Module1.gui(A_0);
+        Module1.DestructResourceId(A_0);
         return;
     }
 

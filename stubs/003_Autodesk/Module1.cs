@@ -14,27 +14,10 @@ internal unsafe partial class Module1
     internal static void* @new(ulong size) { return NativeHost.Heap.New(size); }
     internal static void delete(void* p) { NativeHost.Heap.Delete(p); }
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
-    internal static void* enn(ulong size) { return NativeHost.Heap.New(size); }
     internal static void* gup(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
 
-    // Plain frees of the part's objects' memory.
-    internal static void gem(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ger(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void gev(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void gfg(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void gfn(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void gfs(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void gfx(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void gge(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ggn(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ggw(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ggy(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void gha(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ghs(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ghw(void* p) { NativeHost.Heap.Delete(p); }
-
     /// <summary>The length check failed: the native side raises its "too long" error.</summary>
-    internal static void egp() { throw new SEHException("string too long"); }
+    internal static void ThrowLengthError() { throw new SEHException("string too long"); }
 
     // Constructors of the part's native objects.
     internal static void ConstructColorEntry(AnalysisDisplayColorEntry* p, uint color, double value)
@@ -55,29 +38,29 @@ internal unsafe partial class Module1
     internal static void AStringAssign(AString* text, string value) { NativeHost.Strings.Assign(text, value); }
 
     // Destructors: the list-built objects free their arrays, the schema its strings; the others own nothing.
-    internal static void gtx(AnalysisDisplayColorEntry* p) { }
-    internal static void gtt(AnalysisDisplayColorSettings* p) { }
-    internal static void gtg(AnalysisDisplayLegendSettings* p) { }
-    internal static void gsn(AnalysisDisplayColoredSurfaceSettings* p) { }
-    internal static void gse(AnalysisDisplayMarkersAndTextSettings* p) { }
-    internal static void grt(AnalysisDisplayDiagramSettings* p) { }
-    internal static void gre(AnalysisDisplayVectorSettings* p) { }
-    internal static void gqr(AnalysisDisplayDeformedShapeSettings* p) { }
-    internal static void ghz(PathOfTravelCalculationServiceData* p) { }
-    internal static void gid(GRepHolder* p) { }
-    internal static void gir(FailureMessage* p) { }
-    internal static void gis(DoubleParameterValue* p) { }
-    internal static void git(SpecialParameterValue* p) { }
+    internal static void DestructColorEntry(AnalysisDisplayColorEntry* p) { }
+    internal static void DestructColorSettings(AnalysisDisplayColorSettings* p) { }
+    internal static void DestructLegendSettings(AnalysisDisplayLegendSettings* p) { }
+    internal static void DestructColoredSurfaceSettings(AnalysisDisplayColoredSurfaceSettings* p) { }
+    internal static void DestructMarkersAndTextSettings(AnalysisDisplayMarkersAndTextSettings* p) { }
+    internal static void DestructDiagramSettings(AnalysisDisplayDiagramSettings* p) { }
+    internal static void DestructVectorSettings(AnalysisDisplayVectorSettings* p) { }
+    internal static void DestructDeformedShapeSettings(AnalysisDisplayDeformedShapeSettings* p) { }
+    internal static void DestructPathOfTravelServiceData(PathOfTravelCalculationServiceData* p) { }
+    internal static void DestructGRepHolder(GRepHolder* p) { }
+    internal static void DestructFailureMessage(FailureMessage* p) { }
+    internal static void DestructDoubleParameterValue(DoubleParameterValue* p) { }
+    internal static void DestructSpecialParameterValue(SpecialParameterValue* p) { }
 
-    internal static void gpd(AnalysisResultSchema* p)
+    internal static void DestructAnalysisResultSchema(AnalysisResultSchema* p)
     {
         NativeHost.Strings.Destroy(p);
         NativeHost.Strings.Destroy((byte*)p + 8);
     }
 
-    internal static void gnx(ValueAtPoint* p) { FreeArrays(p, 1); }
-    internal static void gnv(VectorAtPoint* p) { FreeArrays(p, 1); }
-    internal static void gnt(FieldValues* p) { FreeArrays(p, 1); }
+    internal static void DestructValueAtPoint(ValueAtPoint* p) { FreeArrays(p, 1); }
+    internal static void DestructVectorAtPoint(VectorAtPoint* p) { FreeArrays(p, 1); }
+    internal static void DestructFieldValues(FieldValues* p) { FreeArrays(p, 1); }
     internal static void DestroyValueAtPointBase(ValueAtPointBase* p) { FreeArrays(p, 1); }
     internal static void DestroyFieldDomainPoints(FieldDomainPoints* p) { FreeArrays(p, 3); }
 
@@ -91,8 +74,8 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void gum(AString* text) { NativeHost.Strings.Destroy(text); }
-    internal static void gui(ResourceId* id) { NativeHost.Strings.Destroy(id); }
+    internal static void DestructAString(AString* text) { NativeHost.Strings.Destroy(text); }
+    internal static void DestructResourceId(ResourceId* id) { NativeHost.Strings.Destroy(id); }
     internal static void __ExceptionPtrDestroy(void* p) { NativeMemory.Clear(p, 16); }
 
     /// <summary>Destroys the elements of a range; the elements here own nothing.</summary>
@@ -100,7 +83,7 @@ internal unsafe partial class Module1
     internal static void DestroySpatialElements(std.NativeSpatialBufferView* view, NativeSpatialBuffer* buffer) { }
 
     /// <summary>A sequence's first field is its head node; frees every node, the head last.</summary>
-    internal static void fsl(std.NativeVectorHeader* header, NativeSequence* sequence)
+    internal static void FreeSequenceNodes(std.NativeVectorHeader* header, NativeSequence* sequence)
     {
         void* head = *(void**)header;
         if (head == null)
@@ -122,8 +105,8 @@ internal unsafe partial class Module1
     internal static void ejm(ATL.kp* h) { NativeHost.Heap.Delete(*(void**)h); *(void**)h = null; }
     internal static void eyg(std.aem* h) { NativeHost.Heap.Delete(*(void**)h); *(void**)h = null; }
     internal static void eyo(std.afj* h) { NativeHost.Heap.Delete(*(void**)h); *(void**)h = null; }
-    internal static void eyu(NativeDoubleList* target, NativeDoubleList* source) { MoveArray(target, source); }
-    internal static void eyv(NativeElementIdList* target, NativeElementIdList* source) { MoveArray(target, source); }
+    internal static void MoveDoubleList(NativeDoubleList* target, NativeDoubleList* source) { MoveArray(target, source); }
+    internal static void MoveElementIdList(NativeElementIdList* target, NativeElementIdList* source) { MoveArray(target, source); }
     internal static void ewh(afv* target, afv* source) { *(long*)target = *(long*)source; }
 
     private static void MoveArray(void* target, void* source)
@@ -136,31 +119,31 @@ internal unsafe partial class Module1
 
     // Proxy links.
     internal static ReferenceableClass* giv(ReferenceableClass* p) { return p; }
-    internal static void giw(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
-    internal static void gun(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
+    internal static void CreateProxyLink(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
+    internal static void DestroyProxyLink(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
     internal static ReferenceableClass* ProxyLinkGet(ProxyLink* link) { return (ReferenceableClass*)NativeHost.Links.Get(link); }
     internal static void validateManagedInstance(void* p) { NativeHost.Heap.Validate(p); }
     internal static void validateNativeInstance(void* p) { NativeHost.Heap.Validate(p); }
 
     // Application, hospice and the runtime flag.
-    internal static void* gtz() { return NativeHost.Application.Current(); }
-    internal static DiscardedObjectsHospice* ggl(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
-    internal static bool gty() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void faw(DiscardedObjectsHospice* h, AnalysisDisplayColorEntry* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fbb(DiscardedObjectsHospice* h, AnalysisDisplayColorSettings* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fbi(DiscardedObjectsHospice* h, AnalysisDisplayLegendSettings* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fbo(DiscardedObjectsHospice* h, AnalysisDisplayColoredSurfaceSettings* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fbq(DiscardedObjectsHospice* h, AnalysisDisplayMarkersAndTextSettings* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fbw(DiscardedObjectsHospice* h, AnalysisDisplayDiagramSettings* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void* GetCurrentApplication() { return NativeHost.Application.Current(); }
+    internal static DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
+    internal static bool MayFreeOnFinalizer() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
+    internal static void DiscardColorEntry(DiscardedObjectsHospice* h, AnalysisDisplayColorEntry* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardColorSettings(DiscardedObjectsHospice* h, AnalysisDisplayColorSettings* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardLegendSettings(DiscardedObjectsHospice* h, AnalysisDisplayLegendSettings* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardColoredSurfaceSettings(DiscardedObjectsHospice* h, AnalysisDisplayColoredSurfaceSettings* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardMarkersAndTextSettings(DiscardedObjectsHospice* h, AnalysisDisplayMarkersAndTextSettings* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardDiagramSettings(DiscardedObjectsHospice* h, AnalysisDisplayDiagramSettings* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void fcc(DiscardedObjectsHospice* h, AnalysisDisplayVectorSettings* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fcm(DiscardedObjectsHospice* h, AnalysisDisplayDeformedShapeSettings* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fdd(DiscardedObjectsHospice* h, AnalysisResultSchema* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fdq(DiscardedObjectsHospice* h, FieldValues* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardDeformedShapeSettings(DiscardedObjectsHospice* h, AnalysisDisplayDeformedShapeSettings* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardAnalysisResultSchema(DiscardedObjectsHospice* h, AnalysisResultSchema* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardFieldValues(DiscardedObjectsHospice* h, FieldValues* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardFieldDomainPoints(DiscardedObjectsHospice* h, FieldDomainPoints* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardValueAtPointBase(DiscardedObjectsHospice* h, ValueAtPointBase* p) { NativeHost.Hospice.Admit(h, p); }
 
     /// <summary>Appends the format with each %s replaced by the next argument.</summary>
-    internal static void gih(AString* text, char* format, ushort* a, ushort* b, ushort* c, ushort* d)
+    internal static void AStringAppendFormat(AString* text, char* format, ushort* a, ushort* b, ushort* c, ushort* d)
     {
         string[] args = { new string((char*)a), new string((char*)b), new string((char*)c), new string((char*)d) };
         string[] pieces = new string(format).Split("%s");
@@ -178,7 +161,7 @@ internal unsafe partial class Module1
 
     // Windows: critical sections as one monitor per section address, the last error, strings and variants.
     private static readonly System.Collections.Concurrent.ConcurrentDictionary<nint, object> s_sections = new System.Collections.Concurrent.ConcurrentDictionary<nint, object>();
-    internal static int gcx(_RTL_CRITICAL_SECTION* cs, uint spinCount, uint flags) { s_sections.TryAdd((nint)cs, new object()); return 1; }
+    internal static int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* cs, uint spinCount, uint flags) { s_sections.TryAdd((nint)cs, new object()); return 1; }
     internal static void DeleteCriticalSection(_RTL_CRITICAL_SECTION* cs) { s_sections.TryRemove((nint)cs, out _); }
     internal static void EnterCriticalSection(_RTL_CRITICAL_SECTION* cs) { System.Threading.Monitor.Enter(s_sections.GetOrAdd((nint)cs, _ => new object())); }
     internal static void LeaveCriticalSection(_RTL_CRITICAL_SECTION* cs) { System.Threading.Monitor.Exit(s_sections[(nint)cs]); }
@@ -227,8 +210,8 @@ internal unsafe partial class Module1
     internal static void efe() { }
     internal static void efm() { }
 
-    internal static void gat(Exception innerException, Exception cleanupException) { throw new ModuleLoadException(innerException, cleanupException); }
-    internal static void gau(string message, Exception innerException) { throw new ModuleLoadException(message, innerException); }
+    internal static void ThrowNestedModuleLoadException(Exception innerException, Exception cleanupException) { throw new ModuleLoadException(innerException, cleanupException); }
+    internal static void ThrowModuleLoadException(string message, Exception innerException) { throw new ModuleLoadException(message, innerException); }
     internal static void gav(EventHandler handler) { AppDomain.CurrentDomain.ProcessExit += handler; }
     // Native initialisation and uninitialisation of the module: it has no native initialisers here.
     internal static void gbe() { }

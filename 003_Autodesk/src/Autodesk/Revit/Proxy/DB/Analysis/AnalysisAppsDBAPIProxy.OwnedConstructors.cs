@@ -9,7 +9,7 @@ internal partial class WeakPointerHolder {
 internal unsafe WeakPointerHolder(global::ReferenceableClass* pObject) {
 if (pObject != null) {
 NativeWeakPointer* link = (NativeWeakPointer*)Module1.@new(8ul);
-Module1.giw((ProxyLink*)link, pObject);
+Module1.CreateProxyLink((ProxyLink*)link, pObject);
 m_weakPtr = link;
 }
 }
@@ -31,7 +31,7 @@ internal partial class WeakPointerReleaser {
 internal unsafe WeakPointerReleaser(global::ReferenceableClass* pObject) {
 if (pObject != null) {
 NativeValueWeakPointer* link = (NativeValueWeakPointer*)Module1.@new(8ul);
-Module1.giw((ProxyLink*)link, pObject);
+Module1.CreateProxyLink((ProxyLink*)link, pObject);
 m_weakPtr = link;
 }
 }
@@ -77,9 +77,9 @@ if (ptr != null) {
 if (disposing) {
 Module1.DestroyFieldDomainPoints(ptr);
 Module1.delete(ptr);
-} else if (Module1.gtz() != null) {
-Module1.DiscardFieldDomainPoints(Module1.ggl(Module1.gtz()), ptr);
-} else if (Module1.gty()) {
+} else if (Module1.GetCurrentApplication() != null) {
+Module1.DiscardFieldDomainPoints(Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication()), ptr);
+} else if (Module1.MayFreeOnFinalizer()) {
 Module1.DestroyFieldDomainPoints(ptr);
 Module1.delete(ptr);
 }
@@ -131,9 +131,9 @@ if (ptr != null) {
 if (disposing) {
 Module1.DestroyValueAtPointBase(ptr);
 Module1.delete(ptr);
-} else if (Module1.gtz() != null) {
-Module1.DiscardValueAtPointBase(Module1.ggl(Module1.gtz()), ptr);
-} else if (Module1.gty()) {
+} else if (Module1.GetCurrentApplication() != null) {
+Module1.DiscardValueAtPointBase(Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication()), ptr);
+} else if (Module1.MayFreeOnFinalizer()) {
 Module1.DestroyValueAtPointBase(ptr);
 Module1.delete(ptr);
 }

@@ -9,7 +9,7 @@ internal class AnalysisDisplayVectorSettingsProxy : IDisposable {
 protected unsafe global::AnalysisDisplayVectorSettings* m_pOwnedObject;
 
 internal unsafe AnalysisDisplayVectorSettingsProxy() {
-m_pOwnedObject = Module1.eqb();
+m_pOwnedObject = Module1.NewVectorSettings();
 // Keeps this wrapper reachable until the native pointer is stored, so a finalizer cannot run
 // against a half-built object.
 GC.KeepAlive(this);
@@ -20,7 +20,7 @@ GC.KeepAlive(this);
 /// disposing either leaves the other intact.
 /// </summary>
 internal unsafe AnalysisDisplayVectorSettingsProxy(AnalysisDisplayVectorSettingsProxy other) {
-m_pOwnedObject = Module1.eqb(other);
+m_pOwnedObject = Module1.NewVectorSettings(other);
 GC.KeepAlive(this);
 }
 
@@ -45,24 +45,24 @@ if (__ptr1 != null) {
 if (disposing) {
 {
 global::AnalysisDisplayVectorSettings* __ptr2 = __ptr1;
-Module1.gre(__ptr2);
-Module1.gfx(__ptr2);
+Module1.DestructVectorSettings(__ptr2);
+Module1.delete(__ptr2);
 }
-} else if (Module1.gtz() != null) {
+} else if (Module1.GetCurrentApplication() != null) {
 {
 // On finalization with a live hospice, the native object is handed to the hospice rather than
 // deleted here, so the native destructor does not run on the finalizer thread.
-global::DiscardedObjectsHospice* __ptr2 = Module1.ggl(Module1.gtz());
+global::DiscardedObjectsHospice* __ptr2 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
 __ptr1 = m_pOwnedObject;
 Module1.fcc(__ptr2, __ptr1);
 }
-} else if (Module1.gty()) {
+} else if (Module1.MayFreeOnFinalizer()) {
 {
 __ptr1 = m_pOwnedObject;
 global::AnalysisDisplayVectorSettings* __ptr2 = __ptr1;
 if (__ptr2 != null) {
-Module1.gre(__ptr2);
-Module1.gfx(__ptr2);
+Module1.DestructVectorSettings(__ptr2);
+Module1.delete(__ptr2);
 }
 }
 }
@@ -124,12 +124,12 @@ internal class AnalysisDisplayDeformedShapeSettingsProxy : IDisposable {
 protected unsafe global::AnalysisDisplayDeformedShapeSettings* m_pOwnedObject;
 
 internal unsafe AnalysisDisplayDeformedShapeSettingsProxy() {
-m_pOwnedObject = Module1.eqd();
+m_pOwnedObject = Module1.NewDeformedShapeSettings();
 GC.KeepAlive(this);
 }
 
 internal unsafe AnalysisDisplayDeformedShapeSettingsProxy(AnalysisDisplayDeformedShapeSettingsProxy other) {
-m_pOwnedObject = Module1.eqd(other);
+m_pOwnedObject = Module1.NewDeformedShapeSettings(other);
 GC.KeepAlive(this);
 }
 
@@ -148,24 +148,24 @@ if (__ptr1 != null) {
 if (disposing) {
 {
 global::AnalysisDisplayDeformedShapeSettings* __ptr2 = __ptr1;
-Module1.gqr(__ptr2);
-Module1.gge(__ptr2);
+Module1.DestructDeformedShapeSettings(__ptr2);
+Module1.delete(__ptr2);
 }
-} else if (Module1.gtz() != null) {
+} else if (Module1.GetCurrentApplication() != null) {
 {
 // Finalizer path: the native object goes to the hospice for later deletion instead of being
 // destroyed on the finalizer thread.
-global::DiscardedObjectsHospice* __ptr2 = Module1.ggl(Module1.gtz());
+global::DiscardedObjectsHospice* __ptr2 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
 __ptr1 = m_pOwnedObject;
-Module1.fcm(__ptr2, __ptr1);
+Module1.DiscardDeformedShapeSettings(__ptr2, __ptr1);
 }
-} else if (Module1.gty()) {
+} else if (Module1.MayFreeOnFinalizer()) {
 {
 __ptr1 = m_pOwnedObject;
 global::AnalysisDisplayDeformedShapeSettings* __ptr2 = __ptr1;
 if (__ptr2 != null) {
-Module1.gqr(__ptr2);
-Module1.gge(__ptr2);
+Module1.DestructDeformedShapeSettings(__ptr2);
+Module1.delete(__ptr2);
 }
 }
 }
@@ -311,12 +311,12 @@ internal class AnalysisResultSchemaProxy : IDisposable {
 protected unsafe global::AnalysisResultSchema* m_pOwnedObject;
 
 internal unsafe AnalysisResultSchemaProxy(string name, string description) {
-m_pOwnedObject = Module1.eql(name, description);
+m_pOwnedObject = Module1.NewAnalysisResultSchema(name, description);
 GC.KeepAlive(this);
 }
 
 internal unsafe AnalysisResultSchemaProxy(AnalysisResultSchemaProxy other) {
-m_pOwnedObject = Module1.eql(other);
+m_pOwnedObject = Module1.NewAnalysisResultSchema(other);
 GC.KeepAlive(this);
 }
 
@@ -335,24 +335,24 @@ if (__ptr1 != null) {
 if (disposing) {
 {
 global::AnalysisResultSchema* __ptr2 = __ptr1;
-Module1.gpd(__ptr2);
-Module1.ggn(__ptr2);
+Module1.DestructAnalysisResultSchema(__ptr2);
+Module1.delete(__ptr2);
 }
-} else if (Module1.gtz() != null) {
+} else if (Module1.GetCurrentApplication() != null) {
 {
 // When finalized, the schema is passed to the hospice instead of being destroyed on the finalizer
 // thread.
-global::DiscardedObjectsHospice* __ptr2 = Module1.ggl(Module1.gtz());
+global::DiscardedObjectsHospice* __ptr2 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
 __ptr1 = m_pOwnedObject;
-Module1.fdd(__ptr2, __ptr1);
+Module1.DiscardAnalysisResultSchema(__ptr2, __ptr1);
 }
-} else if (Module1.gty()) {
+} else if (Module1.MayFreeOnFinalizer()) {
 {
 __ptr1 = m_pOwnedObject;
 global::AnalysisResultSchema* __ptr2 = __ptr1;
 if (__ptr2 != null) {
-Module1.gpd(__ptr2);
-Module1.ggn(__ptr2);
+Module1.DestructAnalysisResultSchema(__ptr2);
+Module1.delete(__ptr2);
 }
 }
 }
@@ -552,7 +552,7 @@ internal unsafe FieldDomainPointsByParameterProxy(global::FieldDomainPointsByPar
 /// The native points object is built from the list and owned by this wrapper, so disposal destroys
 /// it.
 /// </summary>
-internal unsafe FieldDomainPointsByParameterProxy(System.Collections.Generic.IList<double> points) : base((global::FieldDomainPoints*)Module1.eqz(points), true) {
+internal unsafe FieldDomainPointsByParameterProxy(System.Collections.Generic.IList<double> points) : base((global::FieldDomainPoints*)Module1.NewFieldDomainPointsByParameter(points), true) {
 
 }
 
@@ -667,7 +667,7 @@ internal unsafe FieldDomainPointsByXYZProxy(global::FieldDomainPointsByXYZ* @obj
 /// <summary>
 /// Builds owned XYZ sample points from the list.
 /// </summary>
-internal unsafe FieldDomainPointsByXYZProxy(System.Collections.Generic.IList<XYZProxy> points) : base((global::FieldDomainPoints*)Module1.ere(points), true) {
+internal unsafe FieldDomainPointsByXYZProxy(System.Collections.Generic.IList<XYZProxy> points) : base((global::FieldDomainPoints*)Module1.NewFieldDomainPointsByXYZ(points), true) {
 
 }
 
@@ -856,11 +856,11 @@ internal unsafe ValueAtPointProxy(global::ValueAtPoint* @object) : base((global:
 /// Copy constructor: makes a new native value that this wrapper owns, independent of the other
 /// wrapper's lifetime.
 /// </summary>
-internal unsafe ValueAtPointProxy(ValueAtPointProxy otherObject) : base((global::ValueAtPointBase*)Module1.ero(otherObject), true) {
+internal unsafe ValueAtPointProxy(ValueAtPointProxy otherObject) : base((global::ValueAtPointBase*)Module1.NewValueAtPoint(otherObject), true) {
 
 }
 
-internal unsafe ValueAtPointProxy(System.Collections.Generic.IList<double> values) : base((global::ValueAtPointBase*)Module1.ero(values), true) {
+internal unsafe ValueAtPointProxy(System.Collections.Generic.IList<double> values) : base((global::ValueAtPointBase*)Module1.NewValueAtPoint(values), true) {
 
 }
 
@@ -916,11 +916,11 @@ internal unsafe VectorAtPointProxy(global::VectorAtPoint* @object) : base((globa
 /// Creates a new owned native vector value from the other wrapper; the two wrappers share no native
 /// state.
 /// </summary>
-internal unsafe VectorAtPointProxy(VectorAtPointProxy otherObject) : base((global::ValueAtPointBase*)Module1.erq(otherObject), true) {
+internal unsafe VectorAtPointProxy(VectorAtPointProxy otherObject) : base((global::ValueAtPointBase*)Module1.NewVectorAtPoint(otherObject), true) {
 
 }
 
-internal unsafe VectorAtPointProxy(System.Collections.Generic.IList<XYZProxy> vectors) : base((global::ValueAtPointBase*)Module1.erq(vectors), true) {
+internal unsafe VectorAtPointProxy(System.Collections.Generic.IList<XYZProxy> vectors) : base((global::ValueAtPointBase*)Module1.NewVectorAtPoint(vectors), true) {
 
 }
 
@@ -1017,24 +1017,24 @@ if (__ptr1 != null) {
 if (disposing) {
 {
 global::FieldValues* __ptr2 = __ptr1;
-Module1.gnt(__ptr2);
-Module1.gha(__ptr2);
+Module1.DestructFieldValues(__ptr2);
+Module1.delete(__ptr2);
 }
-} else if (Module1.gtz() != null) {
+} else if (Module1.GetCurrentApplication() != null) {
 {
 // Finalizer path: the values are handed to the hospice instead of being destroyed on the finalizer
 // thread.
-global::DiscardedObjectsHospice* __ptr2 = Module1.ggl(Module1.gtz());
+global::DiscardedObjectsHospice* __ptr2 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
 __ptr1 = m_pOwnedObject;
-Module1.fdq(__ptr2, __ptr1);
+Module1.DiscardFieldValues(__ptr2, __ptr1);
 }
-} else if (Module1.gty()) {
+} else if (Module1.MayFreeOnFinalizer()) {
 {
 __ptr1 = m_pOwnedObject;
 global::FieldValues* __ptr2 = __ptr1;
 if (__ptr2 != null) {
-Module1.gnt(__ptr2);
-Module1.gha(__ptr2);
+Module1.DestructFieldValues(__ptr2);
+Module1.delete(__ptr2);
 }
 }
 }

@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 {
     /// <summary>
     /// Owns one native color entry. Disposing frees it at once; finalization hands it to the
-    /// discarded-objects hospice if one exists, otherwise frees it directly only when the gty check
+    /// discarded-objects hospice if one exists, otherwise frees it directly only when the MayFreeOnFinalizer check
     /// allows.
     /// </summary>
     internal class AnalysisDisplayColorEntryProxy : IDisposable
@@ -15,19 +15,19 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         internal unsafe AnalysisDisplayColorEntryProxy(ColorProxy color)
         {
-            m_pOwnedObject = Module1.epn(color);
+            m_pOwnedObject = Module1.NewColorEntry(color);
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalysisDisplayColorEntryProxy(ColorProxy color, double value)
         {
-            m_pOwnedObject = Module1.epn(color, value);
+            m_pOwnedObject = Module1.NewColorEntry(color, value);
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalysisDisplayColorEntryProxy()
         {
-            m_pOwnedObject = Module1.epn();
+            m_pOwnedObject = Module1.NewColorEntry();
             GC.KeepAlive(this);
         }
 
@@ -43,7 +43,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         /// <summary>
         /// The pointer is cleared on every path, so a second call does nothing. In the finalizer
-        /// path with no hospice and a false gty check, the native object is left and only the
+        /// path with no hospice and a false MayFreeOnFinalizer check, the native object is left and only the
         /// reference is dropped.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -56,25 +56,25 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     AnalysisDisplayColorEntry* pInSpoAnalysisDisplayColorEntry = ptr;
                     // Destruction runs first and the memory is freed after it; reversing these
                     // would destroy freed memory.
-                    Module1.gtx(pInSpoAnalysisDisplayColorEntry);
-                    Module1.gem((void*)pInSpoAnalysisDisplayColorEntry);
+                    Module1.DestructColorEntry(pInSpoAnalysisDisplayColorEntry);
+                    Module1.delete((void*)pInSpoAnalysisDisplayColorEntry);
                 }
-                else if (Module1.gtz() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    DiscardedObjectsHospice* pHospice = Module1.ggl(Module1.gtz());
+                    DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
                     ptr = m_pOwnedObject;
                     // The object is not freed here, because finalizer threads hand the native
                     // object to the hospice rather than destroying it themselves.
-                    Module1.faw(pHospice, ptr);
+                    Module1.DiscardColorEntry(pHospice, ptr);
                 }
-                else if (Module1.gty())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     ptr = m_pOwnedObject;
                     AnalysisDisplayColorEntry* pInSpoAnalysisDisplayColorEntry = ptr;
                     if (pInSpoAnalysisDisplayColorEntry != null)
                     {
-                        Module1.gtx(pInSpoAnalysisDisplayColorEntry);
-                        Module1.gem((void*)pInSpoAnalysisDisplayColorEntry);
+                        Module1.DestructColorEntry(pInSpoAnalysisDisplayColorEntry);
+                        Module1.delete((void*)pInSpoAnalysisDisplayColorEntry);
                     }
                 }
                 m_pOwnedObject = null;

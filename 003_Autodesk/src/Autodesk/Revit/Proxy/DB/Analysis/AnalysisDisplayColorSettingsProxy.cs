@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 {
     /// <summary>
     /// Owns one native color settings object. Dispose frees it; finalization hands it to the
-    /// hospice, or frees it only when the gty check allows.
+    /// hospice, or frees it only when the MayFreeOnFinalizer check allows.
     /// </summary>
     internal class AnalysisDisplayColorSettingsProxy : IDisposable
     {
@@ -14,13 +14,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         internal unsafe AnalysisDisplayColorSettingsProxy()
         {
-            m_pOwnedObject = Module1.epp();
+            m_pOwnedObject = Module1.NewColorSettings();
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalysisDisplayColorSettingsProxy(AnalysisDisplayColorSettingsProxy other)
         {
-            m_pOwnedObject = Module1.epp(other);
+            m_pOwnedObject = Module1.NewColorSettings(other);
             GC.KeepAlive(this);
         }
 
@@ -36,7 +36,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         /// <summary>
         /// The field is nulled on every path, so repeated calls are harmless. In the finalizer path
-        /// with no hospice and gty false, the object is not released.
+        /// with no hospice and MayFreeOnFinalizer false, the object is not released.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -46,26 +46,26 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     AnalysisDisplayColorSettings* pInSpoAnalysisDisplayColorSettings = ptr;
-                    Module1.gtt(pInSpoAnalysisDisplayColorSettings);
+                    Module1.DestructColorSettings(pInSpoAnalysisDisplayColorSettings);
                     // The destructor runs before the memory free; keep this order.
-                    Module1.ger((void*)pInSpoAnalysisDisplayColorSettings);
+                    Module1.delete((void*)pInSpoAnalysisDisplayColorSettings);
                 }
-                else if (Module1.gtz() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    DiscardedObjectsHospice* pHospice = Module1.ggl(Module1.gtz());
+                    DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
                     ptr = m_pOwnedObject;
                     // Finalizer threads hand the object to the hospice instead of destroying it on
                     // the spot.
-                    Module1.fbb(pHospice, ptr);
+                    Module1.DiscardColorSettings(pHospice, ptr);
                 }
-                else if (Module1.gty())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     ptr = m_pOwnedObject;
                     AnalysisDisplayColorSettings* pInSpoAnalysisDisplayColorSettings = ptr;
                     if (pInSpoAnalysisDisplayColorSettings != null)
                     {
-                        Module1.gtt(pInSpoAnalysisDisplayColorSettings);
-                        Module1.ger((void*)pInSpoAnalysisDisplayColorSettings);
+                        Module1.DestructColorSettings(pInSpoAnalysisDisplayColorSettings);
+                        Module1.delete((void*)pInSpoAnalysisDisplayColorSettings);
                     }
                 }
                 m_pOwnedObject = null;

@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 {
     /// <summary>
     /// Owns one native colored-surface settings object. Dispose frees it; finalization hands it to
-    /// the hospice, or frees it only when the gty check allows.
+    /// the hospice, or frees it only when the MayFreeOnFinalizer check allows.
     /// </summary>
     internal class AnalysisDisplayColoredSurfaceSettingsProxy : IDisposable
     {
@@ -14,13 +14,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         internal unsafe AnalysisDisplayColoredSurfaceSettingsProxy()
         {
-            m_pOwnedObject = Module1.epv();
+            m_pOwnedObject = Module1.NewColoredSurfaceSettings();
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalysisDisplayColoredSurfaceSettingsProxy(AnalysisDisplayColoredSurfaceSettingsProxy other)
         {
-            m_pOwnedObject = Module1.epv(other);
+            m_pOwnedObject = Module1.NewColoredSurfaceSettings(other);
             GC.KeepAlive(this);
         }
 
@@ -36,7 +36,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         /// <summary>
         /// The owned pointer is cleared on every branch, so repeat calls do nothing. With no
-        /// hospice and gty false during finalization, the native object is not released.
+        /// hospice and MayFreeOnFinalizer false during finalization, the native object is not released.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -46,26 +46,26 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     AnalysisDisplayColoredSurfaceSettings* pInSpoAnalysisDisplayColoredSurfaceSettings = ptr;
-                    Module1.gsn(pInSpoAnalysisDisplayColoredSurfaceSettings);
+                    Module1.DestructColoredSurfaceSettings(pInSpoAnalysisDisplayColoredSurfaceSettings);
                     // The destructor must finish before the memory is returned.
-                    Module1.gfg((void*)pInSpoAnalysisDisplayColoredSurfaceSettings);
+                    Module1.delete((void*)pInSpoAnalysisDisplayColoredSurfaceSettings);
                 }
-                else if (Module1.gtz() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    DiscardedObjectsHospice* pHospice = Module1.ggl(Module1.gtz());
+                    DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
                     ptr = m_pOwnedObject;
                     // The finalizer defers destruction to the hospice instead of running it
                     // inline.
-                    Module1.fbo(pHospice, ptr);
+                    Module1.DiscardColoredSurfaceSettings(pHospice, ptr);
                 }
-                else if (Module1.gty())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     ptr = m_pOwnedObject;
                     AnalysisDisplayColoredSurfaceSettings* pInSpoAnalysisDisplayColoredSurfaceSettings = ptr;
                     if (pInSpoAnalysisDisplayColoredSurfaceSettings != null)
                     {
-                        Module1.gsn(pInSpoAnalysisDisplayColoredSurfaceSettings);
-                        Module1.gfg((void*)pInSpoAnalysisDisplayColoredSurfaceSettings);
+                        Module1.DestructColoredSurfaceSettings(pInSpoAnalysisDisplayColoredSurfaceSettings);
+                        Module1.delete((void*)pInSpoAnalysisDisplayColoredSurfaceSettings);
                     }
                 }
                 m_pOwnedObject = null;

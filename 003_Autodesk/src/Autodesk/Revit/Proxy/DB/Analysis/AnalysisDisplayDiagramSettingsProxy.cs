@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 {
     /// <summary>
     /// Owns one native diagram settings object. Dispose frees it; finalization hands it to the
-    /// hospice, or frees it only when the gty check allows.
+    /// hospice, or frees it only when the MayFreeOnFinalizer check allows.
     /// </summary>
     internal class AnalysisDisplayDiagramSettingsProxy : IDisposable
     {
@@ -14,13 +14,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         internal unsafe AnalysisDisplayDiagramSettingsProxy()
         {
-            m_pOwnedObject = Module1.epz();
+            m_pOwnedObject = Module1.NewDiagramSettings();
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalysisDisplayDiagramSettingsProxy(AnalysisDisplayDiagramSettingsProxy other)
         {
-            m_pOwnedObject = Module1.epz(other);
+            m_pOwnedObject = Module1.NewDiagramSettings(other);
             GC.KeepAlive(this);
         }
 
@@ -36,7 +36,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         /// <summary>
         /// The field ends null on every path, so repeat calls are harmless. During finalization
-        /// with no hospice and gty false, the native object is not released.
+        /// with no hospice and MayFreeOnFinalizer false, the native object is not released.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -46,26 +46,26 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     AnalysisDisplayDiagramSettings* pInSpoAnalysisDisplayDiagramSettings = ptr;
-                    Module1.grt(pInSpoAnalysisDisplayDiagramSettings);
+                    Module1.DestructDiagramSettings(pInSpoAnalysisDisplayDiagramSettings);
                     // Memory is freed only after the destructor call.
-                    Module1.gfs((void*)pInSpoAnalysisDisplayDiagramSettings);
+                    Module1.delete((void*)pInSpoAnalysisDisplayDiagramSettings);
                 }
-                else if (Module1.gtz() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    DiscardedObjectsHospice* pHospice = Module1.ggl(Module1.gtz());
+                    DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
                     ptr = m_pOwnedObject;
                     // Finalizer threads pass the object to the hospice instead of destroying it
                     // themselves.
-                    Module1.fbw(pHospice, ptr);
+                    Module1.DiscardDiagramSettings(pHospice, ptr);
                 }
-                else if (Module1.gty())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     ptr = m_pOwnedObject;
                     AnalysisDisplayDiagramSettings* pInSpoAnalysisDisplayDiagramSettings = ptr;
                     if (pInSpoAnalysisDisplayDiagramSettings != null)
                     {
-                        Module1.grt(pInSpoAnalysisDisplayDiagramSettings);
-                        Module1.gfs((void*)pInSpoAnalysisDisplayDiagramSettings);
+                        Module1.DestructDiagramSettings(pInSpoAnalysisDisplayDiagramSettings);
+                        Module1.delete((void*)pInSpoAnalysisDisplayDiagramSettings);
                     }
                 }
                 m_pOwnedObject = null;

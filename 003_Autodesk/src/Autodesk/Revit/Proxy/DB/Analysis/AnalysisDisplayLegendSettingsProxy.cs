@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 {
     /// <summary>
     /// Owns one native legend settings object. Dispose frees it; finalization hands it to the
-    /// hospice, or frees it only when the gty check allows.
+    /// hospice, or frees it only when the MayFreeOnFinalizer check allows.
     /// </summary>
     internal class AnalysisDisplayLegendSettingsProxy : IDisposable
     {
@@ -14,13 +14,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         internal unsafe AnalysisDisplayLegendSettingsProxy()
         {
-            m_pOwnedObject = Module1.ept();
+            m_pOwnedObject = Module1.NewLegendSettings();
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalysisDisplayLegendSettingsProxy(AnalysisDisplayLegendSettingsProxy other)
         {
-            m_pOwnedObject = Module1.ept(other);
+            m_pOwnedObject = Module1.NewLegendSettings(other);
             GC.KeepAlive(this);
         }
 
@@ -36,7 +36,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         /// <summary>
         /// The field is nulled whichever path is taken, so the method runs safely more than once.
-        /// With no hospice and gty false, the finalizer leaves the native object.
+        /// With no hospice and MayFreeOnFinalizer false, the finalizer leaves the native object.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -46,26 +46,26 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     AnalysisDisplayLegendSettings* pInSpoAnalysisDisplayLegendSettings = ptr;
-                    Module1.gtg(pInSpoAnalysisDisplayLegendSettings);
+                    Module1.DestructLegendSettings(pInSpoAnalysisDisplayLegendSettings);
                     // Destruct, then free; the opposite order would touch released memory.
-                    Module1.gev((void*)pInSpoAnalysisDisplayLegendSettings);
+                    Module1.delete((void*)pInSpoAnalysisDisplayLegendSettings);
                 }
-                else if (Module1.gtz() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    DiscardedObjectsHospice* pHospice = Module1.ggl(Module1.gtz());
+                    DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
                     ptr = m_pOwnedObject;
                     // On the finalizer thread, release is deferred to the hospice rather than done
                     // directly.
-                    Module1.fbi(pHospice, ptr);
+                    Module1.DiscardLegendSettings(pHospice, ptr);
                 }
-                else if (Module1.gty())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     ptr = m_pOwnedObject;
                     AnalysisDisplayLegendSettings* pInSpoAnalysisDisplayLegendSettings = ptr;
                     if (pInSpoAnalysisDisplayLegendSettings != null)
                     {
-                        Module1.gtg(pInSpoAnalysisDisplayLegendSettings);
-                        Module1.gev((void*)pInSpoAnalysisDisplayLegendSettings);
+                        Module1.DestructLegendSettings(pInSpoAnalysisDisplayLegendSettings);
+                        Module1.delete((void*)pInSpoAnalysisDisplayLegendSettings);
                     }
                 }
                 m_pOwnedObject = null;

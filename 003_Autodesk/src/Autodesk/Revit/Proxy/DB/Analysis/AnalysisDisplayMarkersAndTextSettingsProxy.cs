@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 {
     /// <summary>
     /// Owns one native markers-and-text settings object. Dispose frees it; finalization hands it to
-    /// the hospice, or frees it only when the gty check allows.
+    /// the hospice, or frees it only when the MayFreeOnFinalizer check allows.
     /// </summary>
     internal class AnalysisDisplayMarkersAndTextSettingsProxy : IDisposable
     {
@@ -14,13 +14,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         internal unsafe AnalysisDisplayMarkersAndTextSettingsProxy()
         {
-            m_pOwnedObject = Module1.epx();
+            m_pOwnedObject = Module1.NewMarkersAndTextSettings();
             GC.KeepAlive(this);
         }
 
         internal unsafe AnalysisDisplayMarkersAndTextSettingsProxy(AnalysisDisplayMarkersAndTextSettingsProxy other)
         {
-            m_pOwnedObject = Module1.epx(other);
+            m_pOwnedObject = Module1.NewMarkersAndTextSettings(other);
             GC.KeepAlive(this);
         }
 
@@ -36,7 +36,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 
         /// <summary>
         /// The pointer is cleared on every branch, so a second call is a no-op. With no hospice and
-        /// gty false during finalization, the native object stays unreleased.
+        /// MayFreeOnFinalizer false during finalization, the native object stays unreleased.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -46,26 +46,26 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                 if (disposing)
                 {
                     AnalysisDisplayMarkersAndTextSettings* pInSpoAnalysisDisplayMarkersAndTextSettings = ptr;
-                    Module1.gse(pInSpoAnalysisDisplayMarkersAndTextSettings);
+                    Module1.DestructMarkersAndTextSettings(pInSpoAnalysisDisplayMarkersAndTextSettings);
                     // Free only after the destructor has run.
-                    Module1.gfn((void*)pInSpoAnalysisDisplayMarkersAndTextSettings);
+                    Module1.delete((void*)pInSpoAnalysisDisplayMarkersAndTextSettings);
                 }
-                else if (Module1.gtz() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    DiscardedObjectsHospice* pHospice = Module1.ggl(Module1.gtz());
+                    DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
                     ptr = m_pOwnedObject;
                     // The finalizer path queues the object with the hospice rather than destroying
                     // it directly.
-                    Module1.fbq(pHospice, ptr);
+                    Module1.DiscardMarkersAndTextSettings(pHospice, ptr);
                 }
-                else if (Module1.gty())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     ptr = m_pOwnedObject;
                     AnalysisDisplayMarkersAndTextSettings* pInSpoAnalysisDisplayMarkersAndTextSettings = ptr;
                     if (pInSpoAnalysisDisplayMarkersAndTextSettings != null)
                     {
-                        Module1.gse(pInSpoAnalysisDisplayMarkersAndTextSettings);
-                        Module1.gfn((void*)pInSpoAnalysisDisplayMarkersAndTextSettings);
+                        Module1.DestructMarkersAndTextSettings(pInSpoAnalysisDisplayMarkersAndTextSettings);
+                        Module1.delete((void*)pInSpoAnalysisDisplayMarkersAndTextSettings);
                     }
                 }
                 m_pOwnedObject = null;
