@@ -1309,7 +1309,7 @@ internal partial class Module1 {
         NativeLayouts2.LongRecordF* result
     )
     {
-        *(long*)result = (long)AllocateFromByteString(*(sbyte**)target);
+        *(long*)result = (long)ToRawPointer(*(sbyte**)target);
         // The begin iterator is the address taken from the list's first word; the matching end
         // comes from GetOpeningIteratorEnd.
         return result;
@@ -1340,7 +1340,7 @@ internal partial class Module1 {
         NativeLayouts2.LongRecordH* result
     )
     {
-        *(long*)result = (long)AllocateFromByteString(*(sbyte**)target);
+        *(long*)result = (long)ToRawPointer(*(sbyte**)target);
         return result;
     }
 
@@ -1369,7 +1369,7 @@ internal partial class Module1 {
         NativeLayouts2.LongRecordG* result
     )
     {
-        *(long*)result = (long)AllocateFromByteString(*(sbyte**)target);
+        *(long*)result = (long)ToRawPointer(*(sbyte**)target);
         return result;
     }
 
@@ -1398,7 +1398,7 @@ internal partial class Module1 {
         NativeLayouts2.LongRecordK* result
     )
     {
-        *(long*)result = (long)AllocateFromByteString(*(sbyte**)target);
+        *(long*)result = (long)ToRawPointer(*(sbyte**)target);
         return result;
     }
 
@@ -1427,7 +1427,7 @@ internal partial class Module1 {
         NativeLayouts2.LongRecordI* result
     )
     {
-        *(long*)result = (long)AllocateFromByteString(*(sbyte**)target);
+        *(long*)result = (long)ToRawPointer(*(sbyte**)target);
         return result;
     }
 
@@ -1456,7 +1456,7 @@ internal partial class Module1 {
         NativeLayouts2.LongRecordE* result
     )
     {
-        *(long*)result = (long)AllocateFromByteString(*(sbyte**)target);
+        *(long*)result = (long)ToRawPointer(*(sbyte**)target);
         return result;
     }
 
@@ -1485,7 +1485,7 @@ internal partial class Module1 {
         NativeLayouts2.LongRecordL* result
     )
     {
-        *(long*)result = (long)AllocateFromByteString(*(sbyte**)target);
+        *(long*)result = (long)ToRawPointer(*(sbyte**)target);
         return result;
     }
 

@@ -147,7 +147,7 @@ internal partial class Module1
         // with the deallocation side.
         if (_Oldcapacity >= (ulong)(4096L))
         {
-            _BaseResult = ffq(_Oldcapacity);
+            _BaseResult = AllocateLargeBlock(_Oldcapacity);
         }
         else if (_Oldcapacity != 0)
         {
@@ -204,7 +204,7 @@ internal partial class Module1
         void* _BaseResult;
         if (_Oldcount >= (ulong)(4096L))
         {
-            _BaseResult = ffq(_Oldcount);
+            _BaseResult = AllocateLargeBlock(_Oldcount);
         }
         else if (_Oldcount != 0)
         {
@@ -228,7 +228,7 @@ internal partial class Module1
         // this check, _Count * 2 would wrap around in unsigned arithmetic.
         if (_Count > 9223372036854775807L)
         {
-            ezg();
+            ThrowLengthError();
         }
         // Each char is two bytes, so 10 chars become a 20-byte request and 2048 chars become 4096
         // bytes, which takes the large-block path.
@@ -236,7 +236,7 @@ internal partial class Module1
         void* _BaseResult;
         if (_Size >= (ulong)(4096L))
         {
-            _BaseResult = ffq(_Size);
+            _BaseResult = AllocateLargeBlock(_Size);
         }
         else if (_Size != 0)
         {
@@ -254,7 +254,7 @@ internal partial class Module1
         void* _BaseResult;
         if (_Count >= (ulong)(4096L))
         {
-            _BaseResult = ffq(_Count);
+            _BaseResult = AllocateLargeBlock(_Count);
         }
         else if (_Count != 0)
         {
@@ -271,7 +271,7 @@ internal partial class Module1
     {
         if (_Bytes >= (ulong)(4096L))
         {
-            return ffq(_Bytes);
+            return AllocateLargeBlock(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -289,7 +289,7 @@ internal partial class Module1
         // wraps when it is doubled.
         if (_Count > 9223372036854775807L)
         {
-            ezg();
+            ThrowLengthError();
         }
         return _Count * 2;
     }
@@ -419,7 +419,7 @@ internal partial class Module1
     /// </summary>
     unsafe internal static void* DeleteBuildingEnvelopeAnalyzer(BuildingEnvelopeAnalyzer* a, uint A_0)
     {
-        AnalyzerRun(a);
+        DestructBuildingEnvelopeAnalyzer(a);
         if (((int)A_0 & 1) != 0)
         {
             delete(a, (ulong)(152L));
@@ -592,7 +592,7 @@ internal partial class Module1
 
     unsafe internal static void* DeleteSystemsAnalysisOptions(SystemsAnalysisOptions* a, uint A_0)
     {
-        SystemsAnalysisOptionsReset(a);
+        DestructSystemsAnalysisOptions(a);
         if (((int)A_0 & 1) != 0)
         {
             delete(a, (ulong)(24L));
@@ -737,7 +737,7 @@ internal partial class Module1
         BuildingEnvelopeAnalyzer* pBoxingWrapper = (BuildingEnvelopeAnalyzer*)(*(long*)a);
         if (pBoxingWrapper != null)
         {
-            AnalyzerRun(pBoxingWrapper);
+            DestructBuildingEnvelopeAnalyzer(pBoxingWrapper);
             delete(pBoxingWrapper, (ulong)(152L));
         }
         *(long*)a = 0L;

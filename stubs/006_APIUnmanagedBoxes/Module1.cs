@@ -6,7 +6,7 @@ internal unsafe partial class Module1
     // Heap: operator new, sized delete, the large-block allocator and the plain frees.
     internal static void* @new(ulong size) { return NativeHost.Heap.New(size); }
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
-    internal static void* ffq(ulong size) { return NativeHost.Heap.New(size); }
+    internal static void* AllocateLargeBlock(ulong size) { return NativeHost.Heap.New(size); }
     internal static void* MapMemory(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
     internal static void ReleaseMemory(void* p) { NativeHost.Heap.Delete(p); }
     internal static void ReleaseHeapBlock(void* p) { NativeHost.Heap.Delete(p); }
@@ -20,7 +20,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>The length check failed: the native side raises its "too long" error.</summary>
-    internal static void ezg()
+    internal static void ThrowLengthError()
     {
         throw new System.Runtime.InteropServices.SEHException("vector too long");
     }
@@ -29,7 +29,7 @@ internal unsafe partial class Module1
     internal static void fuq(long first, long last) { }
 
     /// <summary>The raw pointer of a fancy pointer: the same address.</summary>
-    internal static void* AllocateFromByteString(sbyte* p) { return p; }
+    internal static void* ToRawPointer(sbyte* p) { return p; }
 
     /// <summary>A range {first, last}: the position is at its end when it reached last.</summary>
     internal static bool IsAtEnd(NativeLayouts.NativeFindable* target, NativeLayouts.NativeRangeHandle* x)
@@ -60,8 +60,8 @@ internal unsafe partial class Module1
     internal static void ReleaseNodeValue(std.NativeNodeValue* iterator) { }
 
     // Destructors of native objects whose members hold nothing allocated: their storage is cleared.
-    internal static void SystemsAnalysisOptionsReset(SystemsAnalysisOptions* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 24); }
-    internal static void AnalyzerRun(BuildingEnvelopeAnalyzer* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 152); }
+    internal static void DestructSystemsAnalysisOptions(SystemsAnalysisOptions* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 24); }
+    internal static void DestructBuildingEnvelopeAnalyzer(BuildingEnvelopeAnalyzer* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 152); }
     internal static void SpecialParameterValueDispose(SpecialParameterValue* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 32); }
     internal static void DoubleParameterValueDispose(DoubleParameterValue* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 32); }
     internal static void GRepHolderDispose(GRepHolder* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 48); }
@@ -92,11 +92,11 @@ internal unsafe partial class Module1
 
     // Application, hospice and the runtime flag.
     internal static void* GetRevitApplication() { return NativeHost.Application.Current(); }
-    internal static DiscardedObjectsHospice* DiscardedObjectsHospiceCreate(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
+    internal static DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
     internal static void DiscardSystemsAnalysisOptions(DiscardedObjectsHospice* hospice, SystemsAnalysisOptions* p) { NativeHost.Hospice.Admit(hospice, p); }
     internal static void DiscardEnergyAnalysisDetailModelOptions(DiscardedObjectsHospice* hospice, EnergyAnalysisDetailModelOptions* p) { NativeHost.Hospice.Admit(hospice, p); }
     internal static void DiscardPolyloop(DiscardedObjectsHospice* hospice, Polyloop* p) { NativeHost.Hospice.Admit(hospice, p); }
-    internal static bool IsReady() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
+    internal static bool MayFreeOnFinalizer() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
 
     // Critical sections: one monitor per section address.
     private static readonly System.Collections.Concurrent.ConcurrentDictionary<nint, object> s_sections = new System.Collections.Concurrent.ConcurrentDictionary<nint, object>();

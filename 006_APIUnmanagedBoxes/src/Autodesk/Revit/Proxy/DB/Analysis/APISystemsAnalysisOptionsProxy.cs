@@ -46,7 +46,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 				if (flag2)
 				{
 					global::SystemsAnalysisOptions* ptr2 = ptr;
-					global::Module1.SystemsAnalysisOptionsReset(ptr2);
+					global::Module1.DestructSystemsAnalysisOptions(ptr2);
 					// The reset must come before delete, since reset works on the object's
 					// contents and delete frees the 24-byte block that holds them.
 					global::Module1.delete(ptr2, 24UL);
@@ -58,13 +58,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 					{
 						// When there is no disposing call, the object is handed to the queue for
 						// deferred cleanup instead of being freed on the current thread.
-						global::DiscardedObjectsHospice* ptr3 = global::Module1.DiscardedObjectsHospiceCreate(global::Module1.GetRevitApplication());
+						global::DiscardedObjectsHospice* ptr3 = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetRevitApplication());
 						ptr = this.m_pOwnedObject;
 						global::Module1.DiscardSystemsAnalysisOptions(ptr3, ptr);
 					}
 					else
 					{
-						bool flag4 = global::Module1.IsReady();
+						bool flag4 = global::Module1.MayFreeOnFinalizer();
 						if (flag4)
 						{
 							ptr = this.m_pOwnedObject;
@@ -74,7 +74,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 							bool flag5 = ptr4 != null;
 							if (flag5)
 							{
-								global::Module1.SystemsAnalysisOptionsReset(ptr4);
+								global::Module1.DestructSystemsAnalysisOptions(ptr4);
 								global::Module1.delete(ptr4, 24UL);
 							}
 						}
@@ -278,13 +278,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 					bool flag3 = global::Module1.GetRevitApplication() != null;
 					if (flag3)
 					{
-						global::DiscardedObjectsHospice* ptr2 = global::Module1.DiscardedObjectsHospiceCreate(global::Module1.GetRevitApplication());
+						global::DiscardedObjectsHospice* ptr2 = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetRevitApplication());
 						global::EnergyAnalysisDetailModelOptions* ptr3 = this.m_pOwnedObject;
 						global::Module1.DiscardEnergyAnalysisDetailModelOptions(ptr2, ptr3);
 					}
 					else
 					{
-						bool flag4 = global::Module1.IsReady();
+						bool flag4 = global::Module1.MayFreeOnFinalizer();
 						if (flag4)
 						{
 							global::EnergyAnalysisDetailModelOptions* ptr4 = this.m_pOwnedObject;
@@ -663,13 +663,13 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 					bool flag3 = global::Module1.GetRevitApplication() != null;
 					if (flag3)
 					{
-						global::DiscardedObjectsHospice* ptr3 = global::Module1.DiscardedObjectsHospiceCreate(global::Module1.GetRevitApplication());
+						global::DiscardedObjectsHospice* ptr3 = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetRevitApplication());
 						ptr = this.m_pOwnedObject;
 						global::Module1.DiscardPolyloop(ptr3, ptr);
 					}
 					else
 					{
-						bool flag4 = global::Module1.IsReady();
+						bool flag4 = global::Module1.MayFreeOnFinalizer();
 						if (flag4)
 						{
 							ptr = this.m_pOwnedObject;

@@ -17,7 +17,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 			global::BuildingEnvelopeAnalyzer* ptr = (global::BuildingEnvelopeAnalyzer*)this.m_pOwnedObject;
 			if (ptr != null)
 			{
-				global::Module1.AnalyzerRun(ptr);
+				global::Module1.DestructBuildingEnvelopeAnalyzer(ptr);
 			}
 			base.ReleaseUnmanagedResources();
 		}
