@@ -45,7 +45,7 @@ namespace Autodesk.Revit
         internal unsafe bool isValid()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            bool result = Module1.byu((ProxyLink*)m_weakPtr) != null;
+            bool result = Module1.ProxyLinkGet((ProxyLink*)m_weakPtr) != null;
             GC.KeepAlive((object)this);
             return result;
         }

@@ -21,7 +21,7 @@ internal struct AString
     [SpecialName]
     public unsafe static void Destroy(AString* instance)
     {
-        Module1.bzh(instance);
+        Module1.DestructAString(instance);
     }
 }
 namespace std
@@ -132,11 +132,11 @@ namespace Autodesk.Revit.Proxy.DB
                 {
                     Module1.byl(ptr);
                 }
-                else if (Module1.bze() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    Module1.bue(Module1.byo(Module1.bze()), m_pOwnedObject);
+                    Module1.DiscardFailureMessageKey(Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication()), m_pOwnedObject);
                 }
-                else if (Module1.bzd())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     Module1.byl(m_pOwnedObject);
                 }
@@ -223,9 +223,9 @@ namespace Autodesk.Revit.Proxy.DB
             // A disposed key hashes to -1 instead of touching native memory.
             if (m_pOwnedObject != null)
             {
-                int result = Module1.bym(this.m_pOwnedObject);
+                int result = Module1.FailureMessageKeyHashCode(this.m_pOwnedObject);
                 // KeepAlive after the native call stops the finalizer from freeing the key while
-                // bym is still reading it; the same pattern follows native calls elsewhere.
+                // FailureMessageKeyHashCode is still reading it; the same pattern follows native calls elsewhere.
                 GC.KeepAlive((object)this);
                 return result;
             }
@@ -351,7 +351,7 @@ namespace Autodesk.Revit
             // Both the wrapper's link and the object it points to are checked before the pointer
             // is returned.
             Module1.validateManagedInstance((void*)m_weakPtr);
-            TopographyLinkLoadOption* ptr = (TopographyLinkLoadOption*)Module1.byu((ProxyLink*)m_weakPtr);
+            TopographyLinkLoadOption* ptr = (TopographyLinkLoadOption*)Module1.ProxyLinkGet((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)ptr);
             GC.KeepAlive((object)this);
             return ptr;
@@ -364,7 +364,7 @@ namespace Autodesk.Revit
                 // A null link means never assigned or already deleted, so nothing is released.
                 if (m_weakPtr != null)
                 {
-                    void* @void = Module1.btu(m_weakPtr, 1u);
+                    void* @void = Module1.DestroyWeakLink(m_weakPtr, 1u);
                 }
             }
             finally
@@ -444,33 +444,33 @@ namespace Autodesk.Revit.Proxy.DB.Architecture
             TopographyLinkLoadOption* ptr = m_pOwnedObject;
 
             // Same release rules as FailureMessageKeyProxy: free directly when disposing, hand to
-            // the hospice from the finalizer, else free only when bzd() allows.
+            // the hospice from the finalizer, else free only when MayFreeOnFinalizer() allows.
             if (ptr != null)
             {
                 TopographyLinkLoadOption* ptr2;
                 if (disposing)
                 {
-                    // byr runs before byq on the same pointer; the finalizer branch below keeps
+                    // DestructTopographyLinkLoadOption runs before DeleteTopographyLinkLoadOption on the same pointer; the finalizer branch below keeps
                     // that order.
                     TopographyLinkLoadOption* ptr3 = ptr;
-                    Module1.byr(ptr3);
-                    Module1.byq(ptr3);
+                    Module1.DestructTopographyLinkLoadOption(ptr3);
+                    Module1.DeleteTopographyLinkLoadOption(ptr3);
                 }
-                else if (Module1.bze() != null)
+                else if (Module1.GetCurrentApplication() != null)
                 {
-                    DiscardedObjectsHospice* ptr4 = Module1.byo(Module1.bze());
+                    DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
                     ptr = m_pOwnedObject;
-                    Module1.buh(ptr4, ptr);
+                    Module1.DiscardTopographyLinkLoadOption(ptr4, ptr);
                 }
-                else if (Module1.bzd())
+                else if (Module1.MayFreeOnFinalizer())
                 {
                     ptr = m_pOwnedObject;
                     ptr2 = ptr;
 
                     if (ptr2 != null)
                     {
-                        Module1.byr(ptr2);
-                        Module1.byq(ptr2);
+                        Module1.DestructTopographyLinkLoadOption(ptr2);
+                        Module1.DeleteTopographyLinkLoadOption(ptr2);
                     }
                 }
 

@@ -15,28 +15,28 @@ internal static unsafe partial class Module1
     internal static ReferenceableClass* byv(ReferenceableClass* instance) { return instance; }
     // Proxy link: construct in place, read, deleting destructor of the record.
     internal static void byw(ProxyLink* link, ReferenceableClass* target) { global::NativeHost.Links.Create(link, target); }
-    internal static ReferenceableClass* byu(ProxyLink* link) { return (ReferenceableClass*)global::NativeHost.Links.Get(link); }
-    internal static void* btu(WeakLinkPointer* link, uint flags) { return global::NativeHost.Links.Destroy(link, flags); }
+    internal static ReferenceableClass* ProxyLinkGet(ProxyLink* link) { return (ReferenceableClass*)global::NativeHost.Links.Get(link); }
+    internal static void* DestroyWeakLink(WeakLinkPointer* link, uint flags) { return global::NativeHost.Links.Destroy(link, flags); }
 
     // Application accessor, its hospice, and the runtime flag for freeing on the finalizer thread.
-    internal static void* bze() { return global::NativeHost.Application.Current(); }
-    internal static DiscardedObjectsHospice* byo(void* application) { return (DiscardedObjectsHospice*)global::NativeHost.Hospice.Of(application); }
-    internal static bool bzd() { return global::NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void bue(DiscardedObjectsHospice* hospice, FailureMessageKey* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
-    internal static void buh(DiscardedObjectsHospice* hospice, TopographyLinkLoadOption* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
+    internal static void* GetCurrentApplication() { return global::NativeHost.Application.Current(); }
+    internal static DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)global::NativeHost.Hospice.Of(application); }
+    internal static bool MayFreeOnFinalizer() { return global::NativeHost.Runtime.MayFreeOnFinalizer(); }
+    internal static void DiscardFailureMessageKey(DiscardedObjectsHospice* hospice, FailureMessageKey* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
+    internal static void DiscardTopographyLinkLoadOption(DiscardedObjectsHospice* hospice, TopographyLinkLoadOption* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
 
     // Failure message keys: new, delete, hash, compare.
     internal static FailureMessageKey* btl() { return (FailureMessageKey*)global::NativeHost.Heap.New((ulong)sizeof(FailureMessageKey)); }
     internal static void byl(FailureMessageKey* key) { global::NativeHost.Heap.Delete(key, (ulong)sizeof(FailureMessageKey)); }
-    internal static int bym(FailureMessageKey* key) { return (*(long*)key).GetHashCode(); }
+    internal static int FailureMessageKeyHashCode(FailureMessageKey* key) { return (*(long*)key).GetHashCode(); }
     internal static bool FailureMessageKeyIsEqual(FailureMessageKey* first, FailureMessageKey* second) { return *(long*)first == *(long*)second; }
 
     // Topography link load option: destructor (holds nothing allocated apart from itself), then free.
-    internal static void byr(TopographyLinkLoadOption* option) { }
-    internal static void byq(TopographyLinkLoadOption* option) { global::NativeHost.Heap.Delete(option, (ulong)sizeof(TopographyLinkLoadOption)); }
+    internal static void DestructTopographyLinkLoadOption(TopographyLinkLoadOption* option) { }
+    internal static void DeleteTopographyLinkLoadOption(TopographyLinkLoadOption* option) { global::NativeHost.Heap.Delete(option, (ulong)sizeof(TopographyLinkLoadOption)); }
 
     // Native strings and type ids: the text buffer is their only allocation.
-    internal static void bzh(AString* text) { global::NativeHost.Strings.Destroy(text); }
+    internal static void DestructAString(AString* text) { global::NativeHost.Strings.Destroy(text); }
     internal static void byn(ForgeTypeId* typeId) { global::NativeHost.Strings.Destroy(typeId); }
     internal static void __ExceptionPtrDestroy(void* exception) { *(long*)exception = 0L; }
     // Copyable value: the eight bytes are the value.
