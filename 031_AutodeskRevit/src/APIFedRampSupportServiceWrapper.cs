@@ -26,7 +26,7 @@ namespace Autodesk.Revit
 		{
 			deleteWeakPointer();
 			FedRampSupportWeakPtr* link = (FedRampSupportWeakPtr*)Module1.@new(8ul);
-			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 			m_weakPtr = link;
 			GC.KeepAlive(this);
 		}
@@ -61,9 +61,9 @@ namespace Autodesk.Revit
 				if (pObject != null)
 				{
 					void* pV;
-					// The 1u argument and the discarded return value are what fwf takes and gives;
+					// The 1u argument and the discarded return value are what DestroyFedRampSupportWeakPtr takes and gives;
 					// only the release matters here.
-					pV = Module1.fwf(pObject, 1u);
+					pV = Module1.DestroyFedRampSupportWeakPtr(pObject, 1u);
 				}
 			}
 			finally
@@ -164,9 +164,9 @@ namespace Autodesk.Revit.Proxy.UI
 					DiscardedObjectsHospice* pDiscardedObjectsHospice;
 					pDiscardedObjectsHospice = Module1.GetDiscardedObjectsHospice(Module1.GetRevitApplicationInstance());
 					pObject = m_pOwnedObject;
-					Module1.gbg(pDiscardedObjectsHospice, pObject);
+					Module1.DiscardFedRampSupportService(pDiscardedObjectsHospice, pObject);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					pObject = m_pOwnedObject;
 					FedRampSupportService* pObj;

@@ -26,7 +26,7 @@ namespace Autodesk.Revit
 		{
 			deleteWeakPointer();
 			IfcExternalServiceUIWeakPtr* link = (IfcExternalServiceUIWeakPtr*)Module1.@new(8ul);
-			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 			m_weakPtr = link;
 			GC.KeepAlive(this);
 		}
@@ -60,9 +60,9 @@ namespace Autodesk.Revit
 				if (pObject != null)
 				{
 					void* pV;
-					// The 1u argument and the discarded return value are what fwe takes and gives;
+					// The 1u argument and the discarded return value are what DestroyIfcExternalServiceUIWeakPtr takes and gives;
 					// only the release matters here.
-					pV = Module1.fwe(pObject, 1u);
+					pV = Module1.DestroyIfcExternalServiceUIWeakPtr(pObject, 1u);
 				}
 			}
 			finally
@@ -163,9 +163,9 @@ namespace Autodesk.Revit.Proxy.UI
 					pObject = m_pOwnedObject;
 					// When finalising with a live application, cleanup is handed to the hospice
 					// instead of being done on the finaliser thread.
-					Module1.gbu(pDiscardedObjectsHospice, pObject);
+					Module1.DiscardIFCExternalServiceUIData(pDiscardedObjectsHospice, pObject);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					pObject = m_pOwnedObject;
 					IFCExternalServiceUIData* pObj;

@@ -42,7 +42,7 @@ namespace Autodesk.Revit
 					// A null target still gets a weak pointer, one that links to nothing.
 					if (pObject != null)
 					{
-						pObj = Module1.GetReferenceable((ReferenceableClass*)pObject);
+						pObj = Module1.AsReferenceableClass((ReferenceableClass*)pObject);
 					}
 					else
 					{

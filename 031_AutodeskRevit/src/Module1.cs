@@ -14,26 +14,26 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void DecrementAndRelease(Reporting.LanguageSupport* h, Exception innerException)
 	{
-		// Failures while releasing are handed to hgf together with the exception that triggered
+		// Failures while releasing are handed to ThrowNestedModuleLoadException together with the exception that triggered
 		// the release, so the original cause is not lost.
 		try
 		{
-			// Only the call that brings the shared count erv to zero runs hhh; earlier callers
-			// only run hhf.
-			bool num = Interlocked.Decrement(ref erv) == 0;
-			hhf();
+			// Only the call that brings the shared count ModuleLoadCount to zero runs RunProcessExitList; earlier callers
+			// only run RunAppDomainExitList.
+			bool num = Interlocked.Decrement(ref ModuleLoadCount) == 0;
+			RunAppDomainExitList();
 			if (num)
 			{
-				hhh();
+				RunProcessExitList();
 			}
 		}
 		catch (Exception ex)
 		{
-			hgf(innerException, ex);
+			ThrowNestedModuleLoadException(innerException, ex);
 		}
 		catch
 		{
-			hgf(innerException, null);
+			ThrowNestedModuleLoadException(innerException, null);
 		}
 	}
 
@@ -66,26 +66,26 @@ internal partial class Module1
 			SetHandleString((NativeHandle*)h, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			// The increment sits in a finally block so it cannot be interrupted by an asynchronous
-			// exception half way, keeping erv and flag in step.
+			// exception half way, keeping ModuleLoadCount and flag in step.
 			try
 			{
 			}
 			finally
 			{
-				Interlocked.Increment(ref erv);
+				Interlocked.Increment(ref ModuleLoadCount);
 				flag = true;
 			}
-			hhe(h);
+			InitializeExitLists(h);
 		}
 		catch (Exception ex)
 		{
 			// Only undo the increment if it actually happened; a failure before it must not push
-			// erv below its true value.
+			// ModuleLoadCount below its true value.
 			if (flag)
 			{
 				DecrementAndRelease(h, ex);
 			}
-			hgg(GetHandleString((NativeHandle*)h), ex);
+			ThrowModuleLoadException(GetHandleString((NativeHandle*)h), ex);
 		}
 		catch
 		{
@@ -93,7 +93,7 @@ internal partial class Module1
 			{
 				DecrementAndRelease(h, null);
 			}
-			hgg(GetHandleString((NativeHandle*)h), null);
+			ThrowModuleLoadException(GetHandleString((NativeHandle*)h), null);
 		}
 	}
 
@@ -157,16 +157,16 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void ResetSharedInstance(object value)
 	{
-		// The stored handle is cleared before hht stores the new value.
+		// The stored handle is cleared before StoreSharedLock stores the new value.
 		SharedInstanceHandle = null;
-		hht(value);
+		StoreSharedLock(value);
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static bool HasSharedInstance()
 	{
-		return (hhu() != null) ? true : false;
+		return (GetSharedLock() != null) ? true : false;
 	}
 
 	[SecurityCritical]
@@ -187,12 +187,12 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static void ReleaseInitialization()
 	{
-		// Each ReleaseInitialization must match one EnsureInitialized; hhv runs only when the
+		// Each ReleaseInitialization must match one EnsureInitialized; FreeSharedLock runs only when the
 		// count returns to zero, and an extra call drives the count negative.
 		InitCount--;
 		if (InitCount == 0)
 		{
-			hhv();
+			FreeSharedLock();
 		}
 	}
 
@@ -200,16 +200,16 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static void EnterSharedLock()
 	{
-		// Locks on the object returned by hhu; callers must check HasSharedInstance first, which
+		// Locks on the object returned by GetSharedLock; callers must check HasSharedInstance first, which
 		// TryEnterSharedLock does.
-		Monitor.Enter(hhu());
+		Monitor.Enter(GetSharedLock());
 	}
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal static void ExitSharedLock()
 	{
-		Monitor.Exit(hhu());
+		Monitor.Exit(GetSharedLock());
 	}
 
 	[DebuggerStepThrough]
@@ -266,9 +266,9 @@ internal partial class Module1
 		if (TryInitialize() == num)
 		{
 			IntPtr intPtr = Marshal.AllocHGlobal(256);
-			eua = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
-			eue = eua;
-			eub = 32uL;
+			__onexitbegin_m = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size = 32uL;
 			return 1;
 		}
 		return result;

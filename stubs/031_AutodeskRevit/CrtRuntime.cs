@@ -9,7 +9,7 @@ internal class ThisModule
 internal static unsafe partial class Module1
 {
 	// Number of loads of the module not yet released.
-	internal static int erv;
+	internal static int ModuleLoadCount;
 
 	internal static int InitCount;
 
@@ -17,11 +17,11 @@ internal static unsafe partial class Module1
 	internal static void* SharedInstanceHandle;
 
 	// Process-wide exit list: begin, end and capacity.
-	internal static delegate*<void>* eua;
+	internal static delegate*<void>* __onexitbegin_m;
 
-	internal static delegate*<void>* eue;
+	internal static delegate*<void>* __onexitend_m;
 
-	internal static ulong eub;
+	internal static ulong __exit_list_size;
 
 	internal static delegate*<void>* __onexitbegin_app_domain;
 
@@ -36,24 +36,24 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>Native start-up of the module: sets up both exit lists.</summary>
-	internal static void hhe(Reporting.LanguageSupport* h)
+	internal static void InitializeExitLists(Reporting.LanguageSupport* h)
 	{
 		_initatexit_m();
 		_initatexit_app_domain();
 	}
 
 	/// <summary>Runs the app-domain exit list, last entry first, and frees it.</summary>
-	internal static void hhf()
+	internal static void RunAppDomainExitList()
 	{
 		RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
 		__exit_list_size_app_domain = 0uL;
 	}
 
 	/// <summary>Runs the process-wide exit list, last entry first, and frees it.</summary>
-	internal static void hhh()
+	internal static void RunProcessExitList()
 	{
-		RunExitList(ref eua, ref eue);
-		eub = 0uL;
+		RunExitList(ref __onexitbegin_m, ref __onexitend_m);
+		__exit_list_size = 0uL;
 	}
 
 	private static void RunExitList(ref delegate*<void>* begin, ref delegate*<void>* end)
@@ -77,24 +77,24 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>A failure while undoing a failed load: reported with the failure that caused it.</summary>
-	internal static void hgf(Exception innerException, Exception nestedException)
+	internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
 	{
 		throw new InvalidOperationException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.", nestedException ?? innerException);
 	}
 
 	/// <summary>The module failed to load.</summary>
-	internal static void hgg(string message, Exception innerException)
+	internal static void ThrowModuleLoadException(string message, Exception innerException)
 	{
 		throw new InvalidOperationException(message, innerException);
 	}
 
 	/// <summary>Keeps the shared lock object behind a GC handle.</summary>
-	internal static void hht(object value)
+	internal static void StoreSharedLock(object value)
 	{
 		SharedInstanceHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 	}
 
-	internal static object hhu()
+	internal static object GetSharedLock()
 	{
 		if (SharedInstanceHandle == null)
 		{
@@ -104,7 +104,7 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>Drops the shared lock object once the last user has released it.</summary>
-	internal static void hhv()
+	internal static void FreeSharedLock()
 	{
 		if (SharedInstanceHandle != null)
 		{

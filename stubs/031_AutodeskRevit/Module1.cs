@@ -4,12 +4,12 @@ internal static unsafe partial class Module1 {
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
     internal static void validateManagedInstance(void* p) { NativeHost.Heap.Validate(p); }
     internal static void validateNativeInstance(void* p) { NativeHost.Heap.Validate(p); }
-    internal static ReferenceableClass* GetReferenceable(ReferenceableClass* p) { return p; }
+    internal static ReferenceableClass* AsReferenceableClass(ReferenceableClass* p) { return p; }
     internal static void SetProxyReference(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
     internal static ReferenceableClass* GetReferenceableFromProxy(ProxyLink* link) { return (ReferenceableClass*)NativeHost.Links.Get(link); }
     internal static void* GetRevitApplicationInstance() { return NativeHost.Application.Current(); }
     internal static DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
-    internal static bool HasRuntimeFlag() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
+    internal static bool MayFreeOnFinalizer() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
     internal static UISaveAsOptions* CreateUISaveAsOptions() { return (UISaveAsOptions*)NativeHost.Heap.New(1ul); }
 
     // Destructors: these objects hold no members allocated here, so there is nothing to destroy.
@@ -40,9 +40,9 @@ internal static unsafe partial class Module1 {
     internal static void DiscardUISaveAsOptions(DiscardedObjectsHospice* hospice, UISaveAsOptions* p) { NativeHost.Hospice.Admit(hospice, p); }
     internal static void DiscardUIView(DiscardedObjectsHospice* hospice, UIView* p) { NativeHost.Hospice.Admit(hospice, p); }
     internal static void DiscardViewSheetSetUIData(DiscardedObjectsHospice* hospice, ViewSheetSetUIData* p) { NativeHost.Hospice.Admit(hospice, p); }
-    internal static void gbg(DiscardedObjectsHospice* hospice, FedRampSupportService* p) { NativeHost.Hospice.Admit(hospice, p); }
-    internal static void gbu(DiscardedObjectsHospice* hospice, IFCExternalServiceUIData* p) { NativeHost.Hospice.Admit(hospice, p); }
-    internal static void gbb(DiscardedObjectsHospice* hospice, FamilyInstancePlacingArgs* p) { NativeHost.Hospice.Admit(hospice, p); }
+    internal static void DiscardFedRampSupportService(DiscardedObjectsHospice* hospice, FedRampSupportService* p) { NativeHost.Hospice.Admit(hospice, p); }
+    internal static void DiscardIFCExternalServiceUIData(DiscardedObjectsHospice* hospice, IFCExternalServiceUIData* p) { NativeHost.Hospice.Admit(hospice, p); }
+    internal static void DiscardFamilyInstancePlacingArgs(DiscardedObjectsHospice* hospice, FamilyInstancePlacingArgs* p) { NativeHost.Hospice.Admit(hospice, p); }
     // Deleting destructors of the weak link records.
     internal static void* DeleteModScopeNative(ModScopeNative* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void* DeletePlugInManagerUINative(PlugInManagerUINative* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
@@ -55,8 +55,8 @@ internal static unsafe partial class Module1 {
     internal static void* DestroyRevisionsOnSheetUIWeakPointer(NativeRevisionsOnSheetUIWeakPointer* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void* DestroySiteLinkerUIWeakPointer(NativeSiteLinkerUIWeakPointer* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void* DestroyViewSheetSetUIWeakPointer(NativeViewSheetSetUIWeakPointer* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
-    internal static void* fwf(FedRampSupportWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
-    internal static void* fwe(IfcExternalServiceUIWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
+    internal static void* DestroyFedRampSupportWeakPtr(FedRampSupportWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
+    internal static void* DestroyIfcExternalServiceUIWeakPtr(IfcExternalServiceUIWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void* fwd(MacroManagerUIWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void ReleaseAString(AString* p) { NativeHost.Strings.Destroy(p); }
     internal static void ReleaseResourceId(ResourceId* p) { *(long*)p = 0L; *((long*)p + 1) = 0L; }

@@ -58,9 +58,9 @@ namespace Autodesk.Revit.Proxy.UI
 					DiscardedObjectsHospice* pDiscardedObjectsHospice;
 					pDiscardedObjectsHospice = Module1.GetDiscardedObjectsHospice(Module1.GetRevitApplicationInstance());
 					pObject = m_pOwnedObject;
-					Module1.gbb(pDiscardedObjectsHospice, pObject);
+					Module1.DiscardFamilyInstancePlacingArgs(pDiscardedObjectsHospice, pObject);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					pObject = m_pOwnedObject;
 					FamilyInstancePlacingArgs* pObj;

@@ -58,7 +58,7 @@ internal class MacroManagerUIDataProxy : IDisposable
 				ptr = m_pOwnedObject;
 				Module1.DiscardMacroManagerUIData(hospice, ptr);
 			}
-			else if (Module1.HasRuntimeFlag())
+			else if (Module1.MayFreeOnFinalizer())
 			{
 				ptr = m_pOwnedObject;
 				ptr2 = ptr;
@@ -260,7 +260,7 @@ internal partial class PlugInManagerUIWeakPointer : IDisposable
 			if (allocated != null)
 			{
 				// A null target still creates a link, which points at nothing.
-				ReferenceableClass* referenceable = pObject != null ? Module1.GetReferenceable((ReferenceableClass*)pObject) : null;
+				ReferenceableClass* referenceable = pObject != null ? Module1.AsReferenceableClass((ReferenceableClass*)pObject) : null;
 				Module1.SetProxyReference((ProxyLink*)allocated, referenceable);
 				weakPtr = allocated;
 			}
@@ -391,7 +391,7 @@ internal class PlugInManagerUIDataProxy : IDisposable
 				ptr = m_pOwnedObject;
 				Module1.DiscardPlugInManagerUIData(hospice, ptr);
 			}
-			else if (Module1.HasRuntimeFlag())
+			else if (Module1.MayFreeOnFinalizer())
 			{
 				ptr = m_pOwnedObject;
 				ptr2 = ptr;
@@ -576,7 +576,7 @@ internal partial class RevisionsOnSheetUIWeakPointer : IDisposable
 	{
 		deleteWeakPointer();
 		NativeRevisionsOnSheetUIWeakPointer* link = (NativeRevisionsOnSheetUIWeakPointer*)Module1.@new(8ul);
-		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 		m_weakPtr = link;
 		GC.KeepAlive(this);
 	}
@@ -663,7 +663,7 @@ internal class RevisionsOnSheetUIServiceDataProxy : IDisposable
 				ptr = m_pOwnedObject;
 				Module1.DiscardRevisionsOnSheetUIServiceData(hospice, ptr);
 			}
-			else if (Module1.HasRuntimeFlag())
+			else if (Module1.MayFreeOnFinalizer())
 			{
 				ptr = m_pOwnedObject;
 				ptr2 = ptr;
@@ -845,7 +845,7 @@ internal partial class SiteLinkerUIWeakPointer : IDisposable
 	{
 		deleteWeakPointer();
 		NativeSiteLinkerUIWeakPointer* link = (NativeSiteLinkerUIWeakPointer*)Module1.@new(8ul);
-		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 		m_weakPtr = link;
 		GC.KeepAlive(this);
 	}
@@ -927,7 +927,7 @@ internal class SiteLinkerUIDataProxy : IDisposable
 				ptr = m_pOwnedObject;
 				Module1.DiscardSiteLinkerUIData(hospice, ptr);
 			}
-			else if (Module1.HasRuntimeFlag())
+			else if (Module1.MayFreeOnFinalizer())
 			{
 				ptr = m_pOwnedObject;
 				ptr2 = ptr;
@@ -1109,7 +1109,7 @@ internal partial class ViewSheetSetUIWeakPointer : IDisposable
 	{
 		deleteWeakPointer();
 		NativeViewSheetSetUIWeakPointer* link = (NativeViewSheetSetUIWeakPointer*)Module1.@new(8ul);
-		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 		m_weakPtr = link;
 		GC.KeepAlive(this);
 	}
@@ -1191,7 +1191,7 @@ internal class ViewSheetSetUIDataProxy : IDisposable
 				ptr = m_pOwnedObject;
 				Module1.DiscardViewSheetSetUIData(hospice, ptr);
 			}
-			else if (Module1.HasRuntimeFlag())
+			else if (Module1.MayFreeOnFinalizer())
 			{
 				ptr = m_pOwnedObject;
 				ptr2 = ptr;
@@ -1316,7 +1316,7 @@ internal class MacroManagerUIWeakPointer : IDisposable
 	{
 		deleteWeakPointer();
 		NativeMacroManagerUIWeakPointer* link = (NativeMacroManagerUIWeakPointer*)Module1.@new(8ul);
-		Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+		Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 		m_weakPtr = link;
 		GC.KeepAlive(this);
 	}

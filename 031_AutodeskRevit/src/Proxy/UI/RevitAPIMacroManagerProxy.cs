@@ -59,7 +59,7 @@ namespace Autodesk.Revit.Proxy.UI
 					ptr = m_pOwnedObject;
 					Module1.DiscardMacroManagerUI(discardedHospice, ptr);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					ptr = m_pOwnedObject;
 					MacroManagerUI* ptr2 = ptr;
@@ -211,7 +211,7 @@ namespace Autodesk.Revit
 		{
 			deleteWeakPointer();
 			ModScopeNative* link = (ModScopeNative*)Module1.@new(8ul);
-			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 			m_weakPtr = link;
 			GC.KeepAlive(this);
 		}

@@ -58,7 +58,7 @@ namespace Autodesk.Revit.Proxy.UI
 					ptr = m_pOwnedObject;
 					Module1.DiscardThinLinesOptions(discardedHospice, ptr);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					ptr = m_pOwnedObject;
 					ThinLinesOptions* ptr2 = ptr;
@@ -174,7 +174,7 @@ namespace Autodesk.Revit.Proxy.UI
 				{
 					Module1.DiscardUISaveAsOptions(Module1.GetDiscardedObjectsHospice(Module1.GetRevitApplicationInstance()), m_pOwnedObject);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					Module1.delete(m_pOwnedObject, 1uL);
 				}
@@ -233,7 +233,7 @@ namespace Autodesk.Revit
 		{
 			deleteWeakPointer();
 			UIViewNative* link = (UIViewNative*)Module1.@new(8ul);
-			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 			m_weakPtr = link;
 			GC.KeepAlive(this);
 		}

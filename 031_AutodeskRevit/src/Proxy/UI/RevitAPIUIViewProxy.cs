@@ -53,7 +53,7 @@ namespace Autodesk.Revit.Proxy.UI
 					ptr = m_pOwnedObject;
 					Module1.DiscardUIView(discardedHospice, ptr);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					ptr = m_pOwnedObject;
 					UIView* ptr2 = ptr;

@@ -60,7 +60,7 @@ namespace Autodesk.Revit.Proxy.UI.Selection
 					ptr = m_pOwnedObject;
 					Module1.DiscardModScope(discardedHospice, ptr);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					ptr = m_pOwnedObject;
 					ModScope* ptr2 = ptr;
@@ -158,7 +158,7 @@ namespace Autodesk.Revit
 		{
 			deleteWeakPointer();
 			PlugInManagerUINative* link = (PlugInManagerUINative*)Module1.@new(8ul);
-			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 			m_weakPtr = link;
 			GC.KeepAlive(this);
 		}
@@ -266,7 +266,7 @@ namespace Autodesk.Revit.Proxy.UI
 					ptr = m_pOwnedObject;
 					Module1.DiscardPlugInManagerUI(discardedHospice, ptr);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					ptr = m_pOwnedObject;
 					PlugInManagerUI* ptr2 = ptr;
@@ -406,7 +406,7 @@ namespace Autodesk.Revit
 		{
 			deleteWeakPointer();
 			SelectionUIOptionsNative* link = (SelectionUIOptionsNative*)Module1.@new(8ul);
-			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 			m_weakPtr = link;
 			GC.KeepAlive(this);
 		}
@@ -509,7 +509,7 @@ namespace Autodesk.Revit.Proxy.UI
 					ptr = m_pOwnedObject;
 					Module1.DiscardSelectionUIOptions(discardedHospice, ptr);
 				}
-				else if (Module1.HasRuntimeFlag())
+				else if (Module1.MayFreeOnFinalizer())
 				{
 					ptr = m_pOwnedObject;
 					SelectionUIOptions* ptr2 = ptr;
@@ -601,7 +601,7 @@ namespace Autodesk.Revit
 		{
 			deleteWeakPointer();
 			ThinLinesOptionsNative* link = (ThinLinesOptionsNative*)Module1.@new(8ul);
-			Module1.SetProxyReference((ProxyLink*)link, Module1.GetReferenceable((ReferenceableClass*)pObject));
+			Module1.SetProxyReference((ProxyLink*)link, Module1.AsReferenceableClass((ReferenceableClass*)pObject));
 			m_weakPtr = link;
 			GC.KeepAlive(this);
 		}
