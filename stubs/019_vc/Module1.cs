@@ -12,11 +12,11 @@ internal static unsafe partial class Module1
     internal static void validateNativeInstance(void* instance) { global::NativeHost.Heap.Validate(instance); }
 
     // asReferenceableClass: the referenceable base sits at offset 0.
-    internal static ReferenceableClass* AddRefReferenceable(ReferenceableClass* instance) { return instance; }
+    internal static ReferenceableClass* AsReferenceableClass(ReferenceableClass* instance) { return instance; }
     // Proxy link: construct in place, read, deleting destructor of the record.
     internal static void SetProxyTarget(ProxyLink* link, ReferenceableClass* target) { global::NativeHost.Links.Create(link, target); }
     internal static ReferenceableClass* GetProxyTarget(ProxyLink* link) { return (ReferenceableClass*)global::NativeHost.Links.Get(link); }
-    internal static void* bva(WeakProxyLink* link, uint flags) { return global::NativeHost.Links.Destroy(link, flags); }
+    internal static void* DestroyWeakProxyLink(WeakProxyLink* link, uint flags) { return global::NativeHost.Links.Destroy(link, flags); }
 
     // Application accessor, its hospice, and the runtime flag for freeing on the finalizer thread.
     internal static void* GetRevitApplication() { return global::NativeHost.Application.Current(); }
@@ -26,15 +26,15 @@ internal static unsafe partial class Module1
     internal static void bvv(DiscardedObjectsHospice* hospice, TextRange* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
 
     // Text ranges: new from a start and a length, new empty, new copy.
-    internal static TextRange* bur(int start, int length)
+    internal static TextRange* NewTextRange(int start, int length)
     {
         TextRange* range = (TextRange*)global::NativeHost.Heap.New((ulong)sizeof(TextRange));
         ((int*)range)[0] = start;
         ((int*)range)[1] = length;
         return range;
     }
-    internal static TextRange* bur() { return bur(0, 0); }
-    internal static TextRange* bur(TextRange* other) { return bur(((int*)other)[0], ((int*)other)[1]); }
+    internal static TextRange* NewTextRange() { return NewTextRange(0, 0); }
+    internal static TextRange* NewTextRange(TextRange* other) { return NewTextRange(((int*)other)[0], ((int*)other)[1]); }
 
     // Formatted text destructor: it holds nothing allocated apart from itself.
     internal static void ReleaseFormattedText(FormattedText* text) { }

@@ -40,7 +40,7 @@ namespace Autodesk.Revit
                     // reference.
                     if (pObject != null)
                     {
-                        pReferenceable = Module1.AddRefReferenceable((ReferenceableClass*)pObject);
+                        pReferenceable = Module1.AsReferenceableClass((ReferenceableClass*)pObject);
                     }
                     else
                     {
@@ -103,7 +103,7 @@ namespace Autodesk.Revit
                 WeakProxyLink* m_weakPtr = this.m_weakPtr;
                 if (m_weakPtr != null)
                 {
-                    Module1.bva(m_weakPtr, 1u);
+                    Module1.DestroyWeakProxyLink(m_weakPtr, 1u);
                 }
             }
             finally

@@ -12,19 +12,19 @@ namespace Autodesk.Revit.Proxy.DB
 		
 		internal unsafe TextRangeProxy(int start, int length)
 		{
-			m_pOwnedObject = Module1.bur(start, length);
+			m_pOwnedObject = Module1.NewTextRange(start, length);
 			GC.KeepAlive(this);
 		}
 		
 		internal unsafe TextRangeProxy()
 		{
-			m_pOwnedObject = Module1.bur();
+			m_pOwnedObject = Module1.NewTextRange();
 			GC.KeepAlive(this);
 		}
 		
 		internal unsafe TextRangeProxy(TextRangeProxy other)
 		{
-			m_pOwnedObject = Module1.bur(other.getNativeObjectAsTextRange());
+			m_pOwnedObject = Module1.NewTextRange(other.getNativeObjectAsTextRange());
 			GC.KeepAlive(this);
 		}
 		
