@@ -151,7 +151,7 @@ internal partial class Module1
         managedObj = list;
     }
 
-    unsafe internal static void fmx(NativeElementIdListHandle* nativeObj, ref IList<ElementIdProxy> managedObj, _api_proxytype_tag_arr convParam)
+    unsafe internal static void NativeToManagedElementIdList(NativeElementIdListHandle* nativeObj, ref IList<ElementIdProxy> managedObj, _api_proxytype_tag_arr convParam)
     {
         List<ElementIdProxy> list = new List<ElementIdProxy>();
         for (ElementId* p = *(ElementId**)nativeObj; p != ((ElementId**)nativeObj)[1]; p++)
@@ -161,7 +161,7 @@ internal partial class Module1
         managedObj = list;
     }
 
-    unsafe internal static void fnt(NativeHostLinkListRef* nativeObj, ref IList<LinkElementIdProxy> managedObj, _api_proxytype_tag_arr convParam)
+    unsafe internal static void NativeToManagedLinkElementIdList(NativeHostLinkListRef* nativeObj, ref IList<LinkElementIdProxy> managedObj, _api_proxytype_tag_arr convParam)
     {
         List<LinkElementIdProxy> list = new List<LinkElementIdProxy>();
         for (HostOrLinkElementId* p = *(HostOrLinkElementId**)nativeObj; p != ((HostOrLinkElementId**)nativeObj)[1]; p++)
@@ -173,7 +173,7 @@ internal partial class Module1
         managedObj = list;
     }
 
-    unsafe internal static void fnv(NativeXyzListHandle* nativeObj, ref IList<XYZProxy> managedObj, _api_proxytype_tag_arr convParam)
+    unsafe internal static void NativeToManagedXyzList(NativeXyzListHandle* nativeObj, ref IList<XYZProxy> managedObj, _api_proxytype_tag_arr convParam)
     {
         List<XYZProxy> list = new List<XYZProxy>();
         for (double* p = *(double**)nativeObj; p != ((double**)nativeObj)[1]; p += 3)

@@ -1027,7 +1027,7 @@ internal partial class Module1
     unsafe internal static void NativeToManagedLinkElementIdList(NativeHostLinkListRef* nativeObj, ref IList<LinkElementIdProxy> managedObj)
     {
         _api_proxytype_tag_arr a = default;
-        fnt(nativeObj, ref managedObj, a);
+        NativeToManagedLinkElementIdList(nativeObj, ref managedObj, a);
     }
 
     unsafe internal static void WriteIntToNative(ref int managedObj, int* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1038,7 +1038,7 @@ internal partial class Module1
     unsafe internal static void NativeToManagedXyzList(NativeXyzListHandle* nativeObj, ref IList<XYZProxy> managedObj)
     {
         _api_proxytype_tag_arr a = default;
-        fnv(nativeObj, ref managedObj, a);
+        NativeToManagedXyzList(nativeObj, ref managedObj, a);
     }
 
     /// <summary>
@@ -1122,7 +1122,7 @@ internal partial class Module1
     unsafe internal static void ReadElementIdList(NativeElementIdListHandle* nativeObj, ref IList<ElementIdProxy> managedObj)
     {
         _api_proxytype_tag_arr a = default;
-        fmx(nativeObj, ref managedObj, a);
+        NativeToManagedElementIdList(nativeObj, ref managedObj, a);
     }
 
     /// <summary>
