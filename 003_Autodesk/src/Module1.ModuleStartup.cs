@@ -60,7 +60,7 @@ internal unsafe partial class Module1 {
   [DebuggerStepThrough]
   internal static void RegisterUnloadEvents(b.LanguageSupport* h) {
     SetHandleString((NativeHandleCell*)h, "The C++ module failed to load during registration for the unload events.\n");
-    gav(new EventHandler(OnAppDomainUnload));
+    AddUnloadEventHandler(new EventHandler(OnAppDomainUnload));
   }
 
   [SecurityCritical]
@@ -103,7 +103,7 @@ internal unsafe partial class Module1 {
     }
     // The decrement is taken before the callbacks run, so only the caller that brings the count to
     // zero does the final step.
-    bool h = Interlocked.Decrement(ref dxq) == 0;
+    bool h = Interlocked.Decrement(ref ModuleLoadCount) == 0;
     RunAppExitCallback();
     if (h) {
       gbv();
@@ -119,7 +119,7 @@ internal unsafe partial class Module1 {
   [DebuggerStepThrough]
   internal static void UnloadOnFailure(b.LanguageSupport* h, Exception innerException) {
     try {
-      bool progressReport = Interlocked.Decrement(ref dxq) == 0;
+      bool progressReport = Interlocked.Decrement(ref ModuleLoadCount) == 0;
       RunAppExitCallback();
       if (progressReport) {
         gbv();
@@ -159,7 +159,7 @@ internal unsafe partial class Module1 {
       RuntimeHelpers.PrepareConstrainedRegions();
       try { }
       finally {
-        Interlocked.Increment(ref dxq);
+        Interlocked.Increment(ref ModuleLoadCount);
         flag2 = true;
       }
       gbs(h);
@@ -348,9 +348,9 @@ internal unsafe partial class Module1 {
     if (BeginLockScope() == flag) {
       // Held as an encoded pointer; it must be decoded before it is dereferenced.
       nint value = Marshal.AllocHGlobal(256);
-      dzv = (delegate*<void>*)EncodePointer(value.ToPointer());
-      dzz = dzv;
-      dzw = 32uL;
+      __onexitbegin_m = (delegate*<void>*)EncodePointer(value.ToPointer());
+      __onexitend_m = __onexitbegin_m;
+      __exit_list_size = 32uL;
       result = 1;
     }
     return result;

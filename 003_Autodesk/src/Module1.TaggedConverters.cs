@@ -17,11 +17,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The 16 passed to gup is the per-element byte size and null is the hint, so _Count is counted
+    /// The 16 passed to AllocateElements is the per-element byte size and null is the hint, so _Count is counted
     /// in 16-byte elements and not in bytes. For example, a _Count of 4 requests 64 bytes.
     /// </summary>
     internal static unsafe std.NativeBufferA* AllocateNodeBlock(crs.NativeAllocatorA* _Al, ulong _Count) {
-        return (std.NativeBufferA*)gup(_Count, 16ul, null);
+        return (std.NativeBufferA*)AllocateElements(_Count, 16ul, null);
     }
 
     /// <summary>
@@ -73,10 +73,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// This behaves like AllocateNodeBlock but forwards the caller's hint unchanged to gup.
+    /// This behaves like AllocateNodeBlock but forwards the caller's hint unchanged to AllocateElements.
     /// </summary>
     internal static unsafe std.NativeBufferA* AllocateNodeBlockHinted(crs.NativeAllocatorA* h, ulong nObjects, void* hint) {
-        return (std.NativeBufferA*)gup(nObjects, 16ul, hint);
+        return (std.NativeBufferA*)AllocateElements(nObjects, 16ul, hint);
     }
 
     /// <summary>
@@ -493,7 +493,7 @@ internal partial class Module1 {
     internal static unsafe void* DestroyNodeRangeAndFree(std.NativeBufferB* h, uint flags) {
         DestroySpatialElements((std.NativeSpatialBufferView*)h, (NativeSpatialBuffer*)h);
         if ((flags & 1u) != 0u) {
-            // The size given to delete must match the 16-byte element size used with gup when the
+            // The size given to delete must match the 16-byte element size used with AllocateElements when the
             // block was obtained.
             delete(h, 16ul);
         }
@@ -542,7 +542,7 @@ internal partial class Module1 {
     /// with DeallocateNodeArray, which hands the pointer to guo.
     /// </summary>
     internal static unsafe std.NodeHandle* AllocateNodeArray(crs.ArrayAllocator* _Al, ulong _Count) {
-        return (std.NodeHandle*)gup(_Count, 16ul, null);
+        return (std.NodeHandle*)AllocateElements(_Count, 16ul, null);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

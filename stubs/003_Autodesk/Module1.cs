@@ -14,7 +14,7 @@ internal unsafe partial class Module1
     internal static void* @new(ulong size) { return NativeHost.Heap.New(size); }
     internal static void delete(void* p) { NativeHost.Heap.Delete(p); }
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
-    internal static void* gup(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
+    internal static void* AllocateElements(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
 
     /// <summary>The length check failed: the native side raises its "too long" error.</summary>
     internal static void ThrowLengthError() { throw new SEHException("string too long"); }
@@ -187,10 +187,10 @@ internal unsafe partial class Module1
     internal static bool dxp;
     internal static bool dxs;
     internal static bool dxv;
-    internal static int dxq;
-    internal static delegate*<void>* dzv;
-    internal static delegate*<void>* dzz;
-    internal static ulong dzw;
+    internal static int ModuleLoadCount;
+    internal static delegate*<void>* __onexitbegin_m;
+    internal static delegate*<void>* __onexitend_m;
+    internal static ulong __exit_list_size;
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
     private static readonly System.Collections.Generic.List<nint> s_exitCallbacks = new System.Collections.Generic.List<nint>();
     private static object s_state;
@@ -212,7 +212,7 @@ internal unsafe partial class Module1
 
     internal static void ThrowNestedModuleLoadException(Exception innerException, Exception cleanupException) { throw new ModuleLoadException(innerException, cleanupException); }
     internal static void ThrowModuleLoadException(string message, Exception innerException) { throw new ModuleLoadException(message, innerException); }
-    internal static void gav(EventHandler handler) { AppDomain.CurrentDomain.ProcessExit += handler; }
+    internal static void AddUnloadEventHandler(EventHandler handler) { AppDomain.CurrentDomain.ProcessExit += handler; }
     // Native initialisation and uninitialisation of the module: it has no native initialisers here.
     internal static void gbe() { }
     internal static void gbs(b.LanguageSupport* h) { }
