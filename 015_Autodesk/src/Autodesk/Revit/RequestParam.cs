@@ -24,7 +24,7 @@ public class RequestParam : IDisposable
   {
     // Builds the native parameter from the name and value strings. GC.KeepAlive keeps this object
     // alive until the call returns.
-    m_proxy = Module1.AdWebServicesAccess_RequestParam_new_2(strName, strValue);
+    m_proxy = Module1.AdWebServicesAccess_RequestParam_new(strName, strValue);
     GC.KeepAlive(this);
   }
 

@@ -21,7 +21,7 @@ internal partial class Module1
 	/// <summary>
 	/// A new native request parameter holding copies of the name and value, owned by the proxy.
 	/// </summary>
-	internal static unsafe Autodesk.Revit.Proxy.RequestParamProxy AdWebServicesAccess_RequestParam_new_2(string strName, string strValue)
+	internal static unsafe Autodesk.Revit.Proxy.RequestParamProxy AdWebServicesAccess_RequestParam_new(string strName, string strValue)
 	{
 		global::AdWebServicesAccess.RequestParam* pParam = (global::AdWebServicesAccess.RequestParam*)@new(16uL);
 		fixed (char* name = strName)
