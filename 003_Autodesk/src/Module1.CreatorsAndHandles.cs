@@ -28,7 +28,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -45,7 +45,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -62,7 +62,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -107,7 +107,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -204,7 +204,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -221,7 +221,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -240,7 +240,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -500,7 +500,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructSpecialParameterValue(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -511,7 +511,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructDoubleParameterValue(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -610,7 +610,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructAnalysisResultSchema(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -658,7 +658,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructDeformedShapeSettings(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -676,7 +676,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructVectorSettings(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -694,7 +694,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructDiagramSettings(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -712,7 +712,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructMarkersAndTextSettings(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -730,7 +730,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructColoredSurfaceSettings(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -748,7 +748,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructLegendSettings(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -766,7 +766,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructColorSettings(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -784,7 +784,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructColorEntry(ptr);
-			delete((void*)ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -813,7 +813,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;
@@ -830,7 +830,7 @@ internal partial class Module1
 			}
 			else
 			{
-				delete((void*)h);
+				delete(h);
 			}
 		}
 		return (void*)h;

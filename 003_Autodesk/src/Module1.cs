@@ -1041,7 +1041,7 @@ internal partial class Module1
 		{
 			if ((flags & 4) == 0)
 			{
-				delete((void*)h);
+				delete(h);
 			}
 			else
 			{
@@ -1058,7 +1058,7 @@ internal partial class Module1
 		{
 			if ((flags & 4) == 0)
 			{
-				delete((void*)h);
+				delete(h);
 			}
 			else
 			{
@@ -1081,7 +1081,7 @@ internal partial class Module1
 		{
 			if ((flags & 4) == 0)
 			{
-				delete((void*)h);
+				delete(h);
 			}
 			else
 			{
@@ -1099,7 +1099,7 @@ internal partial class Module1
 		{
 			if ((flags & 4) == 0)
 			{
-				delete((void*)h);
+				delete(h);
 			}
 			else
 			{
@@ -1116,7 +1116,7 @@ internal partial class Module1
 		{
 			if ((flags & 4) == 0)
 			{
-				delete((void*)h);
+				delete(h);
 			}
 			else
 			{

@@ -57,7 +57,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     // Destruction runs first and the memory is freed after it; reversing these
                     // would destroy freed memory.
                     Module1.DestructColorEntry(pInSpoAnalysisDisplayColorEntry);
-                    Module1.delete((void*)pInSpoAnalysisDisplayColorEntry);
+                    Module1.delete(pInSpoAnalysisDisplayColorEntry);
                 }
                 else if (Module1.GetCurrentApplication() != null)
                 {
@@ -74,7 +74,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     if (pInSpoAnalysisDisplayColorEntry != null)
                     {
                         Module1.DestructColorEntry(pInSpoAnalysisDisplayColorEntry);
-                        Module1.delete((void*)pInSpoAnalysisDisplayColorEntry);
+                        Module1.delete(pInSpoAnalysisDisplayColorEntry);
                     }
                 }
                 m_pOwnedObject = null;

@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     AnalysisDisplayColorSettings* pInSpoAnalysisDisplayColorSettings = ptr;
                     Module1.DestructColorSettings(pInSpoAnalysisDisplayColorSettings);
                     // The destructor runs before the memory free; keep this order.
-                    Module1.delete((void*)pInSpoAnalysisDisplayColorSettings);
+                    Module1.delete(pInSpoAnalysisDisplayColorSettings);
                 }
                 else if (Module1.GetCurrentApplication() != null)
                 {
@@ -65,7 +65,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     if (pInSpoAnalysisDisplayColorSettings != null)
                     {
                         Module1.DestructColorSettings(pInSpoAnalysisDisplayColorSettings);
-                        Module1.delete((void*)pInSpoAnalysisDisplayColorSettings);
+                        Module1.delete(pInSpoAnalysisDisplayColorSettings);
                     }
                 }
                 m_pOwnedObject = null;

@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     AnalysisDisplayColoredSurfaceSettings* pInSpoAnalysisDisplayColoredSurfaceSettings = ptr;
                     Module1.DestructColoredSurfaceSettings(pInSpoAnalysisDisplayColoredSurfaceSettings);
                     // The destructor must finish before the memory is returned.
-                    Module1.delete((void*)pInSpoAnalysisDisplayColoredSurfaceSettings);
+                    Module1.delete(pInSpoAnalysisDisplayColoredSurfaceSettings);
                 }
                 else if (Module1.GetCurrentApplication() != null)
                 {
@@ -65,7 +65,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     if (pInSpoAnalysisDisplayColoredSurfaceSettings != null)
                     {
                         Module1.DestructColoredSurfaceSettings(pInSpoAnalysisDisplayColoredSurfaceSettings);
-                        Module1.delete((void*)pInSpoAnalysisDisplayColoredSurfaceSettings);
+                        Module1.delete(pInSpoAnalysisDisplayColoredSurfaceSettings);
                     }
                 }
                 m_pOwnedObject = null;

@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     AnalysisDisplayDiagramSettings* pInSpoAnalysisDisplayDiagramSettings = ptr;
                     Module1.DestructDiagramSettings(pInSpoAnalysisDisplayDiagramSettings);
                     // Memory is freed only after the destructor call.
-                    Module1.delete((void*)pInSpoAnalysisDisplayDiagramSettings);
+                    Module1.delete(pInSpoAnalysisDisplayDiagramSettings);
                 }
                 else if (Module1.GetCurrentApplication() != null)
                 {
@@ -65,7 +65,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     if (pInSpoAnalysisDisplayDiagramSettings != null)
                     {
                         Module1.DestructDiagramSettings(pInSpoAnalysisDisplayDiagramSettings);
-                        Module1.delete((void*)pInSpoAnalysisDisplayDiagramSettings);
+                        Module1.delete(pInSpoAnalysisDisplayDiagramSettings);
                     }
                 }
                 m_pOwnedObject = null;

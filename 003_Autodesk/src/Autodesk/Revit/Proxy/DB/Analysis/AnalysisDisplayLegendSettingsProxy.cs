@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     AnalysisDisplayLegendSettings* pInSpoAnalysisDisplayLegendSettings = ptr;
                     Module1.DestructLegendSettings(pInSpoAnalysisDisplayLegendSettings);
                     // Destruct, then free; the opposite order would touch released memory.
-                    Module1.delete((void*)pInSpoAnalysisDisplayLegendSettings);
+                    Module1.delete(pInSpoAnalysisDisplayLegendSettings);
                 }
                 else if (Module1.GetCurrentApplication() != null)
                 {
@@ -65,7 +65,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     if (pInSpoAnalysisDisplayLegendSettings != null)
                     {
                         Module1.DestructLegendSettings(pInSpoAnalysisDisplayLegendSettings);
-                        Module1.delete((void*)pInSpoAnalysisDisplayLegendSettings);
+                        Module1.delete(pInSpoAnalysisDisplayLegendSettings);
                     }
                 }
                 m_pOwnedObject = null;

@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     AnalysisDisplayMarkersAndTextSettings* pInSpoAnalysisDisplayMarkersAndTextSettings = ptr;
                     Module1.DestructMarkersAndTextSettings(pInSpoAnalysisDisplayMarkersAndTextSettings);
                     // Free only after the destructor has run.
-                    Module1.delete((void*)pInSpoAnalysisDisplayMarkersAndTextSettings);
+                    Module1.delete(pInSpoAnalysisDisplayMarkersAndTextSettings);
                 }
                 else if (Module1.GetCurrentApplication() != null)
                 {
@@ -65,7 +65,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
                     if (pInSpoAnalysisDisplayMarkersAndTextSettings != null)
                     {
                         Module1.DestructMarkersAndTextSettings(pInSpoAnalysisDisplayMarkersAndTextSettings);
-                        Module1.delete((void*)pInSpoAnalysisDisplayMarkersAndTextSettings);
+                        Module1.delete(pInSpoAnalysisDisplayMarkersAndTextSettings);
                     }
                 }
                 m_pOwnedObject = null;
