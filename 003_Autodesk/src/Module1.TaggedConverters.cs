@@ -1,11 +1,11 @@
 internal partial class Module1 {
     /// <summary>
-    /// The same address is viewed both as the vector header and as the sequence that fsl tears
+    /// The same address is viewed both as the vector header and as the sequence that FreeSequenceNodes tears
     /// down. This only works while both types begin at offset zero of the buffer. The allocator
     /// argument is not used.
     /// </summary>
     internal static unsafe void DestroyNodeList(crs.NativeAllocatorA* _Al, std.NativeBufferA* _Ptr) {
-        fsl((std.NativeVectorHeader*)_Ptr, (NativeSequence*)_Ptr);
+        FreeSequenceNodes((std.NativeVectorHeader*)_Ptr, (NativeSequence*)_Ptr);
     }
 
     /// <summary>
@@ -17,11 +17,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The 16 passed to gup is the per-element byte size and null is the hint, so _Count is counted
+    /// The 16 passed to AllocateElements is the per-element byte size and null is the hint, so _Count is counted
     /// in 16-byte elements and not in bytes. For example, a _Count of 4 requests 64 bytes.
     /// </summary>
     internal static unsafe std.NativeBufferA* AllocateNodeBlock(crs.NativeAllocatorA* _Al, ulong _Count) {
-        return (std.NativeBufferA*)gup(_Count, 16ul, null);
+        return (std.NativeBufferA*)AllocateElements(_Count, 16ul, null);
     }
 
     /// <summary>
@@ -73,10 +73,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// This behaves like AllocateNodeBlock but forwards the caller's hint unchanged to gup.
+    /// This behaves like AllocateNodeBlock but forwards the caller's hint unchanged to AllocateElements.
     /// </summary>
     internal static unsafe std.NativeBufferA* AllocateNodeBlockHinted(crs.NativeAllocatorA* h, ulong nObjects, void* hint) {
-        return (std.NativeBufferA*)gup(nObjects, 16ul, hint);
+        return (std.NativeBufferA*)AllocateElements(nObjects, 16ul, hint);
     }
 
     /// <summary>
@@ -349,7 +349,7 @@ internal partial class Module1 {
     /// a 16-bit UTF-16 unit. The format receives exactly four string arguments.
     /// </summary>
     internal static unsafe void AppendFormattedString(AString* h, char* fmt, char* n, char* o, char* p, char* r) {
-        gih(h, fmt, (ushort*)n, (ushort*)o, (ushort*)p, (ushort*)r);
+        AStringAppendFormat(h, fmt, (ushort*)n, (ushort*)o, (ushort*)p, (ushort*)r);
     }
 
     internal static unsafe void GuidToNative(ref System.Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guidvalue tag) {
@@ -472,7 +472,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void DestroyNodeListAt(crs.NativeAllocatorA* h, std.NativeBufferA* p) {
-        fsl((std.NativeVectorHeader*)p, (NativeSequence*)p);
+        FreeSequenceNodes((std.NativeVectorHeader*)p, (NativeSequence*)p);
     }
 
     /// <summary>
@@ -493,7 +493,7 @@ internal partial class Module1 {
     internal static unsafe void* DestroyNodeRangeAndFree(std.NativeBufferB* h, uint flags) {
         DestroySpatialElements((std.NativeSpatialBufferView*)h, (NativeSpatialBuffer*)h);
         if ((flags & 1u) != 0u) {
-            // The size given to delete must match the 16-byte element size used with gup when the
+            // The size given to delete must match the 16-byte element size used with AllocateElements when the
             // block was obtained.
             delete(h, 16ul);
         }
@@ -503,12 +503,12 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Bit 0 of flags decides whether the 16-byte block is released after fsl tears down its
+    /// Bit 0 of flags decides whether the 16-byte block is released after FreeSequenceNodes tears down its
     /// contents; any other bits are ignored here. The same pointer is returned either way, so once
     /// bit 0 was set the caller must treat it as dangling.
     /// </summary>
     internal static unsafe void* DestroyNodeListAndFree(std.NativeBufferA* h, uint flags) {
-        fsl((std.NativeVectorHeader*)h, (NativeSequence*)h);
+        FreeSequenceNodes((std.NativeVectorHeader*)h, (NativeSequence*)h);
         if ((flags & 1u) != 0u) {
             delete(h, 16ul);
         }
@@ -524,10 +524,10 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// This tears down the contents with fsl but never frees the block.
+    /// This tears down the contents with FreeSequenceNodes but never frees the block.
     /// </summary>
     internal static unsafe void ClearNodeList(std.NativeBufferA* h) {
-        fsl((std.NativeVectorHeader*)h, (NativeSequence*)h);
+        FreeSequenceNodes((std.NativeVectorHeader*)h, (NativeSequence*)h);
     }
 
     /// <summary>
@@ -542,7 +542,7 @@ internal partial class Module1 {
     /// with DeallocateNodeArray, which hands the pointer to guo.
     /// </summary>
     internal static unsafe std.NodeHandle* AllocateNodeArray(crs.ArrayAllocator* _Al, ulong _Count) {
-        return (std.NodeHandle*)gup(_Count, 16ul, null);
+        return (std.NodeHandle*)AllocateElements(_Count, 16ul, null);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
