@@ -436,97 +436,97 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void ofn(NativeLightGroupProxyWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightGroupProxyWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofo(NativeLightGroupManagerWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightGroupManagerWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofp(NativeLightTypeWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightTypeWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofq(NativeLightFamilyWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightFamilyWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofr(NativeWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void* ogb(NativeOneRowWeakPointer* p0, uint p1)
+    internal static unsafe void* releaseWeakReference(NativeOneRowWeakPointer* p0, uint p1)
     {
         return NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void* ogc(NativePropertiesWeakPointer* p0, uint p1)
+    internal static unsafe void* releaseWeakReference(NativePropertiesWeakPointer* p0, uint p1)
     {
         return NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogd(CustomFieldDataWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(CustomFieldDataWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void oge(CurveByPointsUtilsWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(CurveByPointsUtilsWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogf(InitialColorWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(InitialColorWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogg(LightShapeWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(LightShapeWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogh(NativeBoundaryValidationWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeBoundaryValidationWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogi(NativeValidateCurveLoopsWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeValidateCurveLoopsWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogj(NativeAreaBasedLoadBoundaryWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeAreaBasedLoadBoundaryWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogk(NativeWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void okg(DiscardedObjectsHospice* p0, AreaBasedLoadBoundaryLineDataAccessor* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, AreaBasedLoadBoundaryLineDataAccessor* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void okp(DiscardedObjectsHospice* p0, ValidateCurveLoopsOptions* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, ValidateCurveLoopsOptions* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void omu(DiscardedObjectsHospice* p0, CustomFieldData* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldData* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void onh(DiscardedObjectsHospice* p0, CustomFieldInformation* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldInformation* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -541,12 +541,12 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void ont(DiscardedObjectsHospice* p0, CustomFieldOneRowData* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldOneRowData* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void onv(DiscardedObjectsHospice* p0, CustomFieldGraphics* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldGraphics* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -556,12 +556,12 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void owx(DiscardedObjectsHospice* p0, LightFamily* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, LightFamily* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oxg(DiscardedObjectsHospice* p0, LightGroupManager* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, LightGroupManager* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -571,22 +571,22 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oxr(DiscardedObjectsHospice* p0, LightType* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, LightType* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oyf(DiscardedObjectsHospice* p0, MultiReferenceAnnotationOptions* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, MultiReferenceAnnotationOptions* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void pbf(DiscardedObjectsHospice* p0, ScheduleFilter* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, ScheduleFilter* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void pbz(DiscardedObjectsHospice* p0, ScheduleSortGroupField* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, ScheduleSortGroupField* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -1012,17 +1012,17 @@ internal unsafe partial class Module1
         NativeHost.Links.Create((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void okq(void* p0, BoundaryValidation* p1)
+    internal static unsafe void addToHospice(void* p0, BoundaryValidation* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oku(void* p0, FolderItemInfo* p1)
+    internal static unsafe void addToHospice(void* p0, FolderItemInfo* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void omc(void* p0, CurveByPointsUtils* p1)
+    internal static unsafe void addToHospice(void* p0, CurveByPointsUtils* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }

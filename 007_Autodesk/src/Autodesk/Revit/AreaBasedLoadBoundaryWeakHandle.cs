@@ -52,7 +52,7 @@ namespace Autodesk.Revit {
                 // A local copy is checked so that an already cleared handle calls nothing.
                 NativeAreaBasedLoadBoundaryWeakPointer* weakPtr = m_weakPtr;
                 if (weakPtr != null)
-                    Module1.ogj(weakPtr, 1u);
+                    Module1.releaseWeakReference(weakPtr, 1u);
             }
             finally
             {

@@ -33,7 +33,7 @@ internal partial class CurveByPointsUtilsWeakRef : IDisposable
             var val = m_weakPtr;
             if (val != null)
             {
-                Module1.oge(val, 1u);
+                Module1.releaseWeakReference(val, 1u);
             }
         }
         finally

@@ -30,7 +30,7 @@ internal partial class CustomFieldDataWeakRef : IDisposable
             var val = m_weakPtr;
             if (val != null)
             {
-                Module1.ogd(val, 1u);
+                Module1.releaseWeakReference(val, 1u);
             }
         }
         finally

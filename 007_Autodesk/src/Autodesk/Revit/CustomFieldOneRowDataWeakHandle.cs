@@ -43,9 +43,9 @@ namespace Autodesk.Revit
                 NativeOneRowWeakPointer* ptr = this.m_weakPtr;
                 if (ptr != null)
                 {
-                    // Deletes through ogb; the finally clears the field so no later call deletes
+                    // Deletes through releaseWeakReference; the finally clears the field so no later call deletes
                     // it twice.
-                    void* ptrJ = Module1.ogb(ptr, 1U);
+                    void* ptrJ = Module1.releaseWeakReference(ptr, 1U);
                 }
             }
             finally

@@ -45,7 +45,7 @@ namespace Autodesk.Revit
                 {
                     // The finally below clears the field even if the native delete throws, so it
                     // is never deleted twice.
-                    void* ptrJ = Module1.ogc(ptr, 1U);
+                    void* ptrJ = Module1.releaseWeakReference(ptr, 1U);
                 }
             }
             finally

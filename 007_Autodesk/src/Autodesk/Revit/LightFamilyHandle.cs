@@ -41,7 +41,7 @@ namespace Autodesk.Revit
                 if (weakPtr != null)
                 {
                     // Frees only the weak reference; the LightFamily it points to is unaffected.
-                    Module1.ofq(weakPtr, 1u);
+                    Module1.releaseWeakReference(weakPtr, 1u);
                 }
             }
             finally

@@ -17,7 +17,7 @@ internal partial class LightShapeWeakRef : IDisposable
             var val = m_weakPtr;
             if (val != null)
             {
-                Module1.ogg(val, 1u);
+                Module1.releaseWeakReference(val, 1u);
             }
         }
         finally

@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                 if (weakPtr != null)
                 {
                     // Frees the weak reference only.
-                    Module1.ofp(weakPtr, 1u);
+                    Module1.releaseWeakReference(weakPtr, 1u);
                 }
             }
             finally

@@ -50,7 +50,7 @@ namespace Autodesk.Revit
                                 {
                                     global::DiscardedObjectsHospice* hospice = global::Module1.rco(global::Module1.tdv());
                                     pObj = m_pOwnedObject;
-                                    global::Module1.oxr(hospice, pObj);
+                                    global::Module1.addToHospice(hospice, pObj);
                                 }
                                 else
                                 {

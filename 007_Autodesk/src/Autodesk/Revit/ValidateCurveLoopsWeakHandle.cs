@@ -51,7 +51,7 @@ namespace Autodesk.Revit {
                 // A null local means it was already released, and nothing is called.
                 NativeValidateCurveLoopsWeakPointer* weakPtr = m_weakPtr;
                 if (weakPtr != null)
-                    Module1.ogi(weakPtr, 1u);
+                    Module1.releaseWeakReference(weakPtr, 1u);
             }
             finally
             {

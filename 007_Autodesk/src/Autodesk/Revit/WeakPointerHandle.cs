@@ -35,7 +35,7 @@ namespace Autodesk.Revit {
                 // A null pointer means it was already released or never set; in that case nothing
                 // is called.
                 if (weakPtr != null)
-                    Module1.ogk(weakPtr, 1u);
+                    Module1.releaseWeakReference(weakPtr, 1u);
             }
             finally
             {

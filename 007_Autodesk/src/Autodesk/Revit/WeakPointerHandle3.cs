@@ -24,7 +24,7 @@ namespace Autodesk.Revit
                 if (weakPtr != null)
                 {
                     // Frees the native weak reference itself, not the object it refers to.
-                    Module1.ofr(weakPtr, 1u);
+                    Module1.releaseWeakReference(weakPtr, 1u);
                 }
             }
             finally

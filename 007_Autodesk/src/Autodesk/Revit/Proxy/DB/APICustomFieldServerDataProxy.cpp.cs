@@ -53,7 +53,7 @@ namespace Autodesk.Revit.Proxy.DB
                 else if (Module1.tdv() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onh((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
                 }
                 else if (Module1.tdu())
                 {

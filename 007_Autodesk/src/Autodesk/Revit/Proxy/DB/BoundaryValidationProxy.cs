@@ -33,7 +33,7 @@ internal class BoundaryValidationProxy : IDisposable
             {
                 var proxy = Module1.rco(Module1.tdv());
                 val = m_pOwnedObject;
-                Module1.okq(proxy, val);
+                Module1.addToHospice(proxy, val);
             }
             else if (Module1.tdu())
             {

@@ -32,7 +32,7 @@ internal class CurveByPointsUtilsProxy : IDisposable
             {
                 var proxy = Module1.rco(Module1.tdv());
                 val = m_pOwnedObject;
-                Module1.omc(proxy, val);
+                Module1.addToHospice(proxy, val);
             }
             else if (Module1.tdu())
             {

@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB
                 else if (Module1.tdv() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.ont((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
                 }
                 else if (Module1.tdu())
                 {
@@ -190,7 +190,7 @@ namespace Autodesk.Revit.Proxy.DB
                 else if (Module1.tdv() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onv((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
                 }
                 else if (Module1.tdu())
                 {

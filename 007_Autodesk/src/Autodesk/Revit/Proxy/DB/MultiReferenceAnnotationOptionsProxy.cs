@@ -71,7 +71,7 @@ namespace Autodesk
                                 {
                                     global::DiscardedObjectsHospice* hospice = global::Module1.rco(global::Module1.tdv());
                                     pObj = m_pOwnedObject;
-                                    global::Module1.oyf(hospice, pObj);
+                                    global::Module1.addToHospice(hospice, pObj);
                                 }
                                 else
                                 {

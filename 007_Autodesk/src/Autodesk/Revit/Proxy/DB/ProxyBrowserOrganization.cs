@@ -37,7 +37,7 @@ internal class FolderItemInfoProxy : IDisposable
             {
                 var proxy = Module1.rco(Module1.tdv());
                 val = m_pOwnedObject;
-                Module1.oku(proxy, val);
+                Module1.addToHospice(proxy, val);
             }
             else if (Module1.tdu())
             {

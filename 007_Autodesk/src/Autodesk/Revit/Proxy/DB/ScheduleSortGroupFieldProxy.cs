@@ -69,7 +69,7 @@ namespace Autodesk.Revit.Proxy.DB
                 {
                     global::DiscardedObjectsHospice* ptr3 = global::Module1.rco(global::Module1.tdv());
                     ptr = m_pOwnedObject;
-                    global::Module1.pbz(ptr3, ptr);
+                    global::Module1.addToHospice(ptr3, ptr);
                 }
                 else if (global::Module1.tdu())
                 {

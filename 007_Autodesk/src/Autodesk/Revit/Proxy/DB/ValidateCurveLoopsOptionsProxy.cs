@@ -93,7 +93,7 @@ namespace Autodesk.Revit.Proxy.DB {
                     
                     // After the handoff the hospice owns the object; only the field is cleared
                     // here.
-                    Module1.okp(hospice, managedPtr);
+                    Module1.addToHospice(hospice, managedPtr);
                 }
                 else
                 {

@@ -95,7 +95,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
                     
                     // After the handoff the hospice owns the object; this proxy only clears its
                     // field below.
-                    Module1.okg(hospice, managedPtr);
+                    Module1.addToHospice(hospice, managedPtr);
                 }
                 else
                 {
