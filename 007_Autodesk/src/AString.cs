@@ -13,6 +13,6 @@ internal struct AString
     [SpecialName]
     public static unsafe void Release(AString* value)
     {
-        Module1.qve(value);
+        Module1.DestructAString(value);
     }
 }

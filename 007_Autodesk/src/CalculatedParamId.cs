@@ -17,6 +17,6 @@ internal struct CalculatedParamId
     [SpecialName]
     public static unsafe void ResetNative(CalculatedParamId* target)
     {
-        Module1.szm(target);
+        Module1.DestructCalculatedParamId(target);
     }
 }

@@ -33,7 +33,7 @@ internal struct FailureMessageHandle
         FailureMessage* message = *(FailureMessage**)handle;
         if (message != null)
         {
-            Module1.qtt(message);
+            Module1.DestructFailureMessage(message);
             Module1.delete((void*)message, 184ul);
         }
         *(long*)handle = 0L;

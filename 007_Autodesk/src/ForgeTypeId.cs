@@ -13,6 +13,6 @@ internal struct ForgeTypeId
     [SpecialName]
     public static unsafe void Release(ForgeTypeId* value)
     {
-        Module1.qvo(value);
+        Module1.DestructForgeTypeId(value);
     }
 }

@@ -13,6 +13,6 @@ internal struct FunctionId
     [SpecialName]
     public static unsafe void Release(FunctionId* value)
     {
-        Module1.qxy(value);
+        Module1.DestructFunctionId(value);
     }
 }

@@ -38,7 +38,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyCustomFieldInformation(CustomFieldInformation *h, uint A_0)
 	{
-		rds(h);
+		DestructCustomFieldInformation(h);
 		// Bit 0 of A_0 selects release. Higher bits are ignored by this helper.
 		if ((A_0 & 1) != 0)
 		{
@@ -55,7 +55,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyCustomFieldNecessaryData(CustomFieldNecessaryData *h, uint A_0)
 	{
-		rdt(h);
+		DestructCustomFieldNecessaryData(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 24u);
@@ -75,7 +75,7 @@ internal partial class Module1
 
 	internal static unsafe void *DestroyCustomFieldValue(CustomFieldValue *h, uint A_0)
 	{
-		rdu(h);
+		DestructCustomFieldValue(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 24u);
@@ -89,7 +89,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyCustomFieldOneRowData(CustomFieldOneRowData *h, uint A_0)
 	{
-		rdv(h);
+		DestructCustomFieldOneRowData(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 232u);
@@ -99,7 +99,7 @@ internal partial class Module1
 
 	internal static unsafe void *DestroyCustomFieldGraphics(CustomFieldGraphics *h, uint A_0)
 	{
-		rdw(h);
+		DestructCustomFieldGraphics(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 16u);
@@ -479,7 +479,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyScheduleHeightsOnSheet(ScheduleHeightsOnSheet *h, uint A_0)
 	{
-		rfc(h);
+		DestructScheduleHeightsOnSheet(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 40u);
@@ -499,7 +499,7 @@ internal partial class Module1
 
 	internal static unsafe void *DestroyDatasmithRevitExporterOptions(DatasmithRevitExporterOptions *h, uint A_0)
 	{
-		rfd(h);
+		DestructDatasmithRevitExporterOptions(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 40u);
@@ -565,7 +565,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting *h, uint A_0)
 	{
-		sqg(h);
+		DestructDimensionEqualityLabelFormatting(h);
 		if ((A_0 & 1) != 0)
 		{
 			// A_0 of 1 takes the rcj path, and A_0 of 5 takes the sized delete. A_0 of 4 alone

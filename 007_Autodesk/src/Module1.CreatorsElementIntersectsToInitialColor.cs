@@ -48,7 +48,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* FreePlane(Plane* h, uint flags)
     {
-        qyd(h);
+        DestructPlane(h);
         if ((flags & 1u) != 0u)
         {
             // Bit 4 chooses how the storage goes back: clear hands it to rfm, set releases it
@@ -173,12 +173,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like FreeExternalDataManagerCommand, but rft runs first and the released block is 80 bytes.
+    /// Like FreeExternalDataManagerCommand, but DestructExternalDataManagerDataItem runs first and the released block is 80 bytes.
     /// This size is tied to the native layout and has to change with it.
     /// </summary>
     internal static unsafe void* FreeExternalDataManagerDataItem(ExternalDataManagerDataItem* h, uint flags)
     {
-        rft(h);
+        DestructExternalDataManagerDataItem(h);
         if ((flags & 1u) != 0u)
         {
             @delete(h, 80ul);
@@ -188,7 +188,7 @@ internal partial class Module1
 
     internal static unsafe void* FreeExternalDataManagerUtils(ExternalDataManagerUtils* h, uint flags)
     {
-        rfv(h);
+        DestructExternalDataManagerUtils(h);
         if ((flags & 1u) != 0u)
         {
             @delete(h, 16ul);
@@ -537,12 +537,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs reh and then frees the 136-byte block when bit 1 of flags is set. With any other flags
+    /// Runs DestructImageTypeOptions and then frees the 136-byte block when bit 1 of flags is set. With any other flags
     /// value the object is torn down but its memory stays allocated.
     /// </summary>
     internal static unsafe void* FreeImageTypeOptions(ImageTypeOptions* h, uint flags)
     {
-        reh(h);
+        DestructImageTypeOptions(h);
         if ((flags & 1u) != 0u)
         {
             @delete(h, 136ul);

@@ -853,7 +853,7 @@ internal partial class Module1 {
    /// </summary>
    internal static unsafe void* ReleaseAStringStorage ( AString* self, uint flags )
    {
-      qve ( self );
+      DestructAString ( self );
 
       if ((flags & 1U) != 0U)
       {
@@ -872,7 +872,7 @@ internal partial class Module1 {
       AString* value = (AString*)(*((long*)holder));
       if (value != null)
       {
-         qve ( value );
+         DestructAString ( value );
          delete ( (void*)value, 8UL );
       }
       *((long*)holder) = 0L;
@@ -1157,7 +1157,7 @@ internal partial class Module1 {
          }
          // Any exception from here on reaches the catch with referenceTaken already true, so the
          // count taken above is handed back before the load failure is reported.
-         qse(self);
+         DestructLanguageSupport(self);
       }
       catch (System.Exception exception)
       {

@@ -144,7 +144,7 @@ internal partial class Module1
 
     internal static unsafe void* DeleteGRepHolder(GRepHolder* h, uint A_0)
     {
-        qxw(h);
+        DestructGRepHolder(h);
         if ((A_0 & 1u) != 0)
         {
             delete(h, 48ul);

@@ -13,6 +13,6 @@ internal struct ResourceId
     [SpecialName]
     public static unsafe void Release(ResourceId* value)
     {
-        Module1.qxz(value);
+        Module1.DestructResourceId(value);
     }
 }

@@ -591,7 +591,7 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void qse(b.LanguageSupport* p0)
+    internal static unsafe void DestructLanguageSupport(b.LanguageSupport* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -602,7 +602,7 @@ internal unsafe partial class Module1
         return NativeHost.Links.Get((void*)p0);
     }
 
-    internal static unsafe void qtt(FailureMessage* p0)
+    internal static unsafe void DestructFailureMessage(FailureMessage* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -612,12 +612,12 @@ internal unsafe partial class Module1
         NativeHost.Links.Destroy((void*)p0, 0u);
     }
 
-    internal static unsafe void qve(AString* p0)
+    internal static unsafe void DestructAString(AString* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qvo(ForgeTypeId* p0)
+    internal static unsafe void DestructForgeTypeId(ForgeTypeId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -627,22 +627,22 @@ internal unsafe partial class Module1
         NativeHost.Heap.Delete((void*)p0);
     }
 
-    internal static unsafe void qxw(GRepHolder* p0)
+    internal static unsafe void DestructGRepHolder(GRepHolder* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qxy(FunctionId* p0)
+    internal static unsafe void DestructFunctionId(FunctionId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qxz(ResourceId* p0)
+    internal static unsafe void DestructResourceId(ResourceId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qyd(Plane* p0)
+    internal static unsafe void DestructPlane(Plane* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -667,17 +667,17 @@ internal unsafe partial class Module1
         return (void*)NativeHost.Hospice.Of((void*)p0);
     }
 
-    internal static unsafe void rcp(AreaBasedLoadBoundaryLineDataAccessor* p0)
+    internal static unsafe void DestructAreaBasedLoadBoundaryLineDataAccessor(AreaBasedLoadBoundaryLineDataAccessor* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rcs(FolderItemInfo* p0)
+    internal static unsafe void DestructFolderItemInfo(FolderItemInfo* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rcx(CurveByPointsUtils* p0)
+    internal static unsafe void DestructCurveByPointsUtils(CurveByPointsUtils* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -692,32 +692,32 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rds(CustomFieldInformation* p0)
+    internal static unsafe void DestructCustomFieldInformation(CustomFieldInformation* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdt(CustomFieldNecessaryData* p0)
+    internal static unsafe void DestructCustomFieldNecessaryData(CustomFieldNecessaryData* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdu(CustomFieldValue* p0)
+    internal static unsafe void DestructCustomFieldValue(CustomFieldValue* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdv(CustomFieldOneRowData* p0)
+    internal static unsafe void DestructCustomFieldOneRowData(CustomFieldOneRowData* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdw(CustomFieldGraphics* p0)
+    internal static unsafe void DestructCustomFieldGraphics(CustomFieldGraphics* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void reh(ImageTypeOptions* p0)
+    internal static unsafe void DestructImageTypeOptions(ImageTypeOptions* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -757,12 +757,12 @@ internal unsafe partial class Module1
         NativeHost.Heap.Delete((void*)p0);
     }
 
-    internal static unsafe void rfc(ScheduleHeightsOnSheet* p0)
+    internal static unsafe void DestructScheduleHeightsOnSheet(ScheduleHeightsOnSheet* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rfd(DatasmithRevitExporterOptions* p0)
+    internal static unsafe void DestructDatasmithRevitExporterOptions(DatasmithRevitExporterOptions* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -777,12 +777,12 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rft(ExternalDataManagerDataItem* p0)
+    internal static unsafe void DestructExternalDataManagerDataItem(ExternalDataManagerDataItem* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rfv(ExternalDataManagerUtils* p0)
+    internal static unsafe void DestructExternalDataManagerUtils(ExternalDataManagerUtils* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -792,37 +792,7 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rgs(LightGroupManager* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rgt(LightGroupProxy* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rgz(MultiReferenceAnnotationOptions* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rmq(ScheduleSortGroupField* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rpt(ScheduleFilter* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void ryu(LightType* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rzw(LightFamily* p0)
+    internal static unsafe void DestructScheduleSortGroupField(ScheduleSortGroupField* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -837,22 +807,22 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void sqg(DimensionEqualityLabelFormatting* p0)
+    internal static unsafe void DestructDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void szm(CalculatedParamId* p0)
+    internal static unsafe void DestructCalculatedParamId(CalculatedParamId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void tcs(BoundaryValidation* p0)
+    internal static unsafe void DestructBoundaryValidation(BoundaryValidation* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void tct(ValidateCurveLoopsOptions* p0)
+    internal static unsafe void DestructValidateCurveLoopsOptions(ValidateCurveLoopsOptions* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }

@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                                 global::LightFamily* pPGObj = pObj;
                                 // Cleans up the object before freeing its memory; the size passed
                                 // to delete, 32, must match the native type.
-                                global::Module1.rzw(pPGObj);
+                                global::Module1.DestructLightFamily(pPGObj);
                                 global::Module1.delete(pPGObj, 32ul);
                             }
                             else
@@ -64,7 +64,7 @@ namespace Autodesk.Revit
                                         global::LightFamily* pPGObjNotDisposing = pObj;
                                         if (pPGObjNotDisposing != null)
                                         {
-                                            global::Module1.rzw(pPGObjNotDisposing);
+                                            global::Module1.DestructLightFamily(pPGObjNotDisposing);
                                             global::Module1.delete(pPGObjNotDisposing, 32ul);
                                         }
                                     }

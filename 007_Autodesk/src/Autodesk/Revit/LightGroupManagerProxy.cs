@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                                 global::LightGroupManager* pPGObj = pObj;
                                 // Cleans up the object before freeing its memory; the size passed
                                 // to delete, 24, must match the native type.
-                                global::Module1.rgs(pPGObj);
+                                global::Module1.DestructLightGroupManager(pPGObj);
                                 global::Module1.delete(pPGObj, 24ul);
                             }
                             else
@@ -63,7 +63,7 @@ namespace Autodesk.Revit
                                         global::LightGroupManager* pPGObjNotDisposing = pObj;
                                         if (pPGObjNotDisposing != null)
                                         {
-                                            global::Module1.rgs(pPGObjNotDisposing);
+                                            global::Module1.DestructLightGroupManager(pPGObjNotDisposing);
                                             global::Module1.delete(pPGObjNotDisposing, 24ul);
                                         }
                                     }

@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                                 global::LightGroupProxy* pPGObj = pObj;
                                 // Cleans up the object before freeing its memory; the size passed
                                 // to delete, 32, must match the native type.
-                                global::Module1.rgt(pPGObj);
+                                global::Module1.DestructLightGroup(pPGObj);
                                 global::Module1.delete(pPGObj, 32ul);
                             }
                             else
@@ -63,7 +63,7 @@ namespace Autodesk.Revit
                                         global::LightGroupProxy* pPGObjNotDisposing = pObj;
                                         if (pPGObjNotDisposing != null)
                                         {
-                                            global::Module1.rgt(pPGObjNotDisposing);
+                                            global::Module1.DestructLightGroup(pPGObjNotDisposing);
                                             global::Module1.delete(pPGObjNotDisposing, 32ul);
                                         }
                                     }

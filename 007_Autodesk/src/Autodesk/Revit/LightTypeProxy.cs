@@ -39,7 +39,7 @@ namespace Autodesk.Revit
                                 global::LightType* pPGObj = pObj;
                                 // Cleans up the object before freeing its memory; the size passed
                                 // to delete, 24, must match the native type.
-                                global::Module1.ryu(pPGObj);
+                                global::Module1.DestructLightType(pPGObj);
                                 global::Module1.delete(pPGObj, 24ul);
                             }
                             else
@@ -63,7 +63,7 @@ namespace Autodesk.Revit
                                         global::LightType* pPGObjNotDisposing = pObj;
                                         if (pPGObjNotDisposing != null)
                                         {
-                                            global::Module1.ryu(pPGObjNotDisposing);
+                                            global::Module1.DestructLightType(pPGObjNotDisposing);
                                             global::Module1.delete(pPGObjNotDisposing, 24ul);
                                         }
                                     }

@@ -42,12 +42,12 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldInformation* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Explicit disposal calls rds and then frees 64 bytes; the size passed to delete
+                // Explicit disposal calls DestructCustomFieldInformation and then frees 64 bytes; the size passed to delete
                 // must match the native allocation.
                 if (disposing) 
                 {
                     CustomFieldInformation* ptr2 = pObject;
-                    Module1.rds(ptr2);
+                    Module1.DestructCustomFieldInformation(ptr2);
                     Module1.delete((void*)ptr2, 64ul);
                 }
                 else if (Module1.tdv() != null)
@@ -61,7 +61,7 @@ namespace Autodesk.Revit.Proxy.DB
                     CustomFieldInformation* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rds(ptr5);
+                        Module1.DestructCustomFieldInformation(ptr5);
                         Module1.delete((void*)ptr5, 64ul);
                     }
                 }
@@ -138,12 +138,12 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldNecessaryData* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Runs rdt and then frees the 24 bytes given to delete, which must match the
+                // Runs DestructCustomFieldNecessaryData and then frees the 24 bytes given to delete, which must match the
                 // allocated size.
                 if (disposing) 
                 {
                     CustomFieldNecessaryData* ptr2 = pObject;
-                    Module1.rdt(ptr2);
+                    Module1.DestructCustomFieldNecessaryData(ptr2);
                     Module1.delete((void*)ptr2, 24ul);
                 }
                 else if (Module1.tdv() != null)
@@ -157,7 +157,7 @@ namespace Autodesk.Revit.Proxy.DB
                     CustomFieldNecessaryData* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdt(ptr5);
+                        Module1.DestructCustomFieldNecessaryData(ptr5);
                         Module1.delete((void*)ptr5, 24ul);
                     }
                 }
@@ -229,12 +229,12 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldValue* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Runs rdu and then frees 24 bytes; changing either call or the size breaks the
+                // Runs DestructCustomFieldValue and then frees 24 bytes; changing either call or the size breaks the
                 // native release.
                 if (disposing) 
                 {
                     CustomFieldValue* ptr2 = pObject;
-                    Module1.rdu(ptr2);
+                    Module1.DestructCustomFieldValue(ptr2);
                     Module1.delete((void*)ptr2, 24ul);
                 }
                 else if (Module1.tdv() != null)
@@ -248,7 +248,7 @@ namespace Autodesk.Revit.Proxy.DB
                     CustomFieldValue* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdu(ptr5);
+                        Module1.DestructCustomFieldValue(ptr5);
                         Module1.delete((void*)ptr5, 24ul);
                     }
                 }

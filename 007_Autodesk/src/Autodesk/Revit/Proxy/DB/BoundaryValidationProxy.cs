@@ -26,7 +26,7 @@ internal class BoundaryValidationProxy : IDisposable
             if (disposing)
             {
                 var val2 = val;
-                Module1.tcs(val2);
+                Module1.DestructBoundaryValidation(val2);
                 Module1.delete(val2, 16uL);
             }
             else if (Module1.tdv() != null)
@@ -41,7 +41,7 @@ internal class BoundaryValidationProxy : IDisposable
                 var val3 = val;
                 if (val3 != null)
                 {
-                    Module1.tcs(val3);
+                    Module1.DestructBoundaryValidation(val3);
                     Module1.delete(val3, 16uL);
                 }
             }

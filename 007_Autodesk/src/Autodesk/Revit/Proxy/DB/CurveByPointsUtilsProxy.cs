@@ -25,7 +25,7 @@ internal class CurveByPointsUtilsProxy : IDisposable
             if (disposing)
             {
                 var val2 = val;
-                Module1.rcx(val2);
+                Module1.DestructCurveByPointsUtils(val2);
                 Module1.delete(val2, 16uL);
             }
             else if (Module1.tdv() != null)
@@ -40,7 +40,7 @@ internal class CurveByPointsUtilsProxy : IDisposable
                 var val3 = val;
                 if (val3 != null)
                 {
-                    Module1.rcx(val3);
+                    Module1.DestructCurveByPointsUtils(val3);
                     Module1.delete(val3, 16uL);
                 }
             }

@@ -33,12 +33,12 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldOneRowData* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Explicit disposal runs rdv and then frees the 232 bytes passed to delete, which
+                // Explicit disposal runs DestructCustomFieldOneRowData and then frees the 232 bytes passed to delete, which
                 // must match the native size.
                 if (disposing)
                 {
                     CustomFieldOneRowData* ptr2 = pObject;
-                    Module1.rdv(ptr2);
+                    Module1.DestructCustomFieldOneRowData(ptr2);
                     Module1.delete((void*)ptr2, 232UL);
                 }
                 else if (Module1.tdv() != null)
@@ -52,7 +52,7 @@ namespace Autodesk.Revit.Proxy.DB
                     CustomFieldOneRowData* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdv(ptr5);
+                        Module1.DestructCustomFieldOneRowData(ptr5);
                         Module1.delete((void*)ptr5, 232UL);
                     }
                 }
@@ -179,12 +179,12 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldGraphics* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Runs rdw and then frees the 16 bytes given to delete, which must match the
+                // Runs DestructCustomFieldGraphics and then frees the 16 bytes given to delete, which must match the
                 // allocation.
                 if (disposing) 
                 {
                     CustomFieldGraphics* ptr2 = pObject;
-                    Module1.rdw(ptr2);
+                    Module1.DestructCustomFieldGraphics(ptr2);
                     Module1.delete((void*)ptr2, 16ul);
                 }
                 else if (Module1.tdv() != null)
@@ -198,7 +198,7 @@ namespace Autodesk.Revit.Proxy.DB
                     CustomFieldGraphics* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdw(ptr5);
+                        Module1.DestructCustomFieldGraphics(ptr5);
                         Module1.delete((void*)ptr5, 16ul);
                     }
                 }

@@ -60,7 +60,7 @@ namespace Autodesk
                                 global::MultiReferenceAnnotationOptions* pPGObj = pObj;
                                 // Cleans up the object before freeing its memory; the size passed
                                 // to delete, 136, must match the native type.
-                                global::Module1.rgz(pPGObj);
+                                global::Module1.DestructMultiReferenceAnnotationOptions(pPGObj);
                                 global::Module1.delete(pPGObj, 136ul);
                             }
                             else
@@ -84,7 +84,7 @@ namespace Autodesk
                                         global::MultiReferenceAnnotationOptions* pPGObjNotDisposing = pObj;
                                         if (pPGObjNotDisposing != null)
                                         {
-                                            global::Module1.rgz(pPGObjNotDisposing);
+                                            global::Module1.DestructMultiReferenceAnnotationOptions(pPGObjNotDisposing);
                                             global::Module1.delete(pPGObjNotDisposing, 136ul);
                                         }
                                     }

@@ -30,7 +30,7 @@ internal class FolderItemInfoProxy : IDisposable
             if (disposing)
             {
                 var val2 = val;
-                Module1.rcs(val2);
+                Module1.DestructFolderItemInfo(val2);
                 Module1.delete(val2, 16uL);
             }
             else if (Module1.tdv() != null)
@@ -45,7 +45,7 @@ internal class FolderItemInfoProxy : IDisposable
                 var val3 = val;
                 if (val3 != null)
                 {
-                    Module1.rcs(val3);
+                    Module1.DestructFolderItemInfo(val3);
                     Module1.delete(val3, 16uL);
                 }
             }

@@ -84,7 +84,7 @@ namespace Autodesk.Revit.Proxy.DB
                 // calling thread.
                 if (disposing)
                 {
-                    global::Module1.rpt(ptr2);
+                    global::Module1.DestructScheduleFilter(ptr2);
                     global::Module1.reo((void*)ptr2);
                 }
                 else if (global::Module1.tdv() != null)
@@ -99,7 +99,7 @@ namespace Autodesk.Revit.Proxy.DB
                     global::ScheduleFilter* ptr4 = ptr;
                     if (ptr4 != null)
                     {
-                        global::Module1.rpt(ptr4);
+                        global::Module1.DestructScheduleFilter(ptr4);
                         global::Module1.reo((void*)ptr4);
                     }
                 }

@@ -62,7 +62,7 @@ namespace Autodesk.Revit.Proxy.DB
                 // Explicit dispose tears down and frees immediately on the caller's thread.
                 if (disposing)
                 {
-                    global::Module1.rmq(ptr2);
+                    global::Module1.DestructScheduleSortGroupField(ptr2);
                     global::Module1.res((void*)ptr2);
                 }
                 else if (global::Module1.tdv() != null)
@@ -77,7 +77,7 @@ namespace Autodesk.Revit.Proxy.DB
                     global::ScheduleSortGroupField* ptr4 = ptr;
                     if (ptr4 != null)
                     {
-                        global::Module1.rmq(ptr4);
+                        global::Module1.DestructScheduleSortGroupField(ptr4);
                         global::Module1.res((void*)ptr4);
                     }
                 }

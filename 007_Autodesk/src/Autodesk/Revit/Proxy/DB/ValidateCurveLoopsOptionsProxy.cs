@@ -80,7 +80,7 @@ namespace Autodesk.Revit.Proxy.DB {
                     // We don't need to do anything except delete the object if we own it as this is a deterministic dispose call
                     ValidateCurveLoopsOptions* disposable = managedPtr;
                     // Teardown comes before the memory is freed.
-                    Module1.tct(disposable);
+                    Module1.DestructValidateCurveLoopsOptions(disposable);
                     Module1.delete(disposable, 24ul);
                 }
                 else if (Module1.tdv() != null)
@@ -108,7 +108,7 @@ namespace Autodesk.Revit.Proxy.DB {
                         // check.
                         if (disposable != null)
                         {
-                            Module1.tct(disposable);
+                            Module1.DestructValidateCurveLoopsOptions(disposable);
                             Module1.delete(disposable, 24ul);
                         }
                     }

@@ -81,7 +81,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
                     // We don't need to do anything except delete the object if we own it as this is a deterministic dispose call
                     AreaBasedLoadBoundaryLineDataAccessor* disposable = managedPtr;
                     // The teardown call runs before the memory is freed.
-                    Module1.rcp(disposable);
+                    Module1.DestructAreaBasedLoadBoundaryLineDataAccessor(disposable);
                     Module1.delete(disposable, 32ul);
                 }
                 else if (Module1.tdv() != null)
@@ -110,7 +110,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
                         // check.
                         if (disposable != null)
                         {
-                            Module1.rcp(disposable);
+                            Module1.DestructAreaBasedLoadBoundaryLineDataAccessor(disposable);
                             Module1.delete(disposable, 32ul);
                         }
                     }
