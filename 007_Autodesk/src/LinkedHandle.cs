@@ -17,7 +17,7 @@ internal struct LinkedHandle
         if (target != null)
         {
             *(long*)target = 0L;
-            Module1.lxq(target, source);
+            Module1.CopyHandle(target, source);
         }
     }
 }

@@ -130,7 +130,7 @@ internal partial class Module1
     internal static unsafe void SetTlsValue(object value)
     {
         TlsHandle = null;
-        qsu(value);
+        StoreThreadValue(value);
     }
 
     [DebuggerStepThrough]
@@ -138,7 +138,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasTlsValue()
     {
-        return qsv() != null;
+        return LoadThreadValue() != null;
     }
 
     /// <summary>
@@ -178,14 +178,14 @@ internal partial class Module1
     [SecurityCritical]
     internal static void EnterLock()
     {
-        Monitor.Enter(qsv());
+        Monitor.Enter(LoadThreadValue());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void ExitLock()
     {
-        Monitor.Exit(qsv());
+        Monitor.Exit(LoadThreadValue());
     }
 
     /// <summary>

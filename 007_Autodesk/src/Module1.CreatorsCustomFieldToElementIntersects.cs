@@ -560,7 +560,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Two bits of A_0 matter here. Bit 0 decides whether the memory is released at all. When it is
-	/// set, bit 2 picks the path: with bit 2 clear the block goes to rcj; with bit 2 set it goes to
+	/// set, bit 2 picks the path: with bit 2 clear the block goes to delete; with bit 2 set it goes to
 	/// a sized delete of 80 bytes. The call on h always runs first, whatever the flags.
 	/// </summary>
 	internal static unsafe void *DestroyDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting *h, uint A_0)
@@ -568,11 +568,11 @@ internal partial class Module1
 		DestructDimensionEqualityLabelFormatting(h);
 		if ((A_0 & 1) != 0)
 		{
-			// A_0 of 1 takes the rcj path, and A_0 of 5 takes the sized delete. A_0 of 4 alone
+			// A_0 of 1 takes the delete path, and A_0 of 5 takes the sized delete. A_0 of 4 alone
 			// releases nothing.
 			if ((A_0 & 4) == 0)
 			{
-				rcj((void *)h);
+				delete((void *)h);
 			}
 			else
 			{

@@ -585,7 +585,7 @@ internal partial class Module1 {
 
    internal static unsafe void AssignKyValue ( std.ky* self )
    {
-      *((long*)self) = mbi ( (ld*)self );
+      *((long*)self) = NewElementIdListHead ( (ld*)self );
    }
 
    /// <summary>
@@ -651,7 +651,7 @@ internal partial class Module1 {
 
    internal static unsafe void ForwardConstructPiecewise ( avh* _Al, std.avn* _Ptr, std.piecewise_construct_t* piecewise, std.avm* first, NativeMoveHandle* second )
    {
-      qpe ( _Al, _Ptr, piecewise, first, second );
+      ConstructTreeNodeValue ( _Al, _Ptr, piecewise, first, second );
    }
 
    internal static unsafe void CopyStdAvcPointer ( std.avc** _Obj, std.avc** source )
@@ -675,12 +675,12 @@ internal partial class Module1 {
 
    internal static unsafe void DestroyStdAvg ( std.avg* self )
    {
-      qpo ( (std.avf*)self, (avh*)self );
+      FreeHeldTreeNode ( (std.avf*)self, (avh*)self );
    }
 
    internal static unsafe void ComputeStdAvgValue ( std.avg* self )
    {
-      *((long*)self) = qpq ( (avh*)self );
+      *((long*)self) = TreeNodeMaxSize ( (avh*)self );
    }
 
    internal static unsafe NativeMoveHandle* ForwardExactArgsRu ( NativeMoveHandle* self, std._Exact_args_t exactArgs )

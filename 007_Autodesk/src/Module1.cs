@@ -49,7 +49,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.lo* InsertElementId(std.ky* h, ElementId* _Val) => mce((ld*)h, *(std.lo**)h, _Val);
+    internal static unsafe std.lo* InsertElementId(std.ky* h, ElementId* _Val) => InsertElementIdNode((ld*)h, *(std.lo**)h, _Val);
 
     internal static unsafe std.lo** ForwardNodePointerValue(std.lo** _Val) => _Val;
 
@@ -59,7 +59,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.lo* EmplaceElementId(std.ky* h, ElementId* n) => mce((ld*)h, *(std.lo**)h, n);
+    internal static unsafe std.lo* EmplaceElementId(std.ky* h, ElementId* n) => InsertElementIdNode((ld*)h, *(std.lo**)h, n);
 
     internal static unsafe ElementId* MoveElementId(ElementId* _Arg) => _Arg;
 
@@ -107,9 +107,9 @@ internal partial class Module1
 
     internal static unsafe void* AllocatePlacementStorage(ulong __unnamed000, void* _Where, z.__clr_placement_new_t __unnamed002) => _Where;
 
-    internal static unsafe Text3dElem* CastToText3dElem(AObject* pObject) => (pObject == null || !qvy(pObject, qxs())) ? ((Text3dElem*)null) : ((Text3dElem*)pObject);
+    internal static unsafe Text3dElem* CastToText3dElem(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, Text3dElemRuntimeClass())) ? ((Text3dElem*)null) : ((Text3dElem*)pObject);
 
-    internal static unsafe ARuntimeClass* GetText3dElemClass() => qxs();
+    internal static unsafe ARuntimeClass* GetText3dElemClass() => Text3dElemRuntimeClass();
 
     internal static unsafe void delete(void* A_0, void* A_1, ax.__clr_placement_new_t A_2)
     {
@@ -117,9 +117,9 @@ internal partial class Module1
 
     internal static unsafe void* AllocatePlacementStorage(ulong __unnamed000, void* _Where, ax.__clr_placement_new_t __unnamed002) => _Where;
 
-    internal static unsafe SpotElevation* CastToSpotElevation(AObject* pObject) => (pObject == null || !qvy(pObject, qvw())) ? ((SpotElevation*)null) : ((SpotElevation*)pObject);
+    internal static unsafe SpotElevation* CastToSpotElevation(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, SpotElevationRuntimeClass())) ? ((SpotElevation*)null) : ((SpotElevation*)pObject);
 
-    internal static unsafe ARuntimeClass* GetSpotElevationClass() => qvw();
+    internal static unsafe ARuntimeClass* GetSpotElevationClass() => SpotElevationRuntimeClass();
 
     internal static unsafe void delete(void* A_0, void* A_1, bf.__clr_placement_new_t A_2)
     {
@@ -127,7 +127,7 @@ internal partial class Module1
 
     internal static unsafe void* AllocatePlacementStorage(ulong __unnamed000, void* _Where, bf.__clr_placement_new_t __unnamed002) => _Where;
 
-    internal static unsafe void ReleaseProxyLinkHandle(ProxyLinkHandle* h) => qtv((ProxyLink*)h);
+    internal static unsafe void ReleaseProxyLinkHandle(ProxyLinkHandle* h) => DestroyProxyLink((ProxyLink*)h);
 
     internal static unsafe void DestroyNativeBlock16(Native.NativeBlock16* h)
     {
@@ -295,7 +295,7 @@ internal partial class Module1
 
     internal static unsafe void* DeleteProxyLinkHolder(atm* h, uint A_0)
     {
-        qtv((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
         if ((A_0 & 1u) != 0)
         {
             delete(h, 8ul);
@@ -304,35 +304,35 @@ internal partial class Module1
         return h;
     }
 
-    internal static unsafe void DestroyProxyLinkHolder(atm* h) => qtv((ProxyLink*)h);
+    internal static unsafe void DestroyProxyLinkHolder(atm* h) => DestroyProxyLink((ProxyLink*)h);
 
-    internal static unsafe SketchPlane* CastToSketchPlane(AObject* pObject) => (pObject == null || !qvy(pObject, qyx())) ? ((SketchPlane*)null) : ((SketchPlane*)pObject);
+    internal static unsafe SketchPlane* CastToSketchPlane(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, SketchPlaneRuntimeClass())) ? ((SketchPlane*)null) : ((SketchPlane*)pObject);
 
     internal static unsafe void UVProxyToNative(ref Autodesk.Revit.Proxy.DB.UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         mem(managedObj, nativeObj, convParam);
     }
 
-    internal static unsafe SketchPlane* DynamicCastToSketchPlane(AObject* pObject) => (pObject == null || !qvy(pObject, qyx())) ? ((SketchPlane*)null) : ((SketchPlane*)pObject);
+    internal static unsafe SketchPlane* DynamicCastToSketchPlane(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, SketchPlaneRuntimeClass())) ? ((SketchPlane*)null) : ((SketchPlane*)pObject);
 
-    internal static unsafe CurveElem* CastToCurveElem(AObject* pObject) => (pObject == null || !qvy(pObject, qyw())) ? ((CurveElem*)null) : ((CurveElem*)pObject);
+    internal static unsafe CurveElem* CastToCurveElem(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, CurveElemRuntimeClass())) ? ((CurveElem*)null) : ((CurveElem*)pObject);
 
-    internal static unsafe GCurve* CastToGCurve(AObject* pObject) => (pObject == null || !qvy(pObject, qyv())) ? ((GCurve*)null) : ((GCurve*)pObject);
+    internal static unsafe GCurve* CastToGCurve(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, GCurveRuntimeClass())) ? ((GCurve*)null) : ((GCurve*)pObject);
 
-    internal static unsafe Edge* CastToEdge(AObject* pObject) => (pObject == null || !qvy(pObject, qyu())) ? ((Edge*)null) : ((Edge*)pObject);
+    internal static unsafe Edge* CastToEdge(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, EdgeRuntimeClass())) ? ((Edge*)null) : ((Edge*)pObject);
 
-    internal static unsafe ARuntimeClass* GetSketchPlaneClass() => qyx();
+    internal static unsafe ARuntimeClass* GetSketchPlaneClass() => SketchPlaneRuntimeClass();
 
     internal static unsafe void UVProxyToNativeWithTag(Autodesk.Revit.Proxy.DB.UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_uv __unnamed003)
     {
         mem(managedObj, nativeObj, convParam);
     }
 
-    internal static unsafe ARuntimeClass* GetCurveElemClass() => qyw();
+    internal static unsafe ARuntimeClass* GetCurveElemClass() => CurveElemRuntimeClass();
 
-    internal static unsafe ARuntimeClass* GetGCurveClass() => qyv();
+    internal static unsafe ARuntimeClass* GetGCurveClass() => GCurveRuntimeClass();
 
-    internal static unsafe ARuntimeClass* GetEdgeClass() => qyu();
+    internal static unsafe ARuntimeClass* GetEdgeClass() => EdgeRuntimeClass();
 
     internal static double constexpr_abs(double dd) => 0.0 <= dd ? dd : (0.0 - dd);
 
@@ -406,7 +406,7 @@ internal partial class Module1
     internal static unsafe int InitCriticalSection(ATL.CComCriticalSection* h)
     {
         int n = 0;
-        if (0 == qzz((_RTL_CRITICAL_SECTION*)h, 0u, 0u))
+        if (0 == InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)h, 0u, 0u))
         {
             uint num = GetLastError();
             n = (0 >= (int)num) ? ((int)num) : ((int)((num & 65535) | 0x80070000));

@@ -13,6 +13,6 @@ internal struct ProxyLinkHandleA
     [SpecialName]
     public static unsafe void Release(ProxyLinkHandleA* handle)
     {
-        Module1.qtv((ProxyLink*)handle);
+        Module1.DestroyProxyLink((ProxyLink*)handle);
     }
 }

@@ -13,6 +13,6 @@ internal struct ProxyLinkHandleB
     [SpecialName]
     public static unsafe void Release(ProxyLinkHandleB* handle)
     {
-        Module1.qtv((ProxyLink*)handle);
+        Module1.DestroyProxyLink((ProxyLink*)handle);
     }
 }

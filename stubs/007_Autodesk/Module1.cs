@@ -25,12 +25,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe ARuntimeClass* qvw() { return RuntimeClassOf("qvw"); }
-    internal static unsafe ARuntimeClass* qxs() { return RuntimeClassOf("qxs"); }
-    internal static unsafe ARuntimeClass* qyu() { return RuntimeClassOf("qyu"); }
-    internal static unsafe ARuntimeClass* qyv() { return RuntimeClassOf("qyv"); }
-    internal static unsafe ARuntimeClass* qyw() { return RuntimeClassOf("qyw"); }
-    internal static unsafe ARuntimeClass* qyx() { return RuntimeClassOf("qyx"); }
+    internal static unsafe ARuntimeClass* SpotElevationRuntimeClass() { return RuntimeClassOf("qvw"); }
+    internal static unsafe ARuntimeClass* Text3dElemRuntimeClass() { return RuntimeClassOf("qxs"); }
+    internal static unsafe ARuntimeClass* EdgeRuntimeClass() { return RuntimeClassOf("qyu"); }
+    internal static unsafe ARuntimeClass* GCurveRuntimeClass() { return RuntimeClassOf("qyv"); }
+    internal static unsafe ARuntimeClass* CurveElemRuntimeClass() { return RuntimeClassOf("qyw"); }
+    internal static unsafe ARuntimeClass* SketchPlaneRuntimeClass() { return RuntimeClassOf("qyx"); }
     internal static unsafe ARuntimeClass* rje(ARuntimeClass* p0) { return p0; }
 
     internal static void AfxThrowMemoryException() { throw new System.OutOfMemoryException(); }
@@ -52,7 +52,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe int qzz(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2) { CriticalSectionLock(p0); return 1; }
+    internal static unsafe int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2) { CriticalSectionLock(p0); return 1; }
     internal static unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0) { System.Threading.Monitor.Enter(CriticalSectionLock(p0)); }
     internal static unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0) { System.Threading.Monitor.Exit(CriticalSectionLock(p0)); }
     internal static unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0) { lock (s_criticalSections) s_criticalSections.Remove((nint)p0); }
@@ -401,22 +401,22 @@ internal unsafe partial class Module1
         return NativeHost.Heap.New(p0);
     }
 
-    internal static unsafe CustomFieldInformation* mxo()
+    internal static unsafe CustomFieldInformation* new_CustomFieldInformation()
     {
         return (CustomFieldInformation*)NativeHost.Heap.New((ulong)sizeof(CustomFieldInformation));
     }
 
-    internal static unsafe CustomFieldNecessaryData* mxq()
+    internal static unsafe CustomFieldNecessaryData* new_CustomFieldNecessaryData()
     {
         return (CustomFieldNecessaryData*)NativeHost.Heap.New((ulong)sizeof(CustomFieldNecessaryData));
     }
 
-    internal static unsafe CustomFieldValue* mxu()
+    internal static unsafe CustomFieldValue* new_CustomFieldValue()
     {
         return (CustomFieldValue*)NativeHost.Heap.New((ulong)sizeof(CustomFieldValue));
     }
 
-    internal static unsafe CustomFieldGraphics* mxz()
+    internal static unsafe CustomFieldGraphics* new_CustomFieldGraphics()
     {
         return (CustomFieldGraphics*)NativeHost.Heap.New((ulong)sizeof(CustomFieldGraphics));
     }
@@ -607,7 +607,7 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qtv(ProxyLink* p0)
+    internal static unsafe void DestroyProxyLink(ProxyLink* p0)
     {
         NativeHost.Links.Destroy((void*)p0, 0u);
     }
@@ -620,11 +620,6 @@ internal unsafe partial class Module1
     internal static unsafe void DestructForgeTypeId(ForgeTypeId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void qxl(void* p0)
-    {
-        NativeHost.Heap.Delete((void*)p0);
     }
 
     internal static unsafe void DestructGRepHolder(GRepHolder* p0)
@@ -655,11 +650,6 @@ internal unsafe partial class Module1
     internal static unsafe void qzh(SketchPlane* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rcj(void* p0)
-    {
-        NativeHost.Heap.Delete((void*)p0);
     }
 
     internal static unsafe void* rco(DiscardObjectsHospiceManager* p0)
@@ -745,11 +735,6 @@ internal unsafe partial class Module1
     internal static unsafe void releaseWeakReference(ImageTypeOptionsWeakRecord* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
-    }
-
-    internal static unsafe void reo(void* p0)
-    {
-        NativeHost.Heap.Delete((void*)p0);
     }
 
     internal static unsafe void res(void* p0)
@@ -997,7 +982,7 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe bool qvy(AObject* p0, void* p1)
+    internal static unsafe bool IsOfRuntimeClass(AObject* p0, void* p1)
     {
         return p0 != null && *(void**)p0 == p1;
     }
@@ -1058,20 +1043,20 @@ internal unsafe partial class Module1
         return block;
     }
 
-    internal static unsafe void* mua() { return Fields((ulong)sizeof(BasicLossFactor)); }
-    internal static unsafe void* mua(double p0) { return Fields((ulong)sizeof(BasicLossFactor), p0); }
-    internal static unsafe void* mvh() { return Fields((ulong)sizeof(CircleLightShape)); }
-    internal static unsafe void* mvh(double p0) { return Fields((ulong)sizeof(CircleLightShape), p0); }
-    internal static unsafe void* nmg() { return Fields((ulong)sizeof(LineLightShape)); }
-    internal static unsafe void* nmg(double p0) { return Fields((ulong)sizeof(LineLightShape), p0); }
-    internal static unsafe void* nnv() { return Fields((ulong)sizeof(PointLightShape)); }
-    internal static unsafe void* noq() { return Fields((ulong)sizeof(RectangleLightShape)); }
-    internal static unsafe void* noq(double p0, double p1) { return Fields((ulong)sizeof(RectangleLightShape), p0, p1); }
-    internal static unsafe void* nrm() { return Fields((ulong)sizeof(SphericalLightDistribution)); }
-    internal static unsafe void* nrx() { return Fields((ulong)sizeof(SpotLightDistribution)); }
-    internal static unsafe void* nrx(double p0, double p1, double p2) { return Fields((ulong)sizeof(SpotLightDistribution), p0, p1, p2); }
-    internal static unsafe void* myi(double p0) { return Fields((ulong)sizeof(CustomInitialColor), p0); }
-    internal static unsafe void* nkk(double p0, double p1) { return Fields((ulong)sizeof(InitialWattageIntensity), p0, p1); }
+    internal static unsafe void* ConstructBasicLossFactor() { return Fields((ulong)sizeof(BasicLossFactor)); }
+    internal static unsafe void* ConstructBasicLossFactor(double p0) { return Fields((ulong)sizeof(BasicLossFactor), p0); }
+    internal static unsafe void* ConstructCircleLightShape() { return Fields((ulong)sizeof(CircleLightShape)); }
+    internal static unsafe void* ConstructCircleLightShape(double p0) { return Fields((ulong)sizeof(CircleLightShape), p0); }
+    internal static unsafe void* ConstructLineLightShape() { return Fields((ulong)sizeof(LineLightShape)); }
+    internal static unsafe void* ConstructLineLightShape(double p0) { return Fields((ulong)sizeof(LineLightShape), p0); }
+    internal static unsafe void* ConstructPointLightShape() { return Fields((ulong)sizeof(PointLightShape)); }
+    internal static unsafe void* ConstructRectangleLightShape() { return Fields((ulong)sizeof(RectangleLightShape)); }
+    internal static unsafe void* ConstructRectangleLightShape(double p0, double p1) { return Fields((ulong)sizeof(RectangleLightShape), p0, p1); }
+    internal static unsafe void* ConstructSphericalLightDistribution() { return Fields((ulong)sizeof(SphericalLightDistribution)); }
+    internal static unsafe void* ConstructSpotLightDistribution() { return Fields((ulong)sizeof(SpotLightDistribution)); }
+    internal static unsafe void* ConstructSpotLightDistribution(double p0, double p1, double p2) { return Fields((ulong)sizeof(SpotLightDistribution), p0, p1, p2); }
+    internal static unsafe void* ConstructCustomInitialColor(double p0) { return Fields((ulong)sizeof(CustomInitialColor), p0); }
+    internal static unsafe void* ConstructInitialWattageIntensity(double p0, double p1) { return Fields((ulong)sizeof(InitialWattageIntensity), p0, p1); }
     internal static unsafe void* ConstructHemisphericalLightDistribution() { return Fields((ulong)sizeof(HemisphericalLightDistribution)); }
     internal static unsafe void* ConstructInitialFluxIntensity(double p0) { return Fields((ulong)sizeof(InitialFluxIntensity), p0); }
     internal static unsafe void* ConstructInitialIlluminanceIntensity(double p0, double p1) { return Fields((ulong)sizeof(InitialIlluminanceIntensity), p0, p1); }
@@ -1137,7 +1122,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Whether the dimension's text position can be moved: a flag kept with the dimension.</summary>
-    internal static unsafe bool qwl(Dimension* p0) { return *(bool*)SideState(p0, "text position adjustable", 8ul); }
+    internal static unsafe bool IsDimensionTextPositionAdjustable(Dimension* p0) { return *(bool*)SideState(p0, "text position adjustable", 8ul); }
 
     // ---- standard-library pieces ----
 
@@ -1168,11 +1153,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Handle copy: the target takes the source's word.</summary>
-    internal static unsafe void lly(gp* p0, gp* p1) { *(long*)p0 = *(long*)p1; }
-    internal static unsafe void lxq(LinkedHandle* p0, LinkedHandle* p1) { *(long*)p0 = *(long*)p1; }
+    internal static unsafe void CopyHandle(gp* p0, gp* p1) { *(long*)p0 = *(long*)p1; }
+    internal static unsafe void CopyHandle(LinkedHandle* p0, LinkedHandle* p1) { *(long*)p0 = *(long*)p1; }
 
     /// <summary>A list of element ids: a node is next, previous, then the id.</summary>
-    internal static unsafe long mbi(ld* p0)
+    internal static unsafe long NewElementIdListHead(ld* p0)
     {
         long* head = (long*)NativeHost.Heap.New(24ul);
         head[0] = (long)head;
@@ -1180,7 +1165,7 @@ internal unsafe partial class Module1
         return (long)head;
     }
 
-    internal static unsafe std.lo* mce(ld* p0, std.lo* p1, ElementId* p2)
+    internal static unsafe std.lo* InsertElementIdNode(ld* p0, std.lo* p1, ElementId* p2)
     {
         long* node = (long*)NativeHost.Heap.New(24ul);
         long* next = (long*)p1;
@@ -1194,7 +1179,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>A tree node: its key and value are moved in after the links.</summary>
-    internal static unsafe void qpe(avh* p0, std.avn* p1, std.piecewise_construct_t* p2, std.avm* p3, NativeMoveHandle* p4)
+    internal static unsafe void ConstructTreeNodeValue(avh* p0, std.avn* p1, std.piecewise_construct_t* p2, std.avm* p3, NativeMoveHandle* p4)
     {
         long* node = (long*)p1;
         node[4] = *(long*)p3;
@@ -1202,8 +1187,8 @@ internal unsafe partial class Module1
         *(long*)p4 = 0;
     }
 
-    internal static unsafe void qpo(std.avf* p0, avh* p1) { NativeHost.Heap.Delete(*(void**)p0); *(void**)p0 = null; }
-    internal static unsafe long qpq(avh* p0) { return long.MaxValue / 48; }
+    internal static unsafe void FreeHeldTreeNode(std.avf* p0, avh* p1) { NativeHost.Heap.Delete(*(void**)p0); *(void**)p0 = null; }
+    internal static unsafe long TreeNodeMaxSize(avh* p0) { return long.MaxValue / 48; }
 
     // ---- module state of the native runtime ----
 
@@ -1239,8 +1224,8 @@ internal unsafe partial class Module1
     private static object s_threadValue;
 
     /// <summary>Thread-local slot of the runtime.</summary>
-    internal static void qsu(object p0) { s_threadValue = p0; }
-    internal static object qsv() { return s_threadValue; }
+    internal static void StoreThreadValue(object p0) { s_threadValue = p0; }
+    internal static object LoadThreadValue() { return s_threadValue; }
 
     // ---- elements: documents, positions, parameters and connectors ----
 

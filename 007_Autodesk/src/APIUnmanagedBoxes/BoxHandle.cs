@@ -16,7 +16,7 @@ namespace APIUnmanagedBoxes
         {
             if (target != null)
             {
-                Module1.lly((gp*)target, (gp*)source);
+                Module1.CopyHandle((gp*)target, (gp*)source);
             }
         }
 

@@ -24,10 +24,10 @@ namespace Autodesk.Revit
                     }
                     
                     /// <summary>
-                    /// Copy constructor: the native object comes from Module1.nkk applied to the
+                    /// Copy constructor: the native object comes from Module1.ConstructInitialWattageIntensity applied to the
                     /// other proxy, and this proxy always owns the result.
                     /// </summary>
-                    internal unsafe InitialWattageIntensityProxy(InitialWattageIntensityProxy other) : base((global::InitialIntensity*)global::Module1.nkk(other), true)
+                    internal unsafe InitialWattageIntensityProxy(InitialWattageIntensityProxy other) : base((global::InitialIntensity*)global::Module1.ConstructInitialWattageIntensity(other), true)
                     {
                     }
                     
@@ -35,7 +35,7 @@ namespace Autodesk.Revit
                     /// Builds a new native object from efficacy and wattage; the proxy always owns
                     /// it, so the base class frees it on dispose.
                     /// </summary>
-                    internal unsafe InitialWattageIntensityProxy(double efficacy, double wattage) : base((global::InitialIntensity*)global::Module1.nkk(efficacy, wattage), true)
+                    internal unsafe InitialWattageIntensityProxy(double efficacy, double wattage) : base((global::InitialIntensity*)global::Module1.ConstructInitialWattageIntensity(efficacy, wattage), true)
                     {
                     }
                     #endregion

@@ -24,24 +24,24 @@ namespace Autodesk.Revit
                     }
                     
                     /// <summary>
-                    /// Copy constructor: Module1.nmg creates a new native object from the other
+                    /// Copy constructor: Module1.ConstructLineLightShape creates a new native object from the other
                     /// proxy, and this proxy always owns it.
                     /// </summary>
-                    internal unsafe LineLightShapeProxy(LineLightShapeProxy other) : base((global::LightShape*)global::Module1.nmg(other), true)
+                    internal unsafe LineLightShapeProxy(LineLightShapeProxy other) : base((global::LightShape*)global::Module1.ConstructLineLightShape(other), true)
                     {
                     }
                     
                     /// <summary>
                     /// Creates a native shape with the given emit length; the proxy always owns it.
                     /// </summary>
-                    internal unsafe LineLightShapeProxy(double emitLength) : base((global::LightShape*)global::Module1.nmg(emitLength), true)
+                    internal unsafe LineLightShapeProxy(double emitLength) : base((global::LightShape*)global::Module1.ConstructLineLightShape(emitLength), true)
                     {
                     }
                     
                     /// <summary>
                     /// Creates a default native shape, always owned by this proxy.
                     /// </summary>
-                    internal unsafe LineLightShapeProxy() : base((global::LightShape*)global::Module1.nmg(), true)
+                    internal unsafe LineLightShapeProxy() : base((global::LightShape*)global::Module1.ConstructLineLightShape(), true)
                     {
                     }
                     #endregion

@@ -26,7 +26,7 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe CustomFieldInformationProxy()
         {
-            m_pOwnedObject = Module1.mxo();
+            m_pOwnedObject = Module1.new_CustomFieldInformation();
             GC.KeepAlive(this);
         }
         
@@ -122,7 +122,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe CustomFieldNecessaryDataProxy()
         {
-            m_pOwnedObject = Module1.mxq();
+            m_pOwnedObject = Module1.new_CustomFieldNecessaryData();
             GC.KeepAlive(this);
         }
         
@@ -202,7 +202,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
 
     /// <summary>
-    /// Same pattern again, with a 24-byte native CustomFieldValue created by mxu.
+    /// Same pattern again, with a 24-byte native CustomFieldValue created by new_CustomFieldValue.
     /// </summary>
     internal partial class CustomFieldValueProxy : IDisposable
     {
@@ -213,7 +213,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe CustomFieldValueProxy()
         {
-            m_pOwnedObject = Module1.mxu();
+            m_pOwnedObject = Module1.new_CustomFieldValue();
             GC.KeepAlive(this);
         }
         

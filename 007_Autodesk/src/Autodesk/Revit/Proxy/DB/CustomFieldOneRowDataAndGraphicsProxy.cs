@@ -152,7 +152,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
 
     /// <summary>
-    /// Owns a 16-byte native CustomFieldGraphics created by mxz; access after disposal throws.
+    /// Owns a 16-byte native CustomFieldGraphics created by new_CustomFieldGraphics; access after disposal throws.
     /// </summary>
     internal partial class CustomFieldGraphicsProxy : IDisposable
     {
@@ -163,7 +163,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe CustomFieldGraphicsProxy()
         {
-            m_pOwnedObject = Module1.mxz();
+            m_pOwnedObject = Module1.new_CustomFieldGraphics();
             GC.KeepAlive(this);
         }
         

@@ -89,7 +89,7 @@ namespace Autodesk.Revit.Proxy.DB
         {
             // Frees the dimension id and nulls the field so a repeated release does not free it
             // twice. This runs before the base release.
-            Module1.qxl((void*)m_pDimensionId);
+            Module1.delete((void*)m_pDimensionId);
             m_pDimensionId = null;
 
             base.ReleaseUnmanagedResources();
@@ -109,7 +109,7 @@ namespace Autodesk.Revit.Proxy.DB
             global::Dimension* qDim = getDimension();
             if (qDim != null)
             {
-                bool retVal = Module1.qwl(qDim);
+                bool retVal = Module1.IsDimensionTextPositionAdjustable(qDim);
                 GC.KeepAlive(this);
                 return retVal;
             }

@@ -85,7 +85,7 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     global::Module1.DestructScheduleFilter(ptr2);
-                    global::Module1.reo((void*)ptr2);
+                    global::Module1.delete((void*)ptr2);
                 }
                 else if (global::Module1.tdv() != null)
                 {
@@ -100,7 +100,7 @@ namespace Autodesk.Revit.Proxy.DB
                     if (ptr4 != null)
                     {
                         global::Module1.DestructScheduleFilter(ptr4);
-                        global::Module1.reo((void*)ptr4);
+                        global::Module1.delete((void*)ptr4);
                     }
                 }
             }

@@ -25,18 +25,18 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         }
         
         /// <summary>
-        /// Builds a new native copy through myi and passes owned=true, so the base class frees it.
+        /// Builds a new native copy through ConstructCustomInitialColor and passes owned=true, so the base class frees it.
         /// </summary>
         internal unsafe CustomInitialColorProxy(CustomInitialColorProxy other)
-            : base((InitialColor*)Module1.myi(other), true)
+            : base((InitialColor*)Module1.ConstructCustomInitialColor(other), true)
         {
         }
         
         /// <summary>
-        /// Creates a new native colour from the temperature through myi; the base class owns it.
+        /// Creates a new native colour from the temperature through ConstructCustomInitialColor; the base class owns it.
         /// </summary>
         internal unsafe CustomInitialColorProxy(double temperature)
-            : base((InitialColor*)Module1.myi(temperature), true)
+            : base((InitialColor*)Module1.ConstructCustomInitialColor(temperature), true)
         {
         }
 

@@ -28,21 +28,21 @@ namespace Autodesk.Revit.Proxy.DB.Lighting {
         /// </summary>
         /// <param name="other">The item to copy from</param>
         internal unsafe BasicLossFactorProxy(BasicLossFactorProxy other)
-            : base((LossFactor*)Module1.mua(other), true)
+            : base((LossFactor*)Module1.ConstructBasicLossFactor(other), true)
         {}
 
         /// <summary>
         /// native inpun type constructor
         /// </summary>
         internal unsafe BasicLossFactorProxy(double lossFactorIn)
-            : base((LossFactor*)Module1.mua(lossFactorIn), true)
+            : base((LossFactor*)Module1.ConstructBasicLossFactor(lossFactorIn), true)
         {}
 
         /// <summary>
         /// Native empty constructor
         /// </summary>
         internal unsafe BasicLossFactorProxy()
-            : base((LossFactor*)Module1.mua(), true)
+            : base((LossFactor*)Module1.ConstructBasicLossFactor(), true)
         {}
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Copy constructor. The native copy is freshly created, so it is always owned.
         /// </summary>
         internal unsafe PointLightShapeProxy(PointLightShapeProxy other)
-            : base((global::LightShape*)global::Module1.nnv(other), true)
+            : base((global::LightShape*)global::Module1.ConstructPointLightShape(other), true)
         {
         }
 
@@ -30,7 +30,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// The default native shape is also created here, so the proxy owns it.
         /// </summary>
         internal unsafe PointLightShapeProxy()
-            : base((global::LightShape*)global::Module1.nnv(), true)
+            : base((global::LightShape*)global::Module1.ConstructPointLightShape(), true)
         {
         }
 

@@ -96,7 +96,7 @@ internal class CircleLightShapeProxy : LightShapeProxy
     /// Copies the native shape of other into a new shape that this proxy owns.
     /// </summary>
     internal unsafe CircleLightShapeProxy(CircleLightShapeProxy other)
-        : base((LightShape*)Module1.mvh(other), owned: true)
+        : base((LightShape*)Module1.ConstructCircleLightShape(other), owned: true)
     {
     }
 
@@ -104,12 +104,12 @@ internal class CircleLightShapeProxy : LightShapeProxy
     /// emitDiameter is passed through to the native constructor unchanged.
     /// </summary>
     internal unsafe CircleLightShapeProxy(double emitDiameter)
-        : base((LightShape*)Module1.mvh(emitDiameter), owned: true)
+        : base((LightShape*)Module1.ConstructCircleLightShape(emitDiameter), owned: true)
     {
     }
 
     internal unsafe CircleLightShapeProxy()
-        : base((LightShape*)Module1.mvh(), owned: true)
+        : base((LightShape*)Module1.ConstructCircleLightShape(), owned: true)
     {
     }
 

@@ -22,7 +22,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Copy constructor. It creates a new native copy, which this proxy owns.
         /// </summary>
         internal unsafe RectangleLightShapeProxy(RectangleLightShapeProxy other)
-            : base((global::LightShape*)global::Module1.noq(other), true)
+            : base((global::LightShape*)global::Module1.ConstructRectangleLightShape(other), true)
         {
         }
 
@@ -30,7 +30,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Creates an owned native shape from an emit length and width.
         /// </summary>
         internal unsafe RectangleLightShapeProxy(double emitLength, double emitWidth)
-            : base((global::LightShape*)global::Module1.noq(emitLength, emitWidth), true)
+            : base((global::LightShape*)global::Module1.ConstructRectangleLightShape(emitLength, emitWidth), true)
         {
         }
 
@@ -38,7 +38,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Creates an owned native shape with default dimensions.
         /// </summary>
         internal unsafe RectangleLightShapeProxy()
-            : base((global::LightShape*)global::Module1.noq(), true)
+            : base((global::LightShape*)global::Module1.ConstructRectangleLightShape(), true)
         {
         }
 

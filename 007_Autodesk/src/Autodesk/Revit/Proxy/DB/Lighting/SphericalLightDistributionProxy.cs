@@ -22,7 +22,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Copy constructor. The native copy is new, so the proxy owns it.
         /// </summary>
         internal unsafe SphericalLightDistributionProxy(SphericalLightDistributionProxy other)
-            : base((global::LightDistribution*)global::Module1.nrm(other), true)
+            : base((global::LightDistribution*)global::Module1.ConstructSphericalLightDistribution(other), true)
         {
         }
 
@@ -30,7 +30,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Creates an owned native distribution with default settings.
         /// </summary>
         internal unsafe SphericalLightDistributionProxy()
-            : base((global::LightDistribution*)global::Module1.nrm(), true)
+            : base((global::LightDistribution*)global::Module1.ConstructSphericalLightDistribution(), true)
         {
         }
 

@@ -22,7 +22,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Copy constructor. The native copy is new and owned by this proxy.
         /// </summary>
         internal unsafe SpotLightDistributionProxy(SpotLightDistributionProxy other)
-            : base((global::LightDistribution*)global::Module1.nrx(other), true)
+            : base((global::LightDistribution*)global::Module1.ConstructSpotLightDistribution(other), true)
         {
         }
 
@@ -30,7 +30,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Creates an owned distribution from the beam angle, field angle and tilt angle.
         /// </summary>
         internal unsafe SpotLightDistributionProxy(double spotBeamAngle, double spotFieldAngle, double tiltAngle)
-            : base((global::LightDistribution*)global::Module1.nrx(spotBeamAngle, spotFieldAngle, tiltAngle), true)
+            : base((global::LightDistribution*)global::Module1.ConstructSpotLightDistribution(spotBeamAngle, spotFieldAngle, tiltAngle), true)
         {
         }
 
@@ -38,7 +38,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Creates an owned distribution with default angles.
         /// </summary>
         internal unsafe SpotLightDistributionProxy()
-            : base((global::LightDistribution*)global::Module1.nrx(), true)
+            : base((global::LightDistribution*)global::Module1.ConstructSpotLightDistribution(), true)
         {
         }
 
