@@ -652,11 +652,6 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void* rco(DiscardObjectsHospiceManager* p0)
-    {
-        return (void*)NativeHost.Hospice.Of((void*)p0);
-    }
-
     internal static unsafe void DestructAreaBasedLoadBoundaryLineDataAccessor(AreaBasedLoadBoundaryLineDataAccessor* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
@@ -810,16 +805,6 @@ internal unsafe partial class Module1
     internal static unsafe void DestructValidateCurveLoopsOptions(ValidateCurveLoopsOptions* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe bool tdu()
-    {
-        return NativeHost.Runtime.MayFreeOnFinalizer();
-    }
-
-    internal static unsafe void* tdv()
-    {
-        return NativeHost.Application.Current();
     }
 
     internal static unsafe void validateManagedInstance(NativeLightGroupManagerWeakRef* p0)
@@ -985,11 +970,6 @@ internal unsafe partial class Module1
     internal static unsafe bool IsOfRuntimeClass(AObject* p0, void* p1)
     {
         return p0 != null && *(void**)p0 == p1;
-    }
-
-    internal static unsafe DiscardedObjectsHospice* rco(void* p0)
-    {
-        return (DiscardedObjectsHospice*)NativeHost.Hospice.Of((void*)p0);
     }
 
     internal static unsafe void* toObjectBaseHospice(void* p0)

@@ -26,7 +26,7 @@ namespace Autodesk.Revit
 
                     /// <summary>
                     /// Frees an owned LightFamily. An explicit dispose frees it at once;
-                    /// finalization either hands it to the discarded-objects hospice or, when tdu()
+                    /// finalization either hands it to the discarded-objects hospice or, when get_mg_hospiceUsable()
                     /// is true, frees it directly; otherwise it is left alone.
                     /// </summary>
                     internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -44,20 +44,20 @@ namespace Autodesk.Revit
                             }
                             else
                             {
-                                // When tdv() returns an object, the finalizer does not free the
-                                // native object itself but hands it to the hospice that tdv()
+                                // When get_mg_hospice() returns an object, the finalizer does not free the
+                                // native object itself but hands it to the hospice that get_mg_hospice()
                                 // leads to.
-                                if (global::Module1.tdv() != null)
+                                if (global::Module1.get_mg_hospice() != null)
                                 {
-                                    global::DiscardedObjectsHospice* hospice = global::Module1.rco(global::Module1.tdv());
+                                    global::DiscardedObjectsHospice* hospice = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                                     pObj = m_pOwnedObject;
                                     global::Module1.addToHospice(hospice, pObj);
                                 }
                                 else
                                 {
                                     // With no hospice, the object is freed directly only when
-                                    // tdu() is true; otherwise it is left alone.
-                                    if (global::Module1.tdu())
+                                    // get_mg_hospiceUsable() is true; otherwise it is left alone.
+                                    if (global::Module1.get_mg_hospiceUsable())
                                     {
                                         pObj = m_pOwnedObject;
 

@@ -27,7 +27,7 @@ namespace Autodesk.Revit
                     /// <summary>
                     /// Frees an owned LightType. An explicit dispose frees it directly;
                     /// finalization hands it to the discarded-objects hospice when one exists, or
-                    /// frees it directly only when tdu() is true.
+                    /// frees it directly only when get_mg_hospiceUsable() is true.
                     /// </summary>
                     internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
                     {
@@ -44,19 +44,19 @@ namespace Autodesk.Revit
                             }
                             else
                             {
-                                // When tdv() returns an object, the native object goes to the
+                                // When get_mg_hospice() returns an object, the native object goes to the
                                 // hospice instead of being freed on the finalizer thread.
-                                if (global::Module1.tdv() != null)
+                                if (global::Module1.get_mg_hospice() != null)
                                 {
-                                    global::DiscardedObjectsHospice* hospice = global::Module1.rco(global::Module1.tdv());
+                                    global::DiscardedObjectsHospice* hospice = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                                     pObj = m_pOwnedObject;
                                     global::Module1.addToHospice(hospice, pObj);
                                 }
                                 else
                                 {
-                                    // With no hospice, the object is freed only when tdu() is
+                                    // With no hospice, the object is freed only when get_mg_hospiceUsable() is
                                     // true; otherwise it is left unfreed.
-                                    if (global::Module1.tdu())
+                                    if (global::Module1.get_mg_hospiceUsable())
                                     {
                                         pObj = m_pOwnedObject;
 

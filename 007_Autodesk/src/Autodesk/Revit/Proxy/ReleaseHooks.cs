@@ -10,9 +10,9 @@ namespace Autodesk.Revit.Proxy.DB {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::LevelAssociationCell));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::LevelAssociationCell));
                 }
                 m_pOwnedObject = null;
@@ -30,9 +30,9 @@ namespace Autodesk.Revit.Proxy.DB {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::DimensionGeometryOptions));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::DimensionGeometryOptions));
                 }
                 m_pOwnedObject = null;
@@ -50,9 +50,9 @@ namespace Autodesk.Revit.Proxy.DB {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::AnnotationMultipleAlignmentHelper));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::AnnotationMultipleAlignmentHelper));
                 }
                 m_pOwnedObject = null;
@@ -70,9 +70,9 @@ namespace Autodesk.Revit.Proxy.DB {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::ICustomFieldProperties));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::ICustomFieldProperties));
                 }
                 m_pOwnedObject = null;
@@ -92,9 +92,9 @@ namespace Autodesk.Revit.Proxy.DB.Lighting {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::LightDistribution));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::LightDistribution));
                 }
                 m_pOwnedObject = null;
@@ -112,9 +112,9 @@ namespace Autodesk.Revit.Proxy.DB.Lighting {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::InitialIntensity));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::InitialIntensity));
                 }
                 m_pOwnedObject = null;
@@ -132,9 +132,9 @@ namespace Autodesk.Revit.Proxy.DB.Lighting {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::LightShape));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::LightShape));
                 }
                 m_pOwnedObject = null;
@@ -152,9 +152,9 @@ namespace Autodesk.Revit.Proxy.DB.Lighting {
             if (pObj != null) {
                 if (disposing) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::InitialColor));
-                } else if (global::Module1.tdv() != null) {
-                    global::Module1.addToHospice(global::Module1.rco(global::Module1.tdv()), pObj);
-                } else if (global::Module1.tdu()) {
+                } else if (global::Module1.get_mg_hospice() != null) {
+                    global::Module1.addToHospice(global::Module1.getHospicePtr(global::Module1.get_mg_hospice()), pObj);
+                } else if (global::Module1.get_mg_hospiceUsable()) {
                     global::Module1.delete(pObj, (ulong)sizeof(global::InitialColor));
                 }
                 m_pOwnedObject = null;

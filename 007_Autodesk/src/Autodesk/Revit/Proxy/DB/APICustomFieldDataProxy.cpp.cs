@@ -46,12 +46,12 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.rdr(ptr2);
                     Module1.rdq(ptr2);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldData* ptr5 = pObject;

@@ -50,12 +50,12 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.DestructCustomFieldInformation(ptr2);
                     Module1.delete((void*)ptr2, 64ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldInformation* ptr5 = pObject;
@@ -146,12 +146,12 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.DestructCustomFieldNecessaryData(ptr2);
                     Module1.delete((void*)ptr2, 24ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onm((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.onm((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldNecessaryData* ptr5 = pObject;
@@ -237,12 +237,12 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.DestructCustomFieldValue(ptr2);
                     Module1.delete((void*)ptr2, 24ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onp((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.onp((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldValue* ptr5 = pObject;

@@ -45,11 +45,11 @@ namespace Autodesk.Revit.Proxy.DB
                 {
                     Module1.delete((void*)pObject, 72UL); 
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
-                    Module1.oob((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), m_pOwnedObject);
+                    Module1.oob((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), m_pOwnedObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     Module1.delete((void*)m_pOwnedObject, 72UL); 
                 }

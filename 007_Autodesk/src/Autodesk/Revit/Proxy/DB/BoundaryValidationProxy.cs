@@ -29,13 +29,13 @@ internal class BoundaryValidationProxy : IDisposable
                 Module1.DestructBoundaryValidation(val2);
                 Module1.delete(val2, 16uL);
             }
-            else if (Module1.tdv() != null)
+            else if (Module1.get_mg_hospice() != null)
             {
-                var proxy = Module1.rco(Module1.tdv());
+                var proxy = Module1.getHospicePtr(Module1.get_mg_hospice());
                 val = m_pOwnedObject;
                 Module1.addToHospice(proxy, val);
             }
-            else if (Module1.tdu())
+            else if (Module1.get_mg_hospiceUsable())
             {
                 val = m_pOwnedObject;
                 var val3 = val;

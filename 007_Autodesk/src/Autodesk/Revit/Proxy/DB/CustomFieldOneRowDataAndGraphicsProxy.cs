@@ -41,12 +41,12 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.DestructCustomFieldOneRowData(ptr2);
                     Module1.delete((void*)ptr2, 232UL);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldOneRowData* ptr5 = pObject;
@@ -187,12 +187,12 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.DestructCustomFieldGraphics(ptr2);
                     Module1.delete((void*)ptr2, 16ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldGraphics* ptr5 = pObject;

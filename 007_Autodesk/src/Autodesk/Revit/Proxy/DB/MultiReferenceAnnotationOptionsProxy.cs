@@ -47,7 +47,7 @@ namespace Autodesk
 
                     /// <summary>
                     /// An explicit dispose frees the object directly. Finalization hands it to the
-                    /// hospice when one exists, or frees it directly only when tdu() is true;
+                    /// hospice when one exists, or frees it directly only when get_mg_hospiceUsable() is true;
                     /// otherwise it is left alone.
                     /// </summary>
                     internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -65,19 +65,19 @@ namespace Autodesk
                             }
                             else
                             {
-                                // When tdv() returns an object, the finalizer passes the options
+                                // When get_mg_hospice() returns an object, the finalizer passes the options
                                 // to its hospice instead of freeing them.
-                                if (global::Module1.tdv() != null)
+                                if (global::Module1.get_mg_hospice() != null)
                                 {
-                                    global::DiscardedObjectsHospice* hospice = global::Module1.rco(global::Module1.tdv());
+                                    global::DiscardedObjectsHospice* hospice = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                                     pObj = m_pOwnedObject;
                                     global::Module1.addToHospice(hospice, pObj);
                                 }
                                 else
                                 {
-                                    // With no hospice, the object is freed only when tdu() is
+                                    // With no hospice, the object is freed only when get_mg_hospiceUsable() is
                                     // true; otherwise it stays allocated.
-                                    if (global::Module1.tdu())
+                                    if (global::Module1.get_mg_hospiceUsable())
                                     {
                                         pObj = m_pOwnedObject;
 

@@ -65,13 +65,13 @@ namespace Autodesk.Revit.Proxy.DB
                     global::Module1.DestructScheduleSortGroupField(ptr2);
                     global::Module1.res((void*)ptr2);
                 }
-                else if (global::Module1.tdv() != null)
+                else if (global::Module1.get_mg_hospice() != null)
                 {
-                    global::DiscardedObjectsHospice* ptr3 = global::Module1.rco(global::Module1.tdv());
+                    global::DiscardedObjectsHospice* ptr3 = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                     ptr = m_pOwnedObject;
                     global::Module1.addToHospice(ptr3, ptr);
                 }
-                else if (global::Module1.tdu())
+                else if (global::Module1.get_mg_hospiceUsable())
                 {
                     ptr = m_pOwnedObject;
                     global::ScheduleSortGroupField* ptr4 = ptr;

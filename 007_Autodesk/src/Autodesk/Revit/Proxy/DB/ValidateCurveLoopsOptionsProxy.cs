@@ -83,11 +83,11 @@ namespace Autodesk.Revit.Proxy.DB {
                     Module1.DestructValidateCurveLoopsOptions(disposable);
                     Module1.delete(disposable, 24ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     // The discarded objects hospice is active - so we need to kick this guy out - this is the expected case.
                     // This is a Non deterministic cleanup, defer any management code (POT regeneration code) to a correct context
-                    DiscardedObjectsHospice* hospice = Module1.rco(Module1.tdv());
+                    DiscardedObjectsHospice* hospice = Module1.getHospicePtr(Module1.get_mg_hospice());
                     // The field is read again just before the handoff.
                     managedPtr = m_pOwnedObject;
                     
@@ -99,7 +99,7 @@ namespace Autodesk.Revit.Proxy.DB {
                 {
                     // With no hospice, the object is deleted only when this check allows;
                     // otherwise it is left undeleted.
-                    if (Module1.tdu())
+                    if (Module1.get_mg_hospiceUsable())
                     {
                         // This is a Non deterministic cleanup, defer any management code (POT regeneration code) until the end, or never
                         managedPtr = m_pOwnedObject;

@@ -84,11 +84,11 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
                     Module1.DestructAreaBasedLoadBoundaryLineDataAccessor(disposable);
                     Module1.delete(disposable, 32ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     // The discarded objects hospice is active - so we need to kick this guy out - this is the expected case.
                     // This is a Non deterministic cleanup, defer any management code (POT regeneration code) to a correct context
-                    DiscardedObjectsHospice* hospice = Module1.rco(Module1.tdv());
+                    DiscardedObjectsHospice* hospice = Module1.getHospicePtr(Module1.get_mg_hospice());
                     // The field is read again just before the handoff, so the hospice gets the
                     // current pointer.
                     managedPtr = m_pOwnedObject;
@@ -101,7 +101,7 @@ namespace Autodesk.Revit.Proxy.DB.Electrical {
                 {
                     // With no hospice, the object is only deleted when this check allows it;
                     // otherwise it is left undeleted.
-                    if (Module1.tdu())
+                    if (Module1.get_mg_hospiceUsable())
                     {
                         // This is a Non deterministic cleanup, defer any management code (POT regeneration code) until the end, or never
                         managedPtr = m_pOwnedObject;
