@@ -24,13 +24,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The ISet and ICollection forms share the same native record type and the same helper, piq.
+    /// The ISet and ICollection forms share the same native record type and the same helper, NativeToElementIdSet.
     /// Only the declared managed type differs, so a change to one must be matched in the other.
     /// </summary>
     internal static unsafe void ConvertElementIdSetFromNative(ImplRecord073* nativeObj, ref System.Collections.Generic.ISet<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj)
     {
         _api_proxytype_tag_set h = default;
-        piq(nativeObj, ref managedObj, h);
+        NativeToElementIdSet(nativeObj, ref managedObj, h);
     }
 
     /// <summary>
@@ -51,12 +51,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ConvertViewToNative(ref Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mso(managedObj, nativeObj, convParam);
+        ManagedToNativeView(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertArcToNative(ref Autodesk.Revit.Proxy.DB.ArcProxy managedObj, GArc** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        msq(managedObj, nativeObj, convParam);
+        ManagedToNativeArc(managedObj, nativeObj, convParam);
     }
 
     /// <summary>
@@ -66,17 +66,17 @@ internal partial class Module1
     internal static unsafe void ConvertReferenceListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, NativeReferenceList* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_ownerarrref h = default;
-        pit(ref managedObj, nativeObj, convParam, h);
+        ManagedToNativeReferenceList(ref managedObj, nativeObj, convParam, h);
     }
 
     internal static unsafe void ConvertDimensionTypeToNative(ref Autodesk.Revit.Proxy.DB.DimensionTypeProxy managedObj, DimensionStyle** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        msp(managedObj, nativeObj, convParam);
+        ManagedToNativeDimensionType(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertAngularDimensionFromNative(AngularDim* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionProxy managedObj)
     {
-        msk(nativeObj, ref managedObj);
+        NativeToAngularDimension(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -90,22 +90,22 @@ internal partial class Module1
     }
     internal static unsafe void ConvertElementToNative(ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mtc(managedObj, nativeObj, convParam);
+        ManagedToNativeElement(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertXyzListFromNative(NativeBlock63* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.XYZProxy> managedObj)
     {
         _api_proxytype_tag_arr h = default;
-        okj(nativeObj, ref managedObj, h);
+        NativeToXYZList(nativeObj, ref managedObj, h);
     }
 
     internal static unsafe void ConvertXyzToNative(ref Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mte(managedObj, nativeObj, convParam);
+        ManagedToNativeXYZ(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ConvertArcLengthDimensionFromNative(ArcLengthDim* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionProxy managedObj)
     {
-        mtl(nativeObj, ref managedObj);
+        NativeToArcLengthDimension(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -129,12 +129,12 @@ internal partial class Module1
 
     internal static unsafe void ConvertBasePointFromNative(BasePoint* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.BasePointProxy managedObj)
     {
-        mtw(nativeObj, ref managedObj);
+        NativeToBasePoint(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertBasicLossFactorToNative(ref Autodesk.Revit.Proxy.DB.Lighting.BasicLossFactorProxy managedObj, BasicLossFactor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mtz(managedObj, nativeObj, convParam);
+        ManagedToNativeBasicLossFactor(managedObj, nativeObj, convParam);
     }
 
     /// <summary>
@@ -151,12 +151,12 @@ internal partial class Module1
     internal static unsafe void ConvertCurveLoopListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveLoopProxy> managedObj, NativeCurveLoopList2* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_ownerarrref h = default;
-        piz(ref managedObj, nativeObj, convParam, h);
+        ManagedToNativeCurveLoopList(ref managedObj, nativeObj, convParam, h);
     }
 
     internal static unsafe void ConvertSketchPlaneToNative(ref Autodesk.Revit.Proxy.DB.SketchPlaneProxy managedObj, SketchPlane** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        muk(managedObj, nativeObj, convParam);
+        ManagedToNativeSketchPlane(managedObj, nativeObj, convParam);
     }
     /// <summary>
     /// new string(char*) copies UTF-16 characters up to the first '\0' and returns an empty string
@@ -184,26 +184,26 @@ internal partial class Module1
     internal static unsafe void ConvertFolderItemInfoListFromNative(NativeBlock01* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.FolderItemInfoProxy> managedObj)
     {
         _api_proxytype_tag_arr h = default;
-        pje(nativeObj, ref managedObj, h);
+        NativeToFolderItemInfoList(nativeObj, ref managedObj, h);
     }
 
     internal static unsafe void ConvertBrowserOrganizationFromNative(BrowserOrganization* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.BrowserOrganizationProxy managedObj)
     {
-        mus(nativeObj, ref managedObj);
+        NativeToBrowserOrganization(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertStringToNative(ref string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mur(managedObj, nativeObj, convParam);
+        ManagedToNativeString(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ConvertOperatingDayScheduleToNative(ref Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj, HVACLoadScheduleElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mvc(managedObj, nativeObj, convParam);
+        ManagedToNativeBuildingOperatingDaySchedule(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertOperatingYearScheduleFromNative(BuildingOperatingYearSchedule* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingYearScheduleProxy managedObj)
     {
-        mva(nativeObj, ref managedObj);
+        NativeToBuildingOperatingYearSchedule(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -213,12 +213,12 @@ internal partial class Module1
     internal static unsafe void ConvertDateTimeToNative(ref System.DateTime managedObj, ATime* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         System.DateTime h = managedObj;
-        muz(h, nativeObj, convParam);
+        ManagedToNativeDateTime(h, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertOperatingDayScheduleFromNative(HVACLoadScheduleElem* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj)
     {
-        mvb(nativeObj, ref managedObj);
+        NativeToBuildingOperatingDaySchedule(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -237,12 +237,12 @@ internal partial class Module1
     }
     internal static unsafe void ConvertCircleLightShapeToNative(ref Autodesk.Revit.Proxy.DB.Lighting.CircleLightShapeProxy managedObj, CircleLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mvg(managedObj, nativeObj, convParam);
+        ManagedToNativeCircleLightShape(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertColorFillLegendFromNative(ColorFillLegend* nativeObj, ref Autodesk.Revit.Proxy.DB.ColorFillLegendProxy managedObj)
     {
-        mvk(nativeObj, ref managedObj);
+        NativeToColorFillLegend(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -252,13 +252,13 @@ internal partial class Module1
     internal static unsafe void ConvertDoubleListFromNative(LinkedHandle* nativeObj, ref System.Collections.Generic.IList<double> managedObj)
     {
         _api_proxytype_tag_arr h = default;
-        oja(nativeObj, ref managedObj, h);
+        NativeToDoubleList(nativeObj, ref managedObj, h);
     }
 
     internal static unsafe void ConvertDoubleListToNative(ref System.Collections.Generic.IList<double> managedObj, LinkedHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h = default;
-        oiy(ref managedObj, nativeObj, convParam, h);
+        ManagedToNativeDoubleList(ref managedObj, nativeObj, convParam, h);
     }
 
     internal static unsafe void ConvertSystemClassificationFromNative(SystemClassification.Enum* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.MEPSystemClassificationProxy managedObj)
@@ -276,12 +276,12 @@ internal partial class Module1
     }
     internal static unsafe void ConvertConnectorElementFromNative(ConnectorElem* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj)
     {
-        mvo(nativeObj, ref managedObj);
+        NativeToConnectorElement(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertConnectorElementToNative(ref Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj, ConnectorElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mvp(managedObj, nativeObj, convParam);
+        ManagedToNativeConnectorElement(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertPipeSystemTypeToNative(ref Autodesk.Revit.Proxy.DB.Plumbing.PipeSystemTypeProxy managedObj, PipeSystemType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -290,12 +290,12 @@ internal partial class Module1
     }
     internal static unsafe void ConvertPickToNative(ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mss(managedObj, nativeObj, convParam);
+        ManagedToNativeReference(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertEdgeToNative(ref Autodesk.Revit.Proxy.DB.EdgeProxy managedObj, GEdge** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mvq(managedObj, nativeObj, convParam);
+        ManagedToNativeEdge(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertDuctSystemTypeToNative(ref Autodesk.Revit.Proxy.DB.Mechanical.DuctSystemTypeProxy managedObj, DuctSystemType.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -314,12 +314,12 @@ internal partial class Module1
     }
     internal static unsafe void ConvertInternalOriginFromNative(CoordinateSystemDisplayElem* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.InternalOriginProxy managedObj)
     {
-        mvt(nativeObj, ref managedObj);
+        NativeToInternalOrigin(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertCurveElementToNative(ref Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj, CurveElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mvx(managedObj, nativeObj, convParam);
+        ManagedToNativeCurveElement(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertCurveProjectionTypeFromNative(CurveProjectionType.Enum* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProjectionTypeProxy managedObj)
@@ -338,7 +338,7 @@ internal partial class Module1
     internal static unsafe void ConvertElementIdListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, NativeElementIdList* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h = default;
-        ojh(ref managedObj, nativeObj, convParam, h);
+        ManagedToNativeElementIdList(ref managedObj, nativeObj, convParam, h);
     }
 
     /// <summary>
@@ -347,7 +347,7 @@ internal partial class Module1
     internal static unsafe void ConvertReferenceFromNative(NativeBlock124* nativeObj, ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj)
     {
         _api_proxytype_tag_owner h = default;
-        pjw(nativeObj, ref managedObj, h);
+        NativeToReference(nativeObj, ref managedObj, h);
     }
 
     /// <summary>
@@ -357,21 +357,21 @@ internal partial class Module1
     internal static unsafe void ConvertReferenceListFromNative(NativeReferenceListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj)
     {
         _api_proxytype_tag_ownerarr h = default;
-        pjx(nativeObj, ref managedObj, h);
+        NativeToReferenceList(nativeObj, ref managedObj, h);
     }
 
     internal static unsafe void ConvertReferencePointToNative(ref Autodesk.Revit.Proxy.DB.ReferencePointProxy managedObj, ReferencePoint** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mvy(managedObj, nativeObj, convParam);
+        ManagedToNativeReferencePoint(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ConvertElementIdListFromNative(NativeElementIdList* /* in */ nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj)
     {
         _api_proxytype_tag_arr h = default;
-        ojk(nativeObj, ref managedObj, h);
+        NativeToElementIdList(nativeObj, ref managedObj, h);
     }
     internal static unsafe void ConvertCurveElementFromNative(CurveElem* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj)
     {
-        mvw(nativeObj, ref managedObj);
+        NativeToCurveElement(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -390,7 +390,7 @@ internal partial class Module1
     internal static unsafe void ConvertElementIdCollectionFromNative(ImplRecord073* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj)
     {
         _api_proxytype_tag_set h = default;
-        piq(nativeObj, ref managedObj, h);
+        NativeToElementIdSet(nativeObj, ref managedObj, h);
     }
 
     /// <summary>
@@ -403,7 +403,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertCurveToNative(ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        yxc(managedObj, nativeObj, convParam);
+        ManagedToNativeCurve(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ConvertCurveListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveProxy> managedObj, NativeBlock05* nativeObj, ManagedProxyToNativeParameter convParam)
     {
@@ -414,7 +414,7 @@ internal partial class Module1
     internal static unsafe void ConvertCurveElementListFromNative(NativeCurveElementList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveElementProxy> managedObj)
     {
         _api_proxytype_tag_arr h = default;
-        pka(nativeObj, ref managedObj, h);
+        NativeToCurveElementList(nativeObj, ref managedObj, h);
     }
 
     /// <summary>
@@ -443,11 +443,11 @@ internal partial class Module1
 
     internal static unsafe void ConvertGuidFromNative(GUIDvalue* /* in */ nativeObj, ref System.Guid managedObj)
     {
-        mwr(nativeObj, ref managedObj);
+        NativeToGuid(nativeObj, ref managedObj);
     }
     /// <summary>
     /// The first pointer-sized slot decides the outcome. Zero yields a null interface reference,
-    /// and any other value goes to mwt as a raw long. nativeObj itself must be non-null, since the
+    /// and any other value goes to NativeToCustomFieldProperties as a raw long. nativeObj itself must be non-null, since the
     /// slot is read before any check.
     /// </summary>
     internal static unsafe void ConvertCustomFieldPropertiesFromNative(NativeBlock046* nativeObj, ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj)
@@ -459,7 +459,7 @@ internal partial class Module1
         }
         else
         {
-            mwt(objVal, ref managedObj);
+            NativeToCustomFieldProperties(objVal, ref managedObj);
         }
     }
 
@@ -468,12 +468,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ConvertCustomFieldPropertiesToNative(ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mwu(managedObj, nativeObj, convParam);
+        ManagedToNativeCustomFieldProperties(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ConvertForgeTypeIdFromNative(ForgeTypeId* nativeObj, ref Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj)
     {
-        mwo(nativeObj, ref managedObj);
+        NativeToForgeTypeId(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -532,7 +532,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertForgeTypeIdToNative(ref Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj, ForgeTypeId** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mwp(managedObj, nativeObj, convParam);
+        ManagedToNativeForgeTypeId(managedObj, nativeObj, convParam);
     }
     /// <summary>
     /// ToNative and FromNative share NativeBlock02 and the arr tag, so both must change together.
@@ -540,7 +540,7 @@ internal partial class Module1
     internal static unsafe void ConvertForgeTypeIdListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy> managedObj, NativeBlock02* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h = default;
-        pkl(ref managedObj, nativeObj, convParam, h);
+        ManagedToNativeForgeTypeIdList(ref managedObj, nativeObj, convParam, h);
     }
     internal static unsafe void ConvertForgeTypeIdListFromNative(NativeBlock02* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy> managedObj)
     {
@@ -578,7 +578,7 @@ internal partial class Module1
     internal static unsafe void ConvertGeometryObjectListToNative(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, NativeBlock08* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_arr h = default;
-        pkp(ref managedObj, nativeObj, convParam, h);
+        ManagedToNativeGeometryObjectList(ref managedObj, nativeObj, convParam, h);
     }
 
     /// <summary>
@@ -588,12 +588,12 @@ internal partial class Module1
     internal static unsafe void ConvertGeometryObjectListFromNative(NativeGeometryObjectListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj)
     {
         _api_proxytype_tag_ownerarr h = default;
-        pkq(nativeObj, ref managedObj, h);
+        NativeToGeometryObjectList(nativeObj, ref managedObj, h);
     }
 
     internal static unsafe void ConvertCustomInitialColorToNative(ref Autodesk.Revit.Proxy.DB.Lighting.CustomInitialColorProxy managedObj, CustomInitialColor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        myh(managedObj, nativeObj, convParam);
+        ManagedToNativeCustomInitialColor(managedObj, nativeObj, convParam);
     }
 
     /// <summary>
@@ -607,7 +607,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertRenderingSettingsFromNative(GRenderSettings* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.RenderingSettingsProxy managedObj)
     {
-        myo(nativeObj, ref managedObj);
+        NativeToRenderingSettings(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertRenderingSettingsToNative(ref Autodesk.Revit.Proxy.DB.RenderingSettingsProxy managedObj, GRenderSettings** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -617,12 +617,12 @@ internal partial class Module1
 
     internal static unsafe void ConvertView3DFromNative(DBView3d* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.View3DProxy managedObj)
     {
-        myn(nativeObj, ref managedObj);
+        NativeToView3D(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertViewOrientation3DFromNative(ViewOrientation3D* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy managedObj)
     {
-        myr(nativeObj, ref managedObj);
+        NativeToViewOrientation3D(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertViewOrientation3DToNative(ref Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy managedObj, ViewOrientation3D** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -640,12 +640,12 @@ internal partial class Module1
     internal static unsafe void ConvertBoundingBoxFromNative(NativeHandleAcq* nativeObj, ref Autodesk.Revit.Proxy.DB.BoundingBoxXYZProxy managedObj)
     {
         _api_proxytype_tag_owner h = default;
-        pkv(nativeObj, ref managedObj, h);
+        NativeToBoundingBoxXYZ(nativeObj, ref managedObj, h);
     }
 
     internal static unsafe void ConvertViewDraftingFromNative(DBViewAnonDrafting* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewDraftingProxy managedObj)
     {
-        myy(nativeObj, ref managedObj);
+        NativeToViewDrafting(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -655,7 +655,7 @@ internal partial class Module1
     internal static unsafe void ConvertElementIdCollectionToNative(ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, ImplRecord073* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         _api_proxytype_tag_set h = default;
-        pio(ref managedObj, nativeObj, convParam, h);
+        ManagedToNativeElementIdCollection(ref managedObj, nativeObj, convParam, h);
     }
     internal static unsafe void ConvertViewSheetFromNative(DBViewDrafting* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewSheetProxy managedObj)
     {
@@ -678,7 +678,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertPlanViewRangeFromNative(PlanViewRange* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj)
     {
-        mzh(nativeObj, ref managedObj);
+        NativeToPlanViewRange(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertPlanViewRangeToNative(ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj, PlanViewRange** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -688,7 +688,7 @@ internal partial class Module1
     internal static unsafe void ConvertPlanViewRangeErrorListFromNative(NativeBlock69* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy> managedObj)
     {
         _api_proxytype_tag_arr h = default;
-        pla(nativeObj, ref managedObj, h);
+        NativeToPlanViewRangeErrorList(nativeObj, ref managedObj, h);
     }
 
     internal static unsafe void ConvertUnderlayOrientationFromNative(UnderlayOrientation.Enum* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.UnderlayOrientationProxy managedObj)
@@ -712,7 +712,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertImageViewFromNative(DBViewRendering* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ImageViewProxy managedObj)
     {
-        mzn(nativeObj, ref managedObj);
+        NativeToImageView(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -755,7 +755,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertViewScheduleFromNative(DBViewSchedule* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewScheduleProxy managedObj)
     {
-        mzt(nativeObj, ref managedObj);
+        NativeToViewSchedule(nativeObj, ref managedObj);
     }
     /// <summary>
     /// IsNullHandleBvi tests this same ScheduleHeightsHandle type.
@@ -792,17 +792,17 @@ internal partial class Module1
 
     internal static unsafe void ConvertTableDataFromNative(TableData* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.TableDataProxy managedObj)
     {
-        mzy(nativeObj, ref managedObj);
+        NativeToTableData(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertViewSectionFromNative(DBViewSection* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewSectionProxy managedObj)
     {
-        nae(nativeObj, ref managedObj);
+        NativeToViewSection(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertViewFromNative(DBView* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewProxy managedObj)
     {
-        msn(nativeObj, ref managedObj);
+        NativeToView(nativeObj, ref managedObj);
     }
 
     /// <summary>

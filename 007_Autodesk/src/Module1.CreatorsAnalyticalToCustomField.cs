@@ -424,7 +424,7 @@ internal partial class Module1
     FolderItemInfo* nativeObj,
     ref FolderItemInfoProxy managedObj)
   {
-    mut(nativeObj, ref managedObj);
+    NativeToFolderItemInfo(nativeObj, ref managedObj);
   }
 
   internal static unsafe object BrowserOrganizationProxy_BrowserOrganization_Creator(
@@ -666,7 +666,7 @@ internal partial class Module1
 
   internal static unsafe void ForgeTypeIdToManaged(ForgeTypeId* nativeObj, ref ForgeTypeIdProxy managedObj)
   {
-    mwo(nativeObj, ref managedObj);
+    NativeToForgeTypeId(nativeObj, ref managedObj);
   }
 
   internal static unsafe void ForgeTypeIdToNative(
@@ -698,7 +698,7 @@ internal partial class Module1
     NativeBlock046* nativeObj,
     ref ICustomFieldPropertiesBase managedObj)
   {
-    mwt(*(long*) nativeObj, ref managedObj);
+    NativeToCustomFieldProperties(*(long*) nativeObj, ref managedObj);
   }
 
   internal static unsafe void CustomFieldDataToManaged(

@@ -583,11 +583,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The whole conversion is delegated to naz, which receives the same pointer and reference.
+	/// The whole conversion is delegated to NativeToDimensionEqualityLabelFormatting, which receives the same pointer and reference.
 	/// </summary>
 	internal static unsafe void DimensionEqualityLabelFormattingFromNative(DimensionEqualityLabelFormatting *nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj)
 	{
-		naz(nativeObj, ref managedObj);
+		NativeToDimensionEqualityLabelFormatting(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void DimensionEqualityLabelFormattingToNative(Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj, DimensionEqualityLabelFormatting** nativeObj, ManagedProxyToNativeParameter convParam_ptr)

@@ -111,12 +111,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// All of the conversion work is done by ndb. managedObj is passed by ref so ndb can replace
+    /// All of the conversion work is done by NativeToExternalDataManagerCommand. managedObj is passed by ref so NativeToExternalDataManagerCommand can replace
     /// the caller's reference.
     /// </summary>
     internal static unsafe void ConvertExternalDataManagerCommandFromNative(ExternalDataManagerCommand* nativeObj, ref global::Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj)
     {
-        ndb(nativeObj, ref managedObj);
+        NativeToExternalDataManagerCommand(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertExternalDataManagerCommandToNative(global::Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj, ExternalDataManagerCommand** nativeObj, ManagedProxyToNativeParameter? convParam)

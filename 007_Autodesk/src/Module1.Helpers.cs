@@ -923,7 +923,7 @@ internal partial class Module1
         ((double*)nativeObj)[0] = managedObj.X; ((double*)nativeObj)[1] = managedObj.Y; ((double*)nativeObj)[2] = managedObj.Z;
     }
 
-    internal static unsafe void mem(Autodesk.Revit.Proxy.DB.UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeUV(Autodesk.Revit.Proxy.DB.UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mem");
@@ -932,17 +932,17 @@ internal partial class Module1
         ((double*)nativeObj)[0] = managedObj.U; ((double*)nativeObj)[1] = managedObj.V;
     }
 
-    internal static unsafe void msk(AngularDim* nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionProxy managedObj)
+    internal static unsafe void NativeToAngularDimension(AngularDim* nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.AngularDimensionProxy((global::AngularDim*)nativeObj, false));
     }
 
-    internal static unsafe void msn(DBView* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewProxy managedObj)
+    internal static unsafe void NativeToView(DBView* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewProxy((global::DBView*)nativeObj, false));
     }
 
-    internal static unsafe void mso(Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeView(Autodesk.Revit.Proxy.DB.ViewProxy managedObj, DBView** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mso");
@@ -951,7 +951,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsDBView();
     }
 
-    internal static unsafe void msq(Autodesk.Revit.Proxy.DB.ArcProxy managedObj, GArc** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeArc(Autodesk.Revit.Proxy.DB.ArcProxy managedObj, GArc** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::msq");
@@ -960,7 +960,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsGArc();
     }
 
-    internal static unsafe void mss(Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeReference(Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mss");
@@ -969,13 +969,13 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsPick();
     }
 
-    internal static unsafe void msy(NativeAngularOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy managedObj)
+    internal static unsafe void NativeToAngularDimensionGeometryOptions(NativeAngularOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy((global::AngularDimensionGeometryOptions*)owned, true));
     }
 
-    internal static unsafe void mtc(Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeElement(Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mtc");
@@ -984,7 +984,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsElement();
     }
 
-    internal static unsafe void mte(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeXYZ(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mte");
@@ -993,23 +993,23 @@ internal partial class Module1
         ((double*)nativeObj)[0] = managedObj.X; ((double*)nativeObj)[1] = managedObj.Y; ((double*)nativeObj)[2] = managedObj.Z;
     }
 
-    internal static unsafe void mtl(ArcLengthDim* nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionProxy managedObj)
+    internal static unsafe void NativeToArcLengthDimension(ArcLengthDim* nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ArcLengthDimensionProxy((global::ArcLengthDim*)nativeObj, false));
     }
 
-    internal static unsafe void mtr(NativeArcLengthOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy managedObj)
+    internal static unsafe void NativeToArcLengthDimensionGeometryOptions(NativeArcLengthOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy((global::ArcLengthDimensionGeometryOptions*)owned, true));
     }
 
-    internal static unsafe void mtw(BasePoint* nativeObj, ref Autodesk.Revit.Proxy.DB.BasePointProxy managedObj)
+    internal static unsafe void NativeToBasePoint(BasePoint* nativeObj, ref Autodesk.Revit.Proxy.DB.BasePointProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.BasePointProxy((global::BasePoint*)nativeObj, false));
     }
 
-    internal static unsafe void mtz(Autodesk.Revit.Proxy.DB.Lighting.BasicLossFactorProxy managedObj, BasicLossFactor** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeBasicLossFactor(Autodesk.Revit.Proxy.DB.Lighting.BasicLossFactorProxy managedObj, BasicLossFactor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mtz");
@@ -1018,13 +1018,13 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsLossFactor();
     }
 
-    internal static unsafe void muh(buf* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj)
+    internal static unsafe void NativeToCurveLoop(buf* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.CurveLoopProxy((global::CurveLoop*)owned, true));
     }
 
-    internal static unsafe void muk(Autodesk.Revit.Proxy.DB.SketchPlaneProxy managedObj, SketchPlane** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeSketchPlane(Autodesk.Revit.Proxy.DB.SketchPlaneProxy managedObj, SketchPlane** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::muk");
@@ -1033,7 +1033,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsElement();
     }
 
-    internal static unsafe void mur(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeString(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mur");
@@ -1042,22 +1042,22 @@ internal partial class Module1
         fixed (char* chars = managedObj) AssignNativeString((global::AString*)nativeObj, chars);
     }
 
-    internal static unsafe void mus(BrowserOrganization* nativeObj, ref Autodesk.Revit.Proxy.DB.BrowserOrganizationProxy managedObj)
+    internal static unsafe void NativeToBrowserOrganization(BrowserOrganization* nativeObj, ref Autodesk.Revit.Proxy.DB.BrowserOrganizationProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.BrowserOrganizationProxy((global::BrowserOrganization*)nativeObj, false));
     }
 
-    internal static unsafe void mva(BuildingOperatingYearSchedule* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingYearScheduleProxy managedObj)
+    internal static unsafe void NativeToBuildingOperatingYearSchedule(BuildingOperatingYearSchedule* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingYearScheduleProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingYearScheduleProxy((global::BuildingOperatingYearSchedule*)nativeObj, false));
     }
 
-    internal static unsafe void mvb(HVACLoadScheduleElem* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj)
+    internal static unsafe void NativeToBuildingOperatingDaySchedule(HVACLoadScheduleElem* nativeObj, ref Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy((global::HVACLoadScheduleElem*)nativeObj, false));
     }
 
-    internal static unsafe void mvg(Autodesk.Revit.Proxy.DB.Lighting.CircleLightShapeProxy managedObj, CircleLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeCircleLightShape(Autodesk.Revit.Proxy.DB.Lighting.CircleLightShapeProxy managedObj, CircleLightShape** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mvg");
@@ -1066,17 +1066,17 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsLightShape();
     }
 
-    internal static unsafe void mvk(ColorFillLegend* nativeObj, ref Autodesk.Revit.Proxy.DB.ColorFillLegendProxy managedObj)
+    internal static unsafe void NativeToColorFillLegend(ColorFillLegend* nativeObj, ref Autodesk.Revit.Proxy.DB.ColorFillLegendProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ColorFillLegendProxy((global::ColorFillLegend*)nativeObj, false));
     }
 
-    internal static unsafe void mvo(ConnectorElem* nativeObj, ref Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj)
+    internal static unsafe void NativeToConnectorElement(ConnectorElem* nativeObj, ref Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ConnectorElementProxy((global::ConnectorElem*)nativeObj, false));
     }
 
-    internal static unsafe void mvq(Autodesk.Revit.Proxy.DB.EdgeProxy managedObj, GEdge** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeEdge(Autodesk.Revit.Proxy.DB.EdgeProxy managedObj, GEdge** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mvq");
@@ -1085,17 +1085,17 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsGEdge();
     }
 
-    internal static unsafe void mvt(CoordinateSystemDisplayElem* nativeObj, ref Autodesk.Revit.Proxy.DB.InternalOriginProxy managedObj)
+    internal static unsafe void NativeToInternalOrigin(CoordinateSystemDisplayElem* nativeObj, ref Autodesk.Revit.Proxy.DB.InternalOriginProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.InternalOriginProxy((global::CoordinateSystemDisplayElem*)nativeObj, false));
     }
 
-    internal static unsafe void mvw(CurveElem* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj)
+    internal static unsafe void NativeToCurveElement(CurveElem* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.CurveElementProxy((global::CurveElem*)nativeObj, false));
     }
 
-    internal static unsafe void mvy(Autodesk.Revit.Proxy.DB.ReferencePointProxy managedObj, ReferencePoint** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeReferencePoint(Autodesk.Revit.Proxy.DB.ReferencePointProxy managedObj, ReferencePoint** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mvy");
@@ -1104,17 +1104,17 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsReferencePoint();
     }
 
-    internal static unsafe void mwe(CurveHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj)
+    internal static unsafe void NativeToCurve(CurveHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.CurveProxy((global::GCurve*)nativeObj, false));
     }
 
-    internal static unsafe void mwo(ForgeTypeId* nativeObj, ref Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj)
+    internal static unsafe void NativeToForgeTypeId(ForgeTypeId* nativeObj, ref Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy((global::ForgeTypeId*)nativeObj, false));
     }
 
-    internal static unsafe void mwp(Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj, ForgeTypeId** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeForgeTypeId(Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj, ForgeTypeId** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mwp");
@@ -1123,7 +1123,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsForgeTypeId();
     }
 
-    internal static unsafe void mwr(GUIDvalue* nativeObj, ref System.Guid managedObj)
+    internal static unsafe void NativeToGuid(GUIDvalue* nativeObj, ref System.Guid managedObj)
     {
         managedObj = new System.Guid(new System.ReadOnlySpan<byte>(nativeObj, 16));
     }
@@ -1143,7 +1143,7 @@ internal partial class Module1
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.GeometryObjectProxy((global::GNode*)owned, true));
     }
 
-    internal static unsafe void myh(Autodesk.Revit.Proxy.DB.Lighting.CustomInitialColorProxy managedObj, CustomInitialColor** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeCustomInitialColor(Autodesk.Revit.Proxy.DB.Lighting.CustomInitialColorProxy managedObj, CustomInitialColor** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::myh");
@@ -1152,17 +1152,17 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsInitialColor();
     }
 
-    internal static unsafe void myn(DBView3d* nativeObj, ref Autodesk.Revit.Proxy.DB.View3DProxy managedObj)
+    internal static unsafe void NativeToView3D(DBView3d* nativeObj, ref Autodesk.Revit.Proxy.DB.View3DProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.View3DProxy((global::DBView3d*)nativeObj, false));
     }
 
-    internal static unsafe void myo(GRenderSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.RenderingSettingsProxy managedObj)
+    internal static unsafe void NativeToRenderingSettings(GRenderSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.RenderingSettingsProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.RenderingSettingsProxy((global::GRenderSettings*)nativeObj, false));
     }
 
-    internal static unsafe void myy(DBViewAnonDrafting* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewDraftingProxy managedObj)
+    internal static unsafe void NativeToViewDrafting(DBViewAnonDrafting* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewDraftingProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewDraftingProxy((global::DBViewAnonDrafting*)nativeObj, false));
     }
@@ -1177,87 +1177,87 @@ internal partial class Module1
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewPlanProxy((global::DBViewPlan*)nativeObj, false));
     }
 
-    internal static unsafe void mzn(DBViewRendering* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageViewProxy managedObj)
+    internal static unsafe void NativeToImageView(DBViewRendering* nativeObj, ref Autodesk.Revit.Proxy.DB.ImageViewProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ImageViewProxy((global::DBViewRendering*)nativeObj, false));
     }
 
-    internal static unsafe void mzt(DBViewSchedule* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewScheduleProxy managedObj)
+    internal static unsafe void NativeToViewSchedule(DBViewSchedule* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewScheduleProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewScheduleProxy((global::DBViewSchedule*)nativeObj, false));
     }
 
-    internal static unsafe void mzy(TableData* nativeObj, ref Autodesk.Revit.Proxy.DB.TableDataProxy managedObj)
+    internal static unsafe void NativeToTableData(TableData* nativeObj, ref Autodesk.Revit.Proxy.DB.TableDataProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.TableDataProxy((global::TableData*)nativeObj, false));
     }
 
-    internal static unsafe void nae(DBViewSection* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewSectionProxy managedObj)
+    internal static unsafe void NativeToViewSection(DBViewSection* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewSectionProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewSectionProxy((global::DBViewSection*)nativeObj, false));
     }
 
-    internal static unsafe void nak(NativeBlock074* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj)
+    internal static unsafe void NativeToLeader(NativeBlock074* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.LeaderProxy((global::Leader*)owned, true));
     }
 
-    internal static unsafe void nar(NativeDiameterOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy managedObj)
+    internal static unsafe void NativeToDiameterDimensionGeometryOptions(NativeDiameterOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy((global::DiameterDimensionGeometryOptions*)owned, true));
     }
 
-    internal static unsafe void nbe(NativeBlock090* nativeObj, ref Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy managedObj)
+    internal static unsafe void NativeToLinearDimensionGeometryOptions(NativeBlock090* nativeObj, ref Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy((global::LinearDimensionGeometryOptions*)owned, true));
     }
 
-    internal static unsafe void nbf(NativeRadialOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy managedObj)
+    internal static unsafe void NativeToRadialDimensionGeometryOptions(NativeRadialOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy((global::RadialDimensionGeometryOptions*)owned, true));
     }
 
-    internal static unsafe void nct(NativeBlock126* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj)
+    internal static unsafe void NativeToPlane(NativeBlock126* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.PlaneProxy((global::Plane*)owned, true));
     }
 
-    internal static unsafe void njn(NativeBlock062* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy managedObj)
+    internal static unsafe void NativeToInitialColor(NativeBlock062* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy((global::InitialColor*)owned, true));
     }
 
-    internal static unsafe void nka(NativeBlock065* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy managedObj)
+    internal static unsafe void NativeToInitialIntensity(NativeBlock065* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy((global::InitialIntensity*)owned, true));
     }
 
-    internal static unsafe void nlc(NativeBlock079* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy managedObj)
+    internal static unsafe void NativeToLightDistribution(NativeBlock079* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy((global::LightDistribution*)owned, true));
     }
 
-    internal static unsafe void nlu(NativeBlock084* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy managedObj)
+    internal static unsafe void NativeToLightShape(NativeBlock084* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy((global::LightShape*)owned, true));
     }
 
-    internal static unsafe void nlz(NativeBlock092* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy managedObj)
+    internal static unsafe void NativeToLossFactor(NativeBlock092* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy((global::LossFactor*)owned, true));
     }
 
-    internal static unsafe void nnp(NativeBlock094* nativeObj, ref Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj)
+    internal static unsafe void NativeToModelPath(NativeBlock094* nativeObj, ref Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ModelPathProxy((global::ModelPath*)owned, true));
@@ -1273,27 +1273,27 @@ internal partial class Module1
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.TableCellCombinedParameterDataProxy((global::TableCellCombinedParameterData*)nativeObj, false));
     }
 
-    internal static unsafe void oiy(ref System.Collections.Generic.IList<double> managedObj, LinkedHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
+    internal static unsafe void ManagedToNativeDoubleList(ref System.Collections.Generic.IList<double> managedObj, LinkedHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
         WriteVector(managedObj, nativeObj, convParam, "Module1::oiy", 8, (item, at) => *(double*)at = item);
     }
 
-    internal static unsafe void oja(LinkedHandle* nativeObj, ref System.Collections.Generic.IList<double> managedObj, _api_proxytype_tag_arr tag0)
+    internal static unsafe void NativeToDoubleList(LinkedHandle* nativeObj, ref System.Collections.Generic.IList<double> managedObj, _api_proxytype_tag_arr tag0)
     {
         managedObj = ReadVector(nativeObj, 8ul, at => *(double*)at);
     }
 
-    internal static unsafe void ojh(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, NativeElementIdList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
+    internal static unsafe void ManagedToNativeElementIdList(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, NativeElementIdList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
         WriteVector(managedObj, nativeObj, convParam, "Module1::ojh", 8, (item, at) => *(long*)at = item.Value);
     }
 
-    internal static unsafe void ojk(NativeElementIdList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_arr tag0)
+    internal static unsafe void NativeToElementIdList(NativeElementIdList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
         managedObj = ReadVector(nativeObj, 8ul, at => new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)at));
     }
 
-    internal static unsafe void okj(NativeBlock63* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.XYZProxy> managedObj, _api_proxytype_tag_arr tag0)
+    internal static unsafe void NativeToXYZList(NativeBlock63* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.XYZProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
         managedObj = ReadVector(nativeObj, 24ul, at => new Autodesk.Revit.Proxy.DB.XYZProxy(((double*)at)[0], ((double*)at)[1], ((double*)at)[2]));
     }
@@ -1308,48 +1308,48 @@ internal partial class Module1
         managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy((global::ForgeTypeId*)item, false)); });
     }
 
-    internal static unsafe void pio(ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, ImplRecord073* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_set tag0)
+    internal static unsafe void ManagedToNativeElementIdCollection(ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, ImplRecord073* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_set tag0)
     {
         WriteVector(managedObj, nativeObj, convParam, "Module1::pio", 8, (item, at) => *(long*)at = item.Value);
     }
 
-    internal static unsafe void piq(ImplRecord073* nativeObj, ref System.Collections.Generic.ISet<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_set tag0)
+    internal static unsafe void NativeToElementIdSet(ImplRecord073* nativeObj, ref System.Collections.Generic.ISet<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_set tag0)
     {
         managedObj = new System.Collections.Generic.HashSet<Autodesk.Revit.Proxy.DB.ElementIdProxy>(ReadVector(nativeObj, 8ul, at => new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)at)));
     }
 
-    internal static unsafe void piq(ImplRecord073* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_set tag0)
+    internal static unsafe void NativeToElementIdSet(ImplRecord073* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, _api_proxytype_tag_set tag0)
     {
         managedObj = ReadVector(nativeObj, 8ul, at => new Autodesk.Revit.Proxy.DB.ElementIdProxy(*(global::ElementId*)at));
     }
 
-    internal static unsafe void pit(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, NativeReferenceList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
+    internal static unsafe void ManagedToNativeReferenceList(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, NativeReferenceList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
     {
         WriteVector(managedObj, nativeObj, convParam, "Module1::pit", 8, (item, at) => *(void**)at = item.getNativeObjectAsPick());
     }
 
-    internal static unsafe void piz(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveLoopProxy> managedObj, NativeCurveLoopList2* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
+    internal static unsafe void ManagedToNativeCurveLoopList(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveLoopProxy> managedObj, NativeCurveLoopList2* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag0)
     {
         WriteVector(managedObj, nativeObj, convParam, "Module1::piz", 8, (item, at) => *(void**)at = item.getNativeObjectAsCurveLoop());
     }
 
-    internal static unsafe void pjw(NativeBlock124* nativeObj, ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, _api_proxytype_tag_owner tag0)
+    internal static unsafe void NativeToReference(NativeBlock124* nativeObj, ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, _api_proxytype_tag_owner tag0)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.ReferenceProxy((global::Pick*)owned, true));
     }
 
-    internal static unsafe void pjx(NativeReferenceListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
+    internal static unsafe void NativeToReferenceList(NativeReferenceListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ReferenceProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
         managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.ReferenceProxy((global::Pick*)item, true)); });
     }
 
-    internal static unsafe void pka(NativeCurveElementList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveElementProxy> managedObj, _api_proxytype_tag_arr tag0)
+    internal static unsafe void NativeToCurveElementList(NativeCurveElementList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CurveElementProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
         managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.CurveElementProxy((global::CurveElem*)item, false)); });
     }
 
-    internal static unsafe void pkl(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy> managedObj, NativeBlock02* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
+    internal static unsafe void ManagedToNativeForgeTypeIdList(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy> managedObj, NativeBlock02* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
         WriteVector(managedObj, nativeObj, convParam, "Module1::pkl", 8, (item, at) => *(void**)at = item.getNativeObjectAsForgeTypeId());
     }
@@ -1359,23 +1359,23 @@ internal partial class Module1
         managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.ScheduleItemProxy((global::ScheduleItem*)item, true)); });
     }
 
-    internal static unsafe void pkp(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, NativeBlock08* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
+    internal static unsafe void ManagedToNativeGeometryObjectList(ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, NativeBlock08* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag0)
     {
         WriteVector(managedObj, nativeObj, convParam, "Module1::pkp", 8, (item, at) => *(void**)at = item.getNativeObjectAsGNode());
     }
 
-    internal static unsafe void pkq(NativeGeometryObjectListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
+    internal static unsafe void NativeToGeometryObjectList(NativeGeometryObjectListHandle* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, _api_proxytype_tag_ownerarr tag0)
     {
         managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { void* item = *(void**)at; return (item == null ? null : new Autodesk.Revit.Proxy.DB.GeometryObjectProxy((global::GNode*)item, true)); });
     }
 
-    internal static unsafe void pkv(NativeHandleAcq* nativeObj, ref Autodesk.Revit.Proxy.DB.BoundingBoxXYZProxy managedObj, _api_proxytype_tag_owner tag0)
+    internal static unsafe void NativeToBoundingBoxXYZ(NativeHandleAcq* nativeObj, ref Autodesk.Revit.Proxy.DB.BoundingBoxXYZProxy managedObj, _api_proxytype_tag_owner tag0)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.BoundingBoxXYZProxy((global::BoundedSpace*)owned, true));
     }
 
-    internal static unsafe void pla(NativeBlock69* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy> managedObj, _api_proxytype_tag_arr tag0)
+    internal static unsafe void NativeToPlanViewRangeErrorList(NativeBlock69* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy> managedObj, _api_proxytype_tag_arr tag0)
     {
         managedObj = ReadVector(nativeObj, 4ul, at => (Autodesk.Revit.Proxy.DB.PlanViewRangeErrorProxy)(*(int*)at));
     }
@@ -1389,7 +1389,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsGArc();
     }
 
-    internal static unsafe void yxc(Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeCurve(Autodesk.Revit.Proxy.DB.CurveProxy managedObj, GCurve** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::yxc");
@@ -1597,7 +1597,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsSpotElevationStyle();
     }
 
-    internal static unsafe void msp(Autodesk.Revit.Proxy.DB.DimensionTypeProxy managedObj, DimensionStyle** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeDimensionType(Autodesk.Revit.Proxy.DB.DimensionTypeProxy managedObj, DimensionStyle** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::msp");
@@ -1606,7 +1606,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsDimensionStyle();
     }
 
-    internal static unsafe void mvc(Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj, HVACLoadScheduleElem** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeBuildingOperatingDaySchedule(Autodesk.Revit.Proxy.DB.Analysis.BuildingOperatingDayScheduleProxy managedObj, HVACLoadScheduleElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mvc");
@@ -1615,7 +1615,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsHVACLoadScheduleElem();
     }
 
-    internal static unsafe void mvp(Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj, ConnectorElem** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeConnectorElement(Autodesk.Revit.Proxy.DB.ConnectorElementProxy managedObj, ConnectorElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mvp");
@@ -1624,7 +1624,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsConnectorElem();
     }
 
-    internal static unsafe void mvx(Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj, CurveElem** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeCurveElement(Autodesk.Revit.Proxy.DB.CurveElementProxy managedObj, CurveElem** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mvx");
@@ -1653,16 +1653,16 @@ internal partial class Module1
     internal static unsafe void* ConstructRectangleLightShape(Autodesk.Revit.Proxy.DB.Lighting.RectangleLightShapeProxy other) { return CopyOf(other.getNativeObjectAsLightShape(), (ulong)sizeof(RectangleLightShape)); }
     internal static unsafe void* ConstructSphericalLightDistribution(Autodesk.Revit.Proxy.DB.Lighting.SphericalLightDistributionProxy other) { return CopyOf(other.getNativeObjectAsLightDistribution(), (ulong)sizeof(SphericalLightDistribution)); }
     internal static unsafe void* ConstructSpotLightDistribution(Autodesk.Revit.Proxy.DB.Lighting.SpotLightDistributionProxy other) { return CopyOf(other.getNativeObjectAsLightDistribution(), (ulong)sizeof(SpotLightDistribution)); }
-    internal static unsafe void* nnf(Autodesk.Revit.Proxy.DB.Lighting.PhotometricWebLightDistributionProxy other) { return CopyOf(other.getNativeObjectAsLightDistribution(), (ulong)sizeof(PhotometricWebLightDistribution)); }
+    internal static unsafe void* ConstructPhotometricWebLightDistribution(Autodesk.Revit.Proxy.DB.Lighting.PhotometricWebLightDistributionProxy other) { return CopyOf(other.getNativeObjectAsLightDistribution(), (ulong)sizeof(PhotometricWebLightDistribution)); }
     internal static unsafe void* ConstructCustomInitialColor(Autodesk.Revit.Proxy.DB.Lighting.CustomInitialColorProxy other) { return CopyOf(other.getNativeObjectAsInitialColor(), (ulong)sizeof(CustomInitialColor)); }
-    internal static unsafe void* nod(Autodesk.Revit.Proxy.DB.Lighting.PresetInitialColorProxy other) { return CopyOf(other.getNativeObjectAsInitialColor(), (ulong)sizeof(PresetInitialColor)); }
+    internal static unsafe void* ConstructPresetInitialColor(Autodesk.Revit.Proxy.DB.Lighting.PresetInitialColorProxy other) { return CopyOf(other.getNativeObjectAsInitialColor(), (ulong)sizeof(PresetInitialColor)); }
     internal static unsafe ProjectPosition* ConstructProjectPosition(Autodesk.Revit.Proxy.DB.ProjectPositionProxy other) { return (ProjectPosition*)CopyOf(other.getNativeObjectAsProjectPosition(), (ulong)sizeof(ProjectPosition)); }
     internal static unsafe ViewScheduleExportOptions* createViewScheduleExportOptions(Autodesk.Revit.Proxy.DB.ViewScheduleExportOptionsProxy other) { return (ViewScheduleExportOptions*)CopyOf(other.getNativeObjectAsViewScheduleExportOptions(), (ulong)sizeof(ViewScheduleExportOptions)); }
     internal static unsafe ExternalDataManagerCommand* new_ExternalDataManagerCommand(Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy other) { return (ExternalDataManagerCommand*)CopyOf(other.getNativeObjectAsExternalDataManagerCommand(), (ulong)sizeof(ExternalDataManagerCommand)); }
     internal static unsafe ExternalDataManagerDataItem* new_ExternalDataManagerDataItem(Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy other) { return (ExternalDataManagerDataItem*)CopyOf(other.getNativeObjectAsExternalDataManagerDataItem(), (ulong)sizeof(ExternalDataManagerDataItem)); }
 
     /// <summary>A preset colour: the preset is the object's first field.</summary>
-    internal static unsafe void* nod(Autodesk.Revit.Proxy.DB.Lighting.ColorPresetProxy preset)
+    internal static unsafe void* ConstructPresetInitialColor(Autodesk.Revit.Proxy.DB.Lighting.ColorPresetProxy preset)
     {
         int* color = (int*)NewNativeObject((ulong)sizeof(PresetInitialColor), 1);
         *color = (int)preset;
@@ -1670,7 +1670,7 @@ internal partial class Module1
     }
 
     /// <summary>A photometric web: the file name, then the tilt angle.</summary>
-    internal static unsafe void* nnf(string photometricWebFile, double tiltAngle)
+    internal static unsafe void* ConstructPhotometricWebLightDistribution(string photometricWebFile, double tiltAngle)
     {
         byte* web = (byte*)NewNativeObject((ulong)sizeof(PhotometricWebLightDistribution), 2);
         fixed (char* chars = photometricWebFile) AssignNativeString((AString*)web, chars);
@@ -1702,7 +1702,7 @@ internal partial class Module1
         return (ViewOrientation3D*)orientation;
     }
 
-    internal static unsafe MultiReferenceAnnotationOptions* nmt(Autodesk.Revit.Proxy.DB.MultiReferenceAnnotationTypeProxy type)
+    internal static unsafe MultiReferenceAnnotationOptions* ConstructMultiReferenceAnnotationOptions(Autodesk.Revit.Proxy.DB.MultiReferenceAnnotationTypeProxy type)
     {
         void** options = (void**)NewNativeObject((ulong)sizeof(MultiReferenceAnnotationOptions), 1);
         *options = type.getNativeObjectAsMultiReferenceAnnotationType();
@@ -1758,12 +1758,12 @@ internal partial class Module1
         return filter;
     }
 
-    internal static unsafe ScheduleFilter* nqb() { return (ScheduleFilter*)NewNativeObject((ulong)sizeof(ScheduleFilter), 2); }
-    internal static unsafe ScheduleFilter* nqb(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType) { return (ScheduleFilter*)NewScheduleFilter(fieldId, filterType); }
-    internal static unsafe ScheduleFilter* nqb(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, Autodesk.Revit.Proxy.DB.ElementIdProxy value) { byte* f = NewScheduleFilter(fieldId, filterType); *(long*)(f + 8) = value.Value; return (ScheduleFilter*)f; }
-    internal static unsafe ScheduleFilter* nqb(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, string value) { byte* f = NewScheduleFilter(fieldId, filterType); fixed (char* chars = value) AssignNativeString((AString*)(f + 8), chars); return (ScheduleFilter*)f; }
-    internal static unsafe ScheduleFilter* nqb(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, double value) { byte* f = NewScheduleFilter(fieldId, filterType); *(double*)(f + 8) = value; return (ScheduleFilter*)f; }
-    internal static unsafe ScheduleFilter* nqb(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, int value) { byte* f = NewScheduleFilter(fieldId, filterType); *(int*)(f + 8) = value; return (ScheduleFilter*)f; }
+    internal static unsafe ScheduleFilter* ConstructScheduleFilter() { return (ScheduleFilter*)NewNativeObject((ulong)sizeof(ScheduleFilter), 2); }
+    internal static unsafe ScheduleFilter* ConstructScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType) { return (ScheduleFilter*)NewScheduleFilter(fieldId, filterType); }
+    internal static unsafe ScheduleFilter* ConstructScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, Autodesk.Revit.Proxy.DB.ElementIdProxy value) { byte* f = NewScheduleFilter(fieldId, filterType); *(long*)(f + 8) = value.Value; return (ScheduleFilter*)f; }
+    internal static unsafe ScheduleFilter* ConstructScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, string value) { byte* f = NewScheduleFilter(fieldId, filterType); fixed (char* chars = value) AssignNativeString((AString*)(f + 8), chars); return (ScheduleFilter*)f; }
+    internal static unsafe ScheduleFilter* ConstructScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, double value) { byte* f = NewScheduleFilter(fieldId, filterType); *(double*)(f + 8) = value; return (ScheduleFilter*)f; }
+    internal static unsafe ScheduleFilter* ConstructScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, int value) { byte* f = NewScheduleFilter(fieldId, filterType); *(int*)(f + 8) = value; return (ScheduleFilter*)f; }
 
     internal static unsafe ScheduleSortGroupField* nqu(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleSortOrderProxy sortOrder)
     {
@@ -1779,7 +1779,7 @@ internal partial class Module1
 
     internal static unsafe void ConvertCustomFieldInformationFromNative(CustomFieldInformation* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy((CustomFieldInformation*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldInformation))); }
     internal static unsafe void ConvertCustomFieldNecessaryDataFromNative(CustomFieldNecessaryData* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy((CustomFieldNecessaryData*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldNecessaryData))); }
-    internal static unsafe void mwz(CustomFieldGraphics* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy((CustomFieldGraphics*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldGraphics))); }
+    internal static unsafe void NativeToCustomFieldGraphics(CustomFieldGraphics* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy((CustomFieldGraphics*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldGraphics))); }
     internal static unsafe void mye(CustomFieldValue* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldValueProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldValueProxy((CustomFieldValue*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldValue))); }
     internal static unsafe void nqc(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ScheduleFilterProxy((ScheduleFilter*)CopyOf(nativeObj, (ulong)sizeof(ScheduleFilter))); }
     internal static unsafe void ConvertNativeToScheduleFilter(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { nqc(nativeObj, ref managedObj); }
@@ -1791,14 +1791,14 @@ internal partial class Module1
     internal static unsafe void ScheduleSortGroupFieldFromNativeCore(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { nqi(nativeObj, ref managedObj); }
     internal static unsafe void ConvertOrdinateDimensionSettingFromNative(OrdinateDimSetting* nativeObj, ref Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy((OrdinateDimSetting*)CopyOf(nativeObj, (ulong)sizeof(OrdinateDimSetting))); }
     internal static unsafe void ConvertProjectPositionFromNative(ProjectPosition* nativeObj, ref Autodesk.Revit.Proxy.DB.ProjectPositionProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ProjectPositionProxy((ProjectPosition*)CopyOf(nativeObj, (ulong)sizeof(ProjectPosition))); }
-    internal static unsafe void mzh(PlanViewRange* nativeObj, ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.PlanViewRangeProxy((PlanViewRange*)CopyOf(nativeObj, (ulong)sizeof(PlanViewRange))); }
-    internal static unsafe void PlanViewRangeFromNativeCore(PlanViewRange* nativeObj, ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj) { mzh(nativeObj, ref managedObj); }
-    internal static unsafe void myr(ViewOrientation3D* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy((ViewOrientation3D*)CopyOf(nativeObj, (ulong)sizeof(ViewOrientation3D))); }
-    internal static unsafe void ViewOrientation3DFromNativeCore(ViewOrientation3D* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy managedObj) { myr(nativeObj, ref managedObj); }
-    internal static unsafe void naz(DimensionEqualityLabelFormatting* nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy((DimensionEqualityLabelFormatting*)CopyOf(nativeObj, (ulong)sizeof(DimensionEqualityLabelFormatting))); }
-    internal static unsafe void ndb(ExternalDataManagerCommand* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy((ExternalDataManagerCommand*)CopyOf(nativeObj, (ulong)sizeof(ExternalDataManagerCommand))); }
-    internal static unsafe void nde(ExternalDataManagerDataItem* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy((ExternalDataManagerDataItem*)CopyOf(nativeObj, (ulong)sizeof(ExternalDataManagerDataItem))); }
-    internal static unsafe void mut(FolderItemInfo* nativeObj, ref Autodesk.Revit.Proxy.DB.FolderItemInfoProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.FolderItemInfoProxy((FolderItemInfo*)CopyOf(nativeObj, (ulong)sizeof(FolderItemInfo))); }
+    internal static unsafe void NativeToPlanViewRange(PlanViewRange* nativeObj, ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.PlanViewRangeProxy((PlanViewRange*)CopyOf(nativeObj, (ulong)sizeof(PlanViewRange))); }
+    internal static unsafe void PlanViewRangeFromNativeCore(PlanViewRange* nativeObj, ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj) { NativeToPlanViewRange(nativeObj, ref managedObj); }
+    internal static unsafe void NativeToViewOrientation3D(ViewOrientation3D* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy((ViewOrientation3D*)CopyOf(nativeObj, (ulong)sizeof(ViewOrientation3D))); }
+    internal static unsafe void ViewOrientation3DFromNativeCore(ViewOrientation3D* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewOrientation3DProxy managedObj) { NativeToViewOrientation3D(nativeObj, ref managedObj); }
+    internal static unsafe void NativeToDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting* nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy((DimensionEqualityLabelFormatting*)CopyOf(nativeObj, (ulong)sizeof(DimensionEqualityLabelFormatting))); }
+    internal static unsafe void NativeToExternalDataManagerCommand(ExternalDataManagerCommand* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy((ExternalDataManagerCommand*)CopyOf(nativeObj, (ulong)sizeof(ExternalDataManagerCommand))); }
+    internal static unsafe void NativeToExternalDataManagerDataItem(ExternalDataManagerDataItem* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy((ExternalDataManagerDataItem*)CopyOf(nativeObj, (ulong)sizeof(ExternalDataManagerDataItem))); }
+    internal static unsafe void NativeToFolderItemInfo(FolderItemInfo* nativeObj, ref Autodesk.Revit.Proxy.DB.FolderItemInfoProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.FolderItemInfoProxy((FolderItemInfo*)CopyOf(nativeObj, (ulong)sizeof(FolderItemInfo))); }
 
     // ---- elements and value types ----
 
@@ -1833,23 +1833,23 @@ internal partial class Module1
     }
 
     /// <summary>A host-or-link element id: host element, link instance, linked element.</summary>
-    internal static unsafe void njh(HostOrLinkElementId* nativeObj, ref Autodesk.Revit.Proxy.DB.LinkElementIdProxy managedObj)
+    internal static unsafe void NativeToLinkElementId(HostOrLinkElementId* nativeObj, ref Autodesk.Revit.Proxy.DB.LinkElementIdProxy managedObj)
     {
         long* ids = (long*)nativeObj;
         managedObj = new Autodesk.Revit.Proxy.DB.LinkElementIdProxy(new Autodesk.Revit.Proxy.DB.ElementIdProxy(ids[0]), new Autodesk.Revit.Proxy.DB.ElementIdProxy(ids[1]), new Autodesk.Revit.Proxy.DB.ElementIdProxy(ids[2]));
     }
 
     /// <summary>A native time holds the date's ticks.</summary>
-    internal static unsafe void muz(System.DateTime managedObj, ATime* nativeObj, ManagedProxyToNativeParameter convParam) { *(long*)nativeObj = managedObj.Ticks; }
-    internal static unsafe void DateTimeToNativeCore(System.DateTime managedObj, ATime* nativeObj, ManagedProxyToNativeParameter convParam) { muz(managedObj, nativeObj, convParam); }
+    internal static unsafe void ManagedToNativeDateTime(System.DateTime managedObj, ATime* nativeObj, ManagedProxyToNativeParameter convParam) { *(long*)nativeObj = managedObj.Ticks; }
+    internal static unsafe void DateTimeToNativeCore(System.DateTime managedObj, ATime* nativeObj, ManagedProxyToNativeParameter convParam) { ManagedToNativeDateTime(managedObj, nativeObj, convParam); }
 
     // ---- interfaces: a native implementation is wrapped; a managed one reaches native code through its wrapper only ----
 
     internal static unsafe void CustomFieldPropertiesFromHandle(ICustomFieldProperties* nativeObj, ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj) { managedObj = nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesNativeWrapper(nativeObj, false); }
     internal static unsafe void ConvertCustomFieldPropertiesFromNative(ICustomFieldProperties* nativeObj, ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj) { CustomFieldPropertiesFromHandle(nativeObj, ref managedObj); }
-    internal static unsafe void mwt(long nativeObj, ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj) { CustomFieldPropertiesFromHandle((ICustomFieldProperties*)nativeObj, ref managedObj); }
+    internal static unsafe void NativeToCustomFieldProperties(long nativeObj, ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj) { CustomFieldPropertiesFromHandle((ICustomFieldProperties*)nativeObj, ref managedObj); }
 
-    internal static unsafe void mwu(Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeCustomFieldProperties(Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null)
         {
@@ -1859,28 +1859,28 @@ internal partial class Module1
         *nativeObj = ((Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesNativeWrapper)managedObj).getNativeObjectAsICustomFieldProperties();
     }
 
-    internal static unsafe void CustomFieldPropertiesToNativeCore(Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam) { mwu(managedObj, nativeObj, convParam); }
-    internal static unsafe void ConvertCustomFieldPropertiesToNative(ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, NativeBlock046* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_owner tag) { mwu(managedObj, (ICustomFieldProperties**)nativeObj, convParam); }
+    internal static unsafe void CustomFieldPropertiesToNativeCore(Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam) { ManagedToNativeCustomFieldProperties(managedObj, nativeObj, convParam); }
+    internal static unsafe void ConvertCustomFieldPropertiesToNative(ref Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, NativeBlock046* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_owner tag) { ManagedToNativeCustomFieldProperties(managedObj, (ICustomFieldProperties**)nativeObj, convParam); }
 
-    internal static unsafe void ndl(IExternalDataManagerServer* nativeObj, ref Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase managedObj) { managedObj = nativeObj == null ? null : new Autodesk.Revit.Proxy.UI.IExternalDataManagerServerNativeWrapper(); }
+    internal static unsafe void NativeToExternalDataManagerServer(IExternalDataManagerServer* nativeObj, ref Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase managedObj) { managedObj = nativeObj == null ? null : new Autodesk.Revit.Proxy.UI.IExternalDataManagerServerNativeWrapper(); }
 
     // ---- native vectors of objects held by value: each element is copied into a proxy that owns it ----
 
-    internal static unsafe void ConvertCustomFieldGraphicsToManaged(NativeCustomFieldGraphicsList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldGraphics), at => { Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy item = null; mwz((CustomFieldGraphics*)at, ref item); return item; }); }
+    internal static unsafe void ConvertCustomFieldGraphicsToManaged(NativeCustomFieldGraphicsList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldGraphics), at => { Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy item = null; NativeToCustomFieldGraphics((CustomFieldGraphics*)at, ref item); return item; }); }
     internal static unsafe void ConvertCustomFieldValueToManaged(NativeCustomFieldValueList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldValueProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldValue), at => { Autodesk.Revit.Proxy.DB.CustomFieldValueProxy item = null; mye((CustomFieldValue*)at, ref item); return item; }); }
-    internal static unsafe void ConvertExternalDataManagerCommandToManaged(NativeCommandList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ExternalDataManagerCommand), at => { Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy item = null; ndb((ExternalDataManagerCommand*)at, ref item); return item; }); }
-    internal static unsafe void ConvertExternalDataManagerDataItemToManaged(NativeDataItemList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ExternalDataManagerDataItem), at => { Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy item = null; nde((ExternalDataManagerDataItem*)at, ref item); return item; }); }
-    internal static unsafe void ConvertExternalDataManagerServerToManaged(NativeBlock18* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase item = null; ndl(*(IExternalDataManagerServer**)at, ref item); return item; }); }
-    internal static unsafe void ConvertLabelFormattingToManaged(NativeEqualityLabelList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(DimensionEqualityLabelFormatting), at => { Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy item = null; naz((DimensionEqualityLabelFormatting*)at, ref item); return item; }); }
+    internal static unsafe void ConvertExternalDataManagerCommandToManaged(NativeCommandList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ExternalDataManagerCommand), at => { Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy item = null; NativeToExternalDataManagerCommand((ExternalDataManagerCommand*)at, ref item); return item; }); }
+    internal static unsafe void ConvertExternalDataManagerDataItemToManaged(NativeDataItemList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ExternalDataManagerDataItem), at => { Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy item = null; NativeToExternalDataManagerDataItem((ExternalDataManagerDataItem*)at, ref item); return item; }); }
+    internal static unsafe void ConvertExternalDataManagerServerToManaged(NativeBlock18* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase item = null; NativeToExternalDataManagerServer(*(IExternalDataManagerServer**)at, ref item); return item; }); }
+    internal static unsafe void ConvertLabelFormattingToManaged(NativeEqualityLabelList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(DimensionEqualityLabelFormatting), at => { Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy item = null; NativeToDimensionEqualityLabelFormatting((DimensionEqualityLabelFormatting*)at, ref item); return item; }); }
     internal static unsafe void ScheduleFilterListFromNative(NativeBlock50* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleFilterProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ScheduleFilter), at => { Autodesk.Revit.Proxy.DB.ScheduleFilterProxy item = null; nqc((ScheduleFilter*)at, ref item); return item; }); }
     internal static unsafe void ScheduleSortGroupListFromNative(NativeBlock51* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ScheduleSortGroupField), at => { Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy item = null; nqi((ScheduleSortGroupField*)at, ref item); return item; }); }
-    internal static unsafe void pje(NativeBlock01* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.FolderItemInfoProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(FolderItemInfo), at => { Autodesk.Revit.Proxy.DB.FolderItemInfoProxy item = null; mut((FolderItemInfo*)at, ref item); return item; }); }
+    internal static unsafe void NativeToFolderItemInfoList(NativeBlock01* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.FolderItemInfoProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(FolderItemInfo), at => { Autodesk.Revit.Proxy.DB.FolderItemInfoProxy item = null; NativeToFolderItemInfo((FolderItemInfo*)at, ref item); return item; }); }
 
-    internal static unsafe void ConvertLinkElementIdSetToManaged(crs_impl.ImplRecord078* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.LinkElementIdProxy> managedObj, _api_proxytype_tag_set tag) { managedObj = ReadVector(nativeObj, 24ul, at => { Autodesk.Revit.Proxy.DB.LinkElementIdProxy item = null; njh((HostOrLinkElementId*)at, ref item); return item; }); }
+    internal static unsafe void ConvertLinkElementIdSetToManaged(crs_impl.ImplRecord078* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.LinkElementIdProxy> managedObj, _api_proxytype_tag_set tag) { managedObj = ReadVector(nativeObj, 24ul, at => { Autodesk.Revit.Proxy.DB.LinkElementIdProxy item = null; NativeToLinkElementId((HostOrLinkElementId*)at, ref item); return item; }); }
 
     // ---- strings ----
 
-    internal static unsafe void mgl(ATL.ayh* h, string pString)
+    internal static unsafe void AssignNativeString(ATL.ayh* h, string pString)
     {
         fixed (char* chars = pString) AssignNativeString((AString*)h, chars);
     }

@@ -66,7 +66,7 @@ internal partial class Module1 {
    }
 
    /// <summary>
-   /// A zero handle short-circuits to null, so mwe is only reached with a non-empty handle.
+   /// A zero handle short-circuits to null, so NativeToCurve is only reached with a non-empty handle.
    /// </summary>
    internal static unsafe void ConvertCurveToManaged ( CurveHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, _api_proxytype_tag_owner tag )
    {
@@ -76,13 +76,13 @@ internal partial class Module1 {
       }
       else
       {
-         mwe ( nativeObj, ref managedObj );
+         NativeToCurve ( nativeObj, ref managedObj );
       }
    }
 
    internal static unsafe void ConvertLeaderToManaged ( NativeBlock074* nativeObj, ref Autodesk.Revit.Proxy.DB.LeaderProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nak ( nativeObj, ref managedObj );
+      NativeToLeader ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertLineToNative ( ref Autodesk.Revit.Proxy.DB.LineProxy managedObj, GLine** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag )
@@ -92,7 +92,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertLinearDimensionOptionsToManaged ( NativeBlock090* nativeObj, ref Autodesk.Revit.Proxy.DB.LinearDimensionGeometryOptionsProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nbe ( nativeObj, ref managedObj );
+      NativeToLinearDimensionGeometryOptions ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertArcToNative ( ref Autodesk.Revit.Proxy.DB.ArcProxy managedObj, GArc** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag )
@@ -102,22 +102,22 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertAngularDimensionOptionsToManaged ( NativeAngularOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.AngularDimensionGeometryOptionsProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      msy ( nativeObj, ref managedObj );
+      NativeToAngularDimensionGeometryOptions ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertRadialDimensionOptionsToManaged ( NativeRadialOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.RadialDimensionGeometryOptionsProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nbf ( nativeObj, ref managedObj );
+      NativeToRadialDimensionGeometryOptions ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertDiameterDimensionOptionsToManaged ( NativeDiameterOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.DiameterDimensionGeometryOptionsProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nar ( nativeObj, ref managedObj );
+      NativeToDiameterDimensionGeometryOptions ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertArcLengthDimensionOptionsToManaged ( NativeArcLengthOptions* nativeObj, ref Autodesk.Revit.Proxy.DB.ArcLengthDimensionGeometryOptionsProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      mtr ( nativeObj, ref managedObj );
+      NativeToArcLengthDimensionGeometryOptions ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertGeometryObjectToManaged ( NativeBlock015* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj, _api_proxytype_tag_refclass tag )
@@ -127,7 +127,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertLabelFormattingToManaged ( DimensionEqualityLabelFormatting* nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      naz ( nativeObj, ref managedObj );
+      NativeToDimensionEqualityLabelFormatting ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertLabelFormattingToNative ( ref Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj, DimensionEqualityLabelFormatting** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag )
@@ -142,16 +142,16 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertExternalDataManagerServerToManaged ( IExternalDataManagerServer* nativeObj, ref Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase managedObj, _api_proxytype_tag_interface tag )
    {
-      ndl ( nativeObj, ref managedObj );
+      NativeToExternalDataManagerServer ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertExternalDataManagerCommandToManaged ( ExternalDataManagerCommand* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      ndb ( nativeObj, ref managedObj );
+      NativeToExternalDataManagerCommand ( nativeObj, ref managedObj );
    }
 
    /// <summary>
-   /// A zero handle gives null, and muh only ever sees a non-empty loop handle.
+   /// A zero handle gives null, and NativeToCurveLoop only ever sees a non-empty loop handle.
    /// </summary>
    internal static unsafe void ConvertCurveLoopToManaged ( buf* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, _api_proxytype_tag_owner tag )
    {
@@ -161,7 +161,7 @@ internal partial class Module1 {
       }
       else
       {
-         muh ( nativeObj, ref managedObj );
+         NativeToCurveLoop ( nativeObj, ref managedObj );
       }
    }
 
@@ -216,7 +216,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertCustomFieldGraphicsToManaged ( CustomFieldGraphics* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      mwz ( nativeObj, ref managedObj );
+      NativeToCustomFieldGraphics ( nativeObj, ref managedObj );
    }
 
    internal static unsafe ExternalDataManagerDataItem* ForwardDataItemPointer ( ExternalDataManagerDataItem* t )
@@ -231,7 +231,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertExternalDataManagerDataItemToManaged ( ExternalDataManagerDataItem* nativeObj, ref Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nde ( nativeObj, ref managedObj );
+      NativeToExternalDataManagerDataItem ( nativeObj, ref managedObj );
    }
 
    internal static unsafe long* ForwardLongPointer ( long* t )
@@ -265,22 +265,22 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertHostOrLinkElementIdToManaged ( HostOrLinkElementId* nativeObj, ref Autodesk.Revit.Proxy.DB.LinkElementIdProxy managedObj, _api_proxytype_tag_hostorlinkelementid tag )
    {
-      njh ( nativeObj, ref managedObj );
+      NativeToLinkElementId ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertInitialColorToManaged ( NativeBlock062* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialColorProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      njn ( nativeObj, ref managedObj );
+      NativeToInitialColor ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertInitialIntensityToManaged ( NativeBlock065* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.InitialIntensityProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nka ( nativeObj, ref managedObj );
+      NativeToInitialIntensity ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertLightDistributionToManaged ( NativeBlock079* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightDistributionProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nlc ( nativeObj, ref managedObj );
+      NativeToLightDistribution ( nativeObj, ref managedObj );
    }
 
    /// <summary>
@@ -364,22 +364,22 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertLightShapeToManaged ( NativeBlock084* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LightShapeProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nlu ( nativeObj, ref managedObj );
+      NativeToLightShape ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertLossFactorToManaged ( NativeBlock092* nativeObj, ref Autodesk.Revit.Proxy.DB.Lighting.LossFactorProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nlz ( nativeObj, ref managedObj );
+      NativeToLossFactor ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertModelPathToManaged ( NativeBlock094* nativeObj, ref Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nnp ( nativeObj, ref managedObj );
+      NativeToModelPath ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertPlaneToManaged ( NativeBlock126* nativeObj, ref Autodesk.Revit.Proxy.DB.PlaneProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nct ( nativeObj, ref managedObj );
+      NativeToPlane ( nativeObj, ref managedObj );
    }
 
    /// <summary>
@@ -589,19 +589,19 @@ internal partial class Module1 {
    }
 
    /// <summary>
-   /// Unlike ConvertCurveToManaged, this has no zero check, so mwe receives the handle as is.
+   /// Unlike ConvertCurveToManaged, this has no zero check, so NativeToCurve receives the handle as is.
    /// </summary>
    internal static unsafe void ConvertCurveToNative ( CurveHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      mwe ( nativeObj, ref managedObj );
+      NativeToCurve ( nativeObj, ref managedObj );
    }
 
    /// <summary>
-   /// No zero check here either, so muh receives the handle unchanged.
+   /// No zero check here either, so NativeToCurveLoop receives the handle unchanged.
    /// </summary>
    internal static unsafe void ConvertCurveLoopToNative ( buf* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      muh ( nativeObj, ref managedObj );
+      NativeToCurveLoop ( nativeObj, ref managedObj );
    }
 
    /// <summary>

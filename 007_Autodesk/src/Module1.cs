@@ -310,7 +310,7 @@ internal partial class Module1
 
     internal static unsafe void UVProxyToNative(ref Autodesk.Revit.Proxy.DB.UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        mem(managedObj, nativeObj, convParam);
+        ManagedToNativeUV(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe SketchPlane* DynamicCastToSketchPlane(AObject* pObject) => (pObject == null || !IsOfRuntimeClass(pObject, SketchPlaneRuntimeClass())) ? ((SketchPlane*)null) : ((SketchPlane*)pObject);
@@ -325,7 +325,7 @@ internal partial class Module1
 
     internal static unsafe void UVProxyToNativeWithTag(Autodesk.Revit.Proxy.DB.UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_uv __unnamed003)
     {
-        mem(managedObj, nativeObj, convParam);
+        ManagedToNativeUV(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe ARuntimeClass* GetCurveElemClass() => CurveElemRuntimeClass();
@@ -375,7 +375,7 @@ internal partial class Module1
     internal static unsafe AString* ConstructAString(AString* h, string pString)
     {
         *(long*)h = 0L;
-        mgl((ATL.ayh*)h, pString);
+        AssignNativeString((ATL.ayh*)h, pString);
         return h;
     }
 

@@ -32,7 +32,7 @@ namespace Autodesk
                     {
                         // The new native options object is created from the annotation type proxy
                         // and is owned by this proxy.
-                        m_pOwnedObject = global::Module1.nmt(multiReferenceAnnotationType);
+                        m_pOwnedObject = global::Module1.ConstructMultiReferenceAnnotationOptions(multiReferenceAnnotationType);
                         // Keeps this proxy alive until the native pointer is stored, so the
                         // finalizer cannot run first.
                         GC.KeepAlive(this);

@@ -21,7 +21,7 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, ElementIdProxy value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             // Keeps this proxy reachable until the pointer is stored, so a finalizer cannot run
             // during construction with the pointer still unset.
             GC.KeepAlive(this);
@@ -29,19 +29,19 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, string value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             GC.KeepAlive(this);
         }
 
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, double value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             GC.KeepAlive(this);
         }
 
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, int value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             GC.KeepAlive(this);
         }
 
@@ -50,13 +50,13 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType);
             GC.KeepAlive(this);
         }
 
         internal unsafe ScheduleFilterProxy()
         {
-            m_pOwnedObject = global::Module1.nqb();
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter();
             GC.KeepAlive(this);
         }
 

@@ -27,7 +27,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// Copy constructor. The native copy is new, so this proxy always owns it (owned = true).
         /// </summary>
         internal unsafe PhotometricWebLightDistributionProxy(PhotometricWebLightDistributionProxy other)
-            : base((global::LightDistribution*)global::Module1.nnf(other), true)
+            : base((global::LightDistribution*)global::Module1.ConstructPhotometricWebLightDistribution(other), true)
         {
         }
 
@@ -36,7 +36,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
         /// result.
         /// </summary>
         internal unsafe PhotometricWebLightDistributionProxy(string photometricWebFile, double tiltAngle)
-            : base((global::LightDistribution*)global::Module1.nnf(photometricWebFile, tiltAngle), true)
+            : base((global::LightDistribution*)global::Module1.ConstructPhotometricWebLightDistribution(photometricWebFile, tiltAngle), true)
         {
         }
 

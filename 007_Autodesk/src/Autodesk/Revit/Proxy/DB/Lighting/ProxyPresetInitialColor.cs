@@ -96,7 +96,7 @@ internal class PresetInitialColorProxy : InitialColorProxy
     /// Produces an owned native copy of the colour in other.
     /// </summary>
     internal unsafe PresetInitialColorProxy(PresetInitialColorProxy other)
-        : base((InitialColor*)Module1.nod(other), owned: true)
+        : base((InitialColor*)Module1.ConstructPresetInitialColor(other), owned: true)
     {
     }
 
@@ -104,7 +104,7 @@ internal class PresetInitialColorProxy : InitialColorProxy
     /// Creates an owned native colour from the given preset.
     /// </summary>
     internal unsafe PresetInitialColorProxy(ColorPresetProxy presetIn)
-        : base((InitialColor*)Module1.nod(presetIn), owned: true)
+        : base((InitialColor*)Module1.ConstructPresetInitialColor(presetIn), owned: true)
     {
     }
 
