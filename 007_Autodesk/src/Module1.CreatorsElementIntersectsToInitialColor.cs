@@ -340,12 +340,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Disposes the handle by reinterpreting it as a NativeBlockHandle for oek. This relies on the
+    /// Disposes the handle by reinterpreting it as a NativeBlockHandle for DestructNativeBlockHandle. This relies on the
     /// two types sharing a layout at the pointed-to address.
     /// </summary>
     internal static unsafe void DisposeCustomFieldBridgeHandle(NativeBuffer64* h)
     {
-        oek((NativeBlockHandle*)h);
+        DestructNativeBlockHandle((NativeBlockHandle*)h);
     }
 
     /// <summary>

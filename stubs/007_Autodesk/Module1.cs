@@ -431,7 +431,7 @@ internal unsafe partial class Module1
         return (ScheduleSortGroupField*)NativeHost.Heap.New((ulong)sizeof(ScheduleSortGroupField));
     }
 
-    internal static unsafe void oek(NativeBlockHandle* p0)
+    internal static unsafe void DestructNativeBlockHandle(NativeBlockHandle* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }

@@ -21,7 +21,7 @@ namespace std
         [SpecialName]
         public static unsafe void ResetNativeData(NativeBuffer64* target)
         {
-            Module1.oek((NativeBlockHandle*)target);
+            Module1.DestructNativeBlockHandle((NativeBlockHandle*)target);
         }
     }
 }

@@ -191,8 +191,8 @@ namespace Autodesk.Revit {
         }
     }
 
-    internal partial class WeakPointerHandle3 {
-        internal unsafe WeakPointerHandle3() {
+    internal partial class LevelAssociationDataWeakHandle {
+        internal unsafe LevelAssociationDataWeakHandle() {
             m_weakPtr = null;
         }
 

@@ -162,7 +162,7 @@ namespace Autodesk.Revit.Proxy.DB {
 
     internal partial class LevelAssociationDataProxy {
         internal unsafe LevelAssociationDataProxy(global::LevelAssociationCell* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
-            m_wpRefObject = new WeakPointerHandle3();
+            m_wpRefObject = new LevelAssociationDataWeakHandle();
             if (owned) {
                 m_pOwnedObject = @object;
             } else {

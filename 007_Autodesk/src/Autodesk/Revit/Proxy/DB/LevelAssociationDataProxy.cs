@@ -15,7 +15,7 @@ namespace Autodesk
                     /// Weak reference used when the proxy does not own the native cell. It is read
                     /// without a null check, so it must be set whenever m_pOwnedObject is null.
                     /// </summary>
-                    protected readonly WeakPointerHandle3 m_wpRefObject = null;
+                    protected readonly LevelAssociationDataWeakHandle m_wpRefObject = null;
                     /// <summary>
                     /// Non-null means this proxy owns the native cell. An owned pointer takes
                     /// priority over the weak reference.

@@ -6,12 +6,12 @@ namespace Autodesk.Revit
     /// <summary>
     /// Holds one native weak reference; it never owns the object the reference points to.
     /// </summary>
-    internal partial class WeakPointerHandle3 : IDisposable
+    internal partial class LevelAssociationDataWeakHandle : IDisposable
     {
         private unsafe NativeWeakRef* m_weakPtr = null;
 
         // Use C# destructor syntax for finalization code.
-        ~WeakPointerHandle3()
+        ~LevelAssociationDataWeakHandle()
         {
             Dispose( false );
         }
