@@ -250,9 +250,9 @@ internal partial class Module1
         if (BeginInitialization())
         {
             IntPtr block = Marshal.AllocHGlobal(256);
-            lki = (delegate*<void>*)EncodePointer(block.ToPointer());
-            lkm = lki;
-            lkj = 32ul;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(block.ToPointer());
+            lkm = __onexitbegin_m;
+            __exit_list_size = 32ul;
             result = 1;
         }
         return result;

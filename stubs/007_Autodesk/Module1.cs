@@ -1193,9 +1193,9 @@ internal unsafe partial class Module1
     internal static b.Progress lhr;
     internal static b.Progress lid;
     internal static b.Progress lht;
-    internal static unsafe delegate*<void>* lki;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
     internal static unsafe delegate*<void>* lkm;
-    internal static ulong lkj;
+    internal static ulong __exit_list_size;
 
     /// <summary>The module's exit handler: the native runtime here has nothing to tear down.</summary>
     internal static void mkj() { }

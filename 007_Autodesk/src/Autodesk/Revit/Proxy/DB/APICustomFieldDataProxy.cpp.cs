@@ -49,7 +49,7 @@ namespace Autodesk.Revit.Proxy.DB
                 else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.addToHospice((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), pObject);
+                    Module1.addToHospice(Module1.getHospicePtr(Module1.get_mg_hospice()), pObject);
                 }
                 else if (Module1.get_mg_hospiceUsable())
                 {

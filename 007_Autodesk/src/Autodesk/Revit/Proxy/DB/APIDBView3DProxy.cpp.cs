@@ -47,7 +47,7 @@ namespace Autodesk.Revit.Proxy.DB
                 }
                 else if (Module1.get_mg_hospice() != null)
                 {
-                    Module1.oob((DiscardedObjectsHospice*)Module1.getHospicePtr((DiscardObjectsHospiceManager*)Module1.get_mg_hospice()), m_pOwnedObject);
+                    Module1.oob(Module1.getHospicePtr(Module1.get_mg_hospice()), m_pOwnedObject);
                 }
                 else if (Module1.get_mg_hospiceUsable())
                 {
