@@ -424,7 +424,7 @@ internal partial class Module1
 	{
 		System.UInt64 destinationSizeByte = count * 4UL;
 		System.UInt64 sourceSizeByte = count * 4UL;
-		qre(toObj, destinationSizeByte, fromObj, sourceSizeByte);
+		memmove_s(toObj, destinationSizeByte, fromObj, sourceSizeByte);
 	}
 
 	/// <summary>

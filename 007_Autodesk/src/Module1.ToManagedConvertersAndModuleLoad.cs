@@ -831,7 +831,7 @@ internal partial class Module1 {
    internal static unsafe void CopyBytesForward ( void* toObj, void* fromObj, ulong count )
    {
       ulong byteCount = count * 8UL;
-      qre ( toObj, byteCount, fromObj, byteCount );
+      memmove_s ( toObj, byteCount, fromObj, byteCount );
    }
 
    /// <summary>
@@ -840,7 +840,7 @@ internal partial class Module1 {
    internal static unsafe void CopyBytesBackward ( void* toObj, void* fromObj, ulong count )
    {
       ulong byteCount = count * 8UL;
-      qre ( toObj, byteCount, fromObj, byteCount );
+      memmove_s ( toObj, byteCount, fromObj, byteCount );
    }
 
    internal static unsafe void NoOpDeallocateBytesAlt ( ulong size, void* pointer )

@@ -480,7 +480,7 @@ internal partial class Module1
 
     internal static unsafe void RegisterAtExit()
     {
-        _atexit_m((delegate*<void>)(&mkj));
+        _atexit_m((delegate*<void>)(&OnModuleExit));
     }
 
     internal static unsafe ATL.IAtlStringMgr* AsStringManager(ATL.CAtlStringMgr* h) => (ATL.IAtlStringMgr*)h;

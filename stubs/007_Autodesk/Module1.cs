@@ -89,7 +89,7 @@ internal unsafe partial class Module1
     internal static unsafe bool EqualsRecord058(Native.Record058* p0, Native.Record041* p1) { return *(void**)p0 == *(void**)p1; }
     internal static unsafe bool EqualsRecord063(Native.Record063* p0, Native.Record043* p1) { return *(void**)p0 == *(void**)p1; }
 
-    internal static unsafe void qre(void* p0, ulong p1, void* p2, ulong p3) { System.Buffer.MemoryCopy(p2, p0, p1, p3); }
+    internal static unsafe void memmove_s(void* p0, ulong p1, void* p2, ulong p3) { System.Buffer.MemoryCopy(p2, p0, p1, p3); }
 
     internal static unsafe void* @new(ulong p0)
     {
@@ -1198,7 +1198,7 @@ internal unsafe partial class Module1
     internal static ulong __exit_list_size;
 
     /// <summary>The module's exit handler: the native runtime here has nothing to tear down.</summary>
-    internal static void mkj() { }
+    internal static void OnModuleExit() { }
 
     [System.ThreadStatic]
     private static object s_threadValue;
