@@ -6,7 +6,7 @@ namespace Autodesk.Revit
     /// Class for managing weak pointers that refer to some kind of native object.
     /// The weak pointer being the unmanaged representing of the wrapped class type.
     /// </summary>
-    internal partial class WeakPointerHandle2
+    internal partial class LightDistributionWeakHandle
         :
         global::System.IDisposable
     {
@@ -16,7 +16,7 @@ namespace Autodesk.Revit
       /// </summary>
       private unsafe NativeWeakPointer2* m_weakPtr;
 
-      ~WeakPointerHandle2()
+      ~LightDistributionWeakHandle()
       {
         Dispose(false);
       }

@@ -215,8 +215,8 @@ namespace Autodesk.Revit {
         }
     }
 
-    internal partial class WeakPointerHandle2 {
-        internal unsafe WeakPointerHandle2() {
+    internal partial class LightDistributionWeakHandle {
+        internal unsafe LightDistributionWeakHandle() {
             m_weakPtr = null;
         }
 

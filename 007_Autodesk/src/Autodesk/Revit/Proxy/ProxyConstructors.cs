@@ -342,7 +342,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting {
 
     internal partial class LightDistributionProxy {
         internal unsafe LightDistributionProxy(global::LightDistribution* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
-            m_wpRefObject = new Autodesk.Revit.WeakPointerHandle2();
+            m_wpRefObject = new Autodesk.Revit.LightDistributionWeakHandle();
             if (owned) {
                 m_pOwnedObject = @object;
             } else {

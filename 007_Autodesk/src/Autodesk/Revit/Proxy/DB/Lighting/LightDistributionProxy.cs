@@ -16,7 +16,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
       /// Weak reference used when the proxy does not own the object; m_pOwnedObject is null in that
       /// case.
       /// </summary>
-      protected readonly global::Autodesk.Revit.WeakPointerHandle2 m_wpRefObject;
+      protected readonly global::Autodesk.Revit.LightDistributionWeakHandle m_wpRefObject;
       protected unsafe global::LightDistribution* m_pOwnedObject;
 
       ~LightDistributionProxy()
