@@ -25,12 +25,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe ARuntimeClass* qvw() { return RuntimeClassOf("qvw"); }
-    internal static unsafe ARuntimeClass* qxs() { return RuntimeClassOf("qxs"); }
-    internal static unsafe ARuntimeClass* qyu() { return RuntimeClassOf("qyu"); }
-    internal static unsafe ARuntimeClass* qyv() { return RuntimeClassOf("qyv"); }
-    internal static unsafe ARuntimeClass* qyw() { return RuntimeClassOf("qyw"); }
-    internal static unsafe ARuntimeClass* qyx() { return RuntimeClassOf("qyx"); }
+    internal static unsafe ARuntimeClass* SpotElevationRuntimeClass() { return RuntimeClassOf("qvw"); }
+    internal static unsafe ARuntimeClass* Text3dElemRuntimeClass() { return RuntimeClassOf("qxs"); }
+    internal static unsafe ARuntimeClass* EdgeRuntimeClass() { return RuntimeClassOf("qyu"); }
+    internal static unsafe ARuntimeClass* GCurveRuntimeClass() { return RuntimeClassOf("qyv"); }
+    internal static unsafe ARuntimeClass* CurveElemRuntimeClass() { return RuntimeClassOf("qyw"); }
+    internal static unsafe ARuntimeClass* SketchPlaneRuntimeClass() { return RuntimeClassOf("qyx"); }
     internal static unsafe ARuntimeClass* rje(ARuntimeClass* p0) { return p0; }
 
     internal static void AfxThrowMemoryException() { throw new System.OutOfMemoryException(); }
@@ -52,7 +52,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe int qzz(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2) { CriticalSectionLock(p0); return 1; }
+    internal static unsafe int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2) { CriticalSectionLock(p0); return 1; }
     internal static unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0) { System.Threading.Monitor.Enter(CriticalSectionLock(p0)); }
     internal static unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0) { System.Threading.Monitor.Exit(CriticalSectionLock(p0)); }
     internal static unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0) { lock (s_criticalSections) s_criticalSections.Remove((nint)p0); }
@@ -89,7 +89,7 @@ internal unsafe partial class Module1
     internal static unsafe bool EqualsRecord058(Native.Record058* p0, Native.Record041* p1) { return *(void**)p0 == *(void**)p1; }
     internal static unsafe bool EqualsRecord063(Native.Record063* p0, Native.Record043* p1) { return *(void**)p0 == *(void**)p1; }
 
-    internal static unsafe void qre(void* p0, ulong p1, void* p2, ulong p3) { System.Buffer.MemoryCopy(p2, p0, p1, p3); }
+    internal static unsafe void memmove_s(void* p0, ulong p1, void* p2, ulong p3) { System.Buffer.MemoryCopy(p2, p0, p1, p3); }
 
     internal static unsafe void* @new(ulong p0)
     {
@@ -401,22 +401,22 @@ internal unsafe partial class Module1
         return NativeHost.Heap.New(p0);
     }
 
-    internal static unsafe CustomFieldInformation* mxo()
+    internal static unsafe CustomFieldInformation* new_CustomFieldInformation()
     {
         return (CustomFieldInformation*)NativeHost.Heap.New((ulong)sizeof(CustomFieldInformation));
     }
 
-    internal static unsafe CustomFieldNecessaryData* mxq()
+    internal static unsafe CustomFieldNecessaryData* new_CustomFieldNecessaryData()
     {
         return (CustomFieldNecessaryData*)NativeHost.Heap.New((ulong)sizeof(CustomFieldNecessaryData));
     }
 
-    internal static unsafe CustomFieldValue* mxu()
+    internal static unsafe CustomFieldValue* new_CustomFieldValue()
     {
         return (CustomFieldValue*)NativeHost.Heap.New((ulong)sizeof(CustomFieldValue));
     }
 
-    internal static unsafe CustomFieldGraphics* mxz()
+    internal static unsafe CustomFieldGraphics* new_CustomFieldGraphics()
     {
         return (CustomFieldGraphics*)NativeHost.Heap.New((ulong)sizeof(CustomFieldGraphics));
     }
@@ -431,102 +431,102 @@ internal unsafe partial class Module1
         return (ScheduleSortGroupField*)NativeHost.Heap.New((ulong)sizeof(ScheduleSortGroupField));
     }
 
-    internal static unsafe void oek(NativeBlockHandle* p0)
+    internal static unsafe void DestructNativeBlockHandle(NativeBlockHandle* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void ofn(NativeLightGroupProxyWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightGroupProxyWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofo(NativeLightGroupManagerWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightGroupManagerWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofp(NativeLightTypeWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightTypeWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofq(NativeLightFamilyWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeLightFamilyWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ofr(NativeWeakRef* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeWeakRef* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void* ogb(NativeOneRowWeakPointer* p0, uint p1)
+    internal static unsafe void* releaseWeakReference(NativeOneRowWeakPointer* p0, uint p1)
     {
         return NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void* ogc(NativePropertiesWeakPointer* p0, uint p1)
+    internal static unsafe void* releaseWeakReference(NativePropertiesWeakPointer* p0, uint p1)
     {
         return NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogd(CustomFieldDataWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(CustomFieldDataWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void oge(CurveByPointsUtilsWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(CurveByPointsUtilsWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogf(InitialColorWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(InitialColorWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogg(LightShapeWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(LightShapeWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogh(NativeBoundaryValidationWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeBoundaryValidationWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogi(NativeValidateCurveLoopsWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeValidateCurveLoopsWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogj(NativeAreaBasedLoadBoundaryWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeAreaBasedLoadBoundaryWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void ogk(NativeWeakPointer* p0, uint p1)
+    internal static unsafe void releaseWeakReference(NativeWeakPointer* p0, uint p1)
     {
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void okg(DiscardedObjectsHospice* p0, AreaBasedLoadBoundaryLineDataAccessor* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, AreaBasedLoadBoundaryLineDataAccessor* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void okp(DiscardedObjectsHospice* p0, ValidateCurveLoopsOptions* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, ValidateCurveLoopsOptions* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void omu(DiscardedObjectsHospice* p0, CustomFieldData* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldData* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void onh(DiscardedObjectsHospice* p0, CustomFieldInformation* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldInformation* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -541,12 +541,12 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void ont(DiscardedObjectsHospice* p0, CustomFieldOneRowData* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldOneRowData* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void onv(DiscardedObjectsHospice* p0, CustomFieldGraphics* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, CustomFieldGraphics* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -556,12 +556,12 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void owx(DiscardedObjectsHospice* p0, LightFamily* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, LightFamily* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oxg(DiscardedObjectsHospice* p0, LightGroupManager* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, LightGroupManager* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -571,27 +571,27 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oxr(DiscardedObjectsHospice* p0, LightType* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, LightType* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oyf(DiscardedObjectsHospice* p0, MultiReferenceAnnotationOptions* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, MultiReferenceAnnotationOptions* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void pbf(DiscardedObjectsHospice* p0, ScheduleFilter* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, ScheduleFilter* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void pbz(DiscardedObjectsHospice* p0, ScheduleSortGroupField* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, ScheduleSortGroupField* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void qse(b.LanguageSupport* p0)
+    internal static unsafe void DestructLanguageSupport(b.LanguageSupport* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -602,47 +602,42 @@ internal unsafe partial class Module1
         return NativeHost.Links.Get((void*)p0);
     }
 
-    internal static unsafe void qtt(FailureMessage* p0)
+    internal static unsafe void DestructFailureMessage(FailureMessage* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qtv(ProxyLink* p0)
+    internal static unsafe void DestroyProxyLink(ProxyLink* p0)
     {
         NativeHost.Links.Destroy((void*)p0, 0u);
     }
 
-    internal static unsafe void qve(AString* p0)
+    internal static unsafe void DestructAString(AString* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qvo(ForgeTypeId* p0)
+    internal static unsafe void DestructForgeTypeId(ForgeTypeId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qxl(void* p0)
-    {
-        NativeHost.Heap.Delete((void*)p0);
-    }
-
-    internal static unsafe void qxw(GRepHolder* p0)
+    internal static unsafe void DestructGRepHolder(GRepHolder* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qxy(FunctionId* p0)
+    internal static unsafe void DestructFunctionId(FunctionId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qxz(ResourceId* p0)
+    internal static unsafe void DestructResourceId(ResourceId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void qyd(Plane* p0)
+    internal static unsafe void DestructPlane(Plane* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -657,27 +652,17 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rcj(void* p0)
-    {
-        NativeHost.Heap.Delete((void*)p0);
-    }
-
-    internal static unsafe void* rco(DiscardObjectsHospiceManager* p0)
-    {
-        return (void*)NativeHost.Hospice.Of((void*)p0);
-    }
-
-    internal static unsafe void rcp(AreaBasedLoadBoundaryLineDataAccessor* p0)
+    internal static unsafe void DestructAreaBasedLoadBoundaryLineDataAccessor(AreaBasedLoadBoundaryLineDataAccessor* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rcs(FolderItemInfo* p0)
+    internal static unsafe void DestructFolderItemInfo(FolderItemInfo* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rcx(CurveByPointsUtils* p0)
+    internal static unsafe void DestructCurveByPointsUtils(CurveByPointsUtils* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -692,32 +677,32 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rds(CustomFieldInformation* p0)
+    internal static unsafe void DestructCustomFieldInformation(CustomFieldInformation* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdt(CustomFieldNecessaryData* p0)
+    internal static unsafe void DestructCustomFieldNecessaryData(CustomFieldNecessaryData* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdu(CustomFieldValue* p0)
+    internal static unsafe void DestructCustomFieldValue(CustomFieldValue* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdv(CustomFieldOneRowData* p0)
+    internal static unsafe void DestructCustomFieldOneRowData(CustomFieldOneRowData* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rdw(CustomFieldGraphics* p0)
+    internal static unsafe void DestructCustomFieldGraphics(CustomFieldGraphics* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void reh(ImageTypeOptions* p0)
+    internal static unsafe void DestructImageTypeOptions(ImageTypeOptions* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -747,22 +732,17 @@ internal unsafe partial class Module1
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void reo(void* p0)
-    {
-        NativeHost.Heap.Delete((void*)p0);
-    }
-
     internal static unsafe void res(void* p0)
     {
         NativeHost.Heap.Delete((void*)p0);
     }
 
-    internal static unsafe void rfc(ScheduleHeightsOnSheet* p0)
+    internal static unsafe void DestructScheduleHeightsOnSheet(ScheduleHeightsOnSheet* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rfd(DatasmithRevitExporterOptions* p0)
+    internal static unsafe void DestructDatasmithRevitExporterOptions(DatasmithRevitExporterOptions* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -777,12 +757,12 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rft(ExternalDataManagerDataItem* p0)
+    internal static unsafe void DestructExternalDataManagerDataItem(ExternalDataManagerDataItem* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rfv(ExternalDataManagerUtils* p0)
+    internal static unsafe void DestructExternalDataManagerUtils(ExternalDataManagerUtils* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -792,37 +772,7 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rgs(LightGroupManager* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rgt(LightGroupProxy* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rgz(MultiReferenceAnnotationOptions* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rmq(ScheduleSortGroupField* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rpt(ScheduleFilter* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void ryu(LightType* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe void rzw(LightFamily* p0)
+    internal static unsafe void DestructScheduleSortGroupField(ScheduleSortGroupField* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
@@ -837,34 +787,24 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void sqg(DimensionEqualityLabelFormatting* p0)
+    internal static unsafe void DestructDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void szm(CalculatedParamId* p0)
+    internal static unsafe void DestructCalculatedParamId(CalculatedParamId* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void tcs(BoundaryValidation* p0)
+    internal static unsafe void DestructBoundaryValidation(BoundaryValidation* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void tct(ValidateCurveLoopsOptions* p0)
+    internal static unsafe void DestructValidateCurveLoopsOptions(ValidateCurveLoopsOptions* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
-    }
-
-    internal static unsafe bool tdu()
-    {
-        return NativeHost.Runtime.MayFreeOnFinalizer();
-    }
-
-    internal static unsafe void* tdv()
-    {
-        return NativeHost.Application.Current();
     }
 
     internal static unsafe void validateManagedInstance(NativeLightGroupManagerWeakRef* p0)
@@ -1012,29 +952,24 @@ internal unsafe partial class Module1
         NativeHost.Links.Create((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void okq(void* p0, BoundaryValidation* p1)
+    internal static unsafe void addToHospice(void* p0, BoundaryValidation* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oku(void* p0, FolderItemInfo* p1)
+    internal static unsafe void addToHospice(void* p0, FolderItemInfo* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void omc(void* p0, CurveByPointsUtils* p1)
+    internal static unsafe void addToHospice(void* p0, CurveByPointsUtils* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe bool qvy(AObject* p0, void* p1)
+    internal static unsafe bool IsOfRuntimeClass(AObject* p0, void* p1)
     {
         return p0 != null && *(void**)p0 == p1;
-    }
-
-    internal static unsafe DiscardedObjectsHospice* rco(void* p0)
-    {
-        return (DiscardedObjectsHospice*)NativeHost.Hospice.Of((void*)p0);
     }
 
     internal static unsafe void* toObjectBaseHospice(void* p0)
@@ -1088,20 +1023,20 @@ internal unsafe partial class Module1
         return block;
     }
 
-    internal static unsafe void* mua() { return Fields((ulong)sizeof(BasicLossFactor)); }
-    internal static unsafe void* mua(double p0) { return Fields((ulong)sizeof(BasicLossFactor), p0); }
-    internal static unsafe void* mvh() { return Fields((ulong)sizeof(CircleLightShape)); }
-    internal static unsafe void* mvh(double p0) { return Fields((ulong)sizeof(CircleLightShape), p0); }
-    internal static unsafe void* nmg() { return Fields((ulong)sizeof(LineLightShape)); }
-    internal static unsafe void* nmg(double p0) { return Fields((ulong)sizeof(LineLightShape), p0); }
-    internal static unsafe void* nnv() { return Fields((ulong)sizeof(PointLightShape)); }
-    internal static unsafe void* noq() { return Fields((ulong)sizeof(RectangleLightShape)); }
-    internal static unsafe void* noq(double p0, double p1) { return Fields((ulong)sizeof(RectangleLightShape), p0, p1); }
-    internal static unsafe void* nrm() { return Fields((ulong)sizeof(SphericalLightDistribution)); }
-    internal static unsafe void* nrx() { return Fields((ulong)sizeof(SpotLightDistribution)); }
-    internal static unsafe void* nrx(double p0, double p1, double p2) { return Fields((ulong)sizeof(SpotLightDistribution), p0, p1, p2); }
-    internal static unsafe void* myi(double p0) { return Fields((ulong)sizeof(CustomInitialColor), p0); }
-    internal static unsafe void* nkk(double p0, double p1) { return Fields((ulong)sizeof(InitialWattageIntensity), p0, p1); }
+    internal static unsafe void* ConstructBasicLossFactor() { return Fields((ulong)sizeof(BasicLossFactor)); }
+    internal static unsafe void* ConstructBasicLossFactor(double p0) { return Fields((ulong)sizeof(BasicLossFactor), p0); }
+    internal static unsafe void* ConstructCircleLightShape() { return Fields((ulong)sizeof(CircleLightShape)); }
+    internal static unsafe void* ConstructCircleLightShape(double p0) { return Fields((ulong)sizeof(CircleLightShape), p0); }
+    internal static unsafe void* ConstructLineLightShape() { return Fields((ulong)sizeof(LineLightShape)); }
+    internal static unsafe void* ConstructLineLightShape(double p0) { return Fields((ulong)sizeof(LineLightShape), p0); }
+    internal static unsafe void* ConstructPointLightShape() { return Fields((ulong)sizeof(PointLightShape)); }
+    internal static unsafe void* ConstructRectangleLightShape() { return Fields((ulong)sizeof(RectangleLightShape)); }
+    internal static unsafe void* ConstructRectangleLightShape(double p0, double p1) { return Fields((ulong)sizeof(RectangleLightShape), p0, p1); }
+    internal static unsafe void* ConstructSphericalLightDistribution() { return Fields((ulong)sizeof(SphericalLightDistribution)); }
+    internal static unsafe void* ConstructSpotLightDistribution() { return Fields((ulong)sizeof(SpotLightDistribution)); }
+    internal static unsafe void* ConstructSpotLightDistribution(double p0, double p1, double p2) { return Fields((ulong)sizeof(SpotLightDistribution), p0, p1, p2); }
+    internal static unsafe void* ConstructCustomInitialColor(double p0) { return Fields((ulong)sizeof(CustomInitialColor), p0); }
+    internal static unsafe void* ConstructInitialWattageIntensity(double p0, double p1) { return Fields((ulong)sizeof(InitialWattageIntensity), p0, p1); }
     internal static unsafe void* ConstructHemisphericalLightDistribution() { return Fields((ulong)sizeof(HemisphericalLightDistribution)); }
     internal static unsafe void* ConstructInitialFluxIntensity(double p0) { return Fields((ulong)sizeof(InitialFluxIntensity), p0); }
     internal static unsafe void* ConstructInitialIlluminanceIntensity(double p0, double p1) { return Fields((ulong)sizeof(InitialIlluminanceIntensity), p0, p1); }
@@ -1167,7 +1102,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Whether the dimension's text position can be moved: a flag kept with the dimension.</summary>
-    internal static unsafe bool qwl(Dimension* p0) { return *(bool*)SideState(p0, "text position adjustable", 8ul); }
+    internal static unsafe bool IsDimensionTextPositionAdjustable(Dimension* p0) { return *(bool*)SideState(p0, "text position adjustable", 8ul); }
 
     // ---- standard-library pieces ----
 
@@ -1198,11 +1133,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Handle copy: the target takes the source's word.</summary>
-    internal static unsafe void lly(gp* p0, gp* p1) { *(long*)p0 = *(long*)p1; }
-    internal static unsafe void lxq(LinkedHandle* p0, LinkedHandle* p1) { *(long*)p0 = *(long*)p1; }
+    internal static unsafe void CopyHandle(gp* p0, gp* p1) { *(long*)p0 = *(long*)p1; }
+    internal static unsafe void CopyHandle(LinkedHandle* p0, LinkedHandle* p1) { *(long*)p0 = *(long*)p1; }
 
     /// <summary>A list of element ids: a node is next, previous, then the id.</summary>
-    internal static unsafe long mbi(ld* p0)
+    internal static unsafe long NewElementIdListHead(ld* p0)
     {
         long* head = (long*)NativeHost.Heap.New(24ul);
         head[0] = (long)head;
@@ -1210,7 +1145,7 @@ internal unsafe partial class Module1
         return (long)head;
     }
 
-    internal static unsafe std.lo* mce(ld* p0, std.lo* p1, ElementId* p2)
+    internal static unsafe std.lo* InsertElementIdNode(ld* p0, std.lo* p1, ElementId* p2)
     {
         long* node = (long*)NativeHost.Heap.New(24ul);
         long* next = (long*)p1;
@@ -1224,7 +1159,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>A tree node: its key and value are moved in after the links.</summary>
-    internal static unsafe void qpe(avh* p0, std.avn* p1, std.piecewise_construct_t* p2, std.avm* p3, NativeMoveHandle* p4)
+    internal static unsafe void ConstructTreeNodeValue(avh* p0, std.avn* p1, std.piecewise_construct_t* p2, std.avm* p3, NativeMoveHandle* p4)
     {
         long* node = (long*)p1;
         node[4] = *(long*)p3;
@@ -1232,8 +1167,8 @@ internal unsafe partial class Module1
         *(long*)p4 = 0;
     }
 
-    internal static unsafe void qpo(std.avf* p0, avh* p1) { NativeHost.Heap.Delete(*(void**)p0); *(void**)p0 = null; }
-    internal static unsafe long qpq(avh* p0) { return long.MaxValue / 48; }
+    internal static unsafe void FreeHeldTreeNode(std.avf* p0, avh* p1) { NativeHost.Heap.Delete(*(void**)p0); *(void**)p0 = null; }
+    internal static unsafe long TreeNodeMaxSize(avh* p0) { return long.MaxValue / 48; }
 
     // ---- module state of the native runtime ----
 
@@ -1258,19 +1193,19 @@ internal unsafe partial class Module1
     internal static b.Progress lhr;
     internal static b.Progress lid;
     internal static b.Progress lht;
-    internal static unsafe delegate*<void>* lki;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
     internal static unsafe delegate*<void>* lkm;
-    internal static ulong lkj;
+    internal static ulong __exit_list_size;
 
     /// <summary>The module's exit handler: the native runtime here has nothing to tear down.</summary>
-    internal static void mkj() { }
+    internal static void OnModuleExit() { }
 
     [System.ThreadStatic]
     private static object s_threadValue;
 
     /// <summary>Thread-local slot of the runtime.</summary>
-    internal static void qsu(object p0) { s_threadValue = p0; }
-    internal static object qsv() { return s_threadValue; }
+    internal static void StoreThreadValue(object p0) { s_threadValue = p0; }
+    internal static object LoadThreadValue() { return s_threadValue; }
 
     // ---- elements: documents, positions, parameters and connectors ----
 

@@ -162,7 +162,7 @@ namespace Autodesk.Revit.Proxy.DB {
 
     internal partial class LevelAssociationDataProxy {
         internal unsafe LevelAssociationDataProxy(global::LevelAssociationCell* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
-            m_wpRefObject = new WeakPointerHandle3();
+            m_wpRefObject = new LevelAssociationDataWeakHandle();
             if (owned) {
                 m_pOwnedObject = @object;
             } else {
@@ -342,7 +342,7 @@ namespace Autodesk.Revit.Proxy.DB.Lighting {
 
     internal partial class LightDistributionProxy {
         internal unsafe LightDistributionProxy(global::LightDistribution* @object, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) {
-            m_wpRefObject = new Autodesk.Revit.WeakPointerHandle2();
+            m_wpRefObject = new Autodesk.Revit.LightDistributionWeakHandle();
             if (owned) {
                 m_pOwnedObject = @object;
             } else {

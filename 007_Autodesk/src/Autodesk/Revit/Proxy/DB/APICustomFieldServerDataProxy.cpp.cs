@@ -26,7 +26,7 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe CustomFieldInformationProxy()
         {
-            m_pOwnedObject = Module1.mxo();
+            m_pOwnedObject = Module1.new_CustomFieldInformation();
             GC.KeepAlive(this);
         }
         
@@ -42,26 +42,26 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldInformation* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Explicit disposal calls rds and then frees 64 bytes; the size passed to delete
+                // Explicit disposal calls DestructCustomFieldInformation and then frees 64 bytes; the size passed to delete
                 // must match the native allocation.
                 if (disposing) 
                 {
                     CustomFieldInformation* ptr2 = pObject;
-                    Module1.rds(ptr2);
+                    Module1.DestructCustomFieldInformation(ptr2);
                     Module1.delete((void*)ptr2, 64ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onh((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice(Module1.getHospicePtr(Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldInformation* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rds(ptr5);
+                        Module1.DestructCustomFieldInformation(ptr5);
                         Module1.delete((void*)ptr5, 64ul);
                     }
                 }
@@ -122,7 +122,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe CustomFieldNecessaryDataProxy()
         {
-            m_pOwnedObject = Module1.mxq();
+            m_pOwnedObject = Module1.new_CustomFieldNecessaryData();
             GC.KeepAlive(this);
         }
         
@@ -138,26 +138,26 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldNecessaryData* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Runs rdt and then frees the 24 bytes given to delete, which must match the
+                // Runs DestructCustomFieldNecessaryData and then frees the 24 bytes given to delete, which must match the
                 // allocated size.
                 if (disposing) 
                 {
                     CustomFieldNecessaryData* ptr2 = pObject;
-                    Module1.rdt(ptr2);
+                    Module1.DestructCustomFieldNecessaryData(ptr2);
                     Module1.delete((void*)ptr2, 24ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onm((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.onm(Module1.getHospicePtr(Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldNecessaryData* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdt(ptr5);
+                        Module1.DestructCustomFieldNecessaryData(ptr5);
                         Module1.delete((void*)ptr5, 24ul);
                     }
                 }
@@ -202,7 +202,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
 
     /// <summary>
-    /// Same pattern again, with a 24-byte native CustomFieldValue created by mxu.
+    /// Same pattern again, with a 24-byte native CustomFieldValue created by new_CustomFieldValue.
     /// </summary>
     internal partial class CustomFieldValueProxy : IDisposable
     {
@@ -213,7 +213,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe CustomFieldValueProxy()
         {
-            m_pOwnedObject = Module1.mxu();
+            m_pOwnedObject = Module1.new_CustomFieldValue();
             GC.KeepAlive(this);
         }
         
@@ -229,26 +229,26 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldValue* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Runs rdu and then frees 24 bytes; changing either call or the size breaks the
+                // Runs DestructCustomFieldValue and then frees 24 bytes; changing either call or the size breaks the
                 // native release.
                 if (disposing) 
                 {
                     CustomFieldValue* ptr2 = pObject;
-                    Module1.rdu(ptr2);
+                    Module1.DestructCustomFieldValue(ptr2);
                     Module1.delete((void*)ptr2, 24ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onp((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.onp(Module1.getHospicePtr(Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldValue* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdu(ptr5);
+                        Module1.DestructCustomFieldValue(ptr5);
                         Module1.delete((void*)ptr5, 24ul);
                     }
                 }

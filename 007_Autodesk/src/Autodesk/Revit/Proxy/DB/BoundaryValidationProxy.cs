@@ -26,22 +26,22 @@ internal class BoundaryValidationProxy : IDisposable
             if (disposing)
             {
                 var val2 = val;
-                Module1.tcs(val2);
+                Module1.DestructBoundaryValidation(val2);
                 Module1.delete(val2, 16uL);
             }
-            else if (Module1.tdv() != null)
+            else if (Module1.get_mg_hospice() != null)
             {
-                var proxy = Module1.rco(Module1.tdv());
+                var proxy = Module1.getHospicePtr(Module1.get_mg_hospice());
                 val = m_pOwnedObject;
-                Module1.okq(proxy, val);
+                Module1.addToHospice(proxy, val);
             }
-            else if (Module1.tdu())
+            else if (Module1.get_mg_hospiceUsable())
             {
                 val = m_pOwnedObject;
                 var val3 = val;
                 if (val3 != null)
                 {
-                    Module1.tcs(val3);
+                    Module1.DestructBoundaryValidation(val3);
                     Module1.delete(val3, 16uL);
                 }
             }

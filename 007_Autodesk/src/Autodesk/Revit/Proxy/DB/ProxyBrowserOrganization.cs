@@ -30,22 +30,22 @@ internal class FolderItemInfoProxy : IDisposable
             if (disposing)
             {
                 var val2 = val;
-                Module1.rcs(val2);
+                Module1.DestructFolderItemInfo(val2);
                 Module1.delete(val2, 16uL);
             }
-            else if (Module1.tdv() != null)
+            else if (Module1.get_mg_hospice() != null)
             {
-                var proxy = Module1.rco(Module1.tdv());
+                var proxy = Module1.getHospicePtr(Module1.get_mg_hospice());
                 val = m_pOwnedObject;
-                Module1.oku(proxy, val);
+                Module1.addToHospice(proxy, val);
             }
-            else if (Module1.tdu())
+            else if (Module1.get_mg_hospiceUsable())
             {
                 val = m_pOwnedObject;
                 var val3 = val;
                 if (val3 != null)
                 {
-                    Module1.rcs(val3);
+                    Module1.DestructFolderItemInfo(val3);
                     Module1.delete(val3, 16uL);
                 }
             }

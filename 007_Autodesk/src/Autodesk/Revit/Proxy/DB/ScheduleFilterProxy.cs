@@ -21,7 +21,7 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, ElementIdProxy value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             // Keeps this proxy reachable until the pointer is stored, so a finalizer cannot run
             // during construction with the pointer still unset.
             GC.KeepAlive(this);
@@ -29,19 +29,19 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, string value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             GC.KeepAlive(this);
         }
 
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, double value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             GC.KeepAlive(this);
         }
 
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType, int value)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType, value);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType, value);
             GC.KeepAlive(this);
         }
 
@@ -50,13 +50,13 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe ScheduleFilterProxy(ScheduleFieldIdProxy fieldId, ScheduleFilterTypeProxy filterType)
         {
-            m_pOwnedObject = global::Module1.nqb(fieldId, filterType);
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter(fieldId, filterType);
             GC.KeepAlive(this);
         }
 
         internal unsafe ScheduleFilterProxy()
         {
-            m_pOwnedObject = global::Module1.nqb();
+            m_pOwnedObject = global::Module1.ConstructScheduleFilter();
             GC.KeepAlive(this);
         }
 
@@ -84,23 +84,23 @@ namespace Autodesk.Revit.Proxy.DB
                 // calling thread.
                 if (disposing)
                 {
-                    global::Module1.rpt(ptr2);
-                    global::Module1.reo((void*)ptr2);
+                    global::Module1.DestructScheduleFilter(ptr2);
+                    global::Module1.delete((void*)ptr2);
                 }
-                else if (global::Module1.tdv() != null)
+                else if (global::Module1.get_mg_hospice() != null)
                 {
-                    global::DiscardedObjectsHospice* ptr3 = global::Module1.rco(global::Module1.tdv());
+                    global::DiscardedObjectsHospice* ptr3 = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                     ptr = m_pOwnedObject;
-                    global::Module1.pbf(ptr3, ptr);
+                    global::Module1.addToHospice(ptr3, ptr);
                 }
-                else if (global::Module1.tdu())
+                else if (global::Module1.get_mg_hospiceUsable())
                 {
                     ptr = m_pOwnedObject;
                     global::ScheduleFilter* ptr4 = ptr;
                     if (ptr4 != null)
                     {
-                        global::Module1.rpt(ptr4);
-                        global::Module1.reo((void*)ptr4);
+                        global::Module1.DestructScheduleFilter(ptr4);
+                        global::Module1.delete((void*)ptr4);
                     }
                 }
             }

@@ -62,22 +62,22 @@ namespace Autodesk.Revit.Proxy.DB
                 // Explicit dispose tears down and frees immediately on the caller's thread.
                 if (disposing)
                 {
-                    global::Module1.rmq(ptr2);
+                    global::Module1.DestructScheduleSortGroupField(ptr2);
                     global::Module1.res((void*)ptr2);
                 }
-                else if (global::Module1.tdv() != null)
+                else if (global::Module1.get_mg_hospice() != null)
                 {
-                    global::DiscardedObjectsHospice* ptr3 = global::Module1.rco(global::Module1.tdv());
+                    global::DiscardedObjectsHospice* ptr3 = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                     ptr = m_pOwnedObject;
-                    global::Module1.pbz(ptr3, ptr);
+                    global::Module1.addToHospice(ptr3, ptr);
                 }
-                else if (global::Module1.tdu())
+                else if (global::Module1.get_mg_hospiceUsable())
                 {
                     ptr = m_pOwnedObject;
                     global::ScheduleSortGroupField* ptr4 = ptr;
                     if (ptr4 != null)
                     {
-                        global::Module1.rmq(ptr4);
+                        global::Module1.DestructScheduleSortGroupField(ptr4);
                         global::Module1.res((void*)ptr4);
                     }
                 }

@@ -80,26 +80,26 @@ namespace Autodesk.Revit.Proxy.DB {
                     // We don't need to do anything except delete the object if we own it as this is a deterministic dispose call
                     ValidateCurveLoopsOptions* disposable = managedPtr;
                     // Teardown comes before the memory is freed.
-                    Module1.tct(disposable);
+                    Module1.DestructValidateCurveLoopsOptions(disposable);
                     Module1.delete(disposable, 24ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     // The discarded objects hospice is active - so we need to kick this guy out - this is the expected case.
                     // This is a Non deterministic cleanup, defer any management code (POT regeneration code) to a correct context
-                    DiscardedObjectsHospice* hospice = Module1.rco(Module1.tdv());
+                    DiscardedObjectsHospice* hospice = Module1.getHospicePtr(Module1.get_mg_hospice());
                     // The field is read again just before the handoff.
                     managedPtr = m_pOwnedObject;
                     
                     // After the handoff the hospice owns the object; only the field is cleared
                     // here.
-                    Module1.okp(hospice, managedPtr);
+                    Module1.addToHospice(hospice, managedPtr);
                 }
                 else
                 {
                     // With no hospice, the object is deleted only when this check allows;
                     // otherwise it is left undeleted.
-                    if (Module1.tdu())
+                    if (Module1.get_mg_hospiceUsable())
                     {
                         // This is a Non deterministic cleanup, defer any management code (POT regeneration code) until the end, or never
                         managedPtr = m_pOwnedObject;
@@ -108,7 +108,7 @@ namespace Autodesk.Revit.Proxy.DB {
                         // check.
                         if (disposable != null)
                         {
-                            Module1.tct(disposable);
+                            Module1.DestructValidateCurveLoopsOptions(disposable);
                             Module1.delete(disposable, 24ul);
                         }
                     }

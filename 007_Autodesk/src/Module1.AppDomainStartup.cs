@@ -130,7 +130,7 @@ internal partial class Module1
     internal static unsafe void SetTlsValue(object value)
     {
         TlsHandle = null;
-        qsu(value);
+        StoreThreadValue(value);
     }
 
     [DebuggerStepThrough]
@@ -138,7 +138,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasTlsValue()
     {
-        return qsv() != null;
+        return LoadThreadValue() != null;
     }
 
     /// <summary>
@@ -178,14 +178,14 @@ internal partial class Module1
     [SecurityCritical]
     internal static void EnterLock()
     {
-        Monitor.Enter(qsv());
+        Monitor.Enter(LoadThreadValue());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void ExitLock()
     {
-        Monitor.Exit(qsv());
+        Monitor.Exit(LoadThreadValue());
     }
 
     /// <summary>
@@ -250,9 +250,9 @@ internal partial class Module1
         if (BeginInitialization())
         {
             IntPtr block = Marshal.AllocHGlobal(256);
-            lki = (delegate*<void>*)EncodePointer(block.ToPointer());
-            lkm = lki;
-            lkj = 32ul;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(block.ToPointer());
+            lkm = __onexitbegin_m;
+            __exit_list_size = 32ul;
             result = 1;
         }
         return result;

@@ -38,7 +38,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyCustomFieldInformation(CustomFieldInformation *h, uint A_0)
 	{
-		rds(h);
+		DestructCustomFieldInformation(h);
 		// Bit 0 of A_0 selects release. Higher bits are ignored by this helper.
 		if ((A_0 & 1) != 0)
 		{
@@ -55,7 +55,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyCustomFieldNecessaryData(CustomFieldNecessaryData *h, uint A_0)
 	{
-		rdt(h);
+		DestructCustomFieldNecessaryData(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 24u);
@@ -75,7 +75,7 @@ internal partial class Module1
 
 	internal static unsafe void *DestroyCustomFieldValue(CustomFieldValue *h, uint A_0)
 	{
-		rdu(h);
+		DestructCustomFieldValue(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 24u);
@@ -89,7 +89,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyCustomFieldOneRowData(CustomFieldOneRowData *h, uint A_0)
 	{
-		rdv(h);
+		DestructCustomFieldOneRowData(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 232u);
@@ -99,7 +99,7 @@ internal partial class Module1
 
 	internal static unsafe void *DestroyCustomFieldGraphics(CustomFieldGraphics *h, uint A_0)
 	{
-		rdw(h);
+		DestructCustomFieldGraphics(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 16u);
@@ -424,7 +424,7 @@ internal partial class Module1
 	{
 		System.UInt64 destinationSizeByte = count * 4UL;
 		System.UInt64 sourceSizeByte = count * 4UL;
-		qre(toObj, destinationSizeByte, fromObj, sourceSizeByte);
+		memmove_s(toObj, destinationSizeByte, fromObj, sourceSizeByte);
 	}
 
 	/// <summary>
@@ -479,7 +479,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void *DestroyScheduleHeightsOnSheet(ScheduleHeightsOnSheet *h, uint A_0)
 	{
-		rfc(h);
+		DestructScheduleHeightsOnSheet(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 40u);
@@ -499,7 +499,7 @@ internal partial class Module1
 
 	internal static unsafe void *DestroyDatasmithRevitExporterOptions(DatasmithRevitExporterOptions *h, uint A_0)
 	{
-		rfd(h);
+		DestructDatasmithRevitExporterOptions(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void *)h, 40u);
@@ -560,19 +560,19 @@ internal partial class Module1
 
 	/// <summary>
 	/// Two bits of A_0 matter here. Bit 0 decides whether the memory is released at all. When it is
-	/// set, bit 2 picks the path: with bit 2 clear the block goes to rcj; with bit 2 set it goes to
+	/// set, bit 2 picks the path: with bit 2 clear the block goes to delete; with bit 2 set it goes to
 	/// a sized delete of 80 bytes. The call on h always runs first, whatever the flags.
 	/// </summary>
 	internal static unsafe void *DestroyDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting *h, uint A_0)
 	{
-		sqg(h);
+		DestructDimensionEqualityLabelFormatting(h);
 		if ((A_0 & 1) != 0)
 		{
-			// A_0 of 1 takes the rcj path, and A_0 of 5 takes the sized delete. A_0 of 4 alone
+			// A_0 of 1 takes the delete path, and A_0 of 5 takes the sized delete. A_0 of 4 alone
 			// releases nothing.
 			if ((A_0 & 4) == 0)
 			{
-				rcj((void *)h);
+				delete((void *)h);
 			}
 			else
 			{
@@ -583,11 +583,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The whole conversion is delegated to naz, which receives the same pointer and reference.
+	/// The whole conversion is delegated to NativeToDimensionEqualityLabelFormatting, which receives the same pointer and reference.
 	/// </summary>
 	internal static unsafe void DimensionEqualityLabelFormattingFromNative(DimensionEqualityLabelFormatting *nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj)
 	{
-		naz(nativeObj, ref managedObj);
+		NativeToDimensionEqualityLabelFormatting(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void DimensionEqualityLabelFormattingToNative(Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj, DimensionEqualityLabelFormatting** nativeObj, ManagedProxyToNativeParameter convParam_ptr)

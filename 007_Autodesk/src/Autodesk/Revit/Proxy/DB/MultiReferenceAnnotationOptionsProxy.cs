@@ -32,7 +32,7 @@ namespace Autodesk
                     {
                         // The new native options object is created from the annotation type proxy
                         // and is owned by this proxy.
-                        m_pOwnedObject = global::Module1.nmt(multiReferenceAnnotationType);
+                        m_pOwnedObject = global::Module1.ConstructMultiReferenceAnnotationOptions(multiReferenceAnnotationType);
                         // Keeps this proxy alive until the native pointer is stored, so the
                         // finalizer cannot run first.
                         GC.KeepAlive(this);
@@ -47,7 +47,7 @@ namespace Autodesk
 
                     /// <summary>
                     /// An explicit dispose frees the object directly. Finalization hands it to the
-                    /// hospice when one exists, or frees it directly only when tdu() is true;
+                    /// hospice when one exists, or frees it directly only when get_mg_hospiceUsable() is true;
                     /// otherwise it is left alone.
                     /// </summary>
                     internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -60,31 +60,31 @@ namespace Autodesk
                                 global::MultiReferenceAnnotationOptions* pPGObj = pObj;
                                 // Cleans up the object before freeing its memory; the size passed
                                 // to delete, 136, must match the native type.
-                                global::Module1.rgz(pPGObj);
+                                global::Module1.DestructMultiReferenceAnnotationOptions(pPGObj);
                                 global::Module1.delete(pPGObj, 136ul);
                             }
                             else
                             {
-                                // When tdv() returns an object, the finalizer passes the options
+                                // When get_mg_hospice() returns an object, the finalizer passes the options
                                 // to its hospice instead of freeing them.
-                                if (global::Module1.tdv() != null)
+                                if (global::Module1.get_mg_hospice() != null)
                                 {
-                                    global::DiscardedObjectsHospice* hospice = global::Module1.rco(global::Module1.tdv());
+                                    global::DiscardedObjectsHospice* hospice = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                                     pObj = m_pOwnedObject;
-                                    global::Module1.oyf(hospice, pObj);
+                                    global::Module1.addToHospice(hospice, pObj);
                                 }
                                 else
                                 {
-                                    // With no hospice, the object is freed only when tdu() is
+                                    // With no hospice, the object is freed only when get_mg_hospiceUsable() is
                                     // true; otherwise it stays allocated.
-                                    if (global::Module1.tdu())
+                                    if (global::Module1.get_mg_hospiceUsable())
                                     {
                                         pObj = m_pOwnedObject;
 
                                         global::MultiReferenceAnnotationOptions* pPGObjNotDisposing = pObj;
                                         if (pPGObjNotDisposing != null)
                                         {
-                                            global::Module1.rgz(pPGObjNotDisposing);
+                                            global::Module1.DestructMultiReferenceAnnotationOptions(pPGObjNotDisposing);
                                             global::Module1.delete(pPGObjNotDisposing, 136ul);
                                         }
                                     }

@@ -33,26 +33,26 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldOneRowData* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Explicit disposal runs rdv and then frees the 232 bytes passed to delete, which
+                // Explicit disposal runs DestructCustomFieldOneRowData and then frees the 232 bytes passed to delete, which
                 // must match the native size.
                 if (disposing)
                 {
                     CustomFieldOneRowData* ptr2 = pObject;
-                    Module1.rdv(ptr2);
+                    Module1.DestructCustomFieldOneRowData(ptr2);
                     Module1.delete((void*)ptr2, 232UL);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.ont((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice(Module1.getHospicePtr(Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldOneRowData* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdv(ptr5);
+                        Module1.DestructCustomFieldOneRowData(ptr5);
                         Module1.delete((void*)ptr5, 232UL);
                     }
                 }
@@ -152,7 +152,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
 
     /// <summary>
-    /// Owns a 16-byte native CustomFieldGraphics created by mxz; access after disposal throws.
+    /// Owns a 16-byte native CustomFieldGraphics created by new_CustomFieldGraphics; access after disposal throws.
     /// </summary>
     internal partial class CustomFieldGraphicsProxy : IDisposable
     {
@@ -163,7 +163,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe CustomFieldGraphicsProxy()
         {
-            m_pOwnedObject = Module1.mxz();
+            m_pOwnedObject = Module1.new_CustomFieldGraphics();
             GC.KeepAlive(this);
         }
         
@@ -179,26 +179,26 @@ namespace Autodesk.Revit.Proxy.DB
             CustomFieldGraphics* pObject = this.m_pOwnedObject;
             if (pObject != null)
             {
-                // Runs rdw and then frees the 16 bytes given to delete, which must match the
+                // Runs DestructCustomFieldGraphics and then frees the 16 bytes given to delete, which must match the
                 // allocation.
                 if (disposing) 
                 {
                     CustomFieldGraphics* ptr2 = pObject;
-                    Module1.rdw(ptr2);
+                    Module1.DestructCustomFieldGraphics(ptr2);
                     Module1.delete((void*)ptr2, 16ul);
                 }
-                else if (Module1.tdv() != null)
+                else if (Module1.get_mg_hospice() != null)
                 {
                     pObject = this.m_pOwnedObject;
-                    Module1.onv((DiscardedObjectsHospice*)Module1.rco((DiscardObjectsHospiceManager*)Module1.tdv()), pObject);
+                    Module1.addToHospice(Module1.getHospicePtr(Module1.get_mg_hospice()), pObject);
                 }
-                else if (Module1.tdu())
+                else if (Module1.get_mg_hospiceUsable())
                 {
                     pObject = this.m_pOwnedObject;
                     CustomFieldGraphics* ptr5 = pObject;
                     if (ptr5 != null)
                     {
-                        Module1.rdw(ptr5);
+                        Module1.DestructCustomFieldGraphics(ptr5);
                         Module1.delete((void*)ptr5, 16ul);
                     }
                 }

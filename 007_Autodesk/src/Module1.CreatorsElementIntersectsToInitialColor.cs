@@ -48,7 +48,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* FreePlane(Plane* h, uint flags)
     {
-        qyd(h);
+        DestructPlane(h);
         if ((flags & 1u) != 0u)
         {
             // Bit 4 chooses how the storage goes back: clear hands it to rfm, set releases it
@@ -111,12 +111,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// All of the conversion work is done by ndb. managedObj is passed by ref so ndb can replace
+    /// All of the conversion work is done by NativeToExternalDataManagerCommand. managedObj is passed by ref so NativeToExternalDataManagerCommand can replace
     /// the caller's reference.
     /// </summary>
     internal static unsafe void ConvertExternalDataManagerCommandFromNative(ExternalDataManagerCommand* nativeObj, ref global::Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj)
     {
-        ndb(nativeObj, ref managedObj);
+        NativeToExternalDataManagerCommand(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertExternalDataManagerCommandToNative(global::Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy managedObj, ExternalDataManagerCommand** nativeObj, ManagedProxyToNativeParameter? convParam)
@@ -173,12 +173,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like FreeExternalDataManagerCommand, but rft runs first and the released block is 80 bytes.
+    /// Like FreeExternalDataManagerCommand, but DestructExternalDataManagerDataItem runs first and the released block is 80 bytes.
     /// This size is tied to the native layout and has to change with it.
     /// </summary>
     internal static unsafe void* FreeExternalDataManagerDataItem(ExternalDataManagerDataItem* h, uint flags)
     {
-        rft(h);
+        DestructExternalDataManagerDataItem(h);
         if ((flags & 1u) != 0u)
         {
             @delete(h, 80ul);
@@ -188,7 +188,7 @@ internal partial class Module1
 
     internal static unsafe void* FreeExternalDataManagerUtils(ExternalDataManagerUtils* h, uint flags)
     {
-        rfv(h);
+        DestructExternalDataManagerUtils(h);
         if ((flags & 1u) != 0u)
         {
             @delete(h, 16ul);
@@ -340,12 +340,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Disposes the handle by reinterpreting it as a NativeBlockHandle for oek. This relies on the
+    /// Disposes the handle by reinterpreting it as a NativeBlockHandle for DestructNativeBlockHandle. This relies on the
     /// two types sharing a layout at the pointed-to address.
     /// </summary>
     internal static unsafe void DisposeCustomFieldBridgeHandle(NativeBuffer64* h)
     {
-        oek((NativeBlockHandle*)h);
+        DestructNativeBlockHandle((NativeBlockHandle*)h);
     }
 
     /// <summary>
@@ -537,12 +537,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs reh and then frees the 136-byte block when bit 1 of flags is set. With any other flags
+    /// Runs DestructImageTypeOptions and then frees the 136-byte block when bit 1 of flags is set. With any other flags
     /// value the object is torn down but its memory stays allocated.
     /// </summary>
     internal static unsafe void* FreeImageTypeOptions(ImageTypeOptions* h, uint flags)
     {
-        reh(h);
+        DestructImageTypeOptions(h);
         if ((flags & 1u) != 0u)
         {
             @delete(h, 136ul);
