@@ -8,7 +8,7 @@ internal struct ForgeTypeId {
     [System.Runtime.CompilerServices.SpecialName]
 
     public static unsafe void Destroy(ForgeTypeId* self) {
-        Module1.drt(self);
+        Module1.DestroyForgeTypeId(self);
     }
 }
 namespace APIUnmanagedBoxes {
@@ -20,13 +20,13 @@ namespace APIUnmanagedBoxes {
 
         public static unsafe void CopyFrom(UnmanagedBoxHandle* self, UnmanagedBoxHandle* other) {
             if (self != null) {
-                Module1.czx((UnmanagedBoxBase*)self, (UnmanagedBoxBase*)other);
+                Module1.CopyUnmanagedBox((UnmanagedBoxBase*)self, (UnmanagedBoxBase*)other);
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
 
         public static unsafe void Destroy(UnmanagedBoxHandle* self) {
-            Module1.czw((UnmanagedBoxBase*)self);
+            Module1.DestroyUnmanagedBox((UnmanagedBoxBase*)self);
         }
     }
 }
@@ -39,7 +39,7 @@ internal struct UnmanagedValueHolder {
     public static unsafe void MoveFrom(UnmanagedValueHolder* self, UnmanagedValueHolder* other) {
         if (self != null) {
             self->storage = 0L;
-            Module1.das(self, other);
+            Module1.MoveUnmanagedValueHolder(self, other);
         }
     }
 }
@@ -56,7 +56,7 @@ namespace std {
         [System.Runtime.CompilerServices.SpecialName]
 
         public static unsafe void Destroy(StdValueBuffer* self) {
-            Module1.dao((LargeStorage*)self);
+            Module1.DestroyLargeStorage((LargeStorage*)self);
         }
     }
 }
@@ -67,6 +67,6 @@ internal struct NativeDisposable {
     [System.Runtime.CompilerServices.SpecialName]
 
     public static unsafe void Destroy(NativeDisposable* self) {
-        Module1.czu(self);
+        Module1.DestroyNativeDisposable(self);
     }
 }

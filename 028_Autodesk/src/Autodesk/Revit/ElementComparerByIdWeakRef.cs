@@ -31,11 +31,11 @@ namespace Autodesk.Revit {
                     // A null object still yields a link, one that resolves to nothing, so
                     // getValidPtr later reports it invalid.
                     if (pObject != null) {
-                        target = Module1.dtc((ReferenceableClass*)pObject);
+                        target = Module1.GetReferenceableBase((ReferenceableClass*)pObject);
                     } else {
                         target = null;
                     }
-                    Module1.dtd((ProxyLink*)allocated, target);
+                    Module1.CreateWeakProxyLink((ProxyLink*)allocated, target);
                     weakPointer = allocated;
                 } else {
                     weakPointer = null;
@@ -53,7 +53,7 @@ namespace Autodesk.Revit {
 
         internal unsafe ElementComparerById* getValidPtr() {
             Module1.validateManagedInstance(m_weakPtr);
-            ElementComparerById* target = (ElementComparerById*)Module1.dta((ProxyLink*)m_weakPtr);
+            ElementComparerById* target = (ElementComparerById*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(target);
             System.GC.KeepAlive(this);
             return target;
@@ -61,7 +61,7 @@ namespace Autodesk.Revit {
 
         internal unsafe bool isValid() {
             Module1.validateManagedInstance(m_weakPtr);
-            bool valid = Module1.dta((ProxyLink*)m_weakPtr) != null;
+            bool valid = Module1.GetAssociatedObject((ProxyLink*)m_weakPtr) != null;
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -72,7 +72,7 @@ namespace Autodesk.Revit {
                 if (weakPointer != null) {
                     // The flag 1 asks the native side to delete the link record itself as well as
                     // clear it.
-                    Module1.daw(weakPointer, 1u);
+                    Module1.DeleteWeakPointer(weakPointer, 1u);
                 }
             } finally {
                 m_weakPtr = null;

@@ -29,11 +29,11 @@ namespace Autodesk.Revit {
                 if (allocated != null) {
                     ReferenceableClass* target;
                     if (pObject != null) {
-                        target = Module1.dtc((ReferenceableClass*)pObject);
+                        target = Module1.GetReferenceableBase((ReferenceableClass*)pObject);
                     } else {
                         target = null;
                     }
-                    Module1.dtd((ProxyLink*)allocated, target);
+                    Module1.CreateWeakProxyLink((ProxyLink*)allocated, target);
                     weakPointer = allocated;
                 } else {
                     weakPointer = null;
@@ -54,7 +54,7 @@ namespace Autodesk.Revit {
         /// </summary>
         internal unsafe ElementComparerByParameter* getValidPtr() {
             Module1.validateManagedInstance(m_weakPtr);
-            ElementComparerByParameter* target = (ElementComparerByParameter*)Module1.dta((ProxyLink*)m_weakPtr);
+            ElementComparerByParameter* target = (ElementComparerByParameter*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(target);
             System.GC.KeepAlive(this);
             return target;
@@ -62,7 +62,7 @@ namespace Autodesk.Revit {
 
         internal unsafe bool isValid() {
             Module1.validateManagedInstance(m_weakPtr);
-            bool valid = Module1.dta((ProxyLink*)m_weakPtr) != null;
+            bool valid = Module1.GetAssociatedObject((ProxyLink*)m_weakPtr) != null;
             System.GC.KeepAlive(this);
             return valid;
         }
@@ -72,7 +72,7 @@ namespace Autodesk.Revit {
                 ElementComparerByParameterWeakPointer* weakPointer = m_weakPtr;
                 if (weakPointer != null) {
                     // Passing 1 deletes the link record along with unlinking it.
-                    Module1.dav(weakPointer, 1u);
+                    Module1.DeleteWeakPointer(weakPointer, 1u);
                 }
             } finally {
                 m_weakPtr = null;

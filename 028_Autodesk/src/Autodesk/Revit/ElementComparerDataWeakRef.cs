@@ -25,11 +25,11 @@ namespace Autodesk.Revit {
                 if (allocated != null) {
                     ReferenceableClass* target;
                     if (pObject != null) {
-                        target = Module1.dtc((ReferenceableClass*)pObject);
+                        target = Module1.GetReferenceableBase((ReferenceableClass*)pObject);
                     } else {
                         target = null;
                     }
-                    Module1.dtd((ProxyLink*)allocated, target);
+                    Module1.CreateWeakProxyLink((ProxyLink*)allocated, target);
                     weakPointer = allocated;
                 } else {
                     weakPointer = null;
@@ -46,14 +46,14 @@ namespace Autodesk.Revit {
 
         internal unsafe bool isValid() {
             Module1.validateManagedInstance(m_weakPtr);
-            bool valid = Module1.dta((ProxyLink*)m_weakPtr) != null;
+            bool valid = Module1.GetAssociatedObject((ProxyLink*)m_weakPtr) != null;
             System.GC.KeepAlive(this);
             return valid;
         }
 
         internal unsafe ElementComparerData* getValidPtr() {
             Module1.validateManagedInstance(m_weakPtr);
-            ElementComparerData* target = (ElementComparerData*)Module1.dta((ProxyLink*)m_weakPtr);
+            ElementComparerData* target = (ElementComparerData*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(target);
             System.GC.KeepAlive(this);
             return target;
@@ -63,7 +63,7 @@ namespace Autodesk.Revit {
             try {
                 ElementComparerDataWeakPointer* weakPointer = m_weakPtr;
                 if (weakPointer != null) {
-                    Module1.dax(weakPointer, 1u);
+                    Module1.DeleteWeakPointer(weakPointer, 1u);
                 }
             } finally {
                 m_weakPtr = null;

@@ -19,7 +19,7 @@ namespace Autodesk.Revit {
         /// </summary>
         internal unsafe IElementComparer* getValidPtr() {
             Module1.validateManagedInstance(m_weakPtr);
-            IElementComparer* target = (IElementComparer*)Module1.dta((ProxyLink*)m_weakPtr);
+            IElementComparer* target = (IElementComparer*)Module1.GetAssociatedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(target);
             // Keeps this object reachable until the native lookup is done, so a finalizer cannot
             // free the link mid-call.
@@ -40,11 +40,11 @@ namespace Autodesk.Revit {
                 if (allocated != null) {
                     ReferenceableClass* target;
                     if (pObject != null) {
-                        target = Module1.dtc((ReferenceableClass*)pObject);
+                        target = Module1.GetReferenceableBase((ReferenceableClass*)pObject);
                     } else {
                         target = null;
                     }
-                    Module1.dtd((ProxyLink*)allocated, target);
+                    Module1.CreateWeakProxyLink((ProxyLink*)allocated, target);
                     weakPointer = allocated;
                 } else {
                     weakPointer = null;
@@ -63,7 +63,7 @@ namespace Autodesk.Revit {
             try {
                 ElementComparerWeakPointer* weakPointer = m_weakPtr;
                 if (weakPointer != null) {
-                    Module1.day(weakPointer, 1u);
+                    Module1.DeleteWeakPointer(weakPointer, 1u);
                 }
             } finally {
                 m_weakPtr = null;

@@ -9,7 +9,7 @@ namespace Autodesk.Revit.Proxy.DB {
         /// The default constructor creates new native data and takes ownership of it, so Dispose
         /// frees it.
         /// </summary>
-        internal unsafe ElementComparerByIdDataProxy() : base((global::ElementComparerData*)global::Module1.cze(), true) { }
+        internal unsafe ElementComparerByIdDataProxy() : base((global::ElementComparerData*)global::Module1.NewElementComparerByIdData(), true) { }
 
         private void ReleaseOnDispose() {
             ReleaseUnmanagedResources(true);

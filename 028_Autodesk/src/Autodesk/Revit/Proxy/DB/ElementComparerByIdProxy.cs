@@ -32,15 +32,15 @@ namespace Autodesk.Revit.Proxy.DB {
             global::ElementComparerById* owned = m_pOwnedObject;
             if (owned != null) {
                 if (disposing) {
-                    global::Module1.dsm(owned);
+                    global::Module1.DestructElementComparerById(owned);
                     global::Module1.delete(owned, 56ul);
-                } else if (global::Module1.dvc() != null) {
-                    global::DiscardedObjectsHospice* hospice = global::Module1.dsf(global::Module1.dvc());
-                    global::Module1.ddd(hospice, m_pOwnedObject);
-                } else if (global::Module1.dvb()) {
+                } else if (global::Module1.GetCurrentDiscardedHospice() != null) {
+                    global::DiscardedObjectsHospice* hospice = global::Module1.GetHospicePointer(global::Module1.GetCurrentDiscardedHospice());
+                    global::Module1.DiscardElementComparerById(hospice, m_pOwnedObject);
+                } else if (global::Module1.AnApiModuleIsActive()) {
                     owned = m_pOwnedObject;
                     if (owned != null) {
-                        global::Module1.dsm(owned);
+                        global::Module1.DestructElementComparerById(owned);
                         global::Module1.delete(owned, 56ul);
                     }
                 }

@@ -8,7 +8,7 @@ namespace Autodesk.Revit.Proxy.DB {
         /// <summary>
         /// Builds new native data from the parameter id and owns it.
         /// </summary>
-        internal unsafe ElementComparerByParameterDataProxy(ElementIdProxy parameterId) : base((global::ElementComparerData*)global::Module1.czh(parameterId), true) { }
+        internal unsafe ElementComparerByParameterDataProxy(ElementIdProxy parameterId) : base((global::ElementComparerData*)global::Module1.NewElementComparerByParameterData(parameterId), true) { }
 
         private void ReleaseOnDispose() {
             ReleaseUnmanagedResources(true);

@@ -30,15 +30,15 @@ namespace Autodesk.Revit.Proxy.DB {
             global::ElementComparerByParameter* owned = m_pOwnedObject;
             if (owned != null) {
                 if (disposing) {
-                    global::Module1.dsn(owned);
+                    global::Module1.DestructElementComparerByParameter(owned);
                     global::Module1.delete(owned, 64ul);
-                } else if (global::Module1.dvc() != null) {
-                    global::DiscardedObjectsHospice* hospice = global::Module1.dsf(global::Module1.dvc());
-                    global::Module1.ddg(hospice, m_pOwnedObject);
-                } else if (global::Module1.dvb()) {
+                } else if (global::Module1.GetCurrentDiscardedHospice() != null) {
+                    global::DiscardedObjectsHospice* hospice = global::Module1.GetHospicePointer(global::Module1.GetCurrentDiscardedHospice());
+                    global::Module1.DiscardElementComparerByParameter(hospice, m_pOwnedObject);
+                } else if (global::Module1.AnApiModuleIsActive()) {
                     owned = m_pOwnedObject;
                     if (owned != null) {
-                        global::Module1.dsn(owned);
+                        global::Module1.DestructElementComparerByParameter(owned);
                         global::Module1.delete(owned, 64ul);
                     }
                 }

@@ -19,9 +19,9 @@ namespace Autodesk.Revit.Proxy.DB {
             if (owned != null) {
                 if (disposing) {
                     global::Module1.DeleteElementComparer(owned);
-                } else if (global::Module1.dvc() != null) {
-                    global::Module1.DiscardElementComparer(global::Module1.dsf(global::Module1.dvc()), m_pOwnedObject);
-                } else if (global::Module1.dvb()) {
+                } else if (global::Module1.GetCurrentDiscardedHospice() != null) {
+                    global::Module1.DiscardElementComparer(global::Module1.GetHospicePointer(global::Module1.GetCurrentDiscardedHospice()), m_pOwnedObject);
+                } else if (global::Module1.AnApiModuleIsActive()) {
                     global::Module1.DeleteElementComparer(m_pOwnedObject);
                 }
                 m_pOwnedObject = null;

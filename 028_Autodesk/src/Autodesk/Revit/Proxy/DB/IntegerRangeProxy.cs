@@ -32,9 +32,9 @@ namespace Autodesk.Revit.Proxy.DB {
             if (owned != null) {
                 if (disposing) {
                     global::Module1.delete(owned, 8ul);
-                } else if (global::Module1.dvc() != null) {
-                    global::Module1.dbz(global::Module1.dsf(global::Module1.dvc()), m_pOwnedObject);
-                } else if (global::Module1.dvb()) {
+                } else if (global::Module1.GetCurrentDiscardedHospice() != null) {
+                    global::Module1.DiscardIntegerRange(global::Module1.GetHospicePointer(global::Module1.GetCurrentDiscardedHospice()), m_pOwnedObject);
+                } else if (global::Module1.AnApiModuleIsActive()) {
                     global::Module1.delete(m_pOwnedObject, 8ul);
                 }
                 // After release, getValidObject throws, so a disposed range cannot be used.

@@ -16,7 +16,7 @@ internal struct AString {
     [System.Runtime.CompilerServices.SpecialName]
 
     public static unsafe void Destroy(AString* self) {
-        Module1.dvn(self);
+        Module1.DestroyAString(self);
     }
 }
 namespace std {
@@ -51,7 +51,7 @@ internal struct FunctionId {
     [System.Runtime.CompilerServices.SpecialName]
 
     public static unsafe void Destroy(FunctionId* self) {
-        Module1.dux(self);
+        Module1.DestroyFunctionId(self);
     }
 }
 namespace Autodesk.Revit.Proxy.DB {
