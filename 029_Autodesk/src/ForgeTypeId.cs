@@ -12,6 +12,6 @@ internal struct ForgeTypeId
     [SpecialName]
     public unsafe static void Destroy(ForgeTypeId* self)
     {
-        Module1.lkh(self);
+        Module1.DestructForgeTypeId(self);
     }
 }

@@ -153,7 +153,7 @@ internal sealed partial class Module1
 		managedObj = (nativeObj == null || *(long*)nativeObj == 0L) ? null : (ICloudModelUIServerBase)GCHandle.FromIntPtr(new IntPtr(*(long*)nativeObj)).Target;
 	}
 
-	internal static unsafe void kls(ref IEntitlementExternalServerBase managedObj, EntitlementServerSlot* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_owner tag)
+	internal static unsafe void EntitlementServerToNativeTagged(ref IEntitlementExternalServerBase managedObj, EntitlementServerSlot* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_owner tag)
 	{
 		if (managedObj == null)
 		{
@@ -165,7 +165,7 @@ internal sealed partial class Module1
 		*(IEntitlementExternalServer**)nativeObj = server;
 	}
 
-	internal static unsafe void klt(ref ICloudModelUIServerBase managedObj, CloudModelUIServerSlot* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_owner tag)
+	internal static unsafe void CloudModelUIServerToNativeTagged(ref ICloudModelUIServerBase managedObj, CloudModelUIServerSlot* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_owner tag)
 	{
 		if (managedObj == null)
 		{
@@ -301,7 +301,7 @@ internal sealed partial class Module1
 		managedObj = set;
 	}
 
-	internal static unsafe void klx(crs_impl.WorksetIdSet* nativeObj, ref ICollection<WorksetIdProxy> managedObj, _api_proxytype_tag_set tag)
+	internal static unsafe void WorksetIdSetToManagedTagged(crs_impl.WorksetIdSet* nativeObj, ref ICollection<WorksetIdProxy> managedObj, _api_proxytype_tag_set tag)
 	{
 		List<WorksetIdProxy> ids = new List<WorksetIdProxy>();
 		byte* elements = ListElements(nativeObj);
@@ -384,19 +384,19 @@ internal sealed partial class Module1
 
 	// ---- constructors of native objects from managed values
 
-	internal static unsafe WorksetKindFilter* jup(WorksetKindProxy worksetKind, [MarshalAs(UnmanagedType.U1)] bool inverted)
+	internal static unsafe WorksetKindFilter* CreateWorksetKindFilter(WorksetKindProxy worksetKind, [MarshalAs(UnmanagedType.U1)] bool inverted)
 	{
 		WorksetKindFilter* filter = (WorksetKindFilter*)@new(16ul);
 		ConstructWorksetKindFilter(filter, (int)worksetKind, inverted);
 		return filter;
 	}
 
-	internal static unsafe WorksetKindFilter* jup(WorksetKindProxy worksetKind)
+	internal static unsafe WorksetKindFilter* CreateWorksetKindFilter(WorksetKindProxy worksetKind)
 	{
-		return jup(worksetKind, false);
+		return CreateWorksetKindFilter(worksetKind, false);
 	}
 
-	internal static unsafe ParameterDownloadOptions* kad(ISet<ElementIdProxy> categories, [MarshalAs(UnmanagedType.U1)] bool isInstance, [MarshalAs(UnmanagedType.U1)] bool visible, ForgeTypeIdProxy groupTypeId)
+	internal static unsafe ParameterDownloadOptions* CreateParameterDownloadOptions(ISet<ElementIdProxy> categories, [MarshalAs(UnmanagedType.U1)] bool isInstance, [MarshalAs(UnmanagedType.U1)] bool visible, ForgeTypeIdProxy groupTypeId)
 	{
 		long categoriesList = 0L;
 		ElementIdSetToNativeTagged(ref categories, (crs_impl.NativeElementIdSet*)&categoriesList, null, default(_api_proxytype_tag_set));
@@ -407,24 +407,24 @@ internal sealed partial class Module1
 		return options;
 	}
 
-	internal static unsafe ParameterDownloadOptions* kad()
+	internal static unsafe ParameterDownloadOptions* CreateParameterDownloadOptions()
 	{
 		return (ParameterDownloadOptions*)@new(24ul);
 	}
 
-	internal static unsafe ParameterSelectionResult* jxr(IList<ForgeSchemaClosureProxy> closureArr)
+	internal static unsafe ParameterSelectionResult* CreateParameterSelectionResult(IList<ForgeSchemaClosureProxy> closureArr)
 	{
 		ParameterSelectionResult* result = (ParameterSelectionResult*)@new(16ul);
 		SchemaClosureListToNativeTagged(ref closureArr, (NativeSchemaClosureArray*)result, null, default(_api_proxytype_tag_arr));
 		return result;
 	}
 
-	internal static unsafe ParameterSelectionResult* jxr()
+	internal static unsafe ParameterSelectionResult* CreateParameterSelectionResult()
 	{
 		return (ParameterSelectionResult*)@new(16ul);
 	}
 
-	internal static unsafe ForgeSchemaClosure* jur(string typeId, string schema, IDictionary<string, string> dependencies, IList<string> bindings, string groupTypeId, [MarshalAs(UnmanagedType.U1)] bool isInstance, [MarshalAs(UnmanagedType.U1)] bool isHidden)
+	internal static unsafe ForgeSchemaClosure* CreateForgeSchemaClosure(string typeId, string schema, IDictionary<string, string> dependencies, IList<string> bindings, string groupTypeId, [MarshalAs(UnmanagedType.U1)] bool isInstance, [MarshalAs(UnmanagedType.U1)] bool isHidden)
 	{
 		byte* closure = (byte*)@new(48ul);
 		UnwrapString(typeId, (AString*)closure, null);

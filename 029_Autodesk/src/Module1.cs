@@ -81,13 +81,13 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// Destructor shim. lli runs on every call. Bit 0 of A_0 then also frees the 16-byte block.
+	/// Destructor shim. DestructParameterSelectionResult runs on every call. Bit 0 of A_0 then also frees the 16-byte block.
 	/// Without that bit only the contents are torn down, as for an object whose storage belongs to
 	/// someone else. The pointer is returned unchanged either way.
 	/// </summary>
 	internal static unsafe void* DestroyParameterSelectionResult(ParameterSelectionResult* h, uint A_0)
 	{
-		lli(h);
+		DestructParameterSelectionResult(h);
 		// Only bit 0 is tested, so other bits in A_0 have no effect here.
 		if ((A_0 & 1) != 0)
 		{
@@ -176,12 +176,12 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// Same two-step pattern as the other destructors: llk always runs, and bit 0 also frees the
+	/// Same two-step pattern as the other destructors: DestructSchemaDownloadResult always runs, and bit 0 also frees the
 	/// 16-byte block.
 	/// </summary>
 	internal static unsafe void* DestroySchemaDownloadResult(SchemaDownloadResult* h, uint A_0)
 	{
-		llk(h);
+		DestructSchemaDownloadResult(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 16uL);
@@ -195,7 +195,7 @@ internal sealed partial class Module1
 	/// </summary>
 	internal static unsafe void* DestroyBindingsDownloadResult(BindingsDownloadResult* h, uint A_0)
 	{
-		lll(h);
+		DestructBindingsDownloadResult(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 40uL);
@@ -208,7 +208,7 @@ internal sealed partial class Module1
 	/// </summary>
 	internal static unsafe void* DestroyAccountDownloadResult(AccountDownloadResult* h, uint A_0)
 	{
-		lln(h);
+		DestructAccountDownloadResult(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 24uL);
@@ -253,7 +253,7 @@ internal sealed partial class Module1
 	/// </summary>
 	internal static unsafe void* DestroyParameterDownloadOptions(ParameterDownloadOptions* h, uint A_0)
 	{
-		llm(h);
+		DestructParameterDownloadOptions(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 24uL);
@@ -292,7 +292,7 @@ internal sealed partial class Module1
 	/// </summary>
 	internal static unsafe void* DestroyProjectParameterAccess(ProjectParameterAccess* h, uint A_0)
 	{
-		llp(h);
+		DestructProjectParameterAccess(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 56uL);
@@ -372,13 +372,13 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// The slot is zeroed before kdm copies into it, so the copy never sees leftover memory as an
+	/// The slot is zeroed before CopyNativeValueHandle copies into it, so the copy never sees leftover memory as an
 	/// existing value.
 	/// </summary>
 	internal static unsafe NativeValueHandle* CopyConstructBridge(NativeValueHandle* h, NativeValueHandle* other)
 	{
 		*(long*)h = 0L;
-		kdm(h, other);
+		CopyNativeValueHandle(h, other);
 		return h;
 	}
 
@@ -396,7 +396,7 @@ internal sealed partial class Module1
 
 	/// <summary>
 	/// A disposed holder is always left zeroed, so disposing it a second time is harmless. The
-	/// object is torn down with lli and then its 16 bytes are freed; this must mirror
+	/// object is torn down with DestructParameterSelectionResult and then its 16 bytes are freed; this must mirror
 	/// DestroyParameterSelectionResult with bit 0 set.
 	/// </summary>
 	internal static unsafe void DisposeParameterSelectionResultHolder(ParameterSelectionResultHolder* h)
@@ -404,32 +404,32 @@ internal sealed partial class Module1
 		ParameterSelectionResult* intPtr = (ParameterSelectionResult*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lli(intPtr);
+			DestructParameterSelectionResult(intPtr);
 			delete((void*)intPtr, 16uL);
 		}
 		*(long*)h = 0L;
 	}
 
 	/// <summary>
-	/// The slot is zeroed first, so kdn starts from an empty handle.
+	/// The slot is zeroed first, so CopyDefinitionHandle starts from an empty handle.
 	/// </summary>
 	internal static unsafe DefinitionHandle* CopyConstructDefinitionHandle(DefinitionHandle* h, DefinitionHandle* other)
 	{
 		*(long*)h = 0L;
-		kdn(h, other);
+		CopyDefinitionHandle(h, other);
 		return h;
 	}
 
 	internal static unsafe WorksetHandle* CopyConstructWorksetHandle(WorksetHandle* h, WorksetHandle* other)
 	{
 		*(long*)h = 0L;
-		kdo(h, other);
+		CopyWorksetHandle(h, other);
 		return h;
 	}
 
 	internal static unsafe void ReleaseStdHandle(std.StdHandle* h)
 	{
-		kdp(h);
+		DestroyStorage(h);
 	}
 
 	/// <summary>
@@ -443,7 +443,7 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// Uses the same 56-byte size and lmf teardown as DestroyCloudProject. If one changes, the
+	/// Uses the same 56-byte size and DestructCloudProject teardown as DestroyCloudProject. If one changes, the
 	/// other must change with it.
 	/// </summary>
 	internal static unsafe void DisposeCloudProjectHolder(CloudProjectHolder* h)
@@ -451,7 +451,7 @@ internal sealed partial class Module1
 		CloudProject* intPtr = (CloudProject*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lmf(intPtr);
+			DestructCloudProject(intPtr);
 			delete((void*)intPtr, 56uL);
 		}
 		*(long*)h = 0L;
@@ -475,14 +475,14 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// The teardown, lme followed by a 24-byte free, mirrors DestroyCloudHub.
+	/// The teardown, DestructCloudHub followed by a 24-byte free, mirrors DestroyCloudHub.
 	/// </summary>
 	internal static unsafe void DisposeCloudHubHolder(CloudHubHolder* h)
 	{
 		CloudHub* intPtr = (CloudHub*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lme(intPtr);
+			DestructCloudHub(intPtr);
 			delete((void*)intPtr, 24uL);
 		}
 		*(long*)h = 0L;
@@ -511,7 +511,7 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// lky tears the object down and then its 16 bytes are freed. The holder ends up zeroed,
+	/// DestructFilteredWorksetIterator tears the object down and then its 16 bytes are freed. The holder ends up zeroed,
 	/// whether it was empty or not.
 	/// </summary>
 	internal static unsafe void DisposeWorksetIteratorHolder(WorksetIteratorHolder* h)
@@ -519,7 +519,7 @@ internal sealed partial class Module1
 		FilteredWorksetIterator* intPtr = (FilteredWorksetIterator*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lky(intPtr);
+			DestructFilteredWorksetIterator(intPtr);
 			delete((void*)intPtr, 16uL);
 		}
 		*(long*)h = 0L;
@@ -543,7 +543,7 @@ internal sealed partial class Module1
 		FilteredWorksetIdIterator* intPtr = (FilteredWorksetIdIterator*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lkx(intPtr);
+			DestructFilteredWorksetIdIterator(intPtr);
 			delete((void*)intPtr, 16uL);
 		}
 		*(long*)h = 0L;
@@ -597,14 +597,14 @@ internal sealed partial class Module1
 	internal static unsafe NativeHandle* CopyConstructParamHandle(NativeHandle* h, NativeHandle* other)
 	{
 		*(long*)h = 0L;
-		keb(h, other);
+		CopyNativeHandle(h, other);
 		return h;
 	}
 
 	internal static unsafe NativeRefHandle* CopyConstructRecordHandle(NativeRefHandle* h, NativeRefHandle* other)
 	{
 		*(long*)h = 0L;
-		kec(h, other);
+		CopyNativeRefHandle(h, other);
 		return h;
 	}
 
@@ -620,7 +620,7 @@ internal sealed partial class Module1
 		AccountDownloadResult* intPtr = (AccountDownloadResult*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lln(intPtr);
+			DestructAccountDownloadResult(intPtr);
 			delete((void*)intPtr, 24uL);
 		}
 		*(long*)h = 0L;
@@ -638,7 +638,7 @@ internal sealed partial class Module1
 		BindingsDownloadResult* intPtr = (BindingsDownloadResult*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lll(intPtr);
+			DestructBindingsDownloadResult(intPtr);
 			delete((void*)intPtr, 40uL);
 		}
 		*(long*)h = 0L;
@@ -656,7 +656,7 @@ internal sealed partial class Module1
 		SchemaDownloadResult* intPtr = (SchemaDownloadResult*)(*(long*)h);
 		if (intPtr != null)
 		{
-			llk(intPtr);
+			DestructSchemaDownloadResult(intPtr);
 			delete((void*)intPtr, 16uL);
 		}
 		*(long*)h = 0L;
@@ -674,7 +674,7 @@ internal sealed partial class Module1
 		ParameterDownloadOptions* intPtr = (ParameterDownloadOptions*)(*(long*)h);
 		if (intPtr != null)
 		{
-			llm(intPtr);
+			DestructParameterDownloadOptions(intPtr);
 			delete((void*)intPtr, 24uL);
 		}
 		*(long*)h = 0L;
@@ -694,7 +694,7 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// Unlike the other holders, the memory is released through ljt rather than a sized delete.
+	/// Unlike the other holders, the memory is released through FreeForgeTypeId rather than a sized delete.
 	/// This matches the bit 4 clear path in DestroyForgeTypeId.
 	/// </summary>
 	internal static unsafe void DisposeForgeTypeIdHolder(ForgeTypeIdHolder* h)
@@ -702,15 +702,15 @@ internal sealed partial class Module1
 		ForgeTypeId* intPtr = (ForgeTypeId*)(*(long*)h);
 		if (intPtr != null)
 		{
-			lkh(intPtr);
-			ljt(intPtr);
+			DestructForgeTypeId(intPtr);
+			FreeForgeTypeId(intPtr);
 		}
 		*(long*)h = 0L;
 	}
 
 	internal static unsafe void* DestroyCloudProject(CloudProject* h, uint A_0)
 	{
-		lmf(h);
+		DestructCloudProject(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 56uL);
@@ -720,7 +720,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void* DestroyCloudHub(CloudHub* h, uint A_0)
 	{
-		lme(h);
+		DestructCloudHub(h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 24uL);
@@ -729,17 +729,17 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// After lkh, bit 0 requests the free. Bit 4 then picks the release path: ljt when it is clear,
+	/// After DestructForgeTypeId, bit 0 requests the free. Bit 4 then picks the release path: FreeForgeTypeId when it is clear,
 	/// and an 8-byte delete when it is set.
 	/// </summary>
 	internal static unsafe void* DestroyForgeTypeId(ForgeTypeId* h, uint A_0)
 	{
-		lkh(h);
+		DestructForgeTypeId(h);
 		if ((A_0 & 1) != 0)
 		{
 			if ((A_0 & 4) == 0)
 			{
-				ljt(h);
+				FreeForgeTypeId(h);
 			}
 			else
 			{
@@ -888,11 +888,11 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// lrf releases the link, and bit 0 also frees the 8-byte link object.
+	/// DestroyWeakProxyLink releases the link, and bit 0 also frees the 8-byte link object.
 	/// </summary>
 	internal static unsafe void* DestroyParameterAccessLink(NativeWeakPointer* h, uint A_0)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 8uL);
@@ -902,7 +902,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void* DestroyLinkYx(WorksetFilterWeakPointer* h, uint A_0)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 8uL);
@@ -912,7 +912,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void* DestroyWorksetCollectorLink(FilteredWorksetCollectorWeakPointer* h, uint A_0)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 8uL);
@@ -922,7 +922,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void* DestroyEntitlementUtilsLink(EntitlementExternalServiceUtilsWeakPointer* h, uint A_0)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 8uL);
@@ -932,7 +932,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void* DestroyTranslationLink(TranslationUtilityLinkHandle* h, uint A_0)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 8uL);
@@ -942,7 +942,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void* DestroyProjectInfoLink(ProxyLinkHandle* h, uint A_0)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 		if ((A_0 & 1) != 0)
 		{
 			delete(h, 8uL);
@@ -952,27 +952,27 @@ internal sealed partial class Module1
 
 	internal static unsafe void ReleaseParameterAccessLink(NativeWeakPointer* h)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseLinkYx(WorksetFilterWeakPointer* h)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseEntitlementUtilsLink(EntitlementExternalServiceUtilsWeakPointer* h)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseTranslationLink(TranslationUtilityLinkHandle* h)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseProjectInfoLink(ProxyLinkHandle* h)
 	{
-		lrf((ProxyLink*)h);
+		DestroyWeakProxyLink((ProxyLink*)h);
 	}
 
 	internal static unsafe void ReleaseEmptyHandle(crs.EmptyHandle* h)
@@ -991,8 +991,8 @@ internal sealed partial class Module1
 	}
 
 	/// <summary>
-	/// Only a non-null buffer is processed. kvt receives the buffer start for both of its
-	/// arguments, then lrl frees the buffer and the slot is zeroed, so a second call does nothing.
+	/// Only a non-null buffer is processed. DestroyWorksetElements receives the buffer start for both of its
+	/// arguments, then FreeArray frees the buffer and the slot is zeroed, so a second call does nothing.
 	/// </summary>
 	internal static unsafe void ReleaseVectorStorage(crs.WorksetElementVector* h)
 	{
@@ -1000,8 +1000,8 @@ internal sealed partial class Module1
 		if (num != 0L)
 		{
 			long ptr = (long)num;
-			kvt(ptr, ptr);
-			lrl((void*)(*(long*)h));
+			DestroyWorksetElements(ptr, ptr);
+			FreeArray((void*)(*(long*)h));
 			*(long*)h = 0L;
 		}
 	}
@@ -1016,8 +1016,8 @@ internal sealed partial class Module1
 		if (num != 0L)
 		{
 			long ptr = (long)num;
-			kvu(ptr, ptr);
-			lrl((void*)(*(long*)h));
+			DestroySecondElements(ptr, ptr);
+			FreeArray((void*)(*(long*)h));
 			*(long*)h = 0L;
 		}
 	}
@@ -1043,28 +1043,28 @@ internal sealed partial class Module1
 		if (num != 0L)
 		{
 			long ptr = (long)num;
-			kvy(ptr, ptr);
-			lrl((void*)(*(long*)h));
+			DestroyFilterElements(ptr, ptr);
+			FreeArray((void*)(*(long*)h));
 			*(long*)h = 0L;
 		}
 	}
 
 	/// <summary>
-	/// The element count is not used. Freeing goes through lrl with the pointer alone.
+	/// The element count is not used. Freeing goes through FreeArray with the pointer alone.
 	/// </summary>
 	internal static unsafe void DeallocateFilterElements(crs.FilterAllocator* _Al, std.FilterElement* _Ptr, ulong _Count)
 	{
-		lrl(_Ptr);
+		FreeArray(_Ptr);
 	}
 
 	internal static unsafe void DeallocateSecondElements(crs.SecondAllocator* _Al, std.SecondElement* _Ptr, ulong _Count)
 	{
-		lrl(_Ptr);
+		FreeArray(_Ptr);
 	}
 
 	internal static unsafe void DeallocateWorksetElements(crs.WorksetAllocator* _Al, std.WorksetElement* _Ptr, ulong _Count)
 	{
-		lrl(_Ptr);
+		FreeArray(_Ptr);
 	}
 
 	internal static unsafe crs.WorksetAllocator* AsWorksetHandle(crs.WorksetElementVector* h)
@@ -1110,7 +1110,7 @@ internal sealed partial class Module1
 
 	internal static unsafe void DeallocateWorksetBuffer(crs.WorksetAllocator* h, void* p, ulong __unnamed001)
 	{
-		lrl(p);
+		FreeArray(p);
 	}
 
 	internal static unsafe std.SecondElement** GetSecondSlotAlt(crs.SecondElementVector* h)
@@ -1120,12 +1120,12 @@ internal sealed partial class Module1
 
 	internal static unsafe void DeallocateSecondBuffer(crs.SecondAllocator* h, void* p, ulong __unnamed001)
 	{
-		lrl(p);
+		FreeArray(p);
 	}
 
 	internal static unsafe void DeallocateFilterBuffer(crs.FilterAllocator* h, void* p, ulong __unnamed001)
 	{
-		lrl(p);
+		FreeArray(p);
 	}
 
 	internal static unsafe void AStringToString(AString* nativeObj, ref string managedObj)
@@ -1191,15 +1191,15 @@ internal sealed partial class Module1
 
 	internal static unsafe void EntitlementServerToNative(ref Autodesk.Revit.Proxy.DB.IEntitlementExternalServerBase managedObj, EntitlementServerSlot* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		// The default tag value only selects the kls overload; it carries no data.
+		// The default tag value only selects the EntitlementServerToNativeTagged overload; it carries no data.
 		_api_proxytype_tag_owner ownerTag = default(_api_proxytype_tag_owner);
-		kls(ref managedObj, nativeObj, convParam, ownerTag);
+		EntitlementServerToNativeTagged(ref managedObj, nativeObj, convParam, ownerTag);
 	}
 
 	internal static unsafe void CloudModelUIServerToNative(ref Autodesk.Revit.Proxy.DB.ICloudModelUIServerBase managedObj, CloudModelUIServerSlot* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_owner ownerTag = default(_api_proxytype_tag_owner);
-		klt(ref managedObj, nativeObj, convParam, ownerTag);
+		CloudModelUIServerToNativeTagged(ref managedObj, nativeObj, convParam, ownerTag);
 	}
 
 	internal static unsafe void PartitionIdToWorksetId(PartitionId* nativeObj, ref Autodesk.Revit.Proxy.DB.WorksetIdProxy managedObj)
@@ -1243,6 +1243,6 @@ internal sealed partial class Module1
 	internal static unsafe void WorksetIdCollectionFromNative(crs_impl.WorksetIdSet* nativeObj, ref ICollection<Autodesk.Revit.Proxy.DB.WorksetIdProxy> managedObj)
 	{
 		_api_proxytype_tag_set setTag = default(_api_proxytype_tag_set);
-		klx(nativeObj, ref managedObj, setTag);
+		WorksetIdSetToManagedTagged(nativeObj, ref managedObj, setTag);
 	}
 }

@@ -17,7 +17,7 @@ internal struct NativeHandle
         if (target == null)
             return;
         *(long*)target = 0L;
-        Module1.keb(target, source);
+        Module1.CopyNativeHandle(target, source);
         return;
     }
 }

@@ -17,7 +17,7 @@ internal struct NativeRefHandle
         if (target == null)
             return;
         *(long*)target = 0L;
-        Module1.kec(target, source);
+        Module1.CopyNativeRefHandle(target, source);
         return;
     }
 }

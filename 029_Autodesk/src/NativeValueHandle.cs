@@ -17,7 +17,7 @@ internal struct NativeValueHandle
         if (target == null)
             return;
         *(long*)target = 0L;
-        Module1.kdm(target, source);
+        Module1.CopyNativeValueHandle(target, source);
         return;
     }
 }

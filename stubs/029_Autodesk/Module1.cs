@@ -6,13 +6,12 @@ internal unsafe partial class Module1
 	// Heap, validation, proxy links, application and hospice.
 	internal static void* @new(ulong size) { return NativeHost.Heap.New(size); }
 	internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
-	internal static void lrl(void* p) { NativeHost.Heap.Delete(p); }
 	internal static void validateManagedInstance(void* p) { NativeHost.Heap.Validate(p); }
 	internal static void validateNativeInstance(void* p) { NativeHost.Heap.Validate(p); }
 	internal static ReferenceableClass* GetReferenceableBase(ReferenceableClass* p) { return p; }
 	internal static void CreateWeakProxyLink(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
 	internal static ReferenceableClass* GetAssociatedObject(ProxyLink* link) { return (ReferenceableClass*)NativeHost.Links.Get(link); }
-	internal static void lrf(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
+	internal static void DestroyWeakProxyLink(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
 	internal static void* GetCurrentTls() { return NativeHost.Application.Current(); }
 	internal static DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
 	internal static bool HasPendingWork() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
@@ -21,15 +20,15 @@ internal unsafe partial class Module1
 	internal static void memmove(void* to, void* from, ulong size) { Buffer.MemoryCopy(from, to, size, size); }
 
 	// Hand an object to the discarded-objects hospice.
-	internal static void kgh(DiscardedObjectsHospice* h, TranslationUtility* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void kgl(DiscardedObjectsHospice* h, EntitlementExternalServiceUtils* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void kgr(DiscardedObjectsHospice* h, FilteredWorksetIdIterator* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void kgt(DiscardedObjectsHospice* h, FilteredWorksetIterator* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void kgv(DiscardedObjectsHospice* h, FilteredWorksetCollector* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void khf(DiscardedObjectsHospice* h, ForgeSchemaClosure* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void khy(DiscardedObjectsHospice* h, ParameterSelectionResult* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void kit(DiscardedObjectsHospice* h, ParameterDownloadOptions* p) { NativeHost.Hospice.Admit(h, p); }
-	internal static void kjb(DiscardedObjectsHospice* h, ProjectParameterAccess* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardTranslationUtility(DiscardedObjectsHospice* h, TranslationUtility* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardEntitlementExternalServiceUtils(DiscardedObjectsHospice* h, EntitlementExternalServiceUtils* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardFilteredWorksetIdIterator(DiscardedObjectsHospice* h, FilteredWorksetIdIterator* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardFilteredWorksetIterator(DiscardedObjectsHospice* h, FilteredWorksetIterator* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardFilteredWorksetCollector(DiscardedObjectsHospice* h, FilteredWorksetCollector* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardForgeSchemaClosure(DiscardedObjectsHospice* h, ForgeSchemaClosure* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardParameterSelectionResult(DiscardedObjectsHospice* h, ParameterSelectionResult* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardParameterDownloadOptions(DiscardedObjectsHospice* h, ParameterDownloadOptions* p) { NativeHost.Hospice.Admit(h, p); }
+	internal static void DiscardProjectParameterAccess(DiscardedObjectsHospice* h, ProjectParameterAccess* p) { NativeHost.Hospice.Admit(h, p); }
 	internal static void DiscardWorksetFilter(DiscardedObjectsHospice* h, WorksetFilter* p) { NativeHost.Hospice.Admit(h, p); }
 	internal static void RegisterAccountDownloadResultToDiscard(DiscardedObjectsHospice* h, AccountDownloadResult* p) { NativeHost.Hospice.Admit(h, p); }
 	internal static void RegisterBindingsDownloadResultToDiscard(DiscardedObjectsHospice* h, BindingsDownloadResult* p) { NativeHost.Hospice.Admit(h, p); }
@@ -79,28 +78,28 @@ internal unsafe partial class Module1
 	internal static void DestroyRangeA(std.RangeFirstA* first, RangeLastA* last) { }
 	internal static void DestroyRangeB(std.RangeFirstB* first, RangeLastB* last) { }
 	internal static void DestroyRangeC(std.RangeFirstC* first, RangeLastC* last) { }
-	internal static void kvt(long first, long last) { }
-	internal static void kvu(long first, long last) { }
-	internal static void kvy(long first, long last) { }
+	internal static void DestroyWorksetElements(long first, long last) { }
+	internal static void DestroySecondElements(long first, long last) { }
+	internal static void DestroyFilterElements(long first, long last) { }
 	internal static bool IsEndNode(crs.ChainWalker* h, crs.ChainNode* x) { return x == *(crs.ChainNode**)h; }
 	internal static bool IsEndEntry(crs.EntryWalker* h, crs.EntryNode* x) { return x == *(crs.EntryNode**)h; }
 
 	// Copy constructors of eight-byte handles: the copy refers to what the source refers to.
-	internal static void kdm(NativeValueHandle* h, NativeValueHandle* other) { *(long*)h = *(long*)other; }
-	internal static void kdn(DefinitionHandle* h, DefinitionHandle* other) { *(long*)h = *(long*)other; }
-	internal static void kdo(WorksetHandle* h, WorksetHandle* other) { *(long*)h = *(long*)other; }
-	internal static void keb(NativeHandle* h, NativeHandle* other) { *(long*)h = *(long*)other; }
-	internal static void kec(NativeRefHandle* h, NativeRefHandle* other) { *(long*)h = *(long*)other; }
-	internal static void kdp(std.StdHandle* h) { *(long*)h = 0L; }
-	internal static void kdp(NativeBlockStorage* h) { *(long*)h = 0L; }
+	internal static void CopyNativeValueHandle(NativeValueHandle* h, NativeValueHandle* other) { *(long*)h = *(long*)other; }
+	internal static void CopyDefinitionHandle(DefinitionHandle* h, DefinitionHandle* other) { *(long*)h = *(long*)other; }
+	internal static void CopyWorksetHandle(WorksetHandle* h, WorksetHandle* other) { *(long*)h = *(long*)other; }
+	internal static void CopyNativeHandle(NativeHandle* h, NativeHandle* other) { *(long*)h = *(long*)other; }
+	internal static void CopyNativeRefHandle(NativeRefHandle* h, NativeRefHandle* other) { *(long*)h = *(long*)other; }
+	internal static void DestroyStorage(std.StdHandle* h) { *(long*)h = 0L; }
+	internal static void DestroyStorage(NativeBlockStorage* h) { *(long*)h = 0L; }
 
 	// Workset ids and kind filters. WorksetKindFilter: kind at 0 (int), inverted at 4 (byte).
 	internal static int GetPartitionIdValue(PartitionId* p) { return *(int*)p; }
 	internal static void ConstructWorksetKindFilter(WorksetKindFilter* p, int kind, bool inverted) { *(int*)p = kind; *((byte*)p + 4) = (byte)(inverted ? 1 : 0); }
 
 	// ForgeTypeId: eight bytes holding its type id string.
-	internal static void lkh(ForgeTypeId* p) { NativeHost.Strings.Destroy(p); }
-	internal static void ljt(ForgeTypeId* p) { NativeHost.Heap.Delete(p, 8ul); }
+	internal static void DestructForgeTypeId(ForgeTypeId* p) { NativeHost.Strings.Destroy(p); }
+	internal static void FreeForgeTypeId(ForgeTypeId* p) { NativeHost.Heap.Delete(p, 8ul); }
 
 	// ParameterDownloadOptions (24): categories list at 0, isInstance at 8, visible at 9, group type id at 16.
 	internal static void ConstructParameterDownloadOptions(ParameterDownloadOptions* p, crs_impl.NativeElementIdSet* categories, bool isInstance, bool visible, ForgeTypeId* groupTypeId)
@@ -110,13 +109,13 @@ internal unsafe partial class Module1
 		*((byte*)p + 9) = (byte)(visible ? 1 : 0);
 		NativeHost.Strings.Assign((byte*)p + 16, groupTypeId == null ? null : new string(NativeHost.Strings.Chars(groupTypeId)));
 	}
-	internal static void llm(ParameterDownloadOptions* p) { ListDestroy(p); NativeHost.Strings.Destroy((byte*)p + 16); }
+	internal static void DestructParameterDownloadOptions(ParameterDownloadOptions* p) { ListDestroy(p); NativeHost.Strings.Destroy((byte*)p + 16); }
 
 	// ParameterSelectionResult (16): list of closure pointers at 0.
-	internal static void lli(ParameterSelectionResult* p) { ListDestroy(p); }
+	internal static void DestructParameterSelectionResult(ParameterSelectionResult* p) { ListDestroy(p); }
 
 	// ForgeSchemaClosure (48): type id 0, schema 8, dependencies 16, bindings 24, group type id 32, isInstance 40, isHidden 41.
-	internal static void llb(ForgeSchemaClosure* p)
+	internal static void DestructForgeSchemaClosure(ForgeSchemaClosure* p)
 	{
 		NativeHost.Strings.Destroy(p);
 		NativeHost.Strings.Destroy((byte*)p + 8);
@@ -136,19 +135,19 @@ internal unsafe partial class Module1
 	}
 
 	// Download results: status at 0 (int), text at 8; bindings also hold their options inline at 16.
-	internal static void llk(SchemaDownloadResult* p) { NativeHost.Strings.Destroy((byte*)p + 8); }
-	internal static void lln(AccountDownloadResult* p) { NativeHost.Strings.Destroy((byte*)p + 8); }
-	internal static void lll(BindingsDownloadResult* p) { NativeHost.Strings.Destroy((byte*)p + 8); llm((ParameterDownloadOptions*)((byte*)p + 16)); }
+	internal static void DestructSchemaDownloadResult(SchemaDownloadResult* p) { NativeHost.Strings.Destroy((byte*)p + 8); }
+	internal static void DestructAccountDownloadResult(AccountDownloadResult* p) { NativeHost.Strings.Destroy((byte*)p + 8); }
+	internal static void DestructBindingsDownloadResult(BindingsDownloadResult* p) { NativeHost.Strings.Destroy((byte*)p + 8); DestructParameterDownloadOptions((ParameterDownloadOptions*)((byte*)p + 16)); }
 
 	// Objects whose members this stand-in never allocates: nothing to destroy.
-	internal static void llp(ProjectParameterAccess* p) { }
-	internal static void lme(CloudHub* p) { }
-	internal static void lmf(CloudProject* p) { }
-	internal static void lkm(TranslationUtility* p) { }
-	internal static void lkq(EntitlementExternalServiceUtils* p) { }
-	internal static void lkx(FilteredWorksetIdIterator* p) { }
-	internal static void lky(FilteredWorksetIterator* p) { }
-	internal static void lpv(FilteredWorksetCollector* p) { }
+	internal static void DestructProjectParameterAccess(ProjectParameterAccess* p) { }
+	internal static void DestructCloudHub(CloudHub* p) { }
+	internal static void DestructCloudProject(CloudProject* p) { }
+	internal static void DestructTranslationUtility(TranslationUtility* p) { }
+	internal static void DestructEntitlementExternalServiceUtils(EntitlementExternalServiceUtils* p) { }
+	internal static void DestructFilteredWorksetIdIterator(FilteredWorksetIdIterator* p) { }
+	internal static void DestructFilteredWorksetIterator(FilteredWorksetIterator* p) { }
+	internal static void DestructFilteredWorksetCollector(FilteredWorksetCollector* p) { }
 	internal static void DestroyCloudProjectInfo(CloudProjectInfo* p) { }
 	internal static void DestroyWorksetFilter(WorksetFilter* p) { }
 }

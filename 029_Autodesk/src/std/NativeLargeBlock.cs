@@ -13,7 +13,7 @@ namespace std
         [SpecialName]
         public unsafe static void Destroy(NativeLargeBlock* self)
         {
-            global::Module1.kdp((global::NativeBlockStorage*)self);
+            global::Module1.DestroyStorage((global::NativeBlockStorage*)self);
         }
     }
 }

@@ -113,14 +113,14 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     EntitlementExternalServiceUtils* ptr3 = ptr;
-                    Module1.lkq(ptr3);
+                    Module1.DestructEntitlementExternalServiceUtils(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
                 else if (Module1.GetCurrentTls() != null)
                 {
                     DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
-                    Module1.kgl(ptr4, ptr);
+                    Module1.DiscardEntitlementExternalServiceUtils(ptr4, ptr);
                 }
                 else if (Module1.HasPendingWork())
                 {
@@ -128,7 +128,7 @@ namespace Autodesk.Revit.Proxy.DB
                     ptr2 = ptr;
                     if (ptr2 != null)
                     {
-                        Module1.lkq(ptr2);
+                        Module1.DestructEntitlementExternalServiceUtils(ptr2);
                         Module1.delete(ptr2, 16uL);
                     }
                 }

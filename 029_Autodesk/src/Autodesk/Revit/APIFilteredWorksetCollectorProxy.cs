@@ -241,14 +241,14 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     FilteredWorksetIdIterator* ptr3 = ptr;
-                    Module1.lkx(ptr3);
+                    Module1.DestructFilteredWorksetIdIterator(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
                 else if (Module1.GetCurrentTls() != null)
                 {
                     DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
-                    Module1.kgr(ptr4, ptr);
+                    Module1.DiscardFilteredWorksetIdIterator(ptr4, ptr);
                 }
                 else if (Module1.HasPendingWork())
                 {
@@ -256,7 +256,7 @@ namespace Autodesk.Revit.Proxy.DB
                     ptr2 = ptr;
                     if (ptr2 != null)
                     {
-                        Module1.lkx(ptr2);
+                        Module1.DestructFilteredWorksetIdIterator(ptr2);
                         Module1.delete(ptr2, 16uL);
                     }
                 }
@@ -342,14 +342,14 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     FilteredWorksetIterator* ptr3 = ptr;
-                    Module1.lky(ptr3);
+                    Module1.DestructFilteredWorksetIterator(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
                 else if (Module1.GetCurrentTls() != null)
                 {
                     DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
-                    Module1.kgt(ptr4, ptr);
+                    Module1.DiscardFilteredWorksetIterator(ptr4, ptr);
                 }
                 else if (Module1.HasPendingWork())
                 {
@@ -357,7 +357,7 @@ namespace Autodesk.Revit.Proxy.DB
                     ptr2 = ptr;
                     if (ptr2 != null)
                     {
-                        Module1.lky(ptr2);
+                        Module1.DestructFilteredWorksetIterator(ptr2);
                         Module1.delete(ptr2, 16uL);
                     }
                 }
@@ -446,14 +446,14 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     FilteredWorksetCollector* ptr3 = ptr;
-                    Module1.lpv(ptr3);
+                    Module1.DestructFilteredWorksetCollector(ptr3);
                     Module1.delete(ptr3, 56uL);
                 }
                 else if (Module1.GetCurrentTls() != null)
                 {
                     DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
-                    Module1.kgv(ptr4, ptr);
+                    Module1.DiscardFilteredWorksetCollector(ptr4, ptr);
                 }
                 else if (Module1.HasPendingWork())
                 {
@@ -461,7 +461,7 @@ namespace Autodesk.Revit.Proxy.DB
                     ptr2 = ptr;
                     if (ptr2 != null)
                     {
-                        Module1.lpv(ptr2);
+                        Module1.DestructFilteredWorksetCollector(ptr2);
                         Module1.delete(ptr2, 56uL);
                     }
                 }
@@ -672,12 +672,12 @@ namespace Autodesk.Revit.Proxy.DB
         /// frees it.
         /// </summary>
         unsafe internal WorksetKindFilterProxy(WorksetKindProxy worksetKind, [MarshalAs(UnmanagedType.U1)] bool inverted)
-            : base((WorksetFilter*)Module1.jup(worksetKind, inverted), true)
+            : base((WorksetFilter*)Module1.CreateWorksetKindFilter(worksetKind, inverted), true)
         {
         }
 
         unsafe internal WorksetKindFilterProxy(WorksetKindProxy worksetKind)
-            : base((WorksetFilter*)Module1.jup(worksetKind), true)
+            : base((WorksetFilter*)Module1.CreateWorksetKindFilter(worksetKind), true)
         {
         }
 

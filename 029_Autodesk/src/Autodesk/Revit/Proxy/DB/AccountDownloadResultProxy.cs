@@ -50,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB
         if (disposing)
         {
           AccountDownloadResult* accountDownloadResultPtr = pOwnedObject;
-          Module1.lln(accountDownloadResultPtr);
+          Module1.DestructAccountDownloadResult(accountDownloadResultPtr);
           // The size 24 has to match the native allocation of AccountDownloadResult.
           Module1.delete((void*) accountDownloadResultPtr, 24UL);
         }
@@ -66,7 +66,7 @@ namespace Autodesk.Revit.Proxy.DB
           AccountDownloadResult* accountDownloadResultPtr = pOwnedObject;
           if (accountDownloadResultPtr != null)
           {
-            Module1.lln(accountDownloadResultPtr);
+            Module1.DestructAccountDownloadResult(accountDownloadResultPtr);
             Module1.delete((void*) accountDownloadResultPtr, 24UL);
           }
         }

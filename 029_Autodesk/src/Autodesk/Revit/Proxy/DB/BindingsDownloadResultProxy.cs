@@ -50,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB
         if (disposing)
         {
           BindingsDownloadResult* downloadResultPtr = pOwnedObject;
-          Module1.lll(downloadResultPtr);
+          Module1.DestructBindingsDownloadResult(downloadResultPtr);
           // The size 40 has to match the native allocation of BindingsDownloadResult.
           Module1.delete((void*) downloadResultPtr, 40UL);
         }
@@ -66,7 +66,7 @@ namespace Autodesk.Revit.Proxy.DB
           BindingsDownloadResult* downloadResultPtr = pOwnedObject;
           if (downloadResultPtr != null)
           {
-            Module1.lll(downloadResultPtr);
+            Module1.DestructBindingsDownloadResult(downloadResultPtr);
             Module1.delete((void*) downloadResultPtr, 40UL);
           }
         }

@@ -19,7 +19,7 @@ namespace Autodesk.Revit.Proxy.DB
         {
             // The native closure is built from every argument at once; if that call throws, no
             // pointer is stored and nothing is left to release.
-            m_pOwnedObject = Module1.jur(typeId, schema, dependencies, bindings, groupTypeId, isInstance, isHidden);
+            m_pOwnedObject = Module1.CreateForgeSchemaClosure(typeId, schema, dependencies, bindings, groupTypeId, isInstance, isHidden);
             GC.KeepAlive(this);
         }
 
@@ -46,14 +46,14 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     ForgeSchemaClosure* ptr3 = ptr;
-                    Module1.llb(ptr3);
+                    Module1.DestructForgeSchemaClosure(ptr3);
                     Module1.delete(ptr3, 48uL);
                 }
                 else if (Module1.GetCurrentTls() != null)
                 {
                     DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
-                    Module1.khf(ptr4, ptr);
+                    Module1.DiscardForgeSchemaClosure(ptr4, ptr);
                 }
                 else if (Module1.HasPendingWork())
                 {
@@ -61,7 +61,7 @@ namespace Autodesk.Revit.Proxy.DB
                     ptr2 = ptr;
                     if (ptr2 != null)
                     {
-                        Module1.llb(ptr2);
+                        Module1.DestructForgeSchemaClosure(ptr2);
                         Module1.delete(ptr2, 48uL);
                     }
                 }

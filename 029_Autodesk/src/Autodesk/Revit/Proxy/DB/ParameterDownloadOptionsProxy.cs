@@ -20,7 +20,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe ParameterDownloadOptionsProxy(ISet<Autodesk.Revit.Proxy.DB.ElementIdProxy> categories, [MarshalAs(UnmanagedType.U1)] bool isInstance, [MarshalAs(UnmanagedType.U1)] bool visible, Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy groupTypeId)
         {
-            m_pOwnedObject = global::Module1.kad(categories, isInstance, visible, groupTypeId);
+            m_pOwnedObject = global::Module1.CreateParameterDownloadOptions(categories, isInstance, visible, groupTypeId);
             // Keeps this proxy reachable until the native pointer is stored, so a finalizer cannot
             // run on a half-built object.
             global::System.GC.KeepAlive(this);
@@ -28,7 +28,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe ParameterDownloadOptionsProxy()
         {
-            m_pOwnedObject = global::Module1.kad();
+            m_pOwnedObject = global::Module1.CreateParameterDownloadOptions();
             global::System.GC.KeepAlive(this);
         }
 
@@ -42,19 +42,19 @@ namespace Autodesk.Revit.Proxy.DB
             if (unsafeMgdObjPtr != null) {
                 if (disposing) {
                     global::ParameterDownloadOptions* native = unsafeMgdObjPtr;
-                    global::Module1.llm(native);
+                    global::Module1.DestructParameterDownloadOptions(native);
                     // The 24 passed here must match the size given on the finalizer path below.
                     global::Module1.delete(native, 24UL);
                 } else {
                     if (global::Module1.GetCurrentTls() != null) {
                         global::DiscardedObjectsHospice* collector = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetCurrentTls());
                         unsafeMgdObjPtr = m_pOwnedObject;
-                        global::Module1.kit(collector, unsafeMgdObjPtr);
+                        global::Module1.DiscardParameterDownloadOptions(collector, unsafeMgdObjPtr);
                     } else if (global::Module1.HasPendingWork()) {
                         unsafeMgdObjPtr = m_pOwnedObject;
                         global::ParameterDownloadOptions* smartPtr = unsafeMgdObjPtr;
                         if (smartPtr != null) {
-                            global::Module1.llm(smartPtr);
+                            global::Module1.DestructParameterDownloadOptions(smartPtr);
                             global::Module1.delete(smartPtr, 24UL);
                         }
                     }

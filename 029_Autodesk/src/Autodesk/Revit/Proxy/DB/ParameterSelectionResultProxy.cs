@@ -20,7 +20,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe ParameterSelectionResultProxy(IList<Autodesk.Revit.Proxy.DB.ForgeSchemaClosureProxy> closureArr)
         {
-            m_pOwnedObject = global::Module1.jxr(closureArr);
+            m_pOwnedObject = global::Module1.CreateParameterSelectionResult(closureArr);
             // Keeps this proxy reachable until the native pointer is stored, so a finalizer cannot
             // run on a half-built object.
             global::System.GC.KeepAlive(this);
@@ -28,7 +28,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe ParameterSelectionResultProxy()
         {
-            m_pOwnedObject = global::Module1.jxr();
+            m_pOwnedObject = global::Module1.CreateParameterSelectionResult();
             global::System.GC.KeepAlive(this);
         }
 
@@ -43,7 +43,7 @@ namespace Autodesk.Revit.Proxy.DB
             if (unsafeMgdObjPtr != null) {
                 if (disposing) {
                     global::ParameterSelectionResult* native = unsafeMgdObjPtr;
-                    global::Module1.lli(native);
+                    global::Module1.DestructParameterSelectionResult(native);
                     // The 16 passed here must match the size given on the finalizer path below.
                     global::Module1.delete(native, 16UL);
                 } else {
@@ -52,12 +52,12 @@ namespace Autodesk.Revit.Proxy.DB
                         // The field is read again rather than reused so that the collector
                         // receives the current owned pointer.
                         unsafeMgdObjPtr = m_pOwnedObject;
-                        global::Module1.khy(collector, unsafeMgdObjPtr);
+                        global::Module1.DiscardParameterSelectionResult(collector, unsafeMgdObjPtr);
                     } else if (global::Module1.HasPendingWork()) {
                         unsafeMgdObjPtr = m_pOwnedObject;
                         global::ParameterSelectionResult* smartPtr = unsafeMgdObjPtr;
                         if (smartPtr != null) {
-                            global::Module1.lli(smartPtr);
+                            global::Module1.DestructParameterSelectionResult(smartPtr);
                             global::Module1.delete(smartPtr, 16UL);
                         }
                     }

@@ -32,18 +32,18 @@ namespace Autodesk.Revit.Proxy.DB
             if (unsafeMgdObjPtr != null) {
                 if (disposing) {
                     global::ProjectParameterAccess* native = unsafeMgdObjPtr;
-                    global::Module1.llp(native);
+                    global::Module1.DestructProjectParameterAccess(native);
                     global::Module1.delete(native, 56UL);
                 } else {
                     if (global::Module1.GetCurrentTls() != null) {
                         global::DiscardedObjectsHospice* collector = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetCurrentTls());
                         unsafeMgdObjPtr = m_pOwnedObject;
-                        global::Module1.kjb(collector, unsafeMgdObjPtr);
+                        global::Module1.DiscardProjectParameterAccess(collector, unsafeMgdObjPtr);
                     } else if (global::Module1.HasPendingWork()) {
                         unsafeMgdObjPtr = m_pOwnedObject;
                         global::ProjectParameterAccess* smartPtr = unsafeMgdObjPtr;
                         if (smartPtr != null) {
-                            global::Module1.llp(smartPtr);
+                            global::Module1.DestructProjectParameterAccess(smartPtr);
                             global::Module1.delete(smartPtr, 56UL);
                         }
                     }

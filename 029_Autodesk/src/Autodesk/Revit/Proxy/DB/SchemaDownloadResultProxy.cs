@@ -52,7 +52,7 @@ namespace Autodesk.Revit.Proxy.DB
         if (disposing)
         {
           SchemaDownloadResult* schemaDownloadResultPtr = pOwnedObject;
-          Module1.llk(schemaDownloadResultPtr);
+          Module1.DestructSchemaDownloadResult(schemaDownloadResultPtr);
           // The 16 passed here is the native object's size and has to match its allocation.
           Module1.delete((void*) schemaDownloadResultPtr, 16UL);
         }
@@ -68,7 +68,7 @@ namespace Autodesk.Revit.Proxy.DB
           SchemaDownloadResult* schemaDownloadResultPtr = pOwnedObject;
           if (schemaDownloadResultPtr != null)
           {
-            Module1.llk(schemaDownloadResultPtr);
+            Module1.DestructSchemaDownloadResult(schemaDownloadResultPtr);
             Module1.delete((void*) schemaDownloadResultPtr, 16UL);
           }
         }

@@ -40,14 +40,14 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     TranslationUtility* ptr3 = ptr;
-                    Module1.lkm(ptr3);
+                    Module1.DestructTranslationUtility(ptr3);
                     Module1.delete(ptr3, 16uL);
                 }
                 else if (Module1.GetCurrentTls() != null)
                 {
                     DiscardedObjectsHospice* ptr4 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentTls());
                     ptr = m_pOwnedObject;
-                    Module1.kgh(ptr4, ptr);
+                    Module1.DiscardTranslationUtility(ptr4, ptr);
                 }
                 else if (Module1.HasPendingWork())
                 {
@@ -55,7 +55,7 @@ namespace Autodesk.Revit.Proxy.DB
                     ptr2 = ptr;
                     if (ptr2 != null)
                     {
-                        Module1.lkm(ptr2);
+                        Module1.DestructTranslationUtility(ptr2);
                         Module1.delete(ptr2, 16uL);
                     }
                 }
