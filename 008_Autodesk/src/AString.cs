@@ -13,6 +13,6 @@ internal struct AString
     [SpecialName]
     public static unsafe void ConstructEmptyString(AString* target)
     {
-        Module1.iei(target);
+        Module1.InitEmptyAString(target);
     }
 }

@@ -14,6 +14,6 @@ internal struct FailureDefinitionId
     [SpecialName]
     public static unsafe void ConstructEmptyFailureDefinition(FailureDefinitionId* target)
     {
-        Module1.iho(target);
+        Module1.InitEmptyFailureDefinitionId(target);
     }
 }

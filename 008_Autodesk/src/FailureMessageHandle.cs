@@ -31,7 +31,7 @@ internal struct FailureMessageHandle
         FailureMessage* message = (FailureMessage*)handle->m_pMessage;
         if (message != null)
         {
-            Module1.idf(message);
+            Module1.DestructFailureMessage(message);
             Module1.delete(message, 184UL);
         }
 

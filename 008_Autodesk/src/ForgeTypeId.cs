@@ -13,6 +13,6 @@ internal struct ForgeTypeId
     [SpecialName]
     public static unsafe void ConstructEmptyTypeId(ForgeTypeId* target)
     {
-        Module1.ifs(target);
+        Module1.InitEmptyForgeTypeId(target);
     }
 }

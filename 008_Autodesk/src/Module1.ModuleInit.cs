@@ -34,7 +34,7 @@ internal partial class Module1
         // list.
         bool expected = true;
 
-        if (ibl() == expected)
+        if (IsManagedModule() == expected)
         {
             nint memory = Marshal.AllocHGlobal(256);
 

@@ -16,7 +16,7 @@ internal partial class Module1
         managedObj = nativeObj == null ? null : new FamilyInstanceProxy(nativeObj, false);
     }
 
-    internal static unsafe void gmb(Family* nativeObj, ref FamilyProxy managedObj)
+    internal static unsafe void ConvertFamilyToProxy(Family* nativeObj, ref FamilyProxy managedObj)
     {
         managedObj = nativeObj == null ? null : new FamilyProxy(nativeObj, false);
     }
@@ -96,7 +96,7 @@ internal partial class Module1
     /// <summary>
     /// A null string is an error unless the caller allowed it; an allowed null becomes the empty string.
     /// </summary>
-    internal static unsafe void glz(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ConvertStringToNative(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null)
         {

@@ -17,15 +17,15 @@ internal partial class Module1
     DoubleParameterValue* doubleParameterValuePtr = *(DoubleParameterValue**) h;
     if (doubleParameterValuePtr != null)
     {
-      iex(doubleParameterValuePtr);
-      iel((void*) doubleParameterValuePtr);
+      DestructDoubleParameterValue(doubleParameterValuePtr);
+      delete((void*) doubleParameterValuePtr);
     }
     *(long*) h = 0L;
   }
 
   internal static unsafe void ReleaseBufferBase(std.BufferBase* h)
   {
-    gif(h);
+    DestructBufferBase(h);
   }
 
   /// <summary>
@@ -36,25 +36,25 @@ internal partial class Module1
     SpecialParameterValue* specialParameterValuePtr = *(SpecialParameterValue**) h;
     if (specialParameterValuePtr != null)
     {
-      iew(specialParameterValuePtr);
-      ien((void*) specialParameterValuePtr);
+      DestructSpecialParameterValue(specialParameterValuePtr);
+      delete((void*) specialParameterValuePtr);
     }
     *(long*) h = 0L;
   }
 
   /// <summary>
   /// Runs the destructor first, then frees memory only when bit 1 of flags is set; bit 4 then
-  /// chooses the sized delete of 32 bytes instead of iel. With flags 0 the object is destroyed but
+  /// chooses the sized delete of 32 bytes instead of the unsized delete. With flags 0 the object is destroyed but
   /// its storage stays with the caller.
   /// </summary>
   internal static unsafe void* ScalarDeleteDouble(DoubleParameterValue* h, uint flags)
   {
-    iex(h);
+    DestructDoubleParameterValue(h);
     if (((int) flags & 1) != 0)
     {
       DoubleParameterValue* doubleParameterValuePtr1 = h;
       if (((int) flags & 4) == 0)
-        iel((void*) doubleParameterValuePtr1);
+        delete((void*) doubleParameterValuePtr1);
       else
         delete((void*) doubleParameterValuePtr1, 32UL);
     }
@@ -63,16 +63,16 @@ internal partial class Module1
 
   /// <summary>
   /// Same flag rules as ScalarDeleteDouble: bit 1 frees, and bit 4 picks the 32-byte sized delete
-  /// over ien.
+  /// over the unsized delete.
   /// </summary>
   internal static unsafe void* ScalarDeleteSpecial(SpecialParameterValue* h, uint flags)
   {
-    iew(h);
+    DestructSpecialParameterValue(h);
     if (((int) flags & 1) != 0)
     {
       SpecialParameterValue* specialParameterValuePtr1 = h;
       if (((int) flags & 4) == 0)
-        ien((void*) specialParameterValuePtr1);
+        delete((void*) specialParameterValuePtr1);
       else
         delete((void*) specialParameterValuePtr1, 32UL);
     }
@@ -133,13 +133,13 @@ internal partial class Module1
     NodePointer* node = *(NodePointer**) h;
     if (node != null)
     {
-      gjz((ContainerIterator*) node, (LinkNode*) node);
-      ieg((void*) *(long*) h);
+      DestroyTreeNode((ContainerIterator*) node, (LinkNode*) node);
+      delete((void*) *(long*) h);
       *(long*) h = 0L;
     }
   }
 
-  internal static unsafe void DeallocateNodes(NodeAllocator* _Al, NodePointer* _Ptr, ulong _Count) => ieg((void*) _Ptr);
+  internal static unsafe void DeallocateNodes(NodeAllocator* _Al, NodePointer* _Ptr, ulong _Count) => delete((void*) _Ptr);
 
   internal static unsafe NodeAllocator* ViewAsAllocator(PointerSlot* h) => (NodeAllocator*) h;
 
@@ -147,7 +147,7 @@ internal partial class Module1
 
   internal static unsafe ContainerIterator* ViewAsContainerIterator(ContainerProxy* h) => (ContainerIterator*) h;
 
-  internal static unsafe void DeallocateRaw(NodeAllocator* h, void* p, ulong size) => ieg(p);
+  internal static unsafe void DeallocateRaw(NodeAllocator* h, void* p, ulong size) => delete(p);
 
   /// <summary>
   /// Transfers ownership: the source is zeroed before the target is written, so exactly one slot
@@ -174,19 +174,19 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Returns null both for a null object and for an object whose runtime class check against iet
+  /// Returns null both for a null object and for an object whose runtime class check against FamilyInstanceRuntimeClass
   /// fails, so callers need only one null test.
   /// </summary>
-  internal static unsafe FamilyInstance* AsFamilyInstance(AObject* pObject) => pObject == null || !ice(pObject, iet()) ? (FamilyInstance*) null : (FamilyInstance*) pObject;
+  internal static unsafe FamilyInstance* AsFamilyInstance(AObject* pObject) => pObject == null || !IsKindOf(pObject, FamilyInstanceRuntimeClass()) ? (FamilyInstance*) null : (FamilyInstance*) pObject;
 
-  internal static unsafe void DestroyNodeRange(NodeAllocator* _Al, NodePointer* _Ptr) => gjz((ContainerIterator*) _Ptr, (LinkNode*) _Ptr);
+  internal static unsafe void DestroyNodeRange(NodeAllocator* _Al, NodePointer* _Ptr) => DestroyTreeNode((ContainerIterator*) _Ptr, (LinkNode*) _Ptr);
 
   internal static unsafe ContainerIterator* IdentityContainerIterator(ContainerIterator* _Val) => _Val;
 
   /// <summary>
   /// Allocates count elements of 16 bytes each, with no placement hint.
   /// </summary>
-  internal static unsafe NodePointer* AllocateNodes(NodeAllocator* _Al, ulong _Count) => (NodePointer*) ieh(_Count, 16UL, null);
+  internal static unsafe NodePointer* AllocateNodes(NodeAllocator* _Al, ulong _Count) => (NodePointer*) AllocateArray(_Count, 16UL, null);
 
   /// <summary>
   /// Hands the raw pointer to the caller and empties the slot; the caller then owns and must free
@@ -230,9 +230,9 @@ internal partial class Module1
   internal static unsafe ContainerView* ViewAsContainerView(ContainerProxy* h) => (ContainerView*) h;
 
   /// <summary>
-  /// As AllocateNodes, but passes the caller's hint through to ieh.
+  /// As AllocateNodes, but passes the caller's hint through to AllocateArray.
   /// </summary>
-  internal static unsafe NodePointer* AllocateNodesWithHint(NodeAllocator* h, ulong nObjects, void* hint) => (NodePointer*) ieh(nObjects, 16UL, hint);
+  internal static unsafe NodePointer* AllocateNodesWithHint(NodeAllocator* h, ulong nObjects, void* hint) => (NodePointer*) AllocateArray(nObjects, 16UL, hint);
 
   internal static unsafe ContainerView* ViewAsContainerHandle(ContainerHandle* h) => (ContainerView*) h;
 
@@ -240,26 +240,26 @@ internal partial class Module1
 
   internal static unsafe double* IdentityDouble(double* _Arg) => _Arg;
 
-  internal static unsafe ARuntimeClass* GetRuntimeClass() => iet();
+  internal static unsafe ARuntimeClass* GetRuntimeClass() => FamilyInstanceRuntimeClass();
 
   internal static unsafe NodePointer* IdentityNodePointer(NodePointer* _Arg) => _Arg;
 
-  internal static unsafe void DestroyNodeElement(NodeAllocator* h, NodePointer* p) => gjz((ContainerIterator*) p, (LinkNode*) p);
+  internal static unsafe void DestroyNodeElement(NodeAllocator* h, NodePointer* p) => DestroyTreeNode((ContainerIterator*) p, (LinkNode*) p);
 
   /// <summary>
-  /// Destroys the node through gjz, then frees its 16 bytes only when bit 1 of flags is set.
+  /// Destroys the node through DestroyTreeNode, then frees its 16 bytes only when bit 1 of flags is set.
   /// </summary>
   internal static unsafe void* ScalarDeleteNodePointer(NodePointer* h, uint flags)
   {
-    gjz((ContainerIterator*) h, (LinkNode*) h);
+    DestroyTreeNode((ContainerIterator*) h, (LinkNode*) h);
     if (((int) flags & 1) != 0)
       delete((void*) h, 16UL);
     return (void*) h;
   }
 
-  internal static unsafe void DestroyNodePointer(NodePointer* h) => gjz((ContainerIterator*) h, (LinkNode*) h);
+  internal static unsafe void DestroyNodePointer(NodePointer* h) => DestroyTreeNode((ContainerIterator*) h, (LinkNode*) h);
 
-  internal static unsafe void DestroyContainerProxy(ContainerProxy* h) => gjz((ContainerIterator*) h, (LinkNode*) h);
+  internal static unsafe void DestroyContainerProxy(ContainerProxy* h) => DestroyTreeNode((ContainerIterator*) h, (LinkNode*) h);
 
   internal static unsafe ContainerIterator* ViewAsRootIterator(ContainerProxy* h) => (ContainerIterator*) h;
 
@@ -313,7 +313,7 @@ internal partial class Module1
   /// Searches from the head stored in the first eight bytes of the container for the given element
   /// id.
   /// </summary>
-  internal static unsafe NodeSlot* LookupNodeByElement(ContainerProxy* h, ElementId* _Val) => glo((LinkNode*) h, *(long*) h, _Val);
+  internal static unsafe NodeSlot* LookupNodeByElement(ContainerProxy* h, ElementId* _Val) => FindTreeNode((LinkNode*) h, *(long*) h, _Val);
 
   internal static unsafe NodeSlot** IdentityNodeSlotPointer(NodeSlot** _Val) => _Val;
 
@@ -323,7 +323,7 @@ internal partial class Module1
   {
   }
 
-  internal static unsafe NodeSlot* LookupNodeById(ContainerProxy* h, ElementId* n) => glo((LinkNode*) h, *(long*) h, n);
+  internal static unsafe NodeSlot* LookupNodeById(ContainerProxy* h, ElementId* n) => FindTreeNode((LinkNode*) h, *(long*) h, n);
 
   internal static unsafe ElementId* IdentityElementIdAlt(ElementId* _Arg) => _Arg;
 
@@ -349,7 +349,7 @@ internal partial class Module1
   internal static unsafe void MoveNodes64(void* toObj, void* fromObj, ulong count)
   {
     ulong val = count * 4UL;
-    gly(toObj, val, fromObj, val);
+    CopyMemoryChecked(toObj, val, fromObj, val);
   }
 
   internal static unsafe void ReleaseBlock(ulong size, void* block)
@@ -416,7 +416,7 @@ internal partial class Module1
 
   internal static unsafe long GetInt64Value(Int64Wrapper* h) => *(long*) h;
 
-  internal static unsafe void ReleaseContainerNode(std.NativeBuffer64* h) => gnd((std.ContainerNodeDirect*) h);
+  internal static unsafe void ReleaseContainerNode(std.NativeBuffer64* h) => DestructContainerNode((std.ContainerNodeDirect*) h);
 
   internal static void EnsureFamilyLoadOptionsBridge() => IFamilyLoadOptionsBridgeCreator.create();
 
@@ -450,26 +450,26 @@ internal partial class Module1
     return h;
   }
 
-  internal static unsafe void ReleaseContainerNodeDirect(std.ContainerNodeDirect* h) => gnd(h);
+  internal static unsafe void ReleaseContainerNodeDirect(std.ContainerNodeDirect* h) => DestructContainerNode(h);
 
   /// <summary>
-  /// Clears the target slot before gnh copies from other, so gnh never sees a stale value.
+  /// Clears the target slot before CopyUnmanagedRef copies from other, so CopyUnmanagedRef never sees a stale value.
   /// </summary>
   internal static unsafe UnmanagedRef* AssignFromOther(UnmanagedRef* h, UnmanagedRef* other)
   {
     *(long*) h = 0L;
-    gnh(h, other);
+    CopyUnmanagedRef(h, other);
     return h;
   }
 
-  internal static unsafe IFamilyLoadOptions* GetFamilyLoadOptions(LoadOptionsLink* h) => (IFamilyLoadOptions*) ibs((ProxyLink*) h);
+  internal static unsafe IFamilyLoadOptions* GetFamilyLoadOptions(LoadOptionsLink* h) => (IFamilyLoadOptions*) GetLinkedPointer((ProxyLink*) h);
 
   /// <summary>
-  /// A null options pointer clears the link; a non-null one is first passed through ibt.
+  /// A null options pointer clears the link; a non-null one is first passed through ReferenceableClass_GetNativeClass.
   /// </summary>
   internal static unsafe LoadOptionsLink* SetFamilyLoadOptions(LoadOptionsLink* h, IFamilyLoadOptions* ptr)
   {
-    ibu((ProxyLink*) h, ptr == null ? (ReferenceableClass*) null : ibt((ReferenceableClass*) ptr));
+    ProxyLink_UpdateNativeHandle((ProxyLink*) h, ptr == null ? (ReferenceableClass*) null : ReferenceableClass_GetNativeClass((ReferenceableClass*) ptr));
     return h;
   }
 
@@ -499,10 +499,10 @@ internal partial class Module1
     AString* nativeObj,
     ManagedProxyToNativeParameter convParam)
   {
-    glz(managedObj, nativeObj, convParam);
+    ConvertStringToNative(managedObj, nativeObj, convParam);
   }
 
-  internal static unsafe void FamilyFromNative(Family* nativeObj, ref FamilyProxy managedObj) => gmb(nativeObj, ref managedObj);
+  internal static unsafe void FamilyFromNative(Family* nativeObj, ref FamilyProxy managedObj) => ConvertFamilyToProxy(nativeObj, ref managedObj);
 
   /// <summary>
   /// The managed enum is copied by its integer value, so both enums must keep the same numbering.
@@ -556,17 +556,17 @@ internal partial class Module1
     ManagedProxyToNativeParameter convParam,
     _api_proxytype_tag_astring tag)
   {
-    glz(managedObj, nativeObj, convParam);
+    ConvertStringToNative(managedObj, nativeObj, convParam);
   }
 
-  internal static unsafe void FormatAString(AString* h, char* fmt, char* n, char* o, char* p, char* r) => ifv(h, fmt, (ushort*) n, (ushort*) o, (ushort*) p, (ushort*) r);
+  internal static unsafe void FormatAString(AString* h, char* fmt, char* n, char* o, char* p, char* r) => FormatString(h, fmt, (ushort*) n, (ushort*) o, (ushort*) p, (ushort*) r);
 
   internal static unsafe void FamilyFromNative(
     Family* nativeObj,
     ref FamilyProxy managedObj,
     _api_proxytype_tag_refclass tag)
   {
-    gmb(nativeObj, ref managedObj);
+    ConvertFamilyToProxy(nativeObj, ref managedObj);
   }
 
   internal static unsafe void FamilySourceToNative(
@@ -599,12 +599,12 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Both sizes given to gok are count times 8; for count 5 that is 40 bytes.
+  /// Both sizes given to CopyMemoryChecked are count times 8; for count 5 that is 40 bytes.
   /// </summary>
   internal static unsafe void MoveRecords64(void* toObj, void* fromObj, ulong count)
   {
     ulong val = count * 8UL;
-    gok(toObj, val, fromObj, val);
+    CopyMemoryChecked(toObj, val, fromObj, val);
   }
 
   internal static unsafe void ReleaseRecordBlock(ulong size, void* block)
@@ -629,7 +629,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void* ScalarDeletePlacementReference(FamilyPointPlacementReference* h, uint flags)
   {
-    igr(h);
+    DestroyPlacementReference(h);
     if (((int) flags & 1) != 0)
     {
       FamilyPointPlacementReference* pointPlacementReferencePtr = h;
@@ -649,24 +649,24 @@ internal partial class Module1
     Pick* pickPtr = *(Pick**) h;
     if (pickPtr != null)
     {
-      igs(pickPtr);
-      igq((void*) pickPtr);
+      Proxy_destructor_Virtual(pickPtr);
+      delete((void*) pickPtr);
     }
     *(long*) h = 0L;
   }
 
   /// <summary>
   /// Destroys the pick, and returns early without freeing when bit 1 of flags is clear; otherwise
-  /// bit 4 chooses the 48-byte sized delete over igq.
+  /// bit 4 chooses the 48-byte sized delete over the unsized delete.
   /// </summary>
   internal static unsafe void* ScalarDeletePick(Pick* h, uint flags)
   {
-    igs(h);
+    Proxy_destructor_Virtual(h);
     if (((int) flags & 1) == 0)
       return (void*) h;
     Pick* pickPtr = h;
     if (((int) flags & 4) == 0)
-      igq((void*) pickPtr);
+      delete((void*) pickPtr);
     else
       delete((void*) pickPtr, 48UL);
     return (void*) h;
@@ -715,12 +715,12 @@ internal partial class Module1
   internal static unsafe void* @new(ulong size, void* _Where, i.__clr_placement_new_t tag) => _Where;
 
   /// <summary>
-  /// The helper h exists only for the duration of the call to ihl.
+  /// The helper h exists only for the duration of the call to GetFamilyInstanceTransform.
   /// </summary>
   internal static unsafe void ComputeInstanceTransform(Trf* trf, FamilyInstance* pFamInst, double* location)
   {
     alm h;
-    ihl(&h, trf, pFamInst, location);
+    GetFamilyInstanceTransform(&h, trf, pFamInst, location);
   }
 
   internal static unsafe void ReleaseMarkerHandle(NativeHandle16* h)
@@ -744,11 +744,11 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Bit 1 alone decides whether the 48 bytes are freed after ihe destroys the holder.
+  /// Bit 1 alone decides whether the 48 bytes are freed after DestructGRepHolder destroys the holder.
   /// </summary>
   internal static unsafe void* ScalarDeleteGRepHolder(GRepHolder* h, uint flags)
   {
-    ihe(h);
+    DestructGRepHolder(h);
     if (((int) flags & 1) != 0)
     {
       GRepHolder* repHolderPtr = h;
@@ -758,11 +758,11 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Null input and objects that fail the runtime class check against ihf both yield null.
+  /// Null input and objects that fail the runtime class check against DbViewRuntimeClass both yield null.
   /// </summary>
-  internal static unsafe DBView* AsDbView(AObject* pObject) => pObject == null || !ice(pObject, ihf()) ? (DBView*) null : (DBView*) pObject;
+  internal static unsafe DBView* AsDbView(AObject* pObject) => pObject == null || !IsKindOf(pObject, DbViewRuntimeClass()) ? (DBView*) null : (DBView*) pObject;
 
-  internal static unsafe ARuntimeClass* GetDbViewClass() => ihf();
+  internal static unsafe ARuntimeClass* GetDbViewClass() => DbViewRuntimeClass();
 
   internal static unsafe void delete(void* pointer, void* place, ar.__clr_placement_new_t tag)
   {
@@ -783,7 +783,7 @@ internal partial class Module1
   {
     double* numPtr = to;
     double* arrPtr = from;
-    gxd((void*) numPtr, 16UL, (void*) arrPtr, 16UL);
+    CopyMemoryChecked((void*) numPtr, 16UL, (void*) arrPtr, 16UL);
     return to;
   }
 
@@ -852,7 +852,7 @@ internal partial class Module1
   internal static unsafe AtbNode** ViewAsAtbSlotAlt(AtbSlot* h) => (AtbNode**) h;
 
   /// <summary>
-  /// Same order as FreeNodeStorage: destroy through guq, free the storage, then clear the slot; a
+  /// Same order as FreeNodeStorage: destroy through DestroyTreeNode, free the storage, then clear the slot; a
   /// null slot is skipped.
   /// </summary>
   internal static unsafe void FreeAtbStorage(AtbSlot* h)
@@ -860,8 +860,8 @@ internal partial class Module1
     AtbNode* node = *(AtbNode**) h;
     if (node != null)
     {
-      guq((AtnNode*) node, (AtzLink*) node);
-      ieg((void*) *(long*) h);
+      DestroyTreeNode((AtnNode*) node, (AtzLink*) node);
+      delete((void*) *(long*) h);
       *(long*) h = 0L;
     }
   }
@@ -889,7 +889,7 @@ internal partial class Module1
   internal static unsafe AteNode** ViewAsAteSlotAlt(AteSlot* h) => (AteNode**) h;
 
   /// <summary>
-  /// Destroy through gur, free, then clear; the clear keeps a second call from freeing the same
+  /// Destroy through DestroyTreeNode, free, then clear; the clear keeps a second call from freeing the same
   /// block.
   /// </summary>
   internal static unsafe void FreeAteStorage(AteSlot* h)
@@ -897,8 +897,8 @@ internal partial class Module1
     AteNode* node = *(AteNode**) h;
     if (node != null)
     {
-      gur((AtpNode*) node, (AubLink*) node);
-      ieg((void*) *(long*) h);
+      DestroyTreeNode((AtpNode*) node, (AubLink*) node);
+      delete((void*) *(long*) h);
       *(long*) h = 0L;
     }
   }
@@ -913,9 +913,9 @@ internal partial class Module1
 
   internal static unsafe AubLink* ViewAsAubLink(AtgHandle* h) => (AubLink*) h;
 
-  internal static unsafe void DeallocateAte(AudAllocator* _Al, AteNode* _Ptr, ulong _Count) => ieg((void*) _Ptr);
+  internal static unsafe void DeallocateAte(AudAllocator* _Al, AteNode* _Ptr, ulong _Count) => delete((void*) _Ptr);
 
-  internal static unsafe void DeallocateAtb(AufAllocator* _Al, AtbNode* _Ptr, ulong _Count) => ieg((void*) _Ptr);
+  internal static unsafe void DeallocateAtb(AufAllocator* _Al, AtbNode* _Ptr, ulong _Count) => delete((void*) _Ptr);
 
   internal static unsafe AufAllocator* ViewAsAufAllocator(AtbSlot* h) => (AufAllocator*) h;
 
@@ -925,35 +925,35 @@ internal partial class Module1
 
   internal static unsafe AubLink* ViewAsAubLinkFromAun(AunNode* h) => (AubLink*) h;
 
-  internal static unsafe void DeallocateAufRaw(AufAllocator* h, void* p, ulong size) => ieg(p);
+  internal static unsafe void DeallocateAufRaw(AufAllocator* h, void* p, ulong size) => delete(p);
 
-  internal static unsafe void DeallocateAudRaw(AudAllocator* h, void* p, ulong size) => ieg(p);
+  internal static unsafe void DeallocateAudRaw(AudAllocator* h, void* p, ulong size) => delete(p);
 
-  internal static unsafe void DestroyAtbNode(AufAllocator* _Al, AtbNode* _Ptr) => guq((AtnNode*) _Ptr, (AtzLink*) _Ptr);
+  internal static unsafe void DestroyAtbNode(AufAllocator* _Al, AtbNode* _Ptr) => DestroyTreeNode((AtnNode*) _Ptr, (AtzLink*) _Ptr);
 
   internal static unsafe AtnNode* IdentityAtnNode(AtnNode* _Val) => _Val;
 
   internal static unsafe AtnNode* IdentityAtnNodeAlt(AtnNode* _Val) => _Val;
 
-  internal static unsafe void DestroyAteNode(AudAllocator* _Al, AteNode* _Ptr) => gur((AtpNode*) _Ptr, (AubLink*) _Ptr);
+  internal static unsafe void DestroyAteNode(AudAllocator* _Al, AteNode* _Ptr) => DestroyTreeNode((AtpNode*) _Ptr, (AubLink*) _Ptr);
 
   internal static unsafe AtpNode* IdentityAtpNode(AtpNode* _Val) => _Val;
 
   internal static unsafe AtpNode* IdentityAtpNodeAlt(AtpNode* _Val) => _Val;
 
-  internal static unsafe AteNode* AllocateAte(AudAllocator* _Al, ulong _Count) => (AteNode*) ieh(_Count, 16UL, null);
+  internal static unsafe AteNode* AllocateAte(AudAllocator* _Al, ulong _Count) => (AteNode*) AllocateArray(_Count, 16UL, null);
 
-  internal static unsafe AtbNode* AllocateAtb(AufAllocator* _Al, ulong _Count) => (AtbNode*) ieh(_Count, 16UL, null);
+  internal static unsafe AtbNode* AllocateAtb(AufAllocator* _Al, ulong _Count) => (AtbNode*) AllocateArray(_Count, 16UL, null);
 
   internal static unsafe AveNode* ViewAsAveNode(AtdHandle* h) => (AveNode*) h;
 
   internal static unsafe AvgNode* ViewAsAvgNode(AtgHandle* h) => (AvgNode*) h;
 
-  internal static unsafe AtbNode* AllocateAtbWithHint(AufAllocator* h, ulong nObjects, void* hint) => (AtbNode*) ieh(nObjects, 16UL, hint);
+  internal static unsafe AtbNode* AllocateAtbWithHint(AufAllocator* h, ulong nObjects, void* hint) => (AtbNode*) AllocateArray(nObjects, 16UL, hint);
 
   internal static unsafe AveNode* ViewAsAveNodeAlt(AvmNode* h) => (AveNode*) h;
 
-  internal static unsafe AteNode* AllocateAteWithHint(AudAllocator* h, ulong nObjects, void* hint) => (AteNode*) ieh(nObjects, 16UL, hint);
+  internal static unsafe AteNode* AllocateAteWithHint(AudAllocator* h, ulong nObjects, void* hint) => (AteNode*) AllocateArray(nObjects, 16UL, hint);
 
   internal static unsafe AvgNode* ViewAsAvgNodeAlt(AvnNode* h) => (AvgNode*) h;
 
@@ -978,17 +978,17 @@ internal partial class Module1
     return (AtoHandle*) num;
   }
 
-  internal static unsafe void DeallocateAtbNode(AufAllocator* h, AtbNode* p) => guq((AtnNode*) p, (AtzLink*) p);
+  internal static unsafe void DeallocateAtbNode(AufAllocator* h, AtbNode* p) => DestroyTreeNode((AtnNode*) p, (AtzLink*) p);
 
-  internal static unsafe void DeallocateAteNode(AudAllocator* h, AteNode* p) => gur((AtpNode*) p, (AubLink*) p);
+  internal static unsafe void DeallocateAteNode(AudAllocator* h, AteNode* p) => DestroyTreeNode((AtpNode*) p, (AubLink*) p);
 
   internal static unsafe IndexPlusPick* IdentityIndexPlusPick(IndexPlusPick* _Val) => _Val;
 
-  internal static unsafe void DestroyIndexPlusPick(AtzLink* _Al, IndexPlusPick* _Ptr) => ihv(_Ptr);
+  internal static unsafe void DestroyIndexPlusPick(AtzLink* _Al, IndexPlusPick* _Ptr) => DestructIndexPlusPick(_Ptr);
 
   internal static unsafe PickPlusIndex* IdentityPickPlusIndex(PickPlusIndex* _Val) => _Val;
 
-  internal static unsafe void DestroyPickPlusIndex(AubLink* _Al, PickPlusIndex* _Ptr) => ihs(_Ptr);
+  internal static unsafe void DestroyPickPlusIndex(AubLink* _Al, PickPlusIndex* _Ptr) => DestructPickPlusIndex(_Ptr);
 
   internal static unsafe AqiValue* AssignAqiValue(AqiValue* h, AqiValue* other)
   {
@@ -998,7 +998,7 @@ internal partial class Module1
 
   internal static unsafe void* ScalarDeleteAtbNode(AtbNode* h, uint flags)
   {
-    guq((AtnNode*) h, (AtzLink*) h);
+    DestroyTreeNode((AtnNode*) h, (AtzLink*) h);
     if (((int) flags & 1) != 0)
       delete((void*) h, 16UL);
     return (void*) h;
@@ -1006,19 +1006,19 @@ internal partial class Module1
 
   internal static unsafe void* ScalarDeleteAteNode(AteNode* h, uint flags)
   {
-    gur((AtpNode*) h, (AubLink*) h);
+    DestroyTreeNode((AtpNode*) h, (AubLink*) h);
     if (((int) flags & 1) != 0)
       delete((void*) h, 16UL);
     return (void*) h;
   }
 
-  internal static unsafe void DestroyAtbNodeValue(AtbNode* h) => guq((AtnNode*) h, (AtzLink*) h);
+  internal static unsafe void DestroyAtbNodeValue(AtbNode* h) => DestroyTreeNode((AtnNode*) h, (AtzLink*) h);
 
-  internal static unsafe void DestroyAteNodeValue(AteNode* h) => gur((AtpNode*) h, (AubLink*) h);
+  internal static unsafe void DestroyAteNodeValue(AteNode* h) => DestroyTreeNode((AtpNode*) h, (AubLink*) h);
 
-  internal static unsafe void DestroyAtdNode(AtdHandle* h) => guq((AtnNode*) h, (AtzLink*) h);
+  internal static unsafe void DestroyAtdNode(AtdHandle* h) => DestroyTreeNode((AtnNode*) h, (AtzLink*) h);
 
-  internal static unsafe void DestroyAtgNode(AtgHandle* h) => gur((AtpNode*) h, (AubLink*) h);
+  internal static unsafe void DestroyAtgNode(AtgHandle* h) => DestroyTreeNode((AtpNode*) h, (AubLink*) h);
 
   internal static unsafe AtzLink* ViewAsAtzLinkAlt(AtdHandle* h) => (AtzLink*) h;
 
@@ -1032,13 +1032,13 @@ internal partial class Module1
 
   internal static unsafe AtoHandle** IdentityAtoSlot(AtoHandle** _Arg) => _Arg;
 
-  internal static unsafe void DestroyIndexPlusPickAlt(AtzLink* h, IndexPlusPick* p) => ihv(p);
+  internal static unsafe void DestroyIndexPlusPickAlt(AtzLink* h, IndexPlusPick* p) => DestructIndexPlusPick(p);
 
   internal static unsafe void ReleaseAtmSlot(AtmHandle** _Obj)
   {
   }
 
-  internal static unsafe void DestroyPickPlusIndexAlt(AubLink* h, PickPlusIndex* p) => ihs(p);
+  internal static unsafe void DestroyPickPlusIndexAlt(AubLink* h, PickPlusIndex* p) => DestructPickPlusIndex(p);
 
   internal static unsafe void ReleaseAtoSlot(AtoHandle** _Obj)
   {
@@ -1060,16 +1060,16 @@ internal partial class Module1
 
   /// <summary>
   /// Destroys, then frees only when bit 1 is set; bit 4 selects the 56-byte sized delete instead of
-  /// iht.
+  /// the unsized delete.
   /// </summary>
   internal static unsafe void* ScalarDeleteIndexPlusPick(IndexPlusPick* h, uint flags)
   {
-    ihv(h);
+    DestructIndexPlusPick(h);
     if (((int) flags & 1) != 0)
     {
       IndexPlusPick* indexPlusPickPtr = h;
       if (((int) flags & 4) == 0)
-        iht((void*) indexPlusPickPtr);
+        delete((void*) indexPlusPickPtr);
       else
         delete((void*) indexPlusPickPtr, 56UL);
     }
@@ -1077,16 +1077,16 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Same rules as ScalarDeleteIndexPlusPick, with ihq as the non-sized deallocator.
+  /// Same rules as ScalarDeleteIndexPlusPick, with delete as the non-sized deallocator.
   /// </summary>
   internal static unsafe void* ScalarDeletePickPlusIndex(PickPlusIndex* h, uint flags)
   {
-    ihs(h);
+    DestructPickPlusIndex(h);
     if (((int) flags & 1) != 0)
     {
       PickPlusIndex* pickPlusIndexPtr = h;
       if (((int) flags & 4) == 0)
-        ihq((void*) pickPlusIndexPtr);
+        delete((void*) pickPlusIndexPtr);
       else
         delete((void*) pickPlusIndexPtr, 56UL);
     }

@@ -13,6 +13,6 @@ internal struct ResourceId
     [SpecialName]
     public static unsafe void ConstructEmptyResourceId(ResourceId* target)
     {
-        Module1.ihm(target);
+        Module1.InitEmptyResourceId(target);
     }
 }

@@ -16,7 +16,7 @@ internal struct UnmanagedRef
         if (target != null)
         {
             target->m_pointer = 0L;
-            Module1.gnh(target, source);
+            Module1.CopyUnmanagedRef(target, source);
         }
     }
 }

@@ -14,7 +14,7 @@ internal unsafe partial class Module1
     private static readonly List<IntPtr> s_exitFunctions = new List<IntPtr>();
 
     /// <summary>The module runs as managed code in the current domain.</summary>
-    internal static bool ibl() { return true; }
+    internal static bool IsManagedModule() { return true; }
 
     internal static void* EncodePointer(void* p) { return p; }
 

@@ -9,13 +9,7 @@ internal unsafe partial class Module1
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
     internal static void delete(void* p) { NativeHost.Heap.Delete(p); }
     internal static void operator_delete(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void* ieh(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
-    internal static void ieg(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void iel(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ien(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void igq(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void ihq(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void iht(void* p) { NativeHost.Heap.Delete(p); }
+    internal static void* AllocateArray(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
     internal static void FreeColumnAttachmentBlock(void* p) { NativeHost.Heap.Delete(p); }
     internal static void FreeCurveMemory(void* p) { NativeHost.Heap.Delete(p); }
     internal static void FreePickMemory(void* p) { NativeHost.Heap.Delete(p); }
@@ -26,37 +20,33 @@ internal unsafe partial class Module1
     internal static void validateNativeInstance(void* p) { NativeHost.Heap.Validate(p); }
 
     // Destructors of the part's native objects: they hold no members allocated here, so nothing to run.
-    internal static void iex(DoubleParameterValue* p) { }
-    internal static void iew(SpecialParameterValue* p) { }
-    internal static void igs(Pick* p) { }
+    internal static void DestructDoubleParameterValue(DoubleParameterValue* p) { }
+    internal static void DestructSpecialParameterValue(SpecialParameterValue* p) { }
     internal static void Proxy_destructor_Virtual(Pick* p) { }
-    internal static void igr(FamilyPointPlacementReference* p) { NativeHost.Strings.Destroy(p); }
     internal static void DestroyPlacementReference(FamilyPointPlacementReference* p) { NativeHost.Strings.Destroy(p); }
-    internal static void ihe(GRepHolder* p) { }
-    internal static void ihv(IndexPlusPick* p) { }
-    internal static void ihs(PickPlusIndex* p) { }
-    internal static void ijs(FamilyPointLocation* p) { }
+    internal static void DestructGRepHolder(GRepHolder* p) { }
+    internal static void DestructIndexPlusPick(IndexPlusPick* p) { }
+    internal static void DestructPickPlusIndex(PickPlusIndex* p) { }
     internal static void DestructFamilyPointLocation(FamilyPointLocation* p) { }
-    internal static void ilj(SweptProfile* p) { }
     internal static void SweptProfile_destructor(SweptProfile* p) { }
     internal static void DestructColumnAttachment(ColumnAttachment* p) { }
     internal static void GPolyCurve_destructor(GPolyCurve* p) { }
     internal static void FamilyThermalProperties_destructor(FamilyThermalProperties* p) { }
     internal static void DestructStructuralSection(StructuralSection* p) { }
     internal static void DestructStructuralSectionAnalysisParams(StructuralSectionAnalysisParams* p) { }
-    internal static void idf(FailureMessage* p) { }
+    internal static void DestructFailureMessage(FailureMessage* p) { }
     internal static void DestroyExceptionRecordData(ExceptionRecord* p) { }
     internal static void __ExceptionPtrDestroy(void* p) { }
-    internal static void gif(std.BufferBase* p) { }
-    internal static void gnd(std.ContainerNodeDirect* p) { }
+    internal static void DestructBufferBase(std.BufferBase* p) { }
+    internal static void DestructContainerNode(std.ContainerNodeDirect* p) { }
     internal static void DestroyRange(std.BufferBlock* first, BlockHandle* last) { }
     // Tree and list node teardown: the nodes hold trivially destructible values.
-    internal static void gjz(ContainerIterator* node, LinkNode* allocator) { }
-    internal static void guq(AtnNode* node, AtzLink* allocator) { }
-    internal static void gur(AtpNode* node, AubLink* allocator) { }
+    internal static void DestroyTreeNode(ContainerIterator* node, LinkNode* allocator) { }
+    internal static void DestroyTreeNode(AtnNode* node, AtzLink* allocator) { }
+    internal static void DestroyTreeNode(AtpNode* node, AubLink* allocator) { }
 
     /// <summary>Looks up an element id in a tree; the stand-in trees hold no nodes, so the head (the end) answers.</summary>
-    internal static NodeSlot* glo(LinkNode* tree, long head, ElementId* key) { return (NodeSlot*)head; }
+    internal static NodeSlot* FindTreeNode(LinkNode* tree, long head, ElementId* key) { return (NodeSlot*)head; }
 
     /// <summary>A tree node: three links, then the value at offset 32.</summary>
     internal static AtmHandle* CreateAtmNode(AtzLink* allocator, long head, IndexPlusPick* value) { return (AtmHandle*)CreateNode(head, value, 56ul); }
@@ -75,15 +65,13 @@ internal unsafe partial class Module1
 
     // Memory copies (memmove and the checked memcpy forms).
     internal static void memmove(void* to, void* from, ulong size) { Buffer.MemoryCopy(from, to, size, size); }
-    internal static void gly(void* to, ulong toSize, void* from, ulong size) { Buffer.MemoryCopy(from, to, toSize, size); }
-    internal static void gok(void* to, ulong toSize, void* from, ulong size) { Buffer.MemoryCopy(from, to, toSize, size); }
-    internal static void gxd(void* to, ulong toSize, void* from, ulong size) { Buffer.MemoryCopy(from, to, toSize, size); }
-    internal static void gnh(UnmanagedRef* to, UnmanagedRef* from) { *(long*)to = *(long*)from; }
-    internal static void fsg(NativeBoxTarget* to, NativeBoxTarget* from) { *(long*)to = *(long*)from; }
-    internal static void fsf(NativeBoxTarget* p) { *(long*)p = 0L; }
+    internal static void CopyMemoryChecked(void* to, ulong toSize, void* from, ulong size) { Buffer.MemoryCopy(from, to, toSize, size); }
+    internal static void CopyUnmanagedRef(UnmanagedRef* to, UnmanagedRef* from) { *(long*)to = *(long*)from; }
+    internal static void CopyNativeBoxTarget(NativeBoxTarget* to, NativeBoxTarget* from) { *(long*)to = *(long*)from; }
+    internal static void ClearNativeBoxTarget(NativeBoxTarget* p) { *(long*)p = 0L; }
 
     /// <summary>Frees the GC handle a state handle holds (made by AllocGcHandle).</summary>
-    internal static void fuw(StateHandle* h)
+    internal static void FreeStateHandle(StateHandle* h)
     {
         IntPtr handle = new IntPtr(*(long*)h);
         if (handle != IntPtr.Zero)
@@ -94,10 +82,10 @@ internal unsafe partial class Module1
     }
 
     // Empty constructions: a zeroed value.
-    internal static void iei(AString* p) { *(long*)p = 0L; }
-    internal static void ifs(ForgeTypeId* p) { *(long*)p = 0L; }
-    internal static void ihm(ResourceId* p) { ((long*)p)[0] = 0L; ((long*)p)[1] = 0L; }
-    internal static void iho(FailureDefinitionId* p) { ((long*)p)[0] = 0L; ((long*)p)[1] = 0L; }
+    internal static void InitEmptyAString(AString* p) { *(long*)p = 0L; }
+    internal static void InitEmptyForgeTypeId(ForgeTypeId* p) { *(long*)p = 0L; }
+    internal static void InitEmptyResourceId(ResourceId* p) { ((long*)p)[0] = 0L; ((long*)p)[1] = 0L; }
+    internal static void InitEmptyFailureDefinitionId(FailureDefinitionId* p) { ((long*)p)[0] = 0L; ((long*)p)[1] = 0L; }
 
     // Native strings (AString: eight bytes, a pointer to NUL-terminated UTF-16).
     internal static char* GetAStringBuffer(AString* p) { return NativeHost.Strings.Chars(p); }
@@ -110,7 +98,7 @@ internal unsafe partial class Module1
     internal static AString* GetPlacementReferenceName(FamilyPointPlacementReference* p) { return (AString*)p; }
 
     /// <summary>Writes fmt into h with each %s (or %ls) replaced by the next of the four arguments.</summary>
-    internal static void ifv(AString* h, char* fmt, ushort* n, ushort* o, ushort* p, ushort* r)
+    internal static void FormatString(AString* h, char* fmt, ushort* n, ushort* o, ushort* p, ushort* r)
     {
         string format = new string(fmt);
         string[] args = { new string((char*)n), new string((char*)o), new string((char*)p), new string((char*)r) };
@@ -133,30 +121,23 @@ internal unsafe partial class Module1
 
     // Proxy links.
     internal static void ProxyLink_Destroy(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
-    internal static void iej(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
-    internal static void fwk(LoadOptionsLink* link, uint flags) { NativeHost.Links.Destroy(link, flags); }
+    internal static void DeleteLoadOptionsLink(LoadOptionsLink* link, uint flags) { NativeHost.Links.Destroy(link, flags); }
     internal static void* ProxyLink_GetManagedObject(ProxyLink* link) { return NativeHost.Links.Get(link); }
     internal static void* GetLinkedPointer(ProxyLink* link) { return NativeHost.Links.Get(link); }
-    internal static void* ibs(ProxyLink* link) { return NativeHost.Links.Get(link); }
     internal static ReferenceableClass* ReferenceableClass_GetNativeClass(ReferenceableClass* p) { return p; }
-    internal static ReferenceableClass* ibt(ReferenceableClass* p) { return p; }
     /// <summary>Points the link at target (null: at nothing), dropping what it pointed at before.</summary>
     internal static void ProxyLink_UpdateNativeHandle(ProxyLink* link, ReferenceableClass* target)
     {
         NativeHost.Links.Destroy(link, 0u);
         NativeHost.Links.Create(link, target);
     }
-    internal static void ibu(ProxyLink* link, ReferenceableClass* target) { ProxyLink_UpdateNativeHandle(link, target); }
 
     // Application and the discarded-objects hospice.
-    internal static void* igm() { return NativeHost.Application.Current(); }
     internal static void* GetCurrentDiscardedHospice() { return NativeHost.Application.Current(); }
-    internal static DiscardedObjectsHospice* ift(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
     internal static DiscardedObjectsHospice* GetHospicePointer(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
-    internal static bool iga() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
     internal static bool AnApiModuleIsActive() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void hph(DiscardedObjectsHospice* h, FamilyPointLocation* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void hql(DiscardedObjectsHospice* h, SweptProfile* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void StoreInHospice(DiscardedObjectsHospice* h, FamilyPointLocation* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void StoreInHospice(DiscardedObjectsHospice* h, SweptProfile* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void StoreInHospice(DiscardedObjectsHospice* h, ColumnAttachment* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void StoreInHospice(DiscardedObjectsHospice* h, StructuralSection* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void StoreInHospice(DiscardedObjectsHospice* h, StructuralSectionAnalysisParams* p) { NativeHost.Hospice.Admit(h, p); }
@@ -174,16 +155,16 @@ internal unsafe partial class Module1
         }
         return slot;
     }
-    internal static ARuntimeClass* iet() { return RuntimeClass(ref s_familyInstanceClass); }
-    internal static ARuntimeClass* icd() { return RuntimeClass(ref s_controlIconElemClass); }
-    internal static ARuntimeClass* ihf() { return RuntimeClass(ref s_dbViewClass); }
-    internal static bool ice(AObject* p, ARuntimeClass* runtimeClass) { return p != null && *(ARuntimeClass**)p == runtimeClass; }
+    internal static ARuntimeClass* FamilyInstanceRuntimeClass() { return RuntimeClass(ref s_familyInstanceClass); }
+    internal static ARuntimeClass* ControlIconElemRuntimeClass() { return RuntimeClass(ref s_controlIconElemClass); }
+    internal static ARuntimeClass* DbViewRuntimeClass() { return RuntimeClass(ref s_dbViewClass); }
+    internal static bool IsKindOf(AObject* p, ARuntimeClass* runtimeClass) { return p != null && *(ARuntimeClass**)p == runtimeClass; }
 
     /// <summary>A family instance keeps its location point (three doubles) after its class word.</summary>
     internal static double* GetFamilyInstanceLocationPoint(FamilyInstance* p) { return (double*)((byte*)p + 8); }
 
     /// <summary>The stand-in host keeps no instance geometry, so it has no transform to give.</summary>
-    internal static void ihl(alm* helper, Trf* trf, FamilyInstance* familyInstance, double* location)
+    internal static void GetFamilyInstanceTransform(alm* helper, Trf* trf, FamilyInstance* familyInstance, double* location)
     {
         throw new InvalidOperationException("The stand-in host computes no family instance transforms.");
     }

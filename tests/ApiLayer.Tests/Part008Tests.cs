@@ -189,7 +189,7 @@ namespace ApiLayer.Tests {
             var instance = new FamilyInstanceProxy((Part008::FamilyInstance*)Part008::Module1.@new(32ul), true);
             Assert.Throws<InternalExceptionProxy>(() => { instance.getNativeObjectAsFamilyInstance(); });
 
-            *(ARuntimeClass**)instance.getNativeObjectAsElement() = Part008::Module1.iet();
+            *(ARuntimeClass**)instance.getNativeObjectAsElement() = Part008::Module1.FamilyInstanceRuntimeClass();
             Assert.True(instance.getNativeObjectAsFamilyInstance() != null);
             instance.Dispose();
         }
@@ -198,7 +198,7 @@ namespace ApiLayer.Tests {
         public void SettingAFamilyInstancePointMovesWhatItsGetterReads() {
             var document = Part008::Module1.@new(8ul);
             var native = (Part008::FamilyInstance*)Part008::Module1.@new(32ul);
-            *(ARuntimeClass**)native = Part008::Module1.iet();
+            *(ARuntimeClass**)native = Part008::Module1.FamilyInstanceRuntimeClass();
             NativeHost.Elements.Add(document, 7L, native);
             double* at = Part008::Module1.GetFamilyInstanceLocationPoint(native);
             at[0] = 10;

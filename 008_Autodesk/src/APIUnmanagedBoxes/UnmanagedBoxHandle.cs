@@ -17,13 +17,13 @@ internal struct UnmanagedBoxHandle
     {
         if (target != null)
         {
-            Module1.fsg((NativeBoxTarget*)target, (NativeBoxTarget*)source);
+            Module1.CopyNativeBoxTarget((NativeBoxTarget*)target, (NativeBoxTarget*)source);
         }
     }
 
     [SpecialName]
     public static unsafe void DestroyBox(UnmanagedBoxHandle* target)
     {
-        Module1.fsf((NativeBoxTarget*)target);
+        Module1.ClearNativeBoxTarget((NativeBoxTarget*)target);
     }
 }

@@ -20,7 +20,7 @@ internal class WeakProxyReference : IDisposable
             LoadOptionsLink* weakPtr = this.m_weakPtr;
             if (weakPtr != null)
             {
-                Module1.fwk(weakPtr, 1u);
+                Module1.DeleteLoadOptionsLink(weakPtr, 1u);
             }
         }
         finally
@@ -55,7 +55,7 @@ internal class WeakProxyReference : IDisposable
     internal unsafe IFamilyLoadOptions* getValidPtr()
     {
         Module1.validateManagedInstance((void*)this.m_weakPtr);
-        IFamilyLoadOptions* ret = (IFamilyLoadOptions*)Module1.ibs((ProxyLink*)this.m_weakPtr);
+        IFamilyLoadOptions* ret = (IFamilyLoadOptions*)Module1.GetLinkedPointer((ProxyLink*)this.m_weakPtr);
         Module1.validateNativeInstance((void*)ret);
         // Keeps this object alive until the native pointer has been read from its field.
         GC.KeepAlive(this);

@@ -17,8 +17,8 @@ internal partial class ControlProxy : ElementProxy
         global::ControlIconElem* ret = null;
         if (pNativeObject != null)
         {
-            global::ARuntimeClass* runtimeClass = Module1.icd();
-            if (Module1.ice(pNativeObject, runtimeClass))
+            global::ARuntimeClass* runtimeClass = Module1.ControlIconElemRuntimeClass();
+            if (Module1.IsKindOf(pNativeObject, runtimeClass))
             {
                 ret = (global::ControlIconElem*)pNativeObject;
             }

@@ -11,7 +11,7 @@ internal partial class DocumentProxyFamilyUtil
     {
         Module1.EnsureFamilyLoadOptionsBridge();
         FamilyProxy ret = null;
-        Module1.gmb(Module1.LoadFamilyIntoDocument(docProxy.getADocument(), targetDocument.getADocument()), ref ret);
+        Module1.ConvertFamilyToProxy(Module1.LoadFamilyIntoDocument(docProxy.getADocument(), targetDocument.getADocument()), ref ret);
         return ret;
     }
 
@@ -22,12 +22,12 @@ internal partial class DocumentProxyFamilyUtil
     {
         Module1.EnsureFamilyLoadOptionsBridge();
         AString nativeFilename;
-        Module1.iei(&nativeFilename);
-        Module1.glz(filename, &nativeFilename, new ManagedProxyToNativeParameter("filename", ManagedProxyToNativeOption.AllowNull));
+        Module1.InitEmptyAString(&nativeFilename);
+        Module1.ConvertStringToNative(filename, &nativeFilename, new ManagedProxyToNativeParameter("filename", ManagedProxyToNativeOption.AllowNull));
         global::Family* loaded = null;
         bool ret = Module1.LoadFamilyFromFile(docProxy.getADocument(), &nativeFilename, &loaded);
         Module1.DestroyAString(&nativeFilename);
-        Module1.gmb(loaded, ref family);
+        Module1.ConvertFamilyToProxy(loaded, ref family);
         return ret;
     }
 
@@ -39,10 +39,10 @@ internal partial class DocumentProxyFamilyUtil
         Module1.EnsureFamilyLoadOptionsBridge();
         AString nativeFilename;
         AString nativeName;
-        Module1.iei(&nativeFilename);
-        Module1.iei(&nativeName);
-        Module1.glz(filename, &nativeFilename, new ManagedProxyToNativeParameter("filename", ManagedProxyToNativeOption.AllowNull));
-        Module1.glz(name, &nativeName, new ManagedProxyToNativeParameter("name", ManagedProxyToNativeOption.AllowNull));
+        Module1.InitEmptyAString(&nativeFilename);
+        Module1.InitEmptyAString(&nativeName);
+        Module1.ConvertStringToNative(filename, &nativeFilename, new ManagedProxyToNativeParameter("filename", ManagedProxyToNativeOption.AllowNull));
+        Module1.ConvertStringToNative(name, &nativeName, new ManagedProxyToNativeParameter("name", ManagedProxyToNativeOption.AllowNull));
         global::FamilySymbol* loaded = null;
         bool ret = Module1.LoadFamilySymbolFromFile(docProxy.getADocument(), &nativeFilename, &nativeName, &loaded);
         Module1.DestroyAString(&nativeFilename);

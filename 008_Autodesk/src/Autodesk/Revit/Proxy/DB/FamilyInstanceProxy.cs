@@ -31,8 +31,8 @@ internal partial class FamilyInstanceProxy : InstanceProxy
         bool isFamilyInstance = false;
         if (pNativeObject != null)
         {
-            global::ARuntimeClass* runtimeClass = Module1.iet();
-            isFamilyInstance = Module1.ice(pNativeObject, runtimeClass);
+            global::ARuntimeClass* runtimeClass = Module1.FamilyInstanceRuntimeClass();
+            isFamilyInstance = Module1.IsKindOf(pNativeObject, runtimeClass);
         }
         // A null element also lands here, since the flag stays false.
         if (!isFamilyInstance)

@@ -29,24 +29,24 @@ namespace Autodesk.Revit.Proxy.DB
         if (disposing)
         {
           FamilyPointLocation* obj = point2;
-          Module1.ijs(obj);
+          Module1.DestructFamilyPointLocation(obj);
           Module1.delete((void*) obj, 120UL);
         }
-        else if (Module1.igm() != null)
+        else if (Module1.GetCurrentDiscardedHospice() != null)
         {
-          DiscardedObjectsHospice* doh = Module1.ift(Module1.igm());
+          DiscardedObjectsHospice* doh = Module1.GetHospicePointer(Module1.GetCurrentDiscardedHospice());
           point1 = this.m_pOwnedObject;
           FamilyPointLocation* ptr = point1;
-          Module1.hph(doh, ptr);
+          Module1.StoreInHospice(doh, ptr);
         }
-        else if (Module1.iga())
+        else if (Module1.AnApiModuleIsActive())
         {
           point1 = this.m_pOwnedObject;
           FamilyPointLocation* ptr = point1;
           if (ptr != null)
           {
             FamilyPointLocation* obj = ptr;
-            Module1.ijs(obj);
+            Module1.DestructFamilyPointLocation(obj);
             Module1.delete((void*) obj, 120UL);
           }
         }

@@ -15,7 +15,7 @@ internal partial class FamilySymbolProxy
         get
         {
             FamilyProxy family = null;
-            Module1.gmb(Module1.GetSymbolFamily(getNativeObjectAsFamilySymbol()), ref family);
+            Module1.ConvertFamilyToProxy(Module1.GetSymbolFamily(getNativeObjectAsFamilySymbol()), ref family);
             System.GC.KeepAlive(this);
             return family;
         }

@@ -26,22 +26,22 @@ namespace Autodesk.Revit.Proxy.DB
       {
         if (disposing)
         {
-          Module1.ilj(point);
+          Module1.SweptProfile_destructor(point);
           Module1.delete((void*) point, 32UL);
         }
-        else if (Module1.igm() != null)
+        else if (Module1.GetCurrentDiscardedHospice() != null)
         {
-          DiscardedObjectsHospice* doh = Module1.ift(Module1.igm());
+          DiscardedObjectsHospice* doh = Module1.GetHospicePointer(Module1.GetCurrentDiscardedHospice());
           point = this.m_pOwnedObject;
-          Module1.hql(doh, point);
+          Module1.StoreInHospice(doh, point);
         }
-        else if (Module1.iga())
+        else if (Module1.AnApiModuleIsActive())
         {
           SweptProfile* ptr = this.m_pOwnedObject;
           if (ptr != null)
           {
             SweptProfile* obj = ptr;
-            Module1.ilj(obj);
+            Module1.SweptProfile_destructor(obj);
             Module1.delete((void*) obj, 32UL);
           }
         }

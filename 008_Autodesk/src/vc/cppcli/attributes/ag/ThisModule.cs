@@ -54,7 +54,7 @@ internal struct ProxyLinkHandle
     [SpecialName]
     public static unsafe void ReleaseProxyLink(ProxyLinkHandle* handle)
     {
-        Module1.iej((ProxyLink*)handle);
+        Module1.ProxyLink_Destroy((ProxyLink*)handle);
     }
 }
 
@@ -67,7 +67,7 @@ internal struct ProxyLinkGuard
     [SpecialName]
     public static unsafe void ReleaseProxyLinkGuard(ProxyLinkGuard* guard)
     {
-        Module1.iej((ProxyLink*)guard);
+        Module1.ProxyLink_Destroy((ProxyLink*)guard);
     }
 }
 
@@ -83,7 +83,7 @@ internal struct StateHandle
     [SpecialName]
     public static unsafe void ReleaseState(StateHandle* handle)
     {
-        Module1.fuw(handle);
+        Module1.FreeStateHandle(handle);
     }
 }
 
