@@ -18,17 +18,7 @@ internal partial class Module1
 		managedObj = nativeObj != null ? new CeilingProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void ipx(Ceiling* nativeObj, ref CeilingProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new CeilingProxy(nativeObj, false) : null;
-	}
-
 	internal static unsafe void ConvertContourSettingItemToManaged(ContourSettingItem* nativeObj, ref ContourSettingItemProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new ContourSettingItemProxy(nativeObj, false) : null;
-	}
-
-	internal static unsafe void ire(ContourSettingItem* nativeObj, ref ContourSettingItemProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new ContourSettingItemProxy(nativeObj, false) : null;
 	}
@@ -38,17 +28,7 @@ internal partial class Module1
 		managedObj = nativeObj != null ? new ContourSettingProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void irh(ContourSettingCellBase* nativeObj, ref ContourSettingProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new ContourSettingProxy(nativeObj, false) : null;
-	}
-
 	internal static unsafe void ConvertDefaultDivideSettingsToManaged(DefaultDivideSettings* nativeObj, ref DefaultDivideSettingsProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new DefaultDivideSettingsProxy(nativeObj, false) : null;
-	}
-
-	internal static unsafe void irv(DefaultDivideSettings* nativeObj, ref DefaultDivideSettingsProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new DefaultDivideSettingsProxy(nativeObj, false) : null;
 	}
@@ -58,17 +38,7 @@ internal partial class Module1
 		managedObj = nativeObj != null ? new DividedSurfaceProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void isa(DividedSurface* nativeObj, ref DividedSurfaceProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new DividedSurfaceProxy(nativeObj, false) : null;
-	}
-
 	internal static unsafe void ConvertElevationMarkerToManaged(InteriorElev* nativeObj, ref ElevationMarkerProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new ElevationMarkerProxy(nativeObj, false) : null;
-	}
-
-	internal static unsafe void iuo(InteriorElev* nativeObj, ref ElevationMarkerProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new ElevationMarkerProxy(nativeObj, false) : null;
 	}
@@ -78,17 +48,7 @@ internal partial class Module1
 		managedObj = nativeObj != null ? new FaceToposolidProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void isk(FaceToposolid* nativeObj, ref FaceToposolidProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new FaceToposolidProxy(nativeObj, false) : null;
-	}
-
 	internal static unsafe void ConvertFaceWallToManaged(FaceWall* nativeObj, ref FaceWallProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new FaceWallProxy(nativeObj, false) : null;
-	}
-
-	internal static unsafe void isp(FaceWall* nativeObj, ref FaceWallProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new FaceWallProxy(nativeObj, false) : null;
 	}
@@ -98,17 +58,7 @@ internal partial class Module1
 		managedObj = nativeObj != null ? new FloorProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void isy(Floor* nativeObj, ref FloorProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new FloorProxy(nativeObj, false) : null;
-	}
-
 	internal static unsafe void ConvertFloorTypeToManaged(FloorAttributes* nativeObj, ref FloorTypeProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new FloorTypeProxy(nativeObj, false) : null;
-	}
-
-	internal static unsafe void isu(FloorAttributes* nativeObj, ref FloorTypeProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new FloorTypeProxy(nativeObj, false) : null;
 	}
@@ -118,17 +68,7 @@ internal partial class Module1
 		managedObj = nativeObj != null ? new ThermalPropertiesProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void ipp(AnalyticalPropertiesCell* nativeObj, ref ThermalPropertiesProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new ThermalPropertiesProxy(nativeObj, false) : null;
-	}
-
 	internal static unsafe void ConvertToposolidToManaged(Toposolid* nativeObj, ref ToposolidProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new ToposolidProxy(nativeObj, false) : null;
-	}
-
-	internal static unsafe void ivz(Toposolid* nativeObj, ref ToposolidProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new ToposolidProxy(nativeObj, false) : null;
 	}
@@ -138,72 +78,52 @@ internal partial class Module1
 		managedObj = nativeObj != null ? new ViewSectionProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void iul(DBViewSection* nativeObj, ref ViewSectionProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new ViewSectionProxy(nativeObj, false) : null;
-	}
-
 	internal static unsafe void ConvertWallTypeToManaged(WallType* nativeObj, ref WallTypeProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new WallTypeProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void ito(WallType* nativeObj, ref WallTypeProxy managedObj)
-	{
-		managedObj = nativeObj != null ? new WallTypeProxy(nativeObj, false) : null;
-	}
-
-	internal static unsafe void hux(Element* nativeObj, ref ElementProxy managedObj)
+	internal static unsafe void ConvertElementToManaged(Element* nativeObj, ref ElementProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new ElementProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void hvb(CurtainGridLine* nativeObj, ref CurtainGridLineProxy managedObj)
+	internal static unsafe void ConvertCurtainGridLineToManaged(CurtainGridLine* nativeObj, ref CurtainGridLineProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new CurtainGridLineProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void ipv(ADocument* nativeObj, ref DocumentProxy managedObj)
+	internal static unsafe void ConvertDocumentToManaged(ADocument* nativeObj, ref DocumentProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new DocumentProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void iur(IntersectingElementData* nativeObj, ref IntersectingElementDataProxy managedObj)
+	internal static unsafe void ConvertIntersectingElementDataToManaged(IntersectingElementData* nativeObj, ref IntersectingElementDataProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new IntersectingElementDataProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void iwg(Sketch* nativeObj, ref SketchProxy managedObj)
+	internal static unsafe void ConvertSketchToManaged(Sketch* nativeObj, ref SketchProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new SketchProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void iwh(VWall* nativeObj, ref WallProxy managedObj)
+	internal static unsafe void ConvertWallToManaged(VWall* nativeObj, ref WallProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new WallProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void iwn(WallFoundation* nativeObj, ref WallFoundationProxy managedObj)
+	internal static unsafe void ConvertWallFoundationToManaged(WallFoundation* nativeObj, ref WallFoundationProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new WallFoundationProxy(nativeObj, false) : null;
 	}
 
-	internal static unsafe void iww(WallSweep* nativeObj, ref WallSweepProxy managedObj)
+	internal static unsafe void ConvertWallSweepToManaged(WallSweep* nativeObj, ref WallSweepProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new WallSweepProxy(nativeObj, false) : null;
 	}
 
 	internal static unsafe void ConvertCompoundLayerToNative(CompoundStructureLayerProxy managedObj, CompoundStructureLayer** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsCompoundStructureLayer();
-	}
-
-	internal static unsafe void iqk(CompoundStructureLayerProxy managedObj, CompoundStructureLayer** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -223,27 +143,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsCompoundStructure();
 	}
 
-	internal static unsafe void iqn(CompoundStructureProxy managedObj, CompoundStructure** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsCompoundStructure();
-	}
-
 	internal static unsafe void ConvertContourSettingItemToNative(ContourSettingItemProxy managedObj, ContourSettingItem** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsContourSettingItem();
-	}
-
-	internal static unsafe void irf(ContourSettingItemProxy managedObj, ContourSettingItem** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -263,27 +163,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsContourSettingCellBase();
 	}
 
-	internal static unsafe void iri(ContourSettingProxy managedObj, ContourSettingCellBase** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsContourSettingCellBase();
-	}
-
 	internal static unsafe void ConvertDocumentToControlledAccess(DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsControlledConstDocAccess();
-	}
-
-	internal static unsafe void iqp(DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -303,16 +183,6 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsADocument();
 	}
 
-	internal static unsafe void ipw(DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsADocument();
-	}
-
 	internal static unsafe void ConvertLineToNative(LineProxy managedObj, GLine** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
@@ -323,27 +193,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsConstGLine();
 	}
 
-	internal static unsafe void iqb(LineProxy managedObj, GLine** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsConstGLine();
-	}
-
 	internal static unsafe void ConvertWallSweepInfoToNative(WallSweepInfoProxy managedObj, WallSweepInfo** nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		if (managedObj == null)
-		{
-			if (NullProxyAllowed(convParam)) *nativeObj = null;
-			return;
-		}
-		*nativeObj = managedObj.getNativeObjectAsWallSweepInfo();
-	}
-
-	internal static unsafe void iqu(WallSweepInfoProxy managedObj, WallSweepInfo** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -369,12 +219,7 @@ internal partial class Module1
 		*(long*)nativeObj = managedObj.Value;
 	}
 
-	internal static unsafe void iqa(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		ConvertElementIdToNative(managedObj, nativeObj, convParam);
-	}
-
-	internal static unsafe void hva(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void ConvertXyzToNative(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -397,19 +242,9 @@ internal partial class Module1
 		((double*)nativeObj)[1] = managedObj.V;
 	}
 
-	internal static unsafe void iqs(UVProxy managedObj, UVUtils.UV* nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		ConvertUvToNative(managedObj, nativeObj, convParam);
-	}
-
 	internal static unsafe void ConvertGuidToNative(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		*(Guid*)nativeObj = managedObj;
-	}
-
-	internal static unsafe void itk(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		ConvertGuidToNative(ref managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertStringToNative(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -422,11 +257,6 @@ internal partial class Module1
 		NativeHost.Strings.Assign(nativeObj, managedObj);
 	}
 
-	internal static unsafe void itj(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		ConvertStringToNative(managedObj, nativeObj, convParam);
-	}
-
 	internal static unsafe void ConvertExternalServiceIdToNative(ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
@@ -437,18 +267,13 @@ internal partial class Module1
 		*(Guid*)nativeObj = managedObj.Guid;
 	}
 
-	internal static unsafe void itl(ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
-	{
-		ConvertExternalServiceIdToNative(managedObj, nativeObj, convParam);
-	}
-
 	/// <summary>The proxy owns what it wraps, so it receives its own copy of the layer.</summary>
-	internal static unsafe void iqj(CompoundStructureLayer* nativeObj, ref CompoundStructureLayerProxy managedObj)
+	internal static unsafe void ConvertCompoundLayerToManaged(CompoundStructureLayer* nativeObj, ref CompoundStructureLayerProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new CompoundStructureLayerProxy(CopyCompoundStructureLayer(nativeObj)) : null;
 	}
 
-	internal static unsafe void iqt(WallSweepInfo* nativeObj, ref WallSweepInfoProxy managedObj)
+	internal static unsafe void ConvertWallSweepInfoToManaged(WallSweepInfo* nativeObj, ref WallSweepInfoProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new WallSweepInfoProxy(CopyWallSweepInfo(nativeObj)) : null;
 	}
@@ -521,7 +346,7 @@ internal partial class Module1
 		for (int i = 0; i < ListCount(nativeObj); i++)
 		{
 			CompoundStructureLayerProxy item = null;
-			iqj((CompoundStructureLayer*)ListItem(nativeObj, i), ref item);
+			ConvertCompoundLayerToManaged((CompoundStructureLayer*)ListItem(nativeObj, i), ref item);
 			list.Add(item);
 		}
 		managedObj = list;
@@ -582,7 +407,7 @@ internal partial class Module1
 
 	internal static unsafe void WallSweepListToManaged(WallSweepListHandle* nativeObj, ref IList<WallSweepInfoProxy> managedObj, _api_proxytype_tag_arr tag)
 	{
-		WrapList(nativeObj, ref managedObj, p => { WallSweepInfoProxy item = null; iqt((WallSweepInfo*)p, ref item); return item; });
+		WrapList(nativeObj, ref managedObj, p => { WallSweepInfoProxy item = null; ConvertWallSweepInfoToManaged((WallSweepInfo*)p, ref item); return item; });
 	}
 
 	/// <summary>Lists of values hold the values themselves in the pointer-sized slots.</summary>
@@ -681,7 +506,7 @@ internal partial class Module1
 		PointerListToNative(managedObj, nativeObj, convParam, p =>
 		{
 			XYZUtils.XYZ* point = (XYZUtils.XYZ*)@new(24UL);
-			hva(p, point, convParam);
+			ConvertXyzToNative(p, point, convParam);
 			return (IntPtr)point;
 		});
 	}

@@ -283,7 +283,7 @@ internal partial class Module1
 
 	internal static unsafe void WrapIntersectingElementData(IntersectingElementData* nativeObj, ref IntersectingElementDataProxy managedObj)
 	{
-		iur(nativeObj, ref managedObj);
+		ConvertIntersectingElementDataToManaged(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe object OpeningProxy_OpeningBase_Creator(OpeningBase* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)

@@ -889,7 +889,7 @@ internal partial class Module1
 
     internal static unsafe void MarshalCompoundStructureLayerToManaged(CompoundStructureLayer* nativeObj, ref CompoundStructureLayerProxy managedObj)
     {
-        iqj(nativeObj, ref managedObj);
+        ConvertCompoundLayerToManaged(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -987,7 +987,7 @@ internal partial class Module1
 
     internal static unsafe void MarshalWallSweepInfoToManaged(WallSweepInfo* nativeObj, ref WallSweepInfoProxy managedObj)
     {
-        iqt(nativeObj, ref managedObj);
+        ConvertWallSweepInfoToManaged(nativeObj, ref managedObj);
     }
 
     /// <summary>

@@ -400,17 +400,17 @@ internal partial class Module1
 
   internal unsafe static void ConvertNativeToElementProxy(Element* nativeObj, ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj)
   {
-    Module1.hux(nativeObj, ref managedObj);
+    Module1.ConvertElementToManaged(nativeObj, ref managedObj);
   }
 
   internal unsafe static void ConvertXyzProxyRefToNative(ref Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
   {
-    Module1.hva(managedObj, nativeObj, convParam);
+    Module1.ConvertXyzToNative(managedObj, nativeObj, convParam);
   }
 
   internal unsafe static void ConvertNativeToCurtainGridLineProxy(CurtainGridLine* nativeObj, ref Autodesk.Revit.Proxy.DB.CurtainGridLineProxy managedObj)
   {
-    Module1.hvb(nativeObj, ref managedObj);
+    Module1.ConvertCurtainGridLineToManaged(nativeObj, ref managedObj);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -488,17 +488,17 @@ internal partial class Module1
 
   internal unsafe static void ConvertNativeToElementProxyTagged(Element* nativeObj, ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
   {
-    Module1.hux(nativeObj, ref managedObj);
+    Module1.ConvertElementToManaged(nativeObj, ref managedObj);
   }
 
   internal unsafe static void ConvertXyzProxyToNativeTagged(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_xyz __unnamed003)
   {
-    Module1.hva(managedObj, nativeObj, convParam);
+    Module1.ConvertXyzToNative(managedObj, nativeObj, convParam);
   }
 
   internal unsafe static void ConvertNativeToCurtainGridLineProxyTagged(CurtainGridLine* nativeObj, ref Autodesk.Revit.Proxy.DB.CurtainGridLineProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
   {
-    Module1.hvb(nativeObj, ref managedObj);
+    Module1.ConvertCurtainGridLineToManaged(nativeObj, ref managedObj);
   }
 
   internal unsafe static std.qa* ReturnQaPointer(std.qa* h) => h;

@@ -22,7 +22,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void SketchToManaged(Sketch* nativeObj_, ref SketchProxy managedObj_)
   {
-    iwg(nativeObj_, ref managedObj_);
+    ConvertSketchToManaged(nativeObj_, ref managedObj_);
   }
 
   /// <summary>
@@ -34,11 +34,11 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// This duplicates the tagged WallToManaged overload. Both go through iwh.
+  /// This duplicates the tagged WallToManaged overload. Both go through ConvertWallToManaged.
   /// </summary>
   internal static unsafe void WallToManaged(VWall* nativeObj_, ref WallProxy managedObj_)
   {
-    iwh(nativeObj_, ref managedObj_);
+    ConvertWallToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void CurveListToNative(ref IList<CurveProxy> managedObj_, CurveProxyArrayNative* nativeObj_, ManagedProxyToNativeParameter convParam_)
@@ -69,12 +69,12 @@ internal partial class Module1
 
   internal static unsafe void WallFoundationToManaged(WallFoundation* nativeObj_, ref WallFoundationProxy managedObj_)
   {
-    iwn(nativeObj_, ref managedObj_);
+    ConvertWallFoundationToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void DocumentToManaged(ADocument* nativeObj_, ref DocumentProxy managedObj_)
   {
-    ipv(nativeObj_, ref managedObj_);
+    ConvertDocumentToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void WallSideToManaged(WallSide.Enum* nativeObj_, ref WallSideProxy managedObj_)
@@ -114,7 +114,7 @@ internal partial class Module1
 
   internal static unsafe void WallSweepInfoToManaged(WallSweepInfo* nativeObj_, ref WallSweepInfoProxy managedObj_)
   {
-    iqt(nativeObj_, ref managedObj_);
+    ConvertWallSweepInfoToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void WallToNative(ref WallProxy managedObj_, VWall** nativeObj_, ManagedProxyToNativeParameter convParam_)
@@ -124,7 +124,7 @@ internal partial class Module1
 
   internal static unsafe void WallSweepToManaged(WallSweep* nativeObj_, ref WallSweepProxy managedObj_)
   {
-    iww(nativeObj_, ref managedObj_);
+    ConvertWallSweepToManaged(nativeObj_, ref managedObj_);
   }
 
   /// <summary>
@@ -230,7 +230,7 @@ internal partial class Module1
 
   internal static unsafe void DocumentToNative(ref DocumentProxy managedObj_, ADocument** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    ipw(managedObj_, nativeObj_, convParam_);
+    ConvertDocumentToNative(managedObj_, nativeObj_, convParam_);
   }
 
   /// <summary>
@@ -238,17 +238,17 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void ElementIdToNative(ElementIdProxy managedObj_, ElementId* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_elementid tag_)
   {
-    iqa(managedObj_, nativeObj_, convParam_);
+    ConvertElementIdToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void LineToNative(ref LineProxy managedObj_, GLine** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    iqb(managedObj_, nativeObj_, convParam_);
+    ConvertLineToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void CeilingToManaged(Ceiling* nativeObj_, ref CeilingProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    ipx(nativeObj_, ref managedObj_);
+    ConvertCeilingToManaged(nativeObj_, ref managedObj_);
   }
 
   /// <summary>
@@ -257,12 +257,12 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void ThermalPropertiesToManaged(AnalyticalPropertiesCell* nativeObj_, ref ThermalPropertiesProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    ipp(nativeObj_, ref managedObj_);
+    ConvertThermalPropertiesToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void CompoundStructureLayerToNative(ref CompoundStructureLayerProxy managedObj_, CompoundStructureLayer** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    iqk(managedObj_, nativeObj_, convParam_);
+    ConvertCompoundLayerToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void MaterialFunctionAssignmentToNative(ref MaterialFunctionAssignmentProxy managedObj_, MaterialFunctionAssignment.Enum* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_enum tag_)
@@ -314,7 +314,7 @@ internal partial class Module1
 
   internal static unsafe void CompoundStructureToNative(ref CompoundStructureProxy managedObj_, CompoundStructure** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    iqn(managedObj_, nativeObj_, convParam_);
+    ConvertCompoundStructureToNative(managedObj_, nativeObj_, convParam_);
   }
 
   /// <summary>
@@ -323,7 +323,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void ControlledDocAccessToNative(ref DocumentProxy managedObj_, ControlledConstDocAccess** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    iqp(managedObj_, nativeObj_, convParam_);
+    ConvertDocumentToControlledAccess(managedObj_, nativeObj_, convParam_);
   }
 
   /// <summary>
@@ -366,7 +366,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void UvToNative(UVProxy managedObj_, UVUtils.UV* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_uv tag_)
   {
-    iqs(managedObj_, nativeObj_, convParam_);
+    ConvertUvToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void RectangularGridSegmentOrientationToNative(ref RectangularGridSegmentOrientationProxy managedObj_, RectangularGridSegmentOrientation.Enum* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_enum tag_)
@@ -381,7 +381,7 @@ internal partial class Module1
 
   internal static unsafe void WallSweepInfoToNative(ref WallSweepInfoProxy managedObj_, WallSweepInfo** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    iqu(managedObj_, nativeObj_, convParam_);
+    ConvertWallSweepInfoToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void WallLocationLineToNative(ref WallLocationLineProxy managedObj_, WallLocationLine.Enum* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_enum tag_)
@@ -391,12 +391,12 @@ internal partial class Module1
 
   internal static unsafe void ContourSettingItemToManaged(ContourSettingItem* nativeObj_, ref ContourSettingItemProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    ire(nativeObj_, ref managedObj_);
+    ConvertContourSettingItemToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void ContourSettingItemToNative(ref ContourSettingItemProxy managedObj_, ContourSettingItem** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    irf(managedObj_, nativeObj_, convParam_);
+    ConvertContourSettingItemToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void ContourSettingItemTypeToManaged(ContourSettingItemType.Enum* nativeObj_, ref ContourSettingItemTypeProxy managedObj_, _api_proxytype_tag_enum tag_)
@@ -426,7 +426,7 @@ internal partial class Module1
 
   internal static unsafe void DefaultDivideSettingsToManaged(DefaultDivideSettings* nativeObj_, ref DefaultDivideSettingsProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    irv(nativeObj_, ref managedObj_);
+    ConvertDefaultDivideSettingsToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void UvGridlineTypeToNative(ref UVGridlineTypeProxy managedObj_, UVGridlineType.Enum* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_enum tag_)
@@ -446,12 +446,12 @@ internal partial class Module1
 
   internal static unsafe void DividedSurfaceToManaged(DividedSurface* nativeObj_, ref DividedSurfaceProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    isa(nativeObj_, ref managedObj_);
+    ConvertDividedSurfaceToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void FaceToposolidToManaged(FaceToposolid* nativeObj_, ref FaceToposolidProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    isk(nativeObj_, ref managedObj_);
+    ConvertFaceToposolidToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void ReferenceToNativeLegacy(ref ReferenceProxy managedObj_, Pick** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
@@ -462,7 +462,7 @@ internal partial class Module1
 
   internal static unsafe void FaceWallToManaged(FaceWall* nativeObj_, ref FaceWallProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    isp(nativeObj_, ref managedObj_);
+    ConvertFaceWallToManaged(nativeObj_, ref managedObj_);
   }
 
   /// <summary>
@@ -470,7 +470,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void FloorTypeToManaged(FloorAttributes* nativeObj_, ref FloorTypeProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    isu(nativeObj_, ref managedObj_);
+    ConvertFloorTypeToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void FloorTypeToNative(ref FloorTypeProxy managedObj_, FloorAttributes** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
@@ -480,7 +480,7 @@ internal partial class Module1
 
   internal static unsafe void FloorToManaged(Floor* nativeObj_, ref FloorProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    isy(nativeObj_, ref managedObj_);
+    ConvertFloorToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void HostObjectToNative(ref HostObjectProxy managedObj_, HostObj** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
@@ -506,12 +506,12 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// The managed string is passed straight through to itj, so null and empty strings are handled
+  /// The managed string is passed straight through to ConvertStringToNative, so null and empty strings are handled
   /// there, not here.
   /// </summary>
   internal static unsafe void StringToNative(string managedObj_, AString* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_astring tag_)
   {
-    itj(managedObj_, nativeObj_, convParam_);
+    ConvertStringToNative(managedObj_, nativeObj_, convParam_);
   }
 
   /// <summary>
@@ -525,17 +525,17 @@ internal partial class Module1
 
   internal static unsafe void WallTypeToManaged(WallType* nativeObj_, ref WallTypeProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    ito(nativeObj_, ref managedObj_);
+    ConvertWallTypeToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void GuidToNative(ref Guid managedObj_, GUIDvalue* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_guidvalue tag_)
   {
-    itk(ref managedObj_, nativeObj_, convParam_);
+    ConvertGuidToNative(ref managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void ExternalServiceIdToNative(ref ExternalServiceIdProxy managedObj_, ExternalServiceId* nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_guid tag_)
   {
-    itl(managedObj_, nativeObj_, convParam_);
+    ConvertExternalServiceIdToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void WallPlacementServiceDataToNative(ref WallPlacementPostProcessingServiceDataProxy managedObj_, WallPlacementPostProcessingServiceData** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
@@ -553,12 +553,12 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void ElevationMarkerToManaged(InteriorElev* nativeObj_, ref ElevationMarkerProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    iuo(nativeObj_, ref managedObj_);
+    ConvertElevationMarkerToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void ViewSectionToManaged(DBViewSection* nativeObj_, ref ViewSectionProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    iul(nativeObj_, ref managedObj_);
+    ConvertViewSectionToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void IntersectionTypeToManaged(IntersectionType.Enum* nativeObj_, ref IntersectionTypeProxy managedObj_, _api_proxytype_tag_enum tag_)
@@ -632,17 +632,17 @@ internal partial class Module1
 
   internal static unsafe void ToposolidToManaged(Toposolid* nativeObj_, ref ToposolidProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    ivz(nativeObj_, ref managedObj_);
+    ConvertToposolidToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void ContourSettingToManaged(ContourSettingCellBase* nativeObj_, ref ContourSettingProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    irh(nativeObj_, ref managedObj_);
+    ConvertContourSettingToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void ContourSettingToNative(ref ContourSettingProxy managedObj_, ContourSettingCellBase** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
   {
-    iri(managedObj_, nativeObj_, convParam_);
+    ConvertContourSettingToNative(managedObj_, nativeObj_, convParam_);
   }
 
   internal static unsafe void WallCrossSectionToManaged(WallCrossSection.Enum* nativeObj_, ref WallCrossSectionProxy managedObj_, _api_proxytype_tag_enum tag_)
@@ -660,11 +660,11 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// This overload and the untagged SketchToManaged above both forward to iwg.
+  /// This overload and the untagged SketchToManaged above both forward to ConvertSketchToManaged.
   /// </summary>
   internal static unsafe void SketchToManaged(Sketch* nativeObj_, ref SketchProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    iwg(nativeObj_, ref managedObj_);
+    ConvertSketchToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void CurveToNative(ref CurveProxy managedObj_, GCurve** nativeObj_, ManagedProxyToNativeParameter convParam_, _api_proxytype_tag_refclass tag_)
@@ -674,7 +674,7 @@ internal partial class Module1
 
   internal static unsafe void WallToManaged(VWall* nativeObj_, ref WallProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    iwh(nativeObj_, ref managedObj_);
+    ConvertWallToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void WallFunctionToManaged(WallFunction.Enum* nativeObj_, ref WallFunctionProxy managedObj_, _api_proxytype_tag_enum tag_)
@@ -697,12 +697,12 @@ internal partial class Module1
 
   internal static unsafe void WallFoundationToManaged(WallFoundation* nativeObj_, ref WallFoundationProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    iwn(nativeObj_, ref managedObj_);
+    ConvertWallFoundationToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void DocumentToManaged(ADocument* nativeObj_, ref DocumentProxy managedObj_, _api_proxytype_tag_refclass tag_)
   {
-    ipv(nativeObj_, ref managedObj_);
+    ConvertDocumentToManaged(nativeObj_, ref managedObj_);
   }
 
   internal static unsafe void WallSideToManaged(WallSide.Enum* nativeObj_, ref WallSideProxy managedObj_, _api_proxytype_tag_enum tag_)
