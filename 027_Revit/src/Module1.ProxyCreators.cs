@@ -318,7 +318,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteSlabShapeCrease(SlabShapeCrease* h, uint flags)
 	{
-		kgx(h);
+		DestructSlabShapeCrease(h);
 		// Bit 1 of the flags selects whether the memory is freed after destruction; without it
 		// only the destructor runs, as for an object placed in storage owned elsewhere. The object
 		// occupies 32 bytes.
@@ -392,7 +392,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteSlabShapeVertex(SlabShapeVertex* h, uint flags)
 	{
-		kgz(h);
+		DestructSlabShapeVertex(h);
 		if ((flags & 1) != 0)
 		{
 			delete(h, 32uL);
@@ -485,7 +485,7 @@ internal partial class Module1
 	{
 		// Bit 1 of the flags frees the 48-byte block after destruction; the pointer is returned in
 		// both cases.
-		kha(h);
+		DestructWallPlacementData(h);
 		if ((flags & 1) != 0)
 		{
 			delete(h, 48uL);
@@ -496,8 +496,8 @@ internal partial class Module1
 	internal static unsafe void* DeleteWallSweepInfo(WallSweepInfo* h, uint flags)
 	{
 		// Bit 1 requests freeing. With bit 4 clear, kez does the freeing; with bit 4 set, the
-		// 80-byte block is released directly. The destructor call khb always runs first.
-		khb(h);
+		// 80-byte block is released directly. The destructor call WallSweepInfo_dtor always runs first.
+		WallSweepInfo_dtor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
@@ -543,7 +543,7 @@ internal partial class Module1
 		SlabShapeVertex* ptr = (SlabShapeVertex*)(*(long*)h);
 		if (ptr != null)
 		{
-			kgz(ptr);
+			DestructSlabShapeVertex(ptr);
 			delete(ptr, 32uL);
 		}
 		*(long*)h = 0L;
@@ -585,8 +585,8 @@ internal partial class Module1
 	internal static unsafe GTransformStack.GTransformData* GetTransformData(TransformStackHandle* h)
 	{
 		long num = *(long*)h;
-		// The stored pointer is passed to kho as-is, with no null check.
-		return (GTransformStack.GTransformData*)kho((void*)num);
+		// The stored pointer is passed to TransformStackData as-is, with no null check.
+		return (GTransformStack.GTransformData*)TransformStackData((void*)num);
 	}
 
 	internal static unsafe void ReleasePointerBlockHandle(PointerBlockHandle* h)
@@ -662,7 +662,7 @@ internal partial class Module1
 		WallSweepInfo* ptr = (WallSweepInfo*)(*(long*)h);
 		if (ptr != null)
 		{
-			khb(ptr);
+			WallSweepInfo_dtor(ptr);
 			kez(ptr);
 		}
 		*(long*)h = 0L;
@@ -711,7 +711,7 @@ internal partial class Module1
 		CompoundStructure* ptr = (CompoundStructure*)(*(long*)h);
 		if (ptr != null)
 		{
-			kge(ptr);
+			CompoundStructure_dtor(ptr);
 			kgd(ptr);
 		}
 		*(long*)h = 0L;
@@ -741,7 +741,7 @@ internal partial class Module1
 		Pick* ptr = (Pick*)(*(long*)h);
 		if (ptr != null)
 		{
-			keu(ptr);
+			DestructPick(ptr);
 			kep(ptr);
 		}
 		*(long*)h = 0L;
@@ -777,7 +777,7 @@ internal partial class Module1
 	{
 		// As with the sweep info: bit 1 frees, and bit 4 chooses between kep and a direct 48-byte
 		// delete.
-		keu(h);
+		DestructPick(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
@@ -813,18 +813,18 @@ internal partial class Module1
 
 	internal static unsafe SlabShapeCrease* GetSlabShapeCreaseRef(NativeCreaseWeakHandle* h)
 	{
-		return (SlabShapeCrease*)jyr((ProxyLink*)h);
+		return (SlabShapeCrease*)ProxyLink_get((ProxyLink*)h);
 	}
 
 	internal static unsafe NativeCreaseWeakHandle* SetSlabShapeCreaseRef(NativeCreaseWeakHandle* h, SlabShapeCrease* ptr)
 	{
 		ReferenceableClass* pClass;
-		// A null pointer clears the link; a non-null pointer is first passed through jys before it
-		// is stored with jyt.
+		// A null pointer clears the link; a non-null pointer is first passed through asReferenceableClass before it
+		// is stored with ProxyLink_ctor.
 		if (ptr != null)
 		{
 			SlabShapeCrease* ptr2 = ptr;
-			ReferenceableClass* pClass2 = jys((ReferenceableClass*)ptr2);
+			ReferenceableClass* pClass2 = asReferenceableClass((ReferenceableClass*)ptr2);
 			pClass = pClass2;
 		}
 		else
@@ -832,13 +832,13 @@ internal partial class Module1
 			ReferenceableClass* pClass2 = null;
 			pClass = pClass2;
 		}
-		jyt((ProxyLink*)h, pClass);
+		ProxyLink_ctor((ProxyLink*)h, pClass);
 		return h;
 	}
 
 	internal static unsafe SlabShapeVertex* GetSlabShapeVertexRef(NativeVertexWeakHandle* h)
 	{
-		return (SlabShapeVertex*)jyr((ProxyLink*)h);
+		return (SlabShapeVertex*)ProxyLink_get((ProxyLink*)h);
 	}
 
 	internal static unsafe NativeVertexWeakHandle* SetSlabShapeVertexRef(NativeVertexWeakHandle* h, SlabShapeVertex* ptr)
@@ -847,7 +847,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			SlabShapeVertex* ptr2 = ptr;
-			ReferenceableClass* pClass2 = jys((ReferenceableClass*)ptr2);
+			ReferenceableClass* pClass2 = asReferenceableClass((ReferenceableClass*)ptr2);
 			pClass = pClass2;
 		}
 		else
@@ -855,13 +855,13 @@ internal partial class Module1
 			ReferenceableClass* pClass2 = null;
 			pClass = pClass2;
 		}
-		jyt((ProxyLink*)h, pClass);
+		ProxyLink_ctor((ProxyLink*)h, pClass);
 		return h;
 	}
 
 	internal static unsafe SlabShapeEditorNative* GetSlabShapeEditorRef(NativeEditorWeakHandle* h)
 	{
-		return (SlabShapeEditorNative*)jyr((ProxyLink*)h);
+		return (SlabShapeEditorNative*)ProxyLink_get((ProxyLink*)h);
 	}
 
 	internal static unsafe void CopyPointerBlock(void* toObj, void* fromObj, ulong count, [MarshalAs(UnmanagedType.U1)] bool unusedFlag)
@@ -874,7 +874,7 @@ internal partial class Module1
 		// Both the destination size and the source size are given as count*8 bytes, so the copy
 		// never exceeds what the caller said the destination holds.
 		ulong num = count * 8;
-		jvz(toObj, num, fromObj, num);
+		CopyMemoryChecked(toObj, num, fromObj, num);
 	}
 
 	internal static unsafe void ReleaseElementBlock(ulong count, void* buffer)
@@ -883,7 +883,7 @@ internal partial class Module1
 
 	internal static unsafe WallPlacementPostProcessingServiceData* GetWallPlacementDataRef(ProxyLinkA* h)
 	{
-		return (WallPlacementPostProcessingServiceData*)jyr((ProxyLink*)h);
+		return (WallPlacementPostProcessingServiceData*)ProxyLink_get((ProxyLink*)h);
 	}
 
 	internal static unsafe ProxyLinkA* SetWallPlacementDataRef(ProxyLinkA* h, WallPlacementPostProcessingServiceData* ptr)
@@ -892,7 +892,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			WallPlacementPostProcessingServiceData* ptr2 = ptr;
-			ReferenceableClass* pClass2 = jys((ReferenceableClass*)ptr2);
+			ReferenceableClass* pClass2 = asReferenceableClass((ReferenceableClass*)ptr2);
 			pClass = pClass2;
 		}
 		else
@@ -900,7 +900,7 @@ internal partial class Module1
 			ReferenceableClass* pClass2 = null;
 			pClass = pClass2;
 		}
-		jyt((ProxyLink*)h, pClass);
+		ProxyLink_ctor((ProxyLink*)h, pClass);
 		return h;
 	}
 

@@ -49,9 +49,9 @@ internal partial class Module1
 
     internal static unsafe NativeEditorWeakHandle* SetProxyLink(NativeEditorWeakHandle* handle, SlabShapeEditorNative* ptr)
     {
-        // A null editor pointer is passed to jyt as null without going through jys.
-        ReferenceableClass* referenceable = ptr != null ? jys((ReferenceableClass*)ptr) : null;
-        jyt((ProxyLink*)handle, referenceable);
+        // A null editor pointer is passed to ProxyLink_ctor as null without going through asReferenceableClass.
+        ReferenceableClass* referenceable = ptr != null ? asReferenceableClass((ReferenceableClass*)ptr) : null;
+        ProxyLink_ctor((ProxyLink*)handle, referenceable);
         return handle;
     }
 
@@ -65,12 +65,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The first pointer-sized field of target is cleared before idu fills target from pString.
+    /// The first pointer-sized field of target is cleared before AssignAtlString fills target from pString.
     /// </summary>
     internal static unsafe AString* InitNativeString(AString* target, string pString)
     {
         *(void**)target = null;
-        idu((ATL.ayk*)target, pString);
+        AssignAtlString((ATL.ayk*)target, pString);
         return target;
     }
 
@@ -121,9 +121,9 @@ internal partial class Module1
     internal static unsafe int TryEnterCriticalSection(ATL.CComCriticalSection* section)
     {
         int hr = 0;
-        // GetLastError is read straight after kde fails, before any other call can overwrite it.
+        // GetLastError is read straight after InitializeCriticalSectionEx fails, before any other call can overwrite it.
         // The result is 0 on success, otherwise a failure HRESULT built from that error.
-        if (kde((_RTL_CRITICAL_SECTION*)section, 0u, 0u) == 0)
+        if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)section, 0u, 0u) == 0)
         {
             hr = HRESULT_FROM_WIN32(GetLastError());
         }
@@ -230,11 +230,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// ihs is registered through _atexit_m to run at exit.
+    /// AtexitCleanup is registered through _atexit_m to run at exit.
     /// </summary>
     internal static unsafe void RegisterExitHandler()
     {
-        _atexit_m((delegate*<void>)&ihs);
+        _atexit_m((delegate*<void>)&AtexitCleanup);
     }
 
     internal static unsafe ATL.IAtlStringMgr* AsStringManager(ATL.CAtlStringMgr* manager)
@@ -244,8 +244,8 @@ internal partial class Module1
 
     internal static unsafe ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* InitStaticStringManager(ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* initializer)
     {
-        // iia runs on every call, and the initializer is returned unchanged.
-        iia();
+        // InitializeAtlStringManager runs on every call, and the initializer is returned unchanged.
+        InitializeAtlStringManager();
         return initializer;
     }
 
@@ -256,7 +256,7 @@ internal partial class Module1
 
     internal static unsafe void EnsureStaticInitialized()
     {
-        iia();
+        InitializeAtlStringManager();
     }
 
     internal static unsafe void DestroyExceptionPtr(std.exception_ptr* exception)
@@ -667,11 +667,11 @@ internal partial class Module1
 
     internal static unsafe char* AllocateChars(AllocatorRef* allocator, ulong _Count)
     {
-        // Counts above 2^63 - 1 go to iit before the doubling below, because count * 2 would wrap
+        // Counts above 2^63 - 1 go to ThrowLengthError before the doubling below, because count * 2 would wrap
         // past the ulong range. For example, 2^63 * 2 wraps to 0.
         if (_Count > 9223372036854775807ul)
         {
-            iit();
+            ThrowLengthError();
         }
         // Each char is two bytes, so 10 chars request 20 bytes.
         return (char*)AllocateRawBytes(_Count * 2ul);
@@ -684,12 +684,12 @@ internal partial class Module1
 
     internal static unsafe void* AllocateRawBytes(ulong _Bytes)
     {
-        // Requests of 4096 bytes or more take the ipe path, and smaller non-zero ones use plain
+        // Requests of 4096 bytes or more take the @new path, and smaller non-zero ones use plain
         // new. A zero-byte request allocates nothing and returns null, so callers must accept null
         // for an empty buffer.
         if (_Bytes >= 4096ul)
         {
-            return ipe(_Bytes);
+            return @new(_Bytes);
         }
         if (_Bytes != 0ul)
         {
@@ -704,7 +704,7 @@ internal partial class Module1
         // same wrap-around reason.
         if (_Count > 9223372036854775807ul)
         {
-            iit();
+            ThrowLengthError();
         }
         return _Count * 2ul;
     }
@@ -753,19 +753,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// kuf always runs. Bit 1 of flags also frees the memory: with bit 4 set the free is a sized
-    /// delete of 48 bytes, otherwise keq does it. With flags 0 only kuf runs and the memory stays
+    /// DestructAnalyticalPropertiesCell always runs. Bit 1 of flags also frees the memory: with bit 4 set the free is a sized
+    /// delete of 48 bytes, otherwise delete does it. With flags 0 only DestructAnalyticalPropertiesCell runs and the memory stays
     /// allocated. The pointer is returned either way and must not be dereferenced once bit 1 was
     /// set.
     /// </summary>
     internal static unsafe void* DeleteAnalyticalPropertiesCell(AnalyticalPropertiesCell* cell, uint flags)
     {
-        kuf(cell);
+        DestructAnalyticalPropertiesCell(cell);
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0u)
             {
-                keq(cell);
+                delete(cell);
             }
             else
             {
@@ -1016,12 +1016,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Uses the same flag scheme as DeleteAnalyticalPropertiesCell. Here kge always runs, kgd is
+    /// Uses the same flag scheme as DeleteAnalyticalPropertiesCell. Here CompoundStructure_dtor always runs, kgd is
     /// the plain free, and the sized delete is 72 bytes.
     /// </summary>
     internal static unsafe void* DeleteCompoundStructure(CompoundStructure* structure, uint flags)
     {
-        kge(structure);
+        CompoundStructure_dtor(structure);
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0u)

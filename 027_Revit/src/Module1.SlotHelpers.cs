@@ -48,23 +48,23 @@ internal partial class Module1
 
   internal unsafe static std.adp* GetElementIdPlusIndexSlot(std.adj* h, ElementIdPlusIndex* _Val)
   {
-    // The first 8 bytes of h are read as a 64-bit value and passed to hti together with h.
-    return hti((adv*) h, *(long*) h, _Val);
+    // The first 8 bytes of h are read as a 64-bit value and passed to CreateListNode together with h.
+    return CreateListNode((adv*) h, *(long*) h, _Val);
   }
 
   internal unsafe static std.adr* GetIndexPlusElementIdSlot(std.adm* h, IndexPlusElementId* _Val)
   {
-    return htk((adx*) h, *(long*) h, _Val);
+    return CreateListNode((adx*) h, *(long*) h, _Val);
   }
 
   internal unsafe static std.adp* GetElementIdPlusIndexItem(std.adj* h, ElementIdPlusIndex* n)
   {
-    return hti((adv*) h, *(long*) h, n);
+    return CreateListNode((adv*) h, *(long*) h, n);
   }
 
   internal unsafe static std.adr* GetIndexPlusElementIdItem(std.adm* h, IndexPlusElementId* n)
   {
-    return htk((adx*) h, *(long*) h, n);
+    return CreateListNode((adx*) h, *(long*) h, n);
   }
 
   internal unsafe static ElementIdPlusIndex* ReturnElementIdPlusIndex(ElementIdPlusIndex* _Arg) => _Arg;
@@ -73,22 +73,22 @@ internal partial class Module1
 
   internal unsafe static void InitElementIdPlusIndexRange(adv* _Al, ElementIdPlusIndex* _Ptr, ElementIdPlusIndex* h)
   {
-    jzj(_Ptr, h);
+    CopyElementIdPlusIndex(_Ptr, h);
   }
 
   internal unsafe static void InitIndexPlusElementIdRange(adx* _Al, IndexPlusElementId* _Ptr, IndexPlusElementId* h)
   {
-    jzi(_Ptr, h);
+    CopyIndexPlusElementId(_Ptr, h);
   }
 
   internal unsafe static void CopyElementIdPlusIndexRange(adv* h, ElementIdPlusIndex* p, ElementIdPlusIndex* n)
   {
-    jzj(p, n);
+    CopyElementIdPlusIndex(p, n);
   }
 
   internal unsafe static void CopyIndexPlusElementIdRange(adx* h, IndexPlusElementId* p, IndexPlusElementId* n)
   {
-    jzi(p, n);
+    CopyIndexPlusElementId(p, n);
   }
 
   internal unsafe static void delete(void* A_0, void* A_1, an.__clr_placement_new_t A_2)
@@ -125,12 +125,12 @@ internal partial class Module1
 
   internal unsafe static void ReleaseProxyLinkAht(aht* h)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
   }
 
   internal unsafe static void ReleaseProxyLinkAhu(ahu* h)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
   }
 
   internal unsafe static ahu* AssignAhuFromAht(ahu* h, ahu* A_0)
@@ -141,7 +141,7 @@ internal partial class Module1
 
   internal unsafe static void ReleaseProxyLinkAid(aid* h)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
   }
 
   /// <summary>
@@ -203,7 +203,7 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// The steps run in this order: destroy with kan, free with jzu, then clear the slot. Clearing it
+  /// The steps run in this order: destroy with DestructSpecialParameterValue, free with delete, then clear the slot. Clearing it
   /// makes a second reset a no-op rather than a second free. An empty slot is only cleared.
   /// </summary>
   internal unsafe static void ResetSpecialParameterValue(ajp* h)
@@ -211,28 +211,28 @@ internal partial class Module1
     SpecialParameterValue* pointer = (SpecialParameterValue*) *(long*) h;
     if (pointer != null)
     {
-      kan(pointer);
-      jzu((void*) pointer);
+      DestructSpecialParameterValue(pointer);
+      delete((void*) pointer);
     }
     *(long*) h = 0L;
   }
 
   /// <summary>
-  /// Runs the same destroy, free, clear sequence, using kam and jzs.
+  /// Runs the same destroy, free, clear sequence, using DestructDoubleParameterValue and delete.
   /// </summary>
   internal unsafe static void ResetDoubleParameterValue(NativeBlock7* h)
   {
     DoubleParameterValue* pointer = (DoubleParameterValue*) *(long*) h;
     if (pointer != null)
     {
-      kam(pointer);
-      jzs((void*) pointer);
+      DestructDoubleParameterValue(pointer);
+      delete((void*) pointer);
     }
     *(long*) h = 0L;
   }
 
   /// <summary>
-  /// Destroys the message with kal, frees its 184 bytes, then clears the slot so repeated calls do
+  /// Destroys the message with DestructFailureMessage, frees its 184 bytes, then clears the slot so repeated calls do
   /// nothing.
   /// </summary>
   internal unsafe static void ResetFailureMessage(zr* h)
@@ -240,7 +240,7 @@ internal partial class Module1
     FailureMessage* pointer = (FailureMessage*) *(long*) h;
     if (pointer != null)
     {
-      kal(pointer);
+      DestructFailureMessage(pointer);
       delete((void*) pointer, 184UL);
     }
     *(long*) h = 0L;
@@ -297,13 +297,13 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Bit 1 of A_0 decides whether storage is freed after kan runs. When bit 1 is set, bit 4 chooses
-  /// a sized delete of 32 bytes; otherwise jzu frees it. For example, A_0 = 5 takes the sized path,
-  /// A_0 = 1 uses jzu, and A_0 = 0 only runs kan.
+  /// Bit 1 of A_0 decides whether storage is freed after DestructSpecialParameterValue runs. When bit 1 is set, bit 4 chooses
+  /// a sized delete of 32 bytes; otherwise delete frees it. For example, A_0 = 5 takes the sized path,
+  /// A_0 = 1 uses delete, and A_0 = 0 only runs DestructSpecialParameterValue.
   /// </summary>
   internal unsafe static void* DeleteSpecialParameterValue(SpecialParameterValue* h, uint A_0)
   {
-    kan(h);
+    DestructSpecialParameterValue(h);
     if (((int) A_0 & 1) != 0)
     {
       if (((int) A_0 & 4) != 0)
@@ -311,18 +311,18 @@ internal partial class Module1
         delete((void*) h, 32UL);
       }
       else
-        jzu((void*) h);
+        delete((void*) h);
     }
     return (void*) h;
   }
 
   /// <summary>
-  /// Uses the same flag rules as DeleteSpecialParameterValue, with kam and jzs in place of kan and
-  /// jzu.
+  /// Uses the same flag rules as DeleteSpecialParameterValue, with DestructDoubleParameterValue and delete in place of DestructSpecialParameterValue and
+  /// delete.
   /// </summary>
   internal unsafe static void* DeleteDoubleParameterValue(DoubleParameterValue* h, uint A_0)
   {
-    kam(h);
+    DestructDoubleParameterValue(h);
     if (((int) A_0 & 1) != 0)
     {
       if (((int) A_0 & 4) != 0)
@@ -330,17 +330,17 @@ internal partial class Module1
         delete((void*) h, 32UL);
       }
       else
-        jzs((void*) h);
+        delete((void*) h);
     }
     return (void*) h;
   }
 
   /// <summary>
-  /// Only bit 1 matters here. Bit 1 set frees 184 bytes after kal runs; bit 4 has no effect.
+  /// Only bit 1 matters here. Bit 1 set frees 184 bytes after DestructFailureMessage runs; bit 4 has no effect.
   /// </summary>
   internal unsafe static void* DeleteFailureMessage(FailureMessage* h, uint A_0)
   {
-    kal(h);
+    DestructFailureMessage(h);
     if (((int) A_0 & 1) != 0)
     {
       delete((void*) h, 184UL);
@@ -416,8 +416,8 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal unsafe static bool ElementIdSlotEquals(d.__l2.agx* h, ElementId* val)
   {
-    // Compares the pointer held in the slot with val by calling kbs.
-    return Module1.kbs(*(long*) h, val);
+    // Compares the pointer held in the slot with val by calling SlotHoldsElementId.
+    return Module1.SlotHoldsElementId(*(long*) h, val);
   }
 
   internal unsafe static d.__l2.agx* AssignElementIdSlot(d.__l2.agx* h, ElementId* n)
@@ -513,12 +513,12 @@ internal partial class Module1
     return _Right;
   }
 
-  internal unsafe static void DeallocateAmaBlock(crs.amo* _Al, std.ama* _Ptr, ulong _Count) => jzb((void*) _Ptr);
+  internal unsafe static void DeallocateAmaBlock(crs.amo* _Al, std.ama* _Ptr, ulong _Count) => delete((void*) _Ptr);
 
   /// <summary>
-  /// Asks jzc for _Count elements of 16 bytes each, so _Count = 4 requests 64 bytes.
+  /// Asks AllocateArray for _Count elements of 16 bytes each, so _Count = 4 requests 64 bytes.
   /// </summary>
-  internal unsafe static std.ama* AllocateAmaBlock(crs.amo* _Al, ulong _Count) => (std.ama*) jzc(_Count, 16UL, (void*) 0);
+  internal unsafe static std.ama* AllocateAmaBlock(crs.amo* _Al, ulong _Count) => (std.ama*) AllocateArray(_Count, 16UL, (void*) 0);
 
   internal unsafe static crs.amo* CastToAmoPointer(crs.alz* h) => (crs.amo*) h;
 
@@ -531,9 +531,9 @@ internal partial class Module1
 
   internal unsafe static std.ama** GetAmaPointerSlotAlt(crs.alz* h) => (std.ama**) h;
 
-  internal unsafe static void DeallocateRawBlock(crs.amo* h, void* p, ulong __unnamed001) => jzb(p);
+  internal unsafe static void DeallocateRawBlock(crs.amo* h, void* p, ulong __unnamed001) => delete(p);
 
-  internal unsafe static std.ama* AllocateRawBlock(crs.amo* h, ulong nObjects, void* hint) => (std.ama*) jzc(nObjects, 16UL, hint);
+  internal unsafe static std.ama* AllocateRawBlock(crs.amo* h, ulong nObjects, void* hint) => (std.ama*) AllocateArray(nObjects, 16UL, hint);
 
   internal unsafe static amr* CastToAmrFromAmv(std.amv* h) => (amr*) h;
 
@@ -663,18 +663,18 @@ internal partial class Module1
 
   internal unsafe static std.anh* ReturnAnhPointerAlt(std.anh* _Arg) => _Arg;
 
-  internal unsafe static ARuntimeClass* GetBaseClass(ARuntimeClass* pClass) => kah(pClass);
+  internal unsafe static ARuntimeClass* GetBaseClass(ARuntimeClass* pClass) => GetBaseRuntimeClass(pClass);
 
   internal unsafe static void ReleaseAllocation(ulong A_0, void* A_1) {}
 
   /// <summary>
-  /// The byte size goes to ibn as both the destination capacity and the length. For example, count
+  /// The byte size goes to CopyMemoryChecked as both the destination capacity and the length. For example, count
   /// = 2 passes 16 and 16.
   /// </summary>
   internal unsafe static void MoveRawMemoryBlock(void* toObj, void* fromObj, ulong count)
   {
     ulong count1 = count * 8UL;
-    ibn(toObj, count1, fromObj, count1);
+    CopyMemoryChecked(toObj, count1, fromObj, count1);
   }
 
   internal static long GetMaxLongValue() => long.MaxValue;
@@ -801,14 +801,14 @@ internal partial class Module1
   internal unsafe static void* @new(ulong __unnamed000, void* _Where, f.__clr_placement_new_t __unnamed002) => _Where;
 
   /// <summary>
-  /// Picks the proxy type by testing kce, then kcd, then kcc, in that order: slab edge, then
+  /// Picks the proxy type by testing IsSlabEdgeSweep, then IsGutterSweep, then IsFasciaSweep, in that order: slab edge, then
   /// gutter, then fascia. The first test that passes wins, so if one sweep passed more than one
   /// test only the earliest type would be built. A sweep that passes none throws, so this never
   /// returns null. The owned flag goes to the new proxy unchanged.
   /// </summary>
   internal unsafe static object HostedSweep_SweepHost_CustomCreator(SweepHost* pNativeObj, [MarshalAs(UnmanagedType.U1)] bool owned)
   {
-    return Module1.kce(pNativeObj) ? (object) new Autodesk.Revit.Proxy.DB.SlabEdgeProxy(pNativeObj, owned) : (!Module1.kcd(pNativeObj) ? (!Module1.kcc(pNativeObj) ? throw new Autodesk.Revit.Proxy.Exceptions.InvalidOperationExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\HostObj\\HostObjDBAPI\\Source\\APIHostedSweepProxy.cpp", 176, "HostedSweep_SweepHost_CustomCreator"), "Unrecognized HostedSweep type") : (object) new Autodesk.Revit.Proxy.DB.Architecture.FasciaProxy(pNativeObj, owned)) : (object) new Autodesk.Revit.Proxy.DB.Architecture.GutterProxy(pNativeObj, owned));
+    return Module1.IsSlabEdgeSweep(pNativeObj) ? (object) new Autodesk.Revit.Proxy.DB.SlabEdgeProxy(pNativeObj, owned) : (!Module1.IsGutterSweep(pNativeObj) ? (!Module1.IsFasciaSweep(pNativeObj) ? throw new Autodesk.Revit.Proxy.Exceptions.InvalidOperationExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("F:\\Ship25.1\\2025_px64\\Source\\HostObj\\HostObjDBAPI\\Source\\APIHostedSweepProxy.cpp", 176, "HostedSweep_SweepHost_CustomCreator"), "Unrecognized HostedSweep type") : (object) new Autodesk.Revit.Proxy.DB.Architecture.FasciaProxy(pNativeObj, owned)) : (object) new Autodesk.Revit.Proxy.DB.Architecture.GutterProxy(pNativeObj, owned));
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
@@ -816,7 +816,7 @@ internal partial class Module1
 
   internal unsafe static ParameterValue* GetParameterValueFromHf(NativeBlock117* h) => (ParameterValue*) *(long*) h;
 
-  internal unsafe static void FormatDoubleIntoString(AString* h, char* fmt, double n) => Module1.kca(h, fmt, n);
+  internal unsafe static void FormatDoubleIntoString(AString* h, char* fmt, double n) => Module1.FormatString(h, fmt, n);
 
   internal unsafe static void delete(void* A_0, void* A_1, aq.__clr_placement_new_t A_2)
   {
@@ -825,15 +825,15 @@ internal partial class Module1
   internal unsafe static void* @new(ulong __unnamed000, void* _Where, aq.__clr_placement_new_t __unnamed002) => _Where;
 
   /// <summary>
-  /// A null pObject returns null without calling kcn. A non-null object is cast only when kcn
+  /// A null pObject returns null without calling IsKindOf. A non-null object is cast only when IsKindOf
   /// accepts it against the sweep-host runtime class.
   /// </summary>
   internal unsafe static SweepHostAttr* GetSweepHostAttrOrNull(AObject* pObject)
   {
-    return pObject != null && Module1.kcn(pObject, Module1.kcm()) ? (SweepHostAttr*) pObject : (SweepHostAttr*) 0;
+    return pObject != null && Module1.IsKindOf(pObject, Module1.SweepHostAttrRuntimeClass()) ? (SweepHostAttr*) pObject : (SweepHostAttr*) 0;
   }
 
-  internal unsafe static ARuntimeClass* GetSweepHostRuntimeClass() => Module1.kcm();
+  internal unsafe static ARuntimeClass* GetSweepHostRuntimeClass() => Module1.SweepHostAttrRuntimeClass();
 
   internal unsafe static void delete(void* A_0, void* A_1, am.__clr_placement_new_t A_2)
   {
@@ -842,15 +842,15 @@ internal partial class Module1
   internal unsafe static void* @new(ulong __unnamed000, void* _Where, am.__clr_placement_new_t __unnamed002) => _Where;
 
   /// <summary>
-  /// Follows the same rule with the host-object runtime class: null in, or a failed kcn test, gives
+  /// Follows the same rule with the host-object runtime class: null in, or a failed IsKindOf test, gives
   /// null.
   /// </summary>
   internal unsafe static HostObjAttr* GetHostObjAttrOrNull(AObject* pObject)
   {
-    return pObject != null && Module1.kcn(pObject, Module1.kco()) ? (HostObjAttr*) pObject : (HostObjAttr*) 0;
+    return pObject != null && Module1.IsKindOf(pObject, Module1.HostObjAttrRuntimeClass()) ? (HostObjAttr*) pObject : (HostObjAttr*) 0;
   }
 
-  internal unsafe static ARuntimeClass* GetHostObjRuntimeClass() => Module1.kco();
+  internal unsafe static ARuntimeClass* GetHostObjRuntimeClass() => Module1.HostObjAttrRuntimeClass();
 
   internal unsafe static void delete(void* A_0, void* A_1, w.__clr_placement_new_t A_2)
   {
@@ -883,37 +883,37 @@ internal partial class Module1
   internal unsafe static SlabShapeEditorNative* GetSsePointer(NativeBlock136* h) => (SlabShapeEditorNative*) *(long*) h;
 
   /// <summary>
-  /// Destroys with kcp, frees 40 bytes, then zeroes the slot. A zero slot is left zero.
+  /// Destroys with DestructSlabShapeEditor, frees 40 bytes, then zeroes the slot. A zero slot is left zero.
   /// </summary>
   internal unsafe static void ReleaseSsePointer(NativeBlock136* h)
   {
     SlabShapeEditorNative* pointer = (SlabShapeEditorNative*) *(long*) h;
     if (pointer != null)
     {
-      kcp(pointer);
+      DestructSlabShapeEditor(pointer);
       delete((void*) pointer, 40UL);
     }
     *(long*) h = 0L;
   }
 
   /// <summary>
-  /// Bit 1 of A_0 frees the 40-byte block after kcp runs. With A_0 = 0 the object is only destroyed
+  /// Bit 1 of A_0 frees the 40-byte block after DestructSlabShapeEditor runs. With A_0 = 0 the object is only destroyed
   /// in place.
   /// </summary>
   internal unsafe static void* DeleteSsePointer(SlabShapeEditorNative* h, uint A_0)
   {
-    kcp(h);
+    DestructSlabShapeEditor(h);
     if (((int) A_0 & 1) != 0)
       delete((void*) h, 40UL);
     return (void*) h;
   }
 
   /// <summary>
-  /// Bit 1 of A_0 frees the 8-byte block after kbr releases the link.
+  /// Bit 1 of A_0 frees the 8-byte block after DestructProxyLink releases the link.
   /// </summary>
   internal unsafe static void* DeleteProxyLinkAvz(NativeEditorWeakHandle* h, uint A_0)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
     if (((int) A_0 & 1) != 0)
       delete((void*) h, 8UL);
     return (void*) h;
@@ -921,7 +921,7 @@ internal partial class Module1
 
   internal unsafe static void* DeleteProxyLinkAvy(NativeVertexWeakHandle* h, uint A_0)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
     if (((int) A_0 & 1) != 0)
       delete((void*) h, 8UL);
     return (void*) h;
@@ -929,7 +929,7 @@ internal partial class Module1
 
   internal unsafe static void* DeleteProxyLinkAvx(NativeCreaseWeakHandle* h, uint A_0)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
     if (((int) A_0 & 1) != 0)
       delete((void*) h, 8UL);
     return (void*) h;
@@ -937,17 +937,17 @@ internal partial class Module1
 
   internal unsafe static void ReleaseProxyLinkAvz(NativeEditorWeakHandle* h)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
   }
 
   internal unsafe static void ReleaseProxyLinkAvy(NativeVertexWeakHandle* h)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
   }
 
   internal unsafe static void ReleaseProxyLinkAvx(NativeCreaseWeakHandle* h)
   {
-    kbr((ProxyLink*) h);
+    DestructProxyLink((ProxyLink*) h);
   }
 
   [return: MarshalAs(UnmanagedType.U1)]

@@ -520,7 +520,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void FormatToNativeString(AString* target, char* fmt, char* arg1, char* arg2, char* arg3, char* arg4)
   {
-    kca(target, fmt, (ushort*)arg1, (ushort*)arg2, (ushort*)arg3, (ushort*)arg4);
+    FormatString(target, fmt, (ushort*)arg1, (ushort*)arg2, (ushort*)arg3, (ushort*)arg4);
   }
 
   internal static unsafe void WallTypeToManaged(WallType* nativeObj_, ref WallTypeProxy managedObj_, _api_proxytype_tag_refclass tag_)

@@ -17,7 +17,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe double* vecCopy2dInline(double* from, double* to)
 	{
-		hmx((void*)to, 16uL, (void*)from, 16uL);
+		CopyMemoryChecked((void*)to, 16uL, (void*)from, 16uL);
 		return to;
 	}
 
@@ -187,12 +187,12 @@ internal partial class Module1
 		if ((byte)num2 != 0)
 		{
 			long num3 = (long)num;
-			// Teardown runs before the free because hif is handed the block itself. After jzb that
+			// Teardown runs before the free because DestroyListNode is handed the block itself. After delete that
 			// memory may no longer be read.
-			hif((std.mg*)num3, (mt*)num3);
+			DestroyListNode((std.mg*)num3, (mt*)num3);
 			// The slot is read again here instead of reusing num3, so the address freed is
 			// whatever the slot holds once teardown returns.
-			jzb((void*)(*(long*)(void*)h));
+			delete((void*)(*(long*)(void*)h));
 			*(long*)(void*)h = 0L;
 		}
 	}
@@ -232,7 +232,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same release order as ReleaseGzBuffer: hig tears down, jzb frees, then the slot is zeroed.
+	/// Same release order as ReleaseGzBuffer: DestroyListNode tears down, delete frees, then the slot is zeroed.
 	/// </summary>
 	internal unsafe static void ReleaseHeBuffer(crs.he* h)
 	{
@@ -249,8 +249,8 @@ internal partial class Module1
 		if ((byte)num2 != 0)
 		{
 			long num3 = (long)num;
-			hig((std.mi*)num3, (mv*)num3);
-			jzb((void*)(*(long*)(void*)h));
+			DestroyListNode((std.mi*)num3, (mv*)num3);
+			delete((void*)(*(long*)(void*)h));
 			*(long*)(void*)h = 0L;
 		}
 	}
@@ -295,7 +295,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same release order as ReleaseGzBuffer, with hih as the teardown step.
+	/// Same release order as ReleaseGzBuffer, with DestroyListNode as the teardown step.
 	/// </summary>
 	internal unsafe static void ReleaseJjBuffer(crs.StoreOwner* h)
 	{
@@ -312,29 +312,29 @@ internal partial class Module1
 		if ((byte)num2 != 0)
 		{
 			long num3 = (long)num;
-			hih((std.ListRef*)num3, (ok*)num3);
-			jzb((void*)(*(long*)(void*)h));
+			DestroyListNode((std.ListRef*)num3, (ok*)num3);
+			delete((void*)(*(long*)(void*)h));
 			*(long*)(void*)h = 0L;
 		}
 	}
 
 	/// <summary>
-	/// Only the pointer reaches jzb. _Al and _Count are not used, so the count given here never
+	/// Only the pointer reaches delete. _Al and _Count are not used, so the count given here never
 	/// affects the free.
 	/// </summary>
 	internal unsafe static void DeallocateLeBlock(crs.nh* _Al, std.StoreHandle* _Ptr, ulong _Count)
 	{
-		jzb((void*)_Ptr);
+		delete((void*)_Ptr);
 	}
 
 	internal unsafe static void DeallocateLjBlock(crs.nj* _Al, std.lj* _Ptr, ulong _Count)
 	{
-		jzb((void*)_Ptr);
+		delete((void*)_Ptr);
 	}
 
 	internal unsafe static void DeallocateLgBlock(crs.nl* _Al, std.lg* _Ptr, ulong _Count)
 	{
-		jzb((void*)_Ptr);
+		delete((void*)_Ptr);
 	}
 
 	internal unsafe static crs.nl* CastGzToNl(crs.gz* h)
@@ -364,30 +364,30 @@ internal partial class Module1
 
 	internal unsafe static jx* ProxyEtToJx(et* h)
 	{
-		return (jx*)jyr((ProxyLink*)h);
+		return (jx*)ProxyLink_get((ProxyLink*)h);
 	}
 
 	internal unsafe static jy* ProxyEsToJy(es* h)
 	{
-		return (jy*)jyr((ProxyLink*)h);
+		return (jy*)ProxyLink_get((ProxyLink*)h);
 	}
 
 	/// <summary>
-	/// h and size are not used; p goes to jzb alone.
+	/// h and size are not used; p goes to delete alone.
 	/// </summary>
 	internal unsafe static void FreeLgNode(crs.nl* h, void* p, ulong size)
 	{
-		jzb(p);
+		delete(p);
 	}
 
 	internal unsafe static void FreeLjNode(crs.nj* h, void* p, ulong size)
 	{
-		jzb(p);
+		delete(p);
 	}
 
 	internal unsafe static void FreeLeNode(crs.nh* h, void* p, ulong size)
 	{
-		jzb(p);
+		delete(p);
 	}
 
 	internal unsafe static void ResetNuNt(std.ListRef* h, std.NodeRef* _Ptr)
@@ -414,7 +414,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DestroyLgNode(crs.nl* _Al, std.lg* _Ptr)
 	{
-		hif((std.mg*)_Ptr, (mt*)_Ptr);
+		DestroyListNode((std.mg*)_Ptr, (mt*)_Ptr);
 	}
 
 	internal unsafe static std.mg* ReturnMg(std.mg* _Val)
@@ -429,7 +429,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyLjNode(crs.nj* _Al, std.lj* _Ptr)
 	{
-		hig((std.mi*)_Ptr, (mv*)_Ptr);
+		DestroyListNode((std.mi*)_Ptr, (mv*)_Ptr);
 	}
 
 	internal unsafe static std.mi* PassThroughMi(std.mi* _Val)
@@ -444,7 +444,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyLeNode(crs.nh* _Al, std.StoreHandle* _Ptr)
 	{
-		hih((std.ListRef*)_Ptr, (ok*)_Ptr);
+		DestroyListNode((std.ListRef*)_Ptr, (ok*)_Ptr);
 	}
 
 	internal unsafe static std.ListRef* ForwardNu(std.ListRef* _Val)
@@ -454,21 +454,21 @@ internal partial class Module1
 
 	/// <summary>
 	/// Each element takes 16 bytes, matching the 16 passed to delete in DeleteLeNode; the two must
-	/// change together. A zero count is passed to jzc unchanged.
+	/// change together. A zero count is passed to AllocateArray unchanged.
 	/// </summary>
 	internal unsafe static std.StoreHandle* AllocateLeArray(crs.nh* _Al, ulong _Count)
 	{
-		return (std.StoreHandle*)jzc(_Count, 16uL, null);
+		return (std.StoreHandle*)AllocateArray(_Count, 16uL, null);
 	}
 
 	internal unsafe static std.lj* AllocateLjArray(crs.nj* _Al, ulong _Count)
 	{
-		return (std.lj*)jzc(_Count, 16uL, null);
+		return (std.lj*)AllocateArray(_Count, 16uL, null);
 	}
 
 	internal unsafe static std.lg* AllocateLgArray(crs.nl* _Al, ulong _Count)
 	{
-		return (std.lg*)jzc(_Count, 16uL, null);
+		return (std.lg*)AllocateArray(_Count, 16uL, null);
 	}
 
 	internal unsafe static std.pf* CastLiToPf(std.li* h)
@@ -492,11 +492,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Uses the same 16-byte element size as AllocateLgArray, and hint is passed to jzc as it is.
+	/// Uses the same 16-byte element size as AllocateLgArray, and hint is passed to AllocateArray as it is.
 	/// </summary>
 	internal unsafe static std.lg* AllocateLgHinted(crs.nl* h, ulong nObjects, void* hint)
 	{
-		return (std.lg*)jzc(nObjects, 16uL, hint);
+		return (std.lg*)AllocateArray(nObjects, 16uL, hint);
 	}
 
 	internal unsafe static std.pf* CastPpToPf(std.pp* h)
@@ -506,7 +506,7 @@ internal partial class Module1
 
 	internal unsafe static std.lj* AllocateLjHinted(crs.nj* h, ulong nObjects, void* hint)
 	{
-		return (std.lj*)jzc(nObjects, 16uL, hint);
+		return (std.lj*)AllocateArray(nObjects, 16uL, hint);
 	}
 
 	internal unsafe static std.ph* CastPqToPh(std.pq* h)
@@ -516,7 +516,7 @@ internal partial class Module1
 
 	internal unsafe static std.StoreHandle* AllocateLeHinted(crs.nh* h, ulong nObjects, void* hint)
 	{
-		return (std.StoreHandle*)jzc(nObjects, 16uL, hint);
+		return (std.StoreHandle*)AllocateArray(nObjects, 16uL, hint);
 	}
 
 	internal unsafe static std.pj* CastPrToPj(std.pr* h)
@@ -560,17 +560,17 @@ internal partial class Module1
 
 	internal unsafe static void DestroyLgAt(crs.nl* h, std.lg* p)
 	{
-		hif((std.mg*)p, (mt*)p);
+		DestroyListNode((std.mg*)p, (mt*)p);
 	}
 
 	internal unsafe static void DestroyLjAt(crs.nj* h, std.lj* p)
 	{
-		hig((std.mi*)p, (mv*)p);
+		DestroyListNode((std.mi*)p, (mv*)p);
 	}
 
 	internal unsafe static void DestroyLeAt(crs.nh* h, std.StoreHandle* p)
 	{
-		hih((std.ListRef*)p, (ok*)p);
+		DestroyListNode((std.ListRef*)p, (ok*)p);
 	}
 
 	internal unsafe static IndexPlusPick* ForwardIndexPlusPick(IndexPlusPick* _Val)
@@ -580,7 +580,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyIndexPlusPick(mt* _Al, IndexPlusPick* _Ptr)
 	{
-		jyn(_Ptr);
+		DestructIndexPlusPick(_Ptr);
 	}
 
 	internal unsafe static PickPlusIndex* ForwardPickPlusIndex(PickPlusIndex* _Val)
@@ -590,7 +590,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyPickPlusIndex(mv* _Al, PickPlusIndex* _Ptr)
 	{
-		jyk(_Ptr);
+		DestructPickPlusIndex(_Ptr);
 	}
 
 	internal unsafe static std.NodeRef* ExchangeNt(std.NodeRef** _Val, std.NodeRef** _New_val)
@@ -627,12 +627,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Teardown through hif always runs, and bit 0 of flags also frees the 16-byte node. h is
+	/// Teardown through DestroyListNode always runs, and bit 0 of flags also frees the 16-byte node. h is
 	/// returned even after it has been freed.
 	/// </summary>
 	internal unsafe static void* DeleteLgNode(std.lg* h, uint flags)
 	{
-		hif((std.mg*)h, (mt*)h);
+		DestroyListNode((std.mg*)h, (mt*)h);
 		if ((flags & 1) != 0)
 		{
 			// This 16 must stay equal to the element size used by AllocateLgArray and
@@ -643,11 +643,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as DeleteLgNode, with hig as teardown and a 16-byte free.
+	/// Same as DeleteLgNode, with DestroyListNode as teardown and a 16-byte free.
 	/// </summary>
 	internal unsafe static void* DeleteLjNode(std.lj* h, uint flags)
 	{
-		hig((std.mi*)h, (mv*)h);
+		DestroyListNode((std.mi*)h, (mv*)h);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)h, 16uL);
@@ -656,11 +656,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as DeleteLgNode, with hih as teardown and a 16-byte free.
+	/// Same as DeleteLgNode, with DestroyListNode as teardown and a 16-byte free.
 	/// </summary>
 	internal unsafe static void* DeleteLeNode(std.StoreHandle* h, uint flags)
 	{
-		hih((std.ListRef*)h, (ok*)h);
+		DestroyListNode((std.ListRef*)h, (ok*)h);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)h, 16uL);
@@ -670,32 +670,32 @@ internal partial class Module1
 
 	internal unsafe static void DestroyLgNodeOnly(std.lg* h)
 	{
-		hif((std.mg*)h, (mt*)h);
+		DestroyListNode((std.mg*)h, (mt*)h);
 	}
 
 	internal unsafe static void DestroyLjNodeOnly(std.lj* h)
 	{
-		hig((std.mi*)h, (mv*)h);
+		DestroyListNode((std.mi*)h, (mv*)h);
 	}
 
 	internal unsafe static void DestroyLeNodeOnly(std.StoreHandle* h)
 	{
-		hih((std.ListRef*)h, (ok*)h);
+		DestroyListNode((std.ListRef*)h, (ok*)h);
 	}
 
 	internal unsafe static void DestroyLiNode(std.li* h)
 	{
-		hif((std.mg*)h, (mt*)h);
+		DestroyListNode((std.mg*)h, (mt*)h);
 	}
 
 	internal unsafe static void DestroyLlNode(std.ll* h)
 	{
-		hig((std.mi*)h, (mv*)h);
+		DestroyListNode((std.mi*)h, (mv*)h);
 	}
 
 	internal unsafe static void DestroyLsNode(std.ls* h)
 	{
-		hih((std.ListRef*)h, (ok*)h);
+		DestroyListNode((std.ListRef*)h, (ok*)h);
 	}
 
 	internal unsafe static mt* CastLiToMtSlot(std.li* h)
@@ -745,7 +745,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeIndexPlusPick(mt* h, IndexPlusPick* p)
 	{
-		jyn(p);
+		DestructIndexPlusPick(p);
 	}
 
 	internal unsafe static void ClearMfPtrPtr(std.mf** _Obj)
@@ -754,7 +754,7 @@ internal partial class Module1
 
 	internal unsafe static void FreePickPlusIndex(mv* h, PickPlusIndex* p)
 	{
-		jyk(p);
+		DestructPickPlusIndex(p);
 	}
 
 	internal unsafe static void ClearMhPtrPtr(std.mh** _Obj)
@@ -794,18 +794,18 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Teardown through jyn always runs. Bit 0 of flags also frees the storage, and bit 2 picks the
-	/// sized delete over jyl. The return value is h in every case, so it must not be dereferenced
+	/// Teardown through DestructIndexPlusPick always runs. Bit 0 of flags also frees the storage, and bit 2 picks the
+	/// sized delete over the unsized delete. The return value is h in every case, so it must not be dereferenced
 	/// when bit 0 was set.
 	/// </summary>
 	internal unsafe static void* DeleteIndexPlusPick(IndexPlusPick* h, uint flags)
 	{
-		jyn(h);
+		DestructIndexPlusPick(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				jyl((void*)h);
+				delete((void*)h);
 			}
 			else
 			{
@@ -817,16 +817,16 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same flag rules as DeleteIndexPlusPick, with jyk for teardown and jyi as the unsized free.
+	/// Same flag rules as DeleteIndexPlusPick, with DestructPickPlusIndex for teardown and delete as the unsized free.
 	/// </summary>
 	internal unsafe static void* DeletePickPlusIndex(PickPlusIndex* h, uint flags)
 	{
-		jyk(h);
+		DestructPickPlusIndex(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				jyi((void*)h);
+				delete((void*)h);
 			}
 			else
 			{
@@ -980,25 +980,25 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The first eight bytes of h are passed to hln together with the value. The Emplace form does
+	/// The first eight bytes of h are passed to CreateListNode together with the value. The Emplace form does
 	/// the same.
 	/// </summary>
 	internal unsafe static std.mf* InsertIndexPlusPick(std.li* h, IndexPlusPick* _Val)
 	{
 		long num = *(long*)(void*)h;
-		return hln((mt*)h, num, _Val);
+		return CreateListNode((mt*)h, num, _Val);
 	}
 
 	internal unsafe static std.mh* InsertPickPlusIndex(std.ll* h, PickPlusIndex* _Val)
 	{
 		long num = *(long*)(void*)h;
-		return hlp((mv*)h, num, _Val);
+		return CreateListNode((mv*)h, num, _Val);
 	}
 
 	internal unsafe static std.NodeRef* InsertElementId(std.ls* h, ElementId* _Val)
 	{
 		long num = *(long*)(void*)h;
-		return hlr((ok*)h, num, _Val);
+		return CreateListNode((ok*)h, num, _Val);
 	}
 
 	/// <summary>
@@ -1007,19 +1007,19 @@ internal partial class Module1
 	internal unsafe static std.mf* EmplaceIndexPlusPick(std.li* h, IndexPlusPick* n)
 	{
 		long num = *(long*)(void*)h;
-		return hln((mt*)h, num, n);
+		return CreateListNode((mt*)h, num, n);
 	}
 
 	internal unsafe static std.mh* EmplacePickPlusIndex(std.ll* h, PickPlusIndex* n)
 	{
 		long num = *(long*)(void*)h;
-		return hlp((mv*)h, num, n);
+		return CreateListNode((mv*)h, num, n);
 	}
 
 	internal unsafe static std.NodeRef* EmplaceElementId(std.ls* h, ElementId* n)
 	{
 		long num = *(long*)(void*)h;
-		return hlr((ok*)h, num, n);
+		return CreateListNode((ok*)h, num, n);
 	}
 
 	internal unsafe static IndexPlusPick* ForwardIndexPlusPickRef(IndexPlusPick* _Arg)
@@ -1039,22 +1039,22 @@ internal partial class Module1
 
 	internal unsafe static void MoveIndexPlusPick(mt* _Al, IndexPlusPick* _Ptr, IndexPlusPick* h)
 	{
-		jym(_Ptr, h);
+		CopyIndexPlusPick(_Ptr, h);
 	}
 
 	internal unsafe static void MovePickPlusIndex(mv* _Al, PickPlusIndex* _Ptr, PickPlusIndex* h)
 	{
-		jyj(_Ptr, h);
+		CopyPickPlusIndex(_Ptr, h);
 	}
 
 	internal unsafe static void RelocateIndexPlusPick(mt* h, IndexPlusPick* p, IndexPlusPick* n)
 	{
-		jym(p, n);
+		CopyIndexPlusPick(p, n);
 	}
 
 	internal unsafe static void RelocatePickPlusIndex(mv* h, PickPlusIndex* p, PickPlusIndex* n)
 	{
-		jyj(p, n);
+		CopyPickPlusIndex(p, n);
 	}
 
 	internal unsafe static std.qa* AssignQa(std.qa* h, std.qa* other)
@@ -1073,7 +1073,7 @@ internal partial class Module1
 	internal unsafe static void CopyWordBlock(void* toObj, void* fromObj, ulong count)
 	{
 		ulong count2 = count * 4;
-		hmx(toObj, count2, fromObj, count2);
+		CopyMemoryChecked(toObj, count2, fromObj, count2);
 	}
 
 	internal unsafe static std._Fake_proxy_ptr_impl* InitFakeProxy(std._Fake_proxy_ptr_impl* h, std._Fake_allocator* allocator, std._Container_base0* container)
@@ -1115,7 +1115,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ReleasePlaneWrapper(HandlePositions.PlaneWrapper* h)
 	{
-		jzg((Plane*)h);
+		DestructPlaneWrapper((Plane*)h);
 	}
 
 	internal unsafe static void ResetAdi(crs.adi* h)
@@ -1204,7 +1204,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same release order as ReleaseGzBuffer, with hrf as the teardown step.
+	/// Same release order as ReleaseGzBuffer, with DestroyListNode as the teardown step.
 	/// </summary>
 	internal unsafe static void ReleaseAchBuffer(crs.ach* h)
 	{
@@ -1221,8 +1221,8 @@ internal partial class Module1
 		if ((byte)num2 != 0)
 		{
 			long num3 = (long)num;
-			hrf((std.adq*)num3, (adv*)num3);
-			jzb((void*)(*(long*)(void*)h));
+			DestroyListNode((std.adq*)num3, (adv*)num3);
+			delete((void*)(*(long*)(void*)h));
 			*(long*)(void*)h = 0L;
 		}
 	}
@@ -1262,7 +1262,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same release order as ReleaseGzBuffer, with hrg as the teardown step.
+	/// Same release order as ReleaseGzBuffer, with DestroyListNode as the teardown step.
 	/// </summary>
 	internal unsafe static void ReleaseAcmBuffer(crs.acm* h)
 	{
@@ -1279,8 +1279,8 @@ internal partial class Module1
 		if ((byte)num2 != 0)
 		{
 			long num3 = (long)num;
-			hrg((std.ads*)num3, (adx*)num3);
-			jzb((void*)(*(long*)(void*)h));
+			DestroyListNode((std.ads*)num3, (adx*)num3);
+			delete((void*)(*(long*)(void*)h));
 			*(long*)(void*)h = 0L;
 		}
 	}
@@ -1306,12 +1306,12 @@ internal partial class Module1
 
 	internal unsafe static void DeallocateAdkBlock(crs.aec* _Al, std.adk* _Ptr, ulong _Count)
 	{
-		jzb((void*)_Ptr);
+		delete((void*)_Ptr);
 	}
 
 	internal unsafe static void DeallocateAdhBlock(crs.aee* _Al, std.adh* _Ptr, ulong _Count)
 	{
-		jzb((void*)_Ptr);
+		delete((void*)_Ptr);
 	}
 
 	internal unsafe static crs.aee* CastAchToAee(crs.ach* h)
@@ -1336,17 +1336,17 @@ internal partial class Module1
 
 	internal unsafe static void FreeAdhNode(crs.aee* h, void* p, ulong size)
 	{
-		jzb(p);
+		delete(p);
 	}
 
 	internal unsafe static void FreeAdkNode(crs.aec* h, void* p, ulong size)
 	{
-		jzb(p);
+		delete(p);
 	}
 
 	internal unsafe static void DestroyAdhNode(crs.aee* _Al, std.adh* _Ptr)
 	{
-		hrf((std.adq*)_Ptr, (adv*)_Ptr);
+		DestroyListNode((std.adq*)_Ptr, (adv*)_Ptr);
 	}
 
 	internal unsafe static std.adq* ForwardAdq(std.adq* _Val)
@@ -1361,7 +1361,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyAdkNode(crs.aec* _Al, std.adk* _Ptr)
 	{
-		hrg((std.ads*)_Ptr, (adx*)_Ptr);
+		DestroyListNode((std.ads*)_Ptr, (adx*)_Ptr);
 	}
 
 	internal unsafe static std.ads* ForwardAds(std.ads* _Val)
@@ -1379,12 +1379,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std.adk* AllocateAdkArray(crs.aec* _Al, ulong _Count)
 	{
-		return (std.adk*)jzc(_Count, 16uL, null);
+		return (std.adk*)AllocateArray(_Count, 16uL, null);
 	}
 
 	internal unsafe static std.adh* AllocateAdhArray(crs.aee* _Al, ulong _Count)
 	{
-		return (std.adh*)jzc(_Count, 16uL, null);
+		return (std.adh*)AllocateArray(_Count, 16uL, null);
 	}
 
 	internal unsafe static std.ael* CastAdjToAel(std.adj* h)
@@ -1399,7 +1399,7 @@ internal partial class Module1
 
 	internal unsafe static std.adh* AllocateAdhHinted(crs.aee* h, ulong nObjects, void* hint)
 	{
-		return (std.adh*)jzc(nObjects, 16uL, hint);
+		return (std.adh*)AllocateArray(nObjects, 16uL, hint);
 	}
 
 	internal unsafe static std.ael* CastAepToAel(std.aep* h)
@@ -1409,7 +1409,7 @@ internal partial class Module1
 
 	internal unsafe static std.adk* AllocateAdkHinted(crs.aec* h, ulong nObjects, void* hint)
 	{
-		return (std.adk*)jzc(nObjects, 16uL, hint);
+		return (std.adk*)AllocateArray(nObjects, 16uL, hint);
 	}
 
 	internal unsafe static std.aen* CastAeqToAen(std.aeq* h)
@@ -1443,12 +1443,12 @@ internal partial class Module1
 
 	internal unsafe static void DestroyAdhAt(crs.aee* h, std.adh* p)
 	{
-		hrf((std.adq*)p, (adv*)p);
+		DestroyListNode((std.adq*)p, (adv*)p);
 	}
 
 	internal unsafe static void DestroyAdkAt(crs.aec* h, std.adk* p)
 	{
-		hrg((std.ads*)p, (adx*)p);
+		DestroyListNode((std.ads*)p, (adx*)p);
 	}
 
 	internal unsafe static ElementIdPlusIndex* ForwardElementIdPlusIndex(ElementIdPlusIndex* _Val)
@@ -1470,11 +1470,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as DeleteLgNode, with hrf as teardown and a 16-byte free.
+	/// Same as DeleteLgNode, with DestroyListNode as teardown and a 16-byte free.
 	/// </summary>
 	internal unsafe static void* DeleteAdhNode(std.adh* h, uint flags)
 	{
-		hrf((std.adq*)h, (adv*)h);
+		DestroyListNode((std.adq*)h, (adv*)h);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)h, 16uL);
@@ -1483,11 +1483,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as DeleteLgNode, with hrg as teardown and a 16-byte free.
+	/// Same as DeleteLgNode, with DestroyListNode as teardown and a 16-byte free.
 	/// </summary>
 	internal unsafe static void* DeleteAdkNode(std.adk* h, uint flags)
 	{
-		hrg((std.ads*)h, (adx*)h);
+		DestroyListNode((std.ads*)h, (adx*)h);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)h, 16uL);
@@ -1497,22 +1497,22 @@ internal partial class Module1
 
 	internal unsafe static void DestroyAdhNodeOnly(std.adh* h)
 	{
-		hrf((std.adq*)h, (adv*)h);
+		DestroyListNode((std.adq*)h, (adv*)h);
 	}
 
 	internal unsafe static void DestroyAdkNodeOnly(std.adk* h)
 	{
-		hrg((std.ads*)h, (adx*)h);
+		DestroyListNode((std.ads*)h, (adx*)h);
 	}
 
 	internal unsafe static void DestroyAdjNode(std.adj* h)
 	{
-		hrf((std.adq*)h, (adv*)h);
+		DestroyListNode((std.adq*)h, (adv*)h);
 	}
 
 	internal unsafe static void DestroyAdmNode(std.adm* h)
 	{
-		hrg((std.ads*)h, (adx*)h);
+		DestroyListNode((std.ads*)h, (adx*)h);
 	}
 
 	internal unsafe static adv* CastAdjToAdvSlot(std.adj* h)

@@ -21,32 +21,23 @@ internal unsafe partial class Module1
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
     internal static void delete(void* p) { NativeHost.Heap.Delete(p); }
     internal static void operator_delete(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void* ipe(ulong size) { return NativeHost.Heap.New(size); }
-    internal static void* jzc(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
-    internal static void keq(void* p) { NativeHost.Heap.Delete(p); }
+    internal static void* AllocateArray(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
     internal static void FreePick(void* p) { NativeHost.Heap.Delete(p); }
     internal static void FreeCurveLoop(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void jyi(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void jyl(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void jzs(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void jzu(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void jzb(void* p) { NativeHost.Heap.Delete(p); }
     internal static void kfv(long p) { NativeHost.Heap.Delete((void*)p); }
 
     /// <summary>The size check failed: the native side raises its "too long" error.</summary>
-    internal static void iit() { throw new SEHException("vector too long"); }
+    internal static void ThrowLengthError() { throw new SEHException("vector too long"); }
     internal static void AfxThrowMemoryException() { throw new OutOfMemoryException(); }
     internal static void AfxThrowOleException(int hr) { throw new COMException(string.Empty, hr); }
 
     // Copies.
     internal static void memmove(void* to, void* from, ulong count) { Buffer.MemoryCopy(from, to, count, count); }
-    internal static void hmx(void* to, ulong toSize, void* from, ulong count) { Buffer.MemoryCopy(from, to, toSize, count); }
-    internal static void ibn(void* to, ulong toSize, void* from, ulong count) { Buffer.MemoryCopy(from, to, toSize, count); }
-    internal static void jvz(void* to, ulong toSize, void* from, ulong count) { Buffer.MemoryCopy(from, to, toSize, count); }
-    internal static void jyj(PickPlusIndex* to, PickPlusIndex* from) { *to = *from; }
-    internal static void jym(IndexPlusPick* to, IndexPlusPick* from) { *to = *from; }
-    internal static void jzi(IndexPlusElementId* to, IndexPlusElementId* from) { *to = *from; }
-    internal static void jzj(ElementIdPlusIndex* to, ElementIdPlusIndex* from) { *to = *from; }
+    internal static void CopyMemoryChecked(void* to, ulong toSize, void* from, ulong count) { Buffer.MemoryCopy(from, to, toSize, count); }
+    internal static void CopyPickPlusIndex(PickPlusIndex* to, PickPlusIndex* from) { *to = *from; }
+    internal static void CopyIndexPlusPick(IndexPlusPick* to, IndexPlusPick* from) { *to = *from; }
+    internal static void CopyIndexPlusElementId(IndexPlusElementId* to, IndexPlusElementId* from) { *to = *from; }
+    internal static void CopyElementIdPlusIndex(ElementIdPlusIndex* to, ElementIdPlusIndex* from) { *to = *from; }
     internal static void hvi(aht* to, aht* from) { *to = *from; }
     internal static void jau(NativeValueHandle* to, NativeValueHandle* from) { *(long*)to = *(long*)from; }
     internal static void jbc(CopyableFsHandle* to, CopyableFsHandle* from) { *(long*)to = *(long*)from; }
@@ -59,11 +50,11 @@ internal unsafe partial class Module1
         Buffer.MemoryCopy(value, node + 16, size, size);
         return node;
     }
-    internal static std.mf* hln(mt* list, long head, IndexPlusPick* value) { return (std.mf*)NewNode(value, sizeof(IndexPlusPick)); }
-    internal static std.mh* hlp(mv* list, long head, PickPlusIndex* value) { return (std.mh*)NewNode(value, sizeof(PickPlusIndex)); }
-    internal static std.NodeRef* hlr(ok* list, long head, ElementId* value) { return (std.NodeRef*)NewNode(value, sizeof(ElementId)); }
-    internal static std.adp* hti(adv* list, long head, ElementIdPlusIndex* value) { return (std.adp*)NewNode(value, sizeof(ElementIdPlusIndex)); }
-    internal static std.adr* htk(adx* list, long head, IndexPlusElementId* value) { return (std.adr*)NewNode(value, sizeof(IndexPlusElementId)); }
+    internal static std.mf* CreateListNode(mt* list, long head, IndexPlusPick* value) { return (std.mf*)NewNode(value, sizeof(IndexPlusPick)); }
+    internal static std.mh* CreateListNode(mv* list, long head, PickPlusIndex* value) { return (std.mh*)NewNode(value, sizeof(PickPlusIndex)); }
+    internal static std.NodeRef* CreateListNode(ok* list, long head, ElementId* value) { return (std.NodeRef*)NewNode(value, sizeof(ElementId)); }
+    internal static std.adp* CreateListNode(adv* list, long head, ElementIdPlusIndex* value) { return (std.adp*)NewNode(value, sizeof(ElementIdPlusIndex)); }
+    internal static std.adr* CreateListNode(adx* list, long head, IndexPlusElementId* value) { return (std.adr*)NewNode(value, sizeof(IndexPlusElementId)); }
     internal static void* ias(amr* allocator) { return NativeHost.Heap.New(16ul); }
     internal static void iam(amr* allocator, std.ani* pair, std.piecewise_construct_t* tag, std.anh* first, std.qa* second)
     {
@@ -71,27 +62,22 @@ internal unsafe partial class Module1
     }
 
     /// <summary>The slot holds a pointer to an id; equal when it points at the same id value.</summary>
-    internal static bool kbs(long slot, ElementId* value) { return slot != 0 && *(long*)slot == *(long*)value; }
+    internal static bool SlotHoldsElementId(long slot, ElementId* value) { return slot != 0 && *(long*)slot == *(long*)value; }
 
     // Destructors: apart from the editor, the objects here own nothing beyond their blocks.
     /// <summary>The editor's destructor frees its entity table.</summary>
-    internal static void kcp(void* p) { NativeHost.Heap.Delete(*(void**)((byte*)p + 8)); *(void**)((byte*)p + 8) = null; }
-    internal static void kgx(void* p) { }
-    internal static void kgz(void* p) { }
-    internal static void kuf(void* p) { }
+    internal static void DestructSlabShapeEditor(void* p) { NativeHost.Heap.Delete(*(void**)((byte*)p + 8)); *(void**)((byte*)p + 8) = null; }
+    internal static void DestructAnalyticalPropertiesCell(void* p) { }
     internal static void CompoundStructureLayer_dtor(void* p) { }
     internal static void CompoundStructure_dtor(void* p) { }
     internal static void WallSweepInfo_dtor(void* p) { }
     internal static void kez(void* p) { }
-    internal static void khb(void* p) { }
-    internal static void kha(void* p) { }
+    internal static void DestructWallPlacementData(void* p) { }
     internal static void kgd(void* p) { }
-    internal static void kge(void* p) { }
     internal static void kep(void* p) { }
-    internal static void keu(void* p) { }
-    internal static void kal(void* p) { }
-    internal static void kam(void* p) { }
-    internal static void kan(void* p) { }
+    internal static void DestructFailureMessage(void* p) { }
+    internal static void DestructDoubleParameterValue(void* p) { }
+    internal static void DestructSpecialParameterValue(void* p) { }
     internal static void DestructPick(void* p) { }
     internal static void DestructRepHolder(void* p) { }
     internal static void DestructSlabShapeCrease(void* p) { }
@@ -101,16 +87,16 @@ internal unsafe partial class Module1
     internal static void hwf(void* p) { }
     internal static void hwm(void* p) { }
     internal static void jaq(void* p) { }
-    internal static void jyk(void* p) { }
-    internal static void jyn(void* p) { }
-    internal static void jzg(void* p) { }
+    internal static void DestructPickPlusIndex(void* p) { }
+    internal static void DestructIndexPlusPick(void* p) { }
+    internal static void DestructPlaneWrapper(void* p) { }
     internal static void ilc(void* p) { }
     internal static void iaq(std.amp* elements, amr* allocator) { }
-    internal static void hif(std.mg* node, mt* list) { }
-    internal static void hig(std.mi* node, mv* list) { }
-    internal static void hih(std.ListRef* node, ok* list) { }
-    internal static void hrf(std.adq* node, adv* list) { }
-    internal static void hrg(std.ads* node, adx* list) { }
+    internal static void DestroyListNode(std.mg* node, mt* list) { }
+    internal static void DestroyListNode(std.mi* node, mv* list) { }
+    internal static void DestroyListNode(std.ListRef* node, ok* list) { }
+    internal static void DestroyListNode(std.adq* node, adv* list) { }
+    internal static void DestroyListNode(std.ads* node, adx* list) { }
     internal static void juo(std.NodeBufferAdapter* adapter, NodeBuffer* buffer) { }
     internal static void jup(std.ListBufferAdapter* adapter, ListBuffer* buffer) { }
     internal static void ReleaseVectorARange(long first, long last) { }
@@ -118,54 +104,43 @@ internal unsafe partial class Module1
     internal static void __ExceptionPtrDestroy(std.exception_ptr* p) { NativeMemory.Clear(p, 16); }
 
     // Proxy links.
-    internal static ReferenceableClass* jys(ReferenceableClass* p) { return p; }
     internal static ReferenceableClass* asReferenceableClass(ReferenceableClass* p) { return p; }
-    internal static void jyt(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
     internal static void ProxyLink_ctor(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
-    internal static void* jyr(ProxyLink* link) { return NativeHost.Links.Get(link); }
     internal static void* ProxyLink_get(ProxyLink* link) { return NativeHost.Links.Get(link); }
-    internal static void kbr(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
     internal static void DestructProxyLink(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
     internal static void validateManagedInstance(void* p) { NativeHost.Heap.Validate(p); }
     internal static void validateNativeInstance(void* p) { NativeHost.Heap.Validate(p); }
 
     // Application, hospice and the runtime flag.
-    internal static void* kuh() { return NativeHost.Application.Current(); }
     internal static void* getCurrentObjectStore() { return NativeHost.Application.Current(); }
-    internal static DiscardedObjectsHospice* ket(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
     internal static DiscardedObjectsHospice* getDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
-    internal static bool kug() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
     internal static bool wasUnmanagedModuleCleanupStarted() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void jgl(DiscardedObjectsHospice* h, void* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void jgq(DiscardedObjectsHospice* h, void* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void jgw(DiscardedObjectsHospice* h, void* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void jcq(DiscardedObjectsHospice* h, void* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardedObjectsHospice_addObjectForDelayedDestruction(DiscardedObjectsHospice* h, void* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardedObjectsHospice_addPackedJrnlRecordForDelayedDestruction(DiscardedObjectsHospice* h, void* p) { NativeHost.Hospice.Admit(h, p); }
 
     // Runtime classes.
     private static void* sweepHostAttrClass;
     private static void* hostObjAttrClass;
-    internal static ARuntimeClass* kcm() { if (sweepHostAttrClass == null) sweepHostAttrClass = NativeHost.Heap.New(8ul); return (ARuntimeClass*)sweepHostAttrClass; }
-    internal static ARuntimeClass* kco() { if (hostObjAttrClass == null) hostObjAttrClass = NativeHost.Heap.New(8ul); return (ARuntimeClass*)hostObjAttrClass; }
-    internal static ARuntimeClass* kah(ARuntimeClass* runtimeClass) { return *(ARuntimeClass**)runtimeClass; }
-    internal static bool kcn(AObject* obj, ARuntimeClass* runtimeClass)
+    internal static ARuntimeClass* SweepHostAttrRuntimeClass() { if (sweepHostAttrClass == null) sweepHostAttrClass = NativeHost.Heap.New(8ul); return (ARuntimeClass*)sweepHostAttrClass; }
+    internal static ARuntimeClass* HostObjAttrRuntimeClass() { if (hostObjAttrClass == null) hostObjAttrClass = NativeHost.Heap.New(8ul); return (ARuntimeClass*)hostObjAttrClass; }
+    internal static ARuntimeClass* GetBaseRuntimeClass(ARuntimeClass* runtimeClass) { return *(ARuntimeClass**)runtimeClass; }
+    internal static bool IsKindOf(AObject* obj, ARuntimeClass* runtimeClass)
     {
-        for (ARuntimeClass* c = *(ARuntimeClass**)obj; c != null; c = kah(c))
+        for (ARuntimeClass* c = *(ARuntimeClass**)obj; c != null; c = GetBaseRuntimeClass(c))
         {
             if (c == runtimeClass) return true;
         }
         return false;
     }
-    internal static bool kce(SweepHost* sweep) { return *(int*)sweep == 1; }
-    internal static bool kcd(SweepHost* sweep) { return *(int*)sweep == 2; }
-    internal static bool kcc(SweepHost* sweep) { return *(int*)sweep == 3; }
-    internal static GTransformStack.GTransformData* kho(void* stack) { return (GTransformStack.GTransformData*)stack; }
+    internal static bool IsSlabEdgeSweep(SweepHost* sweep) { return *(int*)sweep == 1; }
+    internal static bool IsGutterSweep(SweepHost* sweep) { return *(int*)sweep == 2; }
+    internal static bool IsFasciaSweep(SweepHost* sweep) { return *(int*)sweep == 3; }
+    internal static GTransformStack.GTransformData* TransformStackData(void* stack) { return (GTransformStack.GTransformData*)stack; }
 
     // Strings.
-    internal static void idu(ATL.ayk* text, string value) { NativeHost.Strings.Assign(text, value); }
-    internal static void kca(AString* text, char* format, double value) { NativeHost.Strings.Assign(text, Format(format, value.ToString(System.Globalization.CultureInfo.InvariantCulture))); }
-    internal static void kca(AString* text, char* format, ushort* arg1, ushort* arg2, ushort* arg3, ushort* arg4)
+    internal static void AssignAtlString(ATL.ayk* text, string value) { NativeHost.Strings.Assign(text, value); }
+    internal static void FormatString(AString* text, char* format, double value) { NativeHost.Strings.Assign(text, Format(format, value.ToString(System.Globalization.CultureInfo.InvariantCulture))); }
+    internal static void FormatString(AString* text, char* format, ushort* arg1, ushort* arg2, ushort* arg3, ushort* arg4)
     {
         NativeHost.Strings.Assign(text, Format(format, Text(arg1), Text(arg2), Text(arg3), Text(arg4)));
     }
@@ -200,11 +175,11 @@ internal unsafe partial class Module1
     internal static uint SysStringByteLen(char* text) { return text == null ? 0u : *(uint*)((byte*)text - 4); }
 
     // Start-up, exit and locks.
-    internal static void iia() { }
-    internal static void ihs() { }
+    internal static void InitializeAtlStringManager() { }
+    internal static void AtexitCleanup() { }
     internal static int _atexit_m(delegate*<void> handler) { AppDomain.CurrentDomain.ProcessExit += (s, e) => handler(); return 0; }
     private static readonly ConcurrentDictionary<IntPtr, object> locks = new ConcurrentDictionary<IntPtr, object>();
-    internal static int kde(_RTL_CRITICAL_SECTION* section, uint spin, uint flags) { locks[(IntPtr)section] = new object(); return 1; }
+    internal static int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* section, uint spin, uint flags) { locks[(IntPtr)section] = new object(); return 1; }
     internal static void DeleteCriticalSection(_RTL_CRITICAL_SECTION* section) { locks.TryRemove((IntPtr)section, out _); }
     internal static void EnterCriticalSection(_RTL_CRITICAL_SECTION* section) { Monitor.Enter(locks.GetOrAdd((IntPtr)section, _ => new object())); }
     internal static void LeaveCriticalSection(_RTL_CRITICAL_SECTION* section) { Monitor.Exit(locks.GetOrAdd((IntPtr)section, _ => new object())); }
@@ -277,11 +252,11 @@ internal unsafe partial class Module1
     internal static double GetSlabShapeEntityOffset(SlabShapeEditorNative* editor, int id) { return *(double*)(SlabShapeEntity(editor, id) + 8); }
 
     /// <summary>Answers whether the editor is disabled.</summary>
-    internal static bool kcy(SlabShapeEditorNative* editor) { return *(byte*)editor == 0; }
+    internal static bool IsSlabShapeEditorDisabled(SlabShapeEditorNative* editor) { return *(byte*)editor == 0; }
 
     /// <summary>Starts an editing session: enables the editor and clears every offset; with removeDrawn
     /// the user-drawn creases go too.</summary>
-    internal static Err kcx(SlabShapeEditorNative* editor, bool removeDrawn)
+    internal static Err StartSlabShapeEditing(SlabShapeEditorNative* editor, bool removeDrawn)
     {
         byte* e = (byte*)editor;
         *e = 1;
@@ -300,7 +275,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Moves a vertex or crease by offset; an unknown id or a non-finite offset is an error (1).</summary>
-    internal static Err kcs(SlabShapeEditorNative* editor, int id, double offset, bool regenerate)
+    internal static Err SetSlabShapeEntityOffset(SlabShapeEditorNative* editor, int id, double offset, bool regenerate)
     {
         byte* entity = SlabShapeEntity(editor, id);
         if (entity == null || !double.IsFinite(offset)) return (Err)1;
@@ -309,7 +284,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>The kind of the entity with this id; -1 when there is none.</summary>
-    internal static SlabShapeEditorNative.EntityType kcr(SlabShapeEditorNative* editor, int id)
+    internal static SlabShapeEditorNative.EntityType GetSlabShapeEntityType(SlabShapeEditorNative* editor, int id)
     {
         byte* entity = SlabShapeEntity(editor, id);
         return entity == null ? (SlabShapeEditorNative.EntityType)(-1) : (SlabShapeEditorNative.EntityType)(*(int*)(entity + 4));

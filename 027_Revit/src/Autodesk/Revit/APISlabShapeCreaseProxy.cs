@@ -74,8 +74,8 @@ namespace Autodesk.Revit
                 {
                     // A null crease still produces a link, one with no target, so getValidPtr
                     // later reports the object as invalid.
-                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
-                    Module1.jyt((ProxyLink*)link, target);
+                    ReferenceableClass* target = pObject != null ? Module1.asReferenceableClass((ReferenceableClass*)pObject) : null;
+                    Module1.ProxyLink_ctor((ProxyLink*)link, target);
                     result = link;
                 }
                 else
@@ -104,7 +104,7 @@ namespace Autodesk.Revit
         internal unsafe SlabShapeCrease* getValidPtr()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            var ptr = (SlabShapeCrease*)Module1.jyr((ProxyLink*)m_weakPtr);
+            var ptr = (SlabShapeCrease*)Module1.ProxyLink_get((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)ptr);
             GC.KeepAlive(this);
             return ptr;
@@ -157,23 +157,23 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     var objPtr = ptr;
-                    Module1.kgx(objPtr);
+                    Module1.DestructSlabShapeCrease(objPtr);
                     Module1.delete((void*)objPtr, 32ul);
                 }
-                else if (Module1.kuh() != null)
+                else if (Module1.getCurrentObjectStore() != null)
                 {
-                    var hospicePtr = Module1.ket(Module1.kuh());
+                    var hospicePtr = Module1.getDiscardedObjectsHospice(Module1.getCurrentObjectStore());
 
                     ptr = m_pOwnedObject;
-                    Module1.jgl(hospicePtr, ptr);
+                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(hospicePtr, ptr);
                 }
-                else if (Module1.kug())
+                else if (Module1.wasUnmanagedModuleCleanupStarted())
                 {
                     ptr = m_pOwnedObject;
                     var objPtr = ptr;
                     if (objPtr != null)
                     {
-                        Module1.kgx(objPtr);
+                        Module1.DestructSlabShapeCrease(objPtr);
                         Module1.delete((void*)objPtr, 32ul);
                     }
                 }

@@ -65,8 +65,8 @@ namespace Autodesk.Revit
             {
                 if (link != null)
                 {
-                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
-                    Module1.jyt((ProxyLink*)link, target);
+                    ReferenceableClass* target = pObject != null ? Module1.asReferenceableClass((ReferenceableClass*)pObject) : null;
+                    Module1.ProxyLink_ctor((ProxyLink*)link, target);
                     result = link;
                 }
                 else
@@ -92,7 +92,7 @@ namespace Autodesk.Revit
         internal unsafe SlabShapeEditorNative* getValidPtr()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            var ptr = (SlabShapeEditorNative*)Module1.jyr((ProxyLink*)m_weakPtr);
+            var ptr = (SlabShapeEditorNative*)Module1.ProxyLink_get((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)ptr);
             GC.KeepAlive(this);
             return ptr;
@@ -146,7 +146,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         /// <summary>
         /// The owned editor is a 40-byte native object. Disposing deletes it directly, while
-        /// finalization defers to the hospice or frees it only when kug allows.
+        /// finalization defers to the hospice or frees it only when wasUnmanagedModuleCleanupStarted allows.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
         {
@@ -156,23 +156,23 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     var objPtr = ptr;
-                    Module1.kcp(objPtr);
+                    Module1.DestructSlabShapeEditor(objPtr);
                     Module1.delete((void*)objPtr, 40ul);
                 }
-                else if (Module1.kuh() != null)
+                else if (Module1.getCurrentObjectStore() != null)
                 {
-                    var hospicePtr = Module1.ket(Module1.kuh());
+                    var hospicePtr = Module1.getDiscardedObjectsHospice(Module1.getCurrentObjectStore());
 
                     ptr = m_pOwnedObject;
-                    Module1.jgq(hospicePtr, ptr);
+                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(hospicePtr, ptr);
                 }
-                else if (Module1.kug())
+                else if (Module1.wasUnmanagedModuleCleanupStarted())
                 {
                     ptr = m_pOwnedObject;
                     var objPtr = ptr;
                     if (objPtr != null)
                     {
-                        Module1.kcp(objPtr);
+                        Module1.DestructSlabShapeEditor(objPtr);
                         Module1.delete((void*)objPtr, 40ul);
                     }
                 }
@@ -236,26 +236,26 @@ namespace Autodesk.Revit.Proxy.DB
             }
         }
         /// <summary>
-        /// kcy reports the disabled state, so enabled is its negation.
+        /// IsSlabShapeEditorDisabled reports the disabled state, so enabled is its negation.
         /// </summary>
         internal unsafe bool IsEnabled
         {
             get
             {
-                bool ret = false == Module1.kcy(getNativeObjectAsSSE());
+                bool ret = false == Module1.IsSlabShapeEditorDisabled(getNativeObjectAsSSE());
                 GC.KeepAlive(this);
                 return ret;
             }
         }
         /// <summary>
-        /// Enabling is done by the same kcx call ResetSlabShape uses, passed false. It is made only
+        /// Enabling is done by the same StartSlabShapeEditing call ResetSlabShape uses, passed false. It is made only
         /// when the editor is disabled, so an already enabled editor is left untouched.
         /// </summary>
         internal unsafe void Enable()
         {
-            if (Module1.kcy(getNativeObjectAsSSE()))
+            if (Module1.IsSlabShapeEditorDisabled(getNativeObjectAsSSE()))
             {
-                Module1.kcx(getNativeObjectAsSSE(), false);
+                Module1.StartSlabShapeEditing(getNativeObjectAsSSE(), false);
             }
             GC.KeepAlive(this);
         }
@@ -272,7 +272,7 @@ namespace Autodesk.Revit.Proxy.DB
                         134, "Autodesk::Revit::Proxy::DB::SlabShapeEditorProxy::ModifySubElement"),   "The input crease should not be null!");
             }
 
-            if (Module1.kcy(getNativeObjectAsSSE()))
+            if (Module1.IsSlabShapeEditorDisabled(getNativeObjectAsSSE()))
             {
                 throw new InvalidOperationExceptionProxy(new FunctionIdProxy(
                         @"F:\Ship25.1\2025_px64\Source\HostObj\HostObjDBAPI\Source\APISlabShapeEditorProxyHandwritten.cpp",
@@ -288,8 +288,8 @@ namespace Autodesk.Revit.Proxy.DB
             }
 
             // Any result other than the default Err throws. The final true argument is passed to
-            // kcs unchanged.
-            if (default(Err) != Module1.kcs( getNativeObjectAsSSE(), crease.CreaseId, offset,  true))
+            // SetSlabShapeEntityOffset unchanged.
+            if (default(Err) != Module1.SetSlabShapeEntityOffset( getNativeObjectAsSSE(), crease.CreaseId, offset,  true))
             {
                 throw new InvalidOperationExceptionProxy(new FunctionIdProxy(
                         @"F:\Ship25.1\2025_px64\Source\HostObj\HostObjDBAPI\Source\APISlabShapeEditorProxyHandwritten.cpp",
@@ -309,7 +309,7 @@ namespace Autodesk.Revit.Proxy.DB
                         112, "Autodesk::Revit::Proxy::DB::SlabShapeEditorProxy::ModifySubElement"),   "The input vertex should not be null.");
             }
 
-            if (Module1.kcy(getNativeObjectAsSSE()))
+            if (Module1.IsSlabShapeEditorDisabled(getNativeObjectAsSSE()))
             {
                 throw new InvalidOperationExceptionProxy(new FunctionIdProxy(
                         @"F:\Ship25.1\2025_px64\Source\HostObj\HostObjDBAPI\Source\APISlabShapeEditorProxyHandwritten.cpp",
@@ -325,7 +325,7 @@ namespace Autodesk.Revit.Proxy.DB
 
             // A non-default Err from the native edit is reported as InvalidOperationExceptionProxy
             // with an empty message.
-            if (default(Err) != Module1.kcs( getNativeObjectAsSSE(), vertex.VertexId, offset,  true))
+            if (default(Err) != Module1.SetSlabShapeEntityOffset( getNativeObjectAsSSE(), vertex.VertexId, offset,  true))
             {
                 throw new InvalidOperationExceptionProxy(new FunctionIdProxy(
                         @"F:\Ship25.1\2025_px64\Source\HostObj\HostObjDBAPI\Source\APISlabShapeEditorProxyHandwritten.cpp",
@@ -334,13 +334,13 @@ namespace Autodesk.Revit.Proxy.DB
             GC.KeepAlive(this);
         }
         /// <summary>
-        /// Calls kcx with true; any non-default error throws. Unlike the edits, it does not first
+        /// Calls StartSlabShapeEditing with true; any non-default error throws. Unlike the edits, it does not first
         /// check whether the editor is enabled.
         /// </summary>
         internal unsafe void ResetSlabShape()
         {
             var nativeObj = getNativeObjectAsSSE();
-            if (default(Err) != Module1.kcx(nativeObj,  true))
+            if (default(Err) != Module1.StartSlabShapeEditing(nativeObj,  true))
             {
                 throw new InvalidOperationExceptionProxy(new FunctionIdProxy(
                         @"F:\Ship25.1\2025_px64\Source\HostObj\HostObjDBAPI\Source\APISlabShapeEditorProxyHandwritten.cpp",
@@ -350,7 +350,7 @@ namespace Autodesk.Revit.Proxy.DB
         }
         private unsafe SlabShapeEditorNative.EntityType getEntityType(int entityId)
         {
-            var ret = Module1.kcr(getNativeObjectAsSSE(), entityId);
+            var ret = Module1.GetSlabShapeEntityType(getNativeObjectAsSSE(), entityId);
             GC.KeepAlive(this);
             return ret;
         }

@@ -68,8 +68,8 @@ namespace Autodesk.Revit
                 {
                     // A null vertex produces an empty link, which later makes the handle read as
                     // invalid.
-                    ReferenceableClass* target = pObject != null ? Module1.jys((ReferenceableClass*)pObject) : null;
-                    Module1.jyt((ProxyLink*)link, target);
+                    ReferenceableClass* target = pObject != null ? Module1.asReferenceableClass((ReferenceableClass*)pObject) : null;
+                    Module1.ProxyLink_ctor((ProxyLink*)link, target);
                     result = link;
                 }
                 else
@@ -95,7 +95,7 @@ namespace Autodesk.Revit
         internal unsafe SlabShapeVertex* getValidPtr()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            var ptr = (SlabShapeVertex*)Module1.jyr((ProxyLink*)m_weakPtr);
+            var ptr = (SlabShapeVertex*)Module1.ProxyLink_get((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)ptr);
             GC.KeepAlive(this);
             return ptr;
@@ -147,7 +147,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         /// <summary>
         /// Owned vertices are deleted at once on Dispose. On finalization they go to the hospice if
-        /// there is one, or are freed inline only when kug permits.
+        /// there is one, or are freed inline only when wasUnmanagedModuleCleanupStarted permits.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
         {
@@ -157,23 +157,23 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     var objPtr = ptr;
-                    Module1.kgz(objPtr);
+                    Module1.DestructSlabShapeVertex(objPtr);
                     Module1.delete((void*)objPtr, 32ul);
                 }
-                else if (Module1.kuh() != null)
+                else if (Module1.getCurrentObjectStore() != null)
                 {
-                    var hospicePtr = Module1.ket(Module1.kuh());
+                    var hospicePtr = Module1.getDiscardedObjectsHospice(Module1.getCurrentObjectStore());
 
                     ptr = m_pOwnedObject;
-                    Module1.jgw(hospicePtr, ptr);
+                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(hospicePtr, ptr);
                 }
-                else if (Module1.kug())
+                else if (Module1.wasUnmanagedModuleCleanupStarted())
                 {
                     ptr = m_pOwnedObject;
                     var objPtr = ptr;
                     if (objPtr != null)
                     {
-                        Module1.kgz(objPtr);
+                        Module1.DestructSlabShapeVertex(objPtr);
                         Module1.delete((void*)objPtr, 32ul);
                     }
                 }

@@ -99,7 +99,7 @@ namespace Autodesk.Revit.Proxy.DB
         protected unsafe AnalyticalPropertiesCell* m_pOwnedObject;
 
         /// <summary>
-        /// Owned cells are released with kuf and then keq instead of a sized delete. Finalization
+        /// Owned cells are released with DestructAnalyticalPropertiesCell and then delete instead of a sized delete. Finalization
         /// defers to the hospice when one exists.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources(bool disposing)
@@ -110,24 +110,24 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     var objPtr = ptr;
-                    Module1.kuf(objPtr);
-                    Module1.keq((void*)objPtr);
+                    Module1.DestructAnalyticalPropertiesCell(objPtr);
+                    Module1.delete((void*)objPtr);
                 }
-                else if (Module1.kuh() != null)
+                else if (Module1.getCurrentObjectStore() != null)
                 {
-                    var hospicePtr = Module1.ket(Module1.kuh());
+                    var hospicePtr = Module1.getDiscardedObjectsHospice(Module1.getCurrentObjectStore());
 
                     ptr = m_pOwnedObject;
-                    Module1.jcq(hospicePtr, ptr);
+                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(hospicePtr, ptr);
                 }
-                else if (Module1.kug())
+                else if (Module1.wasUnmanagedModuleCleanupStarted())
                 {
                     ptr = m_pOwnedObject;
                     var objPtr = ptr;
                     if (objPtr != null)
                     {
-                        Module1.kuf(objPtr);
-                        Module1.keq((void*)objPtr);
+                        Module1.DestructAnalyticalPropertiesCell(objPtr);
+                        Module1.delete((void*)objPtr);
                     }
                 }
                 // Clearing the pointer keeps a later dispose or finalize from freeing the cell

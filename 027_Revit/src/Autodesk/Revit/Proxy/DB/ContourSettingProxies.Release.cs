@@ -19,11 +19,11 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.DestroyContourSetting(ptr);
                     Module1.operator_delete((void*)ptr);
                 }
-                else if (Module1.kuh() != null)
+                else if (Module1.getCurrentObjectStore() != null)
                 {
-                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(Module1.ket(Module1.kuh()), ptr);
+                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(Module1.getDiscardedObjectsHospice(Module1.getCurrentObjectStore()), ptr);
                 }
-                else if (Module1.kug())
+                else if (Module1.wasUnmanagedModuleCleanupStarted())
                 {
                     Module1.DestroyContourSetting(ptr);
                     Module1.operator_delete((void*)ptr);
@@ -45,11 +45,11 @@ namespace Autodesk.Revit.Proxy.DB
                     Module1.DestroyContourSetting(ptr);
                     Module1.operator_delete((void*)ptr);
                 }
-                else if (Module1.kuh() != null)
+                else if (Module1.getCurrentObjectStore() != null)
                 {
-                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(Module1.ket(Module1.kuh()), ptr);
+                    Module1.DiscardedObjectsHospice_addObjectForDelayedDestruction(Module1.getDiscardedObjectsHospice(Module1.getCurrentObjectStore()), ptr);
                 }
-                else if (Module1.kug())
+                else if (Module1.wasUnmanagedModuleCleanupStarted())
                 {
                     Module1.DestroyContourSetting(ptr);
                     Module1.operator_delete((void*)ptr);
