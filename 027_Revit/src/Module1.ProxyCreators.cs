@@ -255,7 +255,7 @@ internal partial class Module1
 
 	internal static unsafe void DisposeBskHandle(BskHandle* h)
 	{
-		jaq((GenericNativeHandle*)h);
+		DestructGenericHandle((GenericNativeHandle*)h);
 	}
 
 	internal static void CreateWallPlacementBridge()
@@ -630,7 +630,7 @@ internal partial class Module1
 
 	internal static unsafe void DisposeGenericHandle(GenericNativeHandle* h)
 	{
-		jaq(h);
+		DestructGenericHandle(h);
 	}
 
 	internal static unsafe NativeValueHandle* CopyNativeValueHandle(NativeValueHandle* h, NativeValueHandle* other)
@@ -683,7 +683,7 @@ internal partial class Module1
 
 	internal static unsafe void DisposeCompoundStructureLayer(CompoundStructureLayerHandle* h)
 	{
-		kfv(*(long*)h);
+		FreeCompoundStructureLayer(*(long*)h);
 		*(long*)h = 0L;
 	}
 

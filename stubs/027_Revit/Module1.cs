@@ -24,7 +24,7 @@ internal unsafe partial class Module1
     internal static void* AllocateArray(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
     internal static void FreePick(void* p) { NativeHost.Heap.Delete(p); }
     internal static void FreeCurveLoop(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void kfv(long p) { NativeHost.Heap.Delete((void*)p); }
+    internal static void FreeCompoundStructureLayer(long p) { NativeHost.Heap.Delete((void*)p); }
 
     /// <summary>The size check failed: the native side raises its "too long" error.</summary>
     internal static void ThrowLengthError() { throw new SEHException("vector too long"); }
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
     internal static void DestroyContourSetting(void* p) { }
     internal static void hwf(void* p) { }
     internal static void hwm(void* p) { }
-    internal static void jaq(void* p) { }
+    internal static void DestructGenericHandle(void* p) { }
     internal static void DestructPickPlusIndex(void* p) { }
     internal static void DestructIndexPlusPick(void* p) { }
     internal static void DestructPlaneWrapper(void* p) { }
