@@ -495,14 +495,14 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteWallSweepInfo(WallSweepInfo* h, uint flags)
 	{
-		// Bit 1 requests freeing. With bit 4 clear, kez does the freeing; with bit 4 set, the
+		// Bit 1 requests freeing. With bit 4 clear, the unsized delete does the freeing; with bit 4 set, the
 		// 80-byte block is released directly. The destructor call WallSweepInfo_dtor always runs first.
 		WallSweepInfo_dtor(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				kez(h);
+				delete(h);
 			}
 			else
 			{
@@ -663,7 +663,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			WallSweepInfo_dtor(ptr);
-			kez(ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -712,7 +712,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			CompoundStructure_dtor(ptr);
-			kgd(ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -742,7 +742,7 @@ internal partial class Module1
 		if (ptr != null)
 		{
 			DestructPick(ptr);
-			kep(ptr);
+			delete(ptr);
 		}
 		*(long*)h = 0L;
 	}
@@ -775,14 +775,14 @@ internal partial class Module1
 
 	internal static unsafe void* DeletePick(Pick* h, uint flags)
 	{
-		// As with the sweep info: bit 1 frees, and bit 4 chooses between kep and a direct 48-byte
+		// As with the sweep info: bit 1 frees, and bit 4 chooses between the unsized delete and a direct 48-byte
 		// delete.
 		DestructPick(h);
 		if ((flags & 1) != 0)
 		{
 			if ((flags & 4) == 0)
 			{
-				kep(h);
+				delete(h);
 			}
 			else
 			{

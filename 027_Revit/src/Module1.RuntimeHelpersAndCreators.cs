@@ -1016,7 +1016,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Uses the same flag scheme as DeleteAnalyticalPropertiesCell. Here CompoundStructure_dtor always runs, kgd is
+    /// Uses the same flag scheme as DeleteAnalyticalPropertiesCell. Here CompoundStructure_dtor always runs, the unsized delete is
     /// the plain free, and the sized delete is 72 bytes.
     /// </summary>
     internal static unsafe void* DeleteCompoundStructure(CompoundStructure* structure, uint flags)
@@ -1026,7 +1026,7 @@ internal partial class Module1
         {
             if ((flags & 4u) == 0u)
             {
-                kgd(structure);
+                delete(structure);
             }
             else
             {

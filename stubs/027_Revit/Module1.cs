@@ -71,10 +71,7 @@ internal unsafe partial class Module1
     internal static void CompoundStructureLayer_dtor(void* p) { }
     internal static void CompoundStructure_dtor(void* p) { }
     internal static void WallSweepInfo_dtor(void* p) { }
-    internal static void kez(void* p) { }
     internal static void DestructWallPlacementData(void* p) { }
-    internal static void kgd(void* p) { }
-    internal static void kep(void* p) { }
     internal static void DestructFailureMessage(void* p) { }
     internal static void DestructDoubleParameterValue(void* p) { }
     internal static void DestructSpecialParameterValue(void* p) { }
