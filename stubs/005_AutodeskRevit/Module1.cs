@@ -498,37 +498,23 @@ internal static unsafe partial class Module1
     internal static unsafe void ForgeTypeId_Destruct(global::ForgeTypeId* p0)
     { }
     internal static unsafe void NamedParam_Delete(global::NamedParam* p0)
-    { }
+    { global::NativeHost.Heap.Delete(p0); }
     internal static unsafe void Plane_Destruct(global::Plane* p0)
     { }
     internal static unsafe void DelRefCountedPreferenceManager(global::RoutingPreferenceManager* p0)
     { }
-    internal static unsafe void AirLoopData_Delete(global::AirLoopData* p0)
-    { }
     internal static unsafe void AirLoopData_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void ElectricalPerPhaseData_Delete(global::ElectricalPerPhaseData* p0)
-    { }
     internal static unsafe void ElectricalPerPhaseData_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
     internal static unsafe void AnalyticalCurrentCalculationData_Destruct(global::AnalyticalCurrentCalculationData* p0)
     { }
-    internal static unsafe void ElectricalDemandFactorValue_Delete(global::ElectricalDemandFactorValue* p0)
-    { }
-    internal static unsafe void AnalyticalLoadClassificationData_Delete(global::AnalyticalLoadClassificationData* p0)
-    { }
     internal static unsafe void AnalyticalDemandLoadCalculationDetailsData_Destruct(global::AnalyticalDemandLoadCalculationDetailsData* p0)
-    { }
-    internal static unsafe void AnalyticalLoadCombinationData_Delete(global::AnalyticalLoadCombinationData* p0)
     { }
     internal static unsafe void ElectricalPerPhaseData_Destruct(global::ElectricalPerPhaseData* p0)
     { }
-    internal static unsafe void ConduitSize_Delete(global::ConduitSize* p0)
-    { }
     internal static unsafe void ConduitSize_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void ConduitSizeSet_Delete(global::ConduitSizeSet* p0)
-    { }
     internal static unsafe void ConduitSizeSet_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
     internal static unsafe void ConduitSizeSettingIterator_Destruct(global::ConduitSizeSettingIterator* p0)
@@ -537,10 +523,6 @@ internal static unsafe partial class Module1
     { }
     internal static unsafe void FabricationConfigurationInfo_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
-    internal static unsafe void FabricationConfigurationInfo_Delete(global::FabricationConfigurationInfo* p0)
-    { }
-    internal static unsafe void NetworkSegmentId_Delete(global::NetworkSegmentId* p0)
-    { }
     internal static unsafe void NetworkSegmentId_Delete(void* p0)
     { global::NativeHost.Heap.Delete(p0); }
     internal static unsafe void NetworkSegmentId_Destruct(global::NetworkSegmentId* p0)
@@ -556,7 +538,7 @@ internal static unsafe partial class Module1
     internal static unsafe void DuctPressureDropData_Destruct(global::DuctPressureDropData* p0)
     { }
     internal static unsafe void RbsDuctSizes_Delete(global::RbsDuctSizes* p0)
-    { }
+    { global::NativeHost.Heap.Delete(p0); }
     internal static unsafe void deleteFabricationDim(global::FabricationDim* p0)
     { }
     internal static unsafe void deleteFabricationHostedInfo(global::FabricationHostedInfo* p0)
