@@ -1,4 +1,4 @@
-// Stand-in for the C++/CLI runtime support (namespace b and the module start-up state) that the part's Module_h.cs names.
+// Stand-in for the C++/CLI runtime support (namespace b and the module start-up state) that the part's Module1.StartupAndStdHelpers.cs names.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -67,7 +67,7 @@ internal class ThisModule
 }
 
 /// <summary>
-/// The module's start-up and shut-down state read and written by Module_h.cs.
+/// The module's start-up and shut-down state read and written by Module1.StartupAndStdHelpers.cs.
 /// </summary>
 internal partial class Module1
 {
