@@ -1055,11 +1055,11 @@ namespace Autodesk.Revit.Proxy.DB
 					BarTypeDiameterOptions* ptr2 = ptr;
 					Module1.delete(ptr2, (ulong)40L);
 				}
-				else if (Module1.ngr() != null)
+				else if (Module1.GetHospiceOwner() != null)
 				{
-					Module1.jjx(Module1.liu(Module1.ngr()), m_pOwnedObject);
+					Module1.jjx(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
 				}
-				else if (Module1.ngq() == true)
+				else if (Module1.IsFinalizerReleaseAllowed() == true)
 				{
 					BarTypeDiameterOptions* ptr2 = m_pOwnedObject;
 					Module1.delete(ptr2, (ulong)40L);
@@ -1316,8 +1316,8 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 		/// <summary>
 		/// Releases the owned native object at most once, because the pointer is always nulled at
 		/// the end. On Dispose it is destroyed with ngp and its 168 bytes are freed. On the
-		/// finalizer path it is handed to the DiscardedObjectsHospice from ngr() when there is one.
-		/// Otherwise it is destroyed in place only if ngq() is true, and left as it is if not.
+		/// finalizer path it is handed to the DiscardedObjectsHospice from GetHospiceOwner() when there is one.
+		/// Otherwise it is destroyed in place only if IsFinalizerReleaseAllowed() is true, and left as it is if not.
 		/// </summary>
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
@@ -1331,13 +1331,13 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 					BendingDetailCustomFieldProperties* ptr3 = ptr2;
 					Module1.delete(ptr3, (ulong)168L);
 				}
-				else if (Module1.ngr() != null)
+				else if (Module1.GetHospiceOwner() != null)
 				{
-					DiscardedObjectsHospice* p = Module1.liu(Module1.ngr());
+					DiscardedObjectsHospice* p = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
 					ptr = m_pOwnedObject;
 					Module1.jfk(p, ptr);
 				}
-				else if (Module1.ngq() == true)
+				else if (Module1.IsFinalizerReleaseAllowed() == true)
 				{
 					ptr = m_pOwnedObject;
 					BendingDetailCustomFieldProperties* ptr2 = ptr;

@@ -68,11 +68,6 @@ internal partial class Module1
 	}
 
 	// The application accessor answers none here, so there is no hospice.
-	internal static unsafe void* ngr()
-	{
-		return NativeHost.Application.Current();
-	}
-
 	internal static unsafe void* GetCurrentSession()
 	{
 		return NativeHost.Application.Current();
@@ -83,19 +78,9 @@ internal partial class Module1
 		return NativeHost.Application.Current();
 	}
 
-	internal static unsafe DiscardedObjectsHospice* liu(void* application)
-	{
-		return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application);
-	}
-
 	internal static unsafe DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application)
 	{
 		return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application);
-	}
-
-	internal static bool ngq()
-	{
-		return NativeHost.Runtime.MayFreeOnFinalizer();
 	}
 
 	internal static bool IsFinalizerReleaseAllowed()

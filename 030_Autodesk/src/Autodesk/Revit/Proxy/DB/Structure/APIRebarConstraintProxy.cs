@@ -61,12 +61,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                     Module1.mue(p);
                     Module1.delete((void*)p, 40);
                 }
-                else if (Module1.ngr() != null)
+                else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jll(Module1.liu(Module1.ngr()), pOwnedObj);
+                    Module1.jll(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
-                else if (Module1.ngq())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                     if ((IntPtr)p != IntPtr.Zero)
@@ -273,12 +273,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                     Module1.msj(p);
                     Module1.delete((void*)p, 48);
                 }
-                else if (Module1.ngr() != null)
+                else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jlv(Module1.liu(Module1.ngr()), pOwnedObj);
+                    Module1.jlv(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
-                else if (Module1.ngq())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                                 		if ((IntPtr)p != IntPtr.Zero)
@@ -474,12 +474,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                     // dispose
                     Module1.delete((void*)pOwnedObj, 24);
                 }
-                else if (Module1.ngr() != null)
+                else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jmw(Module1.liu(Module1.ngr()), m_pOwnedObject);
+                    Module1.jmw(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
                 }
-                else if (Module1.ngq())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     if ((IntPtr)m_pOwnedObject != IntPtr.Zero)
                     {
@@ -658,12 +658,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                     Module1.mrq(p);
                     Module1.lmb((void*)p);
                 }
-                else if (Module1.ngr() != null)
+                else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jme(Module1.liu(Module1.ngr()), pOwnedObj);
+                    Module1.jme(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
-                else if (Module1.ngq())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                     if ((IntPtr)p != IntPtr.Zero)
@@ -1007,12 +1007,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                     Module1.mpg(p);
                     Module1.lmc((void*)p);
                 }
-                else if (Module1.ngr() != null)
+                else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jmo(Module1.liu(Module1.ngr()), pOwnedObj);
+                    Module1.jmo(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
-                else if (Module1.ngq())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                                 		if ((IntPtr)p != IntPtr.Zero)
@@ -1536,12 +1536,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                     Module1.lmi(p);
                     Module1.delete((void*)p, 24);
                 }
-                else if (Module1.ngr() != null)
+                else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jnf(Module1.liu(Module1.ngr()), pOwnedObj);
+                    Module1.jnf(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
-                else if (Module1.ngq())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                                 		if ((IntPtr)p != IntPtr.Zero)

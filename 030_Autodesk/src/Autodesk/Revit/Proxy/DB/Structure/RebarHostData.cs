@@ -55,17 +55,17 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         global::Module1.mle(pThis);
                         global::Module1.lmj((void*)pThis);
                     }
-                    else if (global::Module1.ngr() != null)
+                    else if (global::Module1.GetHospiceOwner() != null)
                     {
                         // During finalization the native object is handed to the hospice instead
                         // of being freed on the finalizer thread.
-                        global::DiscardedObjectsHospice* hospice = global::Module1.liu(global::Module1.ngr());
+                        global::DiscardedObjectsHospice* hospice = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         pThis = m_pOwnedObject;
                         global::Module1.jns(hospice, pThis);
                     }
-                    else if (global::Module1.ngq())
+                    else if (global::Module1.IsFinalizerReleaseAllowed())
                     {
-                        // With no hospice, the object is freed here only when ngq reports true;
+                        // With no hospice, the object is freed here only when IsFinalizerReleaseAllowed reports true;
                         // otherwise it is left alone, but the pointer is still cleared below.
                         pThis = m_pOwnedObject;
                         global::RebarHostData* pSubregionThis = pThis;

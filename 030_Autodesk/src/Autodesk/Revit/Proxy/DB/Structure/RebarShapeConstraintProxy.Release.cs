@@ -24,11 +24,11 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 global::Module1.DestructRebarShapeConstraint(pOwnedObject);
                 global::Module1.delete(pOwnedObject, (ulong)sizeof(global::RebarShapeConstraint));
             }
-            else if (global::Module1.ngr() != null)
+            else if (global::Module1.GetHospiceOwner() != null)
             {
-                global::Module1.DiscardRebarShapeConstraint(global::Module1.liu(global::Module1.ngr()), pOwnedObject);
+                global::Module1.DiscardRebarShapeConstraint(global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner()), pOwnedObject);
             }
-            else if (global::Module1.ngq())
+            else if (global::Module1.IsFinalizerReleaseAllowed())
             {
                 global::Module1.DestructRebarShapeConstraint(pOwnedObject);
                 global::Module1.delete(pOwnedObject, (ulong)sizeof(global::RebarShapeConstraint));

@@ -24,11 +24,11 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         Module1.DestructRebarShapeDefinition(pOwnedObject);
         Module1.delete(pOwnedObject, (ulong)sizeof(RebarShapeDefinition));
       }
-      else if (Module1.ngr() != null)
+      else if (Module1.GetHospiceOwner() != null)
       {
-        Module1.DiscardRebarShapeDefinition(Module1.liu(Module1.ngr()), pOwnedObject);
+        Module1.DiscardRebarShapeDefinition(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObject);
       }
-      else if (Module1.ngq())
+      else if (Module1.IsFinalizerReleaseAllowed())
       {
         Module1.DestructRebarShapeDefinition(pOwnedObject);
         Module1.delete(pOwnedObject, (ulong)sizeof(RebarShapeDefinition));

@@ -53,17 +53,17 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         global::Module1.lnv(pThis);
                         global::Module1.delete((void*)pThis, 24ul);
                     }
-                    else if (global::Module1.ngr() != null)
+                    else if (global::Module1.GetHospiceOwner() != null)
                     {
                         // Finalization parks the accessor in the hospice instead of freeing it on
                         // the finalizer thread.
-                        global::DiscardedObjectsHospice* hospice = global::Module1.liu(global::Module1.ngr());
+                        global::DiscardedObjectsHospice* hospice = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         pThis = m_pOwnedObject;
                         global::Module1.jpn(hospice, pThis);
                     }
-                    else if (global::Module1.ngq())
+                    else if (global::Module1.IsFinalizerReleaseAllowed())
                     {
-                        // With no hospice, the accessor is freed only when ngq returns true; the
+                        // With no hospice, the accessor is freed only when IsFinalizerReleaseAllowed returns true; the
                         // pointer is cleared in either case.
                         pThis = m_pOwnedObject;
                         global::RebarShapeDrivenAccessor* pSubregionThis = pThis;

@@ -53,13 +53,13 @@ internal class RebarShapeMultiplanarDefinitionProxy : IDisposable
       Module1.loc(ptr);
       Module1.lnx(ptr);
     }
-    else if (Module1.ngr() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      DiscardedObjectsHospice* pDiscardedObjects = Module1.liu(Module1.ngr());
+      DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
       Module1.jpr(pDiscardedObjects, pOwnedObject);
     }
-    else if (Module1.ngq())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       pOwnedObject = m_pOwnedObject;
       RebarShapeMultiplanarDefinition* ptr2 = pOwnedObject;

@@ -34,11 +34,11 @@ internal class RebarShapeParametersProxy : IDisposable
     {
       Module1.delete(pOwnedObject, 1uL);
     }
-    else if (Module1.ngr() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      Module1.jpu(Module1.liu(Module1.ngr()), m_pOwnedObject);
+      Module1.jpu(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
     }
-    else if (Module1.ngq())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       Module1.delete(m_pOwnedObject, 1uL);
     }

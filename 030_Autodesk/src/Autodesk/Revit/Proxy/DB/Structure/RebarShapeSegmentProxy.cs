@@ -52,13 +52,13 @@ internal class RebarShapeSegmentProxy : IDisposable
       Module1.mbb(ptr);
       Module1.lnp(ptr);
     }
-    else if (Module1.ngr() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      DiscardedObjectsHospice* pDiscardedObjects = Module1.liu(Module1.ngr());
+      DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
       Module1.jpo(pDiscardedObjects, pOwnedObject);
     }
-    else if (Module1.ngq())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       pOwnedObject = m_pOwnedObject;
       RebarShapeEdge* ptr2 = pOwnedObject;

@@ -52,13 +52,13 @@ internal class RebarShapeVertexProxy : IDisposable
       Module1.lzl(ptr);
       Module1.lnq(ptr);
     }
-    else if (Module1.ngr() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      DiscardedObjectsHospice* pDiscardedObjects = Module1.liu(Module1.ngr());
+      DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
       Module1.jqb(pDiscardedObjects, pOwnedObject);
     }
-    else if (Module1.ngq())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       pOwnedObject = m_pOwnedObject;
       RebarShapeVertex* ptr2 = pOwnedObject;

@@ -49,13 +49,13 @@ internal class RebarSpliceByRulesResultProxy : IDisposable
       Module1.lok(ptr);
       Module1.delete(ptr, 16uL);
     }
-    else if (Module1.ngr() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      DiscardedObjectsHospice* pDiscardedObjects = Module1.liu(Module1.ngr());
+      DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
       Module1.jqt(pDiscardedObjects, pOwnedObject);
     }
-    else if (Module1.ngq())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       pOwnedObject = m_pOwnedObject;
       RebarSpliceByRulesResult* ptr2 = pOwnedObject;

@@ -60,17 +60,17 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         global::Module1.lsg(pThis);
                         global::Module1.lmk((void*)pThis);
                     }
-                    else if (global::Module1.ngr() != null)
+                    else if (global::Module1.GetHospiceOwner() != null)
                     {
                         // During finalization the SpliceInfo is handed to the hospice instead of
                         // being freed.
-                        global::DiscardedObjectsHospice* hospice = global::Module1.liu(global::Module1.ngr());
+                        global::DiscardedObjectsHospice* hospice = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         pThis = m_pOwnedObject;
                         global::Module1.jsn(hospice, pThis);
                     }
-                    else if (global::Module1.ngq())
+                    else if (global::Module1.IsFinalizerReleaseAllowed())
                     {
-                        // With no hospice, the SpliceInfo is freed only when ngq returns true.
+                        // With no hospice, the SpliceInfo is freed only when IsFinalizerReleaseAllowed returns true.
                         pThis = m_pOwnedObject;
                         global::SpliceInfo* pSubregionThis = pThis;
                         if (pSubregionThis != null)
