@@ -1040,7 +1040,7 @@ internal partial class Module1
 			}
 			throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy("Module1", 0, "Module1::hxi"), convParam.ArgName, convParam.ToString());
 		}
-		hij((bn*)nativeObj, managedObj);
+		AssignAString((bn*)nativeObj, managedObj);
 	}
 
 	/// <summary>Non-referenceable objects are copied: the proxy owns its own copy.</summary>

@@ -376,7 +376,7 @@ internal partial class Module1
 		// The range is count slots of 8 bytes each; for example, count 3 copies 24 bytes. The same
 		// byte size is passed as both the destination and the source length.
 		ulong h = count * 8;
-		lbk(toObj, h, fromObj, h);
+		CopyMemoryChecked(toObj, h, fromObj, h);
 	}
 
 	internal static unsafe StandardLib.ben* GetOptionalPayload(StandardLib.acg* h)

@@ -279,7 +279,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FormatNativeString(AString* h, char* fmt, char* n, char* o, char* p, char* r)
     {
-        lqt(h, fmt, n, o, p, r);
+        FormatAString(h, fmt, n, o, p, r);
     }
     /// <summary>
     /// The GUID is passed by ref only to avoid copying the struct; the helper writes into the

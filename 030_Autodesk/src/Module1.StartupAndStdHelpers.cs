@@ -258,7 +258,7 @@ internal partial class Module1
 
 	internal static unsafe ARuntimeClass* GetBaseClass(ARuntimeClass* pClass)
 	{
-		return lqy(pClass);
+		return GetRuntimeClassBase(pClass);
 	}
 
 	internal static unsafe void ReleaseIteratorBase(StandardLib._Iterator_base0* pThis, void* unused)
@@ -272,7 +272,7 @@ internal partial class Module1
 	internal static unsafe void CopyLongBlock(void* toObj, void* fromObj, ulong count)
 	{
 		ulong num = count * 8;
-		lbk(toObj, num, fromObj, num);
+		CopyMemoryChecked(toObj, num, fromObj, num);
 	}
 
 	internal static unsafe void ReleasePointerBlock(ulong size, void* ptr)
@@ -289,7 +289,7 @@ internal partial class Module1
 	internal static unsafe void CopyFourByteBlock(void* toObj, void* fromObj, ulong count)
 	{
 		ulong num = count * 4;
-		lbk(toObj, num, fromObj, num);
+		CopyMemoryChecked(toObj, num, fromObj, num);
 	}
 
 	internal static unsafe void ReleaseQuadBlock(ulong size, void* ptr)
@@ -299,16 +299,16 @@ internal partial class Module1
 	internal static unsafe void CopyPointerBlock(void* toObj, void* fromObj, ulong count)
 	{
 		ulong num = count * 8;
-		lbk(toObj, num, fromObj, num);
+		CopyMemoryChecked(toObj, num, fromObj, num);
 	}
 
 	/// <summary>
 	/// Same scheme as DeleteAjwBuffer with an 8-byte block: bit 0 of flags decides whether memory
-	/// is freed after nix.
+	/// is freed after DestroyAString.
 	/// </summary>
 	internal static unsafe void* DeleteAStringBuffer(AString* pThis, uint flags)
 	{
-		nix(pThis);
+		DestroyAString(pThis);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)pThis, (ulong)8L);
@@ -325,7 +325,7 @@ internal partial class Module1
 		AString* pObject = (AString*)(*(long*)_Al);
 		if (pObject != null)
 		{
-			nix(pObject);
+			DestroyAString(pObject);
 			delete((void*)pObject, (ulong)8L);
 		}
 		*(long*)_Al = 0L;
@@ -854,7 +854,7 @@ internal struct AString
 	[SpecialName]
 	public static unsafe void Destroy(AString* pThis)
 	{
-		Module1.nix(pThis);
+		Module1.DestroyAString(pThis);
 	}
 }
 
@@ -1201,7 +1201,7 @@ namespace Autodesk.Revit
 			deleteWeakPointer();
 			aab* ptr = (aab*)Module1.@new(8uL);
 			// flag is set only once the 8-byte link is fully set up, so the finally frees the
-			// fresh allocation if lrm or lrn throws.
+			// fresh allocation if ToReferenceable or CreateProxyLink throws.
 			bool flag = false;
 			aab* ptr2;
 			try
@@ -1211,13 +1211,13 @@ namespace Autodesk.Revit
 					ReferenceableClass* pProxiedObject;
 					if (pObject != null)
 					{
-						pProxiedObject = Module1.lrm((ReferenceableClass*)pObject);
+						pProxiedObject = Module1.ToReferenceable((ReferenceableClass*)pObject);
 					}
 					else
 					{
 						pProxiedObject = null;
 					}
-					Module1.lrn((ProxyLink*)ptr, pProxiedObject);
+					Module1.CreateProxyLink((ProxyLink*)ptr, pProxiedObject);
 					ptr2 = ptr;
 					flag = true;
 				}

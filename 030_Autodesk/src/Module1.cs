@@ -8,13 +8,13 @@ using APIUnmanagedBoxes;
 internal unsafe partial class Module1
 {
     /// <summary>
-    /// The first pointer-sized field is cleared before hij runs, so it never sees the uninitialised
+    /// The first pointer-sized field is cleared before AssignAString runs, so it never sees the uninitialised
     /// bytes of fresh storage.
     /// </summary>
     internal static unsafe AString* InitAStringFromString(AString* h, string pString)
     {
         *(long*)h = (nint)0;
-        hij((bn*)h, pString);
+        AssignAString((bn*)h, pString);
         return h;
     }
 
@@ -516,7 +516,7 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Same terminator rule in bytes. A capacity of 4095 becomes a count of 4096, which crosses
-    /// into the huq path. A capacity of 10 gives 11 bytes from new.
+    /// into the AllocateLargeBlock path. A capacity of 10 gives 11 bytes from new.
     /// </summary>
     internal static unsafe sbyte* AllocateSByteBuffer(lq* _Al, ulong* _Capacity)
     {
@@ -525,7 +525,7 @@ internal unsafe partial class Module1
         void* result;
         if (_Count >= 4096ul)
         {
-            result = huq(_Count);
+            result = AllocateLargeBlock(_Count);
         }
         else if (_Count != 0ul)
         {
@@ -562,7 +562,7 @@ internal unsafe partial class Module1
         void* result;
         if (_Count2 >= 4096ul)
         {
-            result = huq(_Count2);
+            result = AllocateLargeBlock(_Count2);
         }
         else if (_Count2 != 0ul)
         {
@@ -578,21 +578,21 @@ internal unsafe partial class Module1
     internal static unsafe sbyte** IdentitySBytePtrRef(sbyte** _Arg) => _Arg;
 
     /// <summary>
-    /// Above long.MaxValue the doubling to bytes would overflow 64 bits, so hns is called first. A
-    /// count of 10 gives 20 bytes from new, 2048 gives 4096 bytes and goes to huq, and 0 allocates
+    /// Above long.MaxValue the doubling to bytes would overflow 64 bits, so ThrowLengthError is called first. A
+    /// count of 10 gives 20 bytes from new, 2048 gives 4096 bytes and goes to AllocateLargeBlock, and 0 allocates
     /// nothing and returns null.
     /// </summary>
     internal static unsafe char* AllocateCharArray(lo* h, ulong _Count)
     {
         if (_Count > 9223372036854775807ul)
         {
-            hns();
+            ThrowLengthError();
         }
         ulong num = _Count * 2ul;
         void* result;
         if (num >= 4096ul)
         {
-            result = huq(num);
+            result = AllocateLargeBlock(num);
         }
         else if (num != 0ul)
         {
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
         void* result;
         if (_Count >= 4096ul)
         {
-            result = huq(_Count);
+            result = AllocateLargeBlock(_Count);
         }
         else if (_Count != 0ul)
         {
@@ -624,14 +624,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Requests of 4096 bytes or more go to huq and smaller nonzero ones to new. Zero returns null
+    /// Requests of 4096 bytes or more go to AllocateLargeBlock and smaller nonzero ones to new. Zero returns null
     /// without allocating, so a null result is not by itself an allocation failure.
     /// </summary>
     internal static unsafe void* AllocateRawBytes(ulong _Bytes)
     {
         if (_Bytes >= 4096ul)
         {
-            return huq(_Bytes);
+            return AllocateLargeBlock(_Bytes);
         }
         else if (_Bytes != 0ul)
         {
@@ -650,7 +650,7 @@ internal unsafe partial class Module1
     {
         if (_Count > 9223372036854775807ul)
         {
-            hns();
+            ThrowLengthError();
         }
         return _Count * 2ul;
     }
@@ -665,12 +665,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void DestroyAdo(ado* h)
     {
-        niy((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static unsafe void DestroyAdp(adp* h)
     {
-        niy((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static unsafe adp* AssignAdp(adp* h, adp* right)
@@ -918,7 +918,7 @@ internal unsafe partial class Module1
     /// new string copies the characters up to the terminator, so the managed string stays valid
     /// after the AString is freed.
     /// </summary>
-    internal static unsafe void NativeStringToManaged(AString* nativeObj, ref string managedObj) => managedObj = new string(nis((AString*)nativeObj));
+    internal static unsafe void NativeStringToManaged(AString* nativeObj, ref string managedObj) => managedObj = new string(ReadAStringChars((AString*)nativeObj));
 
     [SpecialName]
     internal static unsafe ElementIterationOptions* AssignElementIterationOptions(ElementIterationOptions* h, ElementIterationOptions* rhs)

@@ -45,17 +45,17 @@ internal partial class Module1
 		return NativeHost.Links.Get(link);
 	}
 
-	internal static unsafe void lrn(ProxyLink* link, ReferenceableClass* target)
+	internal static unsafe void CreateProxyLink(ProxyLink* link, ReferenceableClass* target)
 	{
 		NativeHost.Links.Create(link, target);
 	}
 
-	internal static unsafe ReferenceableClass* lrm(ReferenceableClass* pObject)
+	internal static unsafe ReferenceableClass* ToReferenceable(ReferenceableClass* pObject)
 	{
 		return pObject;
 	}
 
-	internal static unsafe void niy(ProxyLink* link)
+	internal static unsafe void DestroyProxyLink(ProxyLink* link)
 	{
 		NativeHost.Links.Destroy(link, 0u);
 	}
@@ -232,23 +232,23 @@ internal partial class Module1
 	}
 
 	// Native strings (AString): eight bytes holding a UTF-16 buffer.
-	internal static unsafe void hij(bn* text, string value)
+	internal static unsafe void AssignAString(bn* text, string value)
 	{
 		NativeHost.Strings.Assign(text, value);
 	}
 
-	internal static unsafe char* nis(AString* text)
+	internal static unsafe char* ReadAStringChars(AString* text)
 	{
 		return NativeHost.Strings.Chars(text);
 	}
 
-	internal static unsafe void nix(AString* text)
+	internal static unsafe void DestroyAString(AString* text)
 	{
 		NativeHost.Strings.Destroy(text);
 	}
 
 	/// <summary>Writes the format with each %s replaced, in order, by the next argument.</summary>
-	internal static unsafe void lqt(AString* text, char* fmt, char* n, char* o, char* p, char* r)
+	internal static unsafe void FormatAString(AString* text, char* fmt, char* n, char* o, char* p, char* r)
 	{
 		char*[] args = { n, o, p, r };
 		string format = new string(fmt);
@@ -270,23 +270,23 @@ internal partial class Module1
 		NativeHost.Strings.Assign(text, result.ToString());
 	}
 
-	internal static unsafe ARuntimeClass* lqy(ARuntimeClass* pClass)
+	internal static unsafe ARuntimeClass* GetRuntimeClassBase(ARuntimeClass* pClass)
 	{
 		return *(ARuntimeClass**)pClass;
 	}
 
 	// Standard-library internals over raw blocks.
-	internal static unsafe void* huq(ulong size)
+	internal static unsafe void* AllocateLargeBlock(ulong size)
 	{
 		return NativeHost.Heap.New(size);
 	}
 
-	internal static void hns()
+	internal static void ThrowLengthError()
 	{
 		throw new OutOfMemoryException("string too long");
 	}
 
-	internal static unsafe void lbk(void* toObj, ulong toSize, void* fromObj, ulong fromSize)
+	internal static unsafe void CopyMemoryChecked(void* toObj, ulong toSize, void* fromObj, ulong fromSize)
 	{
 		Buffer.MemoryCopy(fromObj, toObj, toSize, fromSize);
 	}

@@ -7,7 +7,7 @@ namespace Autodesk.Revit
 		internal static unsafe void* create(void* pObject)
 		{
 			void* ptr = global::Module1.@new(8uL);
-			global::Module1.lrn((global::ProxyLink*)ptr, pObject != null ? global::Module1.lrm((global::ReferenceableClass*)pObject) : null);
+			global::Module1.CreateProxyLink((global::ProxyLink*)ptr, pObject != null ? global::Module1.ToReferenceable((global::ReferenceableClass*)pObject) : null);
 			return ptr;
 		}
 
