@@ -324,14 +324,14 @@ internal partial class Module1
 
 
     /// <summary>
-    /// The flag word decides what happens after nat runs on the item, and nat always runs first.
+    /// The flag word decides what happens after DestroyFabricWireItem runs on the item, and DestroyFabricWireItem always runs first.
     /// Bit 1 clear: nothing is freed. Bit 1 set and bit 4 clear: lkq is called. Bit 1 and bit 4
     /// both set: delete is called with a size of 64 bytes. For example, A_0 = 5 takes the delete
     /// branch and A_0 = 1 takes lkq.
     /// </summary>
     internal static unsafe void* ReleaseFabricWireItem(FabricWireItem* h, uint A_0)
     {
-        nat(h);
+        DestroyFabricWireItem(h);
         if ((A_0 & 1) != 0)
         {
             if ((A_0 & 4) == 0)

@@ -94,7 +94,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyAjwPointer(bfw* _Al, StandardLib.ajw* _Ptr)
 	{
-		nhy((GeomRef*)_Ptr);
+		DestructGeomRef((GeomRef*)_Ptr);
 	}
 
 	internal static unsafe StandardLib.ben* ForwardBenPointer(StandardLib.ben* _Val)
@@ -153,7 +153,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAjwFrom(bfw* allocator, StandardLib.ajw* _Ptr)
 	{
-		nhy((GeomRef*)_Ptr);
+		DestructGeomRef((GeomRef*)_Ptr);
 	}
 
 	internal static unsafe void ReleaseBenFrom(bga* allocator, StandardLib.ben* ptr)
@@ -190,12 +190,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// nhy always runs. Bit 0 of flags also frees the 72-byte block, after which the returned pThis
+	/// DestructGeomRef always runs. Bit 0 of flags also frees the 72-byte block, after which the returned pThis
 	/// must not be dereferenced.
 	/// </summary>
 	internal static unsafe void* DeleteAjwBuffer(StandardLib.ajw* pThis, uint flags)
 	{
-		nhy((GeomRef*)pThis);
+		DestructGeomRef((GeomRef*)pThis);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)pThis, (ulong)72L);
@@ -205,7 +205,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAjwObject(StandardLib.ajw* pThis)
 	{
-		nhy((GeomRef*)pThis);
+		DestructGeomRef((GeomRef*)pThis);
 	}
 
 	internal static unsafe void ReleaseAwyAwx(StandardLib.awy* _Al, StandardLib.awx* ptr)
@@ -883,7 +883,7 @@ internal struct ResourceId
 	[SpecialName]
 	public static unsafe void Destroy(ResourceId* pThis)
 	{
-		Module1.nit(pThis);
+		Module1.DestructResourceId(pThis);
 	}
 }
 
@@ -1019,7 +1019,7 @@ namespace Autodesk.Revit.Proxy.DB
 
 		internal unsafe BarTypeDiameterOptionsProxy(Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy barType)
 		{
-			m_pOwnedObject = Module1.icx(barType);
+			m_pOwnedObject = Module1.CreateBarTypeDiameterOptions(barType);
 			// Keeps the proxy reachable until m_pOwnedObject is assigned, so a finalizer cannot
 			// run against a half-built object.
 			GC.KeepAlive(this);
@@ -1027,7 +1027,7 @@ namespace Autodesk.Revit.Proxy.DB
 
 		internal unsafe BarTypeDiameterOptionsProxy()
 		{
-			m_pOwnedObject = Module1.icx();
+			m_pOwnedObject = Module1.CreateBarTypeDiameterOptions();
 			GC.KeepAlive(this);
 		}
 
@@ -1057,7 +1057,7 @@ namespace Autodesk.Revit.Proxy.DB
 				}
 				else if (Module1.GetHospiceOwner() != null)
 				{
-					Module1.jjx(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
+					Module1.DiscardBarTypeDiameterOptions(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
 				}
 				else if (Module1.IsFinalizerReleaseAllowed() == true)
 				{
@@ -1315,7 +1315,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 
 		/// <summary>
 		/// Releases the owned native object at most once, because the pointer is always nulled at
-		/// the end. On Dispose it is destroyed with ngp and its 168 bytes are freed. On the
+		/// the end. On Dispose it is destroyed with DestructBendingDetailCustomFieldProperties and its 168 bytes are freed. On the
 		/// finalizer path it is handed to the DiscardedObjectsHospice from GetHospiceOwner() when there is one.
 		/// Otherwise it is destroyed in place only if IsFinalizerReleaseAllowed() is true, and left as it is if not.
 		/// </summary>
@@ -1327,7 +1327,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 				if (disposing == true)
 				{
 					BendingDetailCustomFieldProperties* ptr2 = ptr;
-					Module1.ngp(ptr2);
+					Module1.DestructBendingDetailCustomFieldProperties(ptr2);
 					BendingDetailCustomFieldProperties* ptr3 = ptr2;
 					Module1.delete(ptr3, (ulong)168L);
 				}
@@ -1335,7 +1335,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 				{
 					DiscardedObjectsHospice* p = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
 					ptr = m_pOwnedObject;
-					Module1.jfk(p, ptr);
+					Module1.DiscardBendingDetailCustomFieldProperties(p, ptr);
 				}
 				else if (Module1.IsFinalizerReleaseAllowed() == true)
 				{
@@ -1343,7 +1343,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 					BendingDetailCustomFieldProperties* ptr2 = ptr;
 					if (ptr2 != null)
 					{
-						Module1.ngp(ptr2);
+						Module1.DestructBendingDetailCustomFieldProperties(ptr2);
 						BendingDetailCustomFieldProperties* ptr3 = ptr2;
 						Module1.delete(ptr3, (ulong)168L);
 					}

@@ -684,12 +684,12 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Bit 0 of flags chooses whether the storage is freed as well. Without it the object is only
-    /// destroyed in place by nia. The 48 given to sized delete must equal the object's allocated
+    /// destroyed in place by DestructRebarConstrainedHandle. The 48 given to sized delete must equal the object's allocated
     /// size. The returned pointer must not be used when bit 0 was set.
     /// </summary>
     internal static unsafe void* DeleteRebarConstrainedHandle(RebarConstrainedHandle* h, uint flags)
     {
-        nia(h);
+        DestructRebarConstrainedHandle(h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 48ul);
@@ -973,7 +973,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* DeleteBendingDetailProperties(BendingDetailCustomFieldProperties* h, uint flags)
     {
-        ngp((BendingDetailCustomFieldProperties*)h);
+        DestructBendingDetailCustomFieldProperties((BendingDetailCustomFieldProperties*)h);
         if ((flags & 1u) != 0u)
         {
             delete(h, 168ul);

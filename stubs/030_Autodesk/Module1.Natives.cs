@@ -121,7 +121,7 @@ internal partial class Module1
 		return element == null ? 0L : (long)element.getNativeObjectAsElement();
 	}
 
-	internal static unsafe RebarShapeConstraint180DegreeBendArcLength* ihp(ElementIdProxy paramId)
+	internal static unsafe RebarShapeConstraint180DegreeBendArcLength* CreateRebarShapeConstraint180DegreeBendArcLength(ElementIdProxy paramId)
 	{
 		return (RebarShapeConstraint180DegreeBendArcLength*)Keep(sizeof(RebarShapeConstraint180DegreeBendArcLength), paramId.Value);
 	}
@@ -141,57 +141,57 @@ internal partial class Module1
 		return (RebarShapeConstraintAngleFromFixedDir*)Keep(sizeof(RebarShapeConstraintAngleFromFixedDir), paramId.Value, sign, Bits(direction.U), Bits(direction.V));
 	}
 
-	internal static unsafe RebarShapeConstraintArcLength* iid(ElementIdProxy paramId)
+	internal static unsafe RebarShapeConstraintArcLength* CreateRebarShapeConstraintArcLength(ElementIdProxy paramId)
 	{
 		return (RebarShapeConstraintArcLength*)Keep(sizeof(RebarShapeConstraintArcLength), paramId.Value);
 	}
 
-	internal static unsafe RebarShapeConstraintChordLength* iig(ElementIdProxy paramId)
+	internal static unsafe RebarShapeConstraintChordLength* CreateRebarShapeConstraintChordLength(ElementIdProxy paramId)
 	{
 		return (RebarShapeConstraintChordLength*)Keep(sizeof(RebarShapeConstraintChordLength), paramId.Value);
 	}
 
-	internal static unsafe RebarShapeConstraintCircumference* iij(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
+	internal static unsafe RebarShapeConstraintCircumference* CreateRebarShapeConstraintCircumference(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
 	{
 		return (RebarShapeConstraintCircumference*)Keep(sizeof(RebarShapeConstraintCircumference), paramId.Value, (long)refType);
 	}
 
-	internal static unsafe RebarShapeConstraintDiameter* iim(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
+	internal static unsafe RebarShapeConstraintDiameter* CreateRebarShapeConstraintDiameter(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
 	{
 		return (RebarShapeConstraintDiameter*)Keep(sizeof(RebarShapeConstraintDiameter), paramId.Value, (long)refType);
 	}
 
-	internal static unsafe RebarShapeConstraintEdgeLength* iip(ElementIdProxy paramId, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
+	internal static unsafe RebarShapeConstraintEdgeLength* CreateRebarShapeConstraintEdgeLength(ElementIdProxy paramId, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
 	{
 		return (RebarShapeConstraintEdgeLength*)Keep(sizeof(RebarShapeConstraintEdgeLength), paramId.Value, (long)refType0, (long)refType1);
 	}
 
-	internal static unsafe RebarShapeConstraintFixedEdgeDir* iis(UVProxy dir)
+	internal static unsafe RebarShapeConstraintFixedEdgeDir* CreateRebarShapeConstraintFixedEdgeDir(UVProxy dir)
 	{
 		return (RebarShapeConstraintFixedEdgeDir*)Keep(sizeof(RebarShapeConstraintFixedEdgeDir), Bits(dir.U), Bits(dir.V));
 	}
 
-	internal static unsafe RebarShapeConstraintProjectedEdgeLength* iiv(ElementIdProxy paramId, UVProxy direction, int tripleProductSign, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
+	internal static unsafe RebarShapeConstraintProjectedEdgeLength* CreateRebarShapeConstraintProjectedEdgeLength(ElementIdProxy paramId, UVProxy direction, int tripleProductSign, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
 	{
 		return (RebarShapeConstraintProjectedEdgeLength*)Keep(sizeof(RebarShapeConstraintProjectedEdgeLength), paramId.Value, Bits(direction.U), Bits(direction.V), tripleProductSign, (long)refType0, (long)refType1);
 	}
 
-	internal static unsafe RebarShapeConstraintRadius* ijc(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
+	internal static unsafe RebarShapeConstraintRadius* CreateRebarShapeConstraintRadius(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
 	{
 		return (RebarShapeConstraintRadius*)Keep(sizeof(RebarShapeConstraintRadius), paramId.Value, (long)refType);
 	}
 
-	internal static unsafe RebarShapeConstraintSagittaLength* ijf(ElementIdProxy paramId)
+	internal static unsafe RebarShapeConstraintSagittaLength* CreateRebarShapeConstraintSagittaLength(ElementIdProxy paramId)
 	{
 		return (RebarShapeConstraintSagittaLength*)Keep(sizeof(RebarShapeConstraintSagittaLength), paramId.Value);
 	}
 
-	internal static unsafe RebarShapeDefinitionByArc* iji(DocumentProxy doc, double height, double pitch, int baseFinishingTurns, int topFinishingTurns)
+	internal static unsafe RebarShapeDefinitionByArc* CreateRebarShapeDefinitionByArc(DocumentProxy doc, double height, double pitch, int baseFinishingTurns, int topFinishingTurns)
 	{
 		return (RebarShapeDefinitionByArc*)Keep(sizeof(RebarShapeDefinitionByArc), Native(doc), Bits(height), Bits(pitch), baseFinishingTurns, topFinishingTurns);
 	}
 
-	internal static unsafe RebarShapeDefinitionByArc* iji(DocumentProxy doc, RebarShapeDefinitionByArcTypeProxy type)
+	internal static unsafe RebarShapeDefinitionByArc* CreateRebarShapeDefinitionByArc(DocumentProxy doc, RebarShapeDefinitionByArcTypeProxy type)
 	{
 		return (RebarShapeDefinitionByArc*)Keep(sizeof(RebarShapeDefinitionByArc), Native(doc), (long)type);
 	}
@@ -201,12 +201,12 @@ internal partial class Module1
 		return (RebarShapeDefinitionBySegments*)Keep(sizeof(RebarShapeDefinitionBySegments), Native(doc), numberOfSegments);
 	}
 
-	internal static unsafe BarTypeDiameterOptions* icx()
+	internal static unsafe BarTypeDiameterOptions* CreateBarTypeDiameterOptions()
 	{
 		return (BarTypeDiameterOptions*)NativeHost.Heap.New((ulong)sizeof(BarTypeDiameterOptions));
 	}
 
-	internal static unsafe BarTypeDiameterOptions* icx(RebarBarTypeProxy barType)
+	internal static unsafe BarTypeDiameterOptions* CreateBarTypeDiameterOptions(RebarBarTypeProxy barType)
 	{
 		return (BarTypeDiameterOptions*)Keep(sizeof(BarTypeDiameterOptions), Native(barType));
 	}
@@ -414,17 +414,17 @@ internal partial class Module1
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izg(NativeMultiplanarLink* link, uint flags)
+	internal static unsafe void* DestroyMultiplanarLink(NativeMultiplanarLink* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izh(NativeVertexLink* link, uint flags)
+	internal static unsafe void* DestroyVertexLink(NativeVertexLink* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izi(NativeEdgeLink* link, uint flags)
+	internal static unsafe void* DestroyEdgeLink(NativeEdgeLink* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
@@ -439,32 +439,32 @@ internal partial class Module1
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izl(ContainerHandle* link, uint flags)
+	internal static unsafe void* DestroyContainerHandle(ContainerHandle* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izm(FreeFormAccessorHandle* link, uint flags)
+	internal static unsafe void* DestroyFreeFormAccessorHandle(FreeFormAccessorHandle* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izn(ReinforcementDataHandle* link, uint flags)
+	internal static unsafe void* DestroyReinforcementDataHandle(ReinforcementDataHandle* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izo(ParameterManagerHandle* link, uint flags)
+	internal static unsafe void* DestroyParameterManagerHandle(ParameterManagerHandle* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izp(ContainerItemHandle* link, uint flags)
+	internal static unsafe void* DestroyContainerItemHandle(ContainerItemHandle* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
 
-	internal static unsafe void* izq(ConstraintsManagerHandle* link, uint flags)
+	internal static unsafe void* DestroyConstraintsManagerHandle(ConstraintsManagerHandle* link, uint flags)
 	{
 		return NativeHost.Links.Destroy(link, flags);
 	}
@@ -520,82 +520,82 @@ internal partial class Module1
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jfk(DiscardedObjectsHospice* hospice, BendingDetailCustomFieldProperties* discarded)
+	internal static unsafe void DiscardBendingDetailCustomFieldProperties(DiscardedObjectsHospice* hospice, BendingDetailCustomFieldProperties* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jjx(DiscardedObjectsHospice* hospice, BarTypeDiameterOptions* discarded)
+	internal static unsafe void DiscardBarTypeDiameterOptions(DiscardedObjectsHospice* hospice, BarTypeDiameterOptions* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jll(DiscardedObjectsHospice* hospice, RebarConstraint* discarded)
+	internal static unsafe void DiscardRebarConstraint(DiscardedObjectsHospice* hospice, RebarConstraint* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jlv(DiscardedObjectsHospice* hospice, RebarConstraintsManager* discarded)
+	internal static unsafe void DiscardRebarConstraintsManager(DiscardedObjectsHospice* hospice, RebarConstraintsManager* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jme(DiscardedObjectsHospice* hospice, RebarContainerItem* discarded)
+	internal static unsafe void DiscardRebarContainerItem(DiscardedObjectsHospice* hospice, RebarContainerItem* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jmo(DiscardedObjectsHospice* hospice, RebarContainerParameterManager* discarded)
+	internal static unsafe void DiscardRebarContainerParameterManager(DiscardedObjectsHospice* hospice, RebarContainerParameterManager* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jmw(DiscardedObjectsHospice* hospice, RebarContainerCIter* discarded)
+	internal static unsafe void DiscardRebarContainerCIter(DiscardedObjectsHospice* hospice, RebarContainerCIter* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jnf(DiscardedObjectsHospice* hospice, RebarFreeFormAccessor* discarded)
+	internal static unsafe void DiscardRebarFreeFormAccessor(DiscardedObjectsHospice* hospice, RebarFreeFormAccessor* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jns(DiscardedObjectsHospice* hospice, RebarHostData* discarded)
+	internal static unsafe void DiscardRebarHostData(DiscardedObjectsHospice* hospice, RebarHostData* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jpn(DiscardedObjectsHospice* hospice, RebarShapeDrivenAccessor* discarded)
+	internal static unsafe void DiscardRebarShapeDrivenAccessor(DiscardedObjectsHospice* hospice, RebarShapeDrivenAccessor* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jpo(DiscardedObjectsHospice* hospice, RebarShapeEdge* discarded)
+	internal static unsafe void DiscardRebarShapeEdge(DiscardedObjectsHospice* hospice, RebarShapeEdge* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jpr(DiscardedObjectsHospice* hospice, RebarShapeMultiplanarDefinition* discarded)
+	internal static unsafe void DiscardRebarShapeMultiplanarDefinition(DiscardedObjectsHospice* hospice, RebarShapeMultiplanarDefinition* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jpu(DiscardedObjectsHospice* hospice, RebarShapeParameters* discarded)
+	internal static unsafe void DiscardRebarShapeParameters(DiscardedObjectsHospice* hospice, RebarShapeParameters* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jqb(DiscardedObjectsHospice* hospice, RebarShapeVertex* discarded)
+	internal static unsafe void DiscardRebarShapeVertex(DiscardedObjectsHospice* hospice, RebarShapeVertex* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jqt(DiscardedObjectsHospice* hospice, RebarSpliceByRulesResult* discarded)
+	internal static unsafe void DiscardRebarSpliceByRulesResult(DiscardedObjectsHospice* hospice, RebarSpliceByRulesResult* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
 
-	internal static unsafe void jsn(DiscardedObjectsHospice* hospice, SpliceInfo* discarded)
+	internal static unsafe void DiscardSpliceInfo(DiscardedObjectsHospice* hospice, SpliceInfo* discarded)
 	{
 		NativeHost.Hospice.Admit(hospice, discarded);
 	}
@@ -718,67 +718,39 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void lnv(RebarShapeDrivenAccessor* pThis)
+	internal static unsafe void DestructRebarShapeDrivenAccessor(RebarShapeDrivenAccessor* pThis)
 	{
 	}
 
-	internal static unsafe void loc(RebarShapeMultiplanarDefinition* pThis)
+	internal static unsafe void DestructRebarShapeVertex(RebarShapeVertex* pThis)
 	{
 	}
 
-	internal static unsafe void lok(RebarSpliceByRulesResult* pThis)
+	internal static unsafe void DestructRebarShapeEdge(RebarShapeEdge* pThis)
 	{
 	}
 
-	internal static unsafe void lsg(SpliceInfo* pThis)
+	internal static unsafe void DestructRebarHostData(RebarHostData* pThis)
 	{
 	}
 
-	internal static unsafe void lzl(RebarShapeVertex* pThis)
+	internal static unsafe void DestructRebarContainerParameterManager(RebarContainerParameterManager* pThis)
 	{
 	}
 
-	internal static unsafe void mbb(RebarShapeEdge* pThis)
+	internal static unsafe void DestructRebarContainerItem(RebarContainerItem* pThis)
 	{
 	}
 
-	internal static unsafe void mle(RebarHostData* pThis)
+	internal static unsafe void DestructBendingDetailCustomFieldProperties(BendingDetailCustomFieldProperties* pThis)
 	{
 	}
 
-	internal static unsafe void mpg(RebarContainerParameterManager* pThis)
+	internal static unsafe void DestructGeomRef(GeomRef* pThis)
 	{
 	}
 
-	internal static unsafe void mrq(RebarContainerItem* pThis)
-	{
-	}
-
-	internal static unsafe void msj(RebarConstraintsManager* pThis)
-	{
-	}
-
-	internal static unsafe void mue(RebarConstraint* pThis)
-	{
-	}
-
-	internal static unsafe void nat(FabricWireItem* pThis)
-	{
-	}
-
-	internal static unsafe void ngp(BendingDetailCustomFieldProperties* pThis)
-	{
-	}
-
-	internal static unsafe void nhy(GeomRef* pThis)
-	{
-	}
-
-	internal static unsafe void nia(RebarConstrainedHandle* pThis)
-	{
-	}
-
-	internal static unsafe void nit(ResourceId* pThis)
+	internal static unsafe void DestructResourceId(ResourceId* pThis)
 	{
 	}
 
@@ -848,7 +820,7 @@ internal partial class Module1
 		NativeHost.Heap.Delete(pThis);
 	}
 
-	internal static unsafe void FreeSpliceInfo(SpliceInfo* pThis)
+	internal static unsafe void FreeSpliceInfo(void* pThis)
 	{
 		NativeHost.Heap.Delete(pThis);
 	}
@@ -858,40 +830,31 @@ internal partial class Module1
 		NativeHost.Heap.Delete(pThis);
 	}
 
-	internal static unsafe void lmb(void* pThis)
+	internal static unsafe void FreeRebarContainerItem(void* pThis)
 	{
 		NativeHost.Heap.Delete(pThis);
 	}
 
-	internal static unsafe void lmc(void* pThis)
+	internal static unsafe void FreeRebarContainerParameterManager(void* pThis)
 	{
 		NativeHost.Heap.Delete(pThis);
 	}
 
-	internal static unsafe void lmj(void* pThis)
+	internal static unsafe void FreeRebarHostData(void* pThis)
 	{
 		NativeHost.Heap.Delete(pThis);
 	}
 
-	internal static unsafe void lmk(void* pThis)
+	internal static unsafe void FreeRebarShapeEdge(RebarShapeEdge* pThis)
 	{
 		NativeHost.Heap.Delete(pThis);
 	}
 
-	internal static unsafe void lnp(RebarShapeEdge* pThis)
+	internal static unsafe void FreeRebarShapeVertex(RebarShapeVertex* pThis)
 	{
 		NativeHost.Heap.Delete(pThis);
 	}
 
-	internal static unsafe void lnq(RebarShapeVertex* pThis)
-	{
-		NativeHost.Heap.Delete(pThis);
-	}
-
-	internal static unsafe void lnx(RebarShapeMultiplanarDefinition* pThis)
-	{
-		NativeHost.Heap.Delete(pThis);
-	}
 	internal static unsafe void DestructRebarShapeConstraint(RebarShapeConstraint* pThis)
 	{
 	}

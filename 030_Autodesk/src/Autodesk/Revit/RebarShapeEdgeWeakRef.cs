@@ -45,7 +45,7 @@ internal class RebarShapeEdgeWeakRef : IDisposable
       NativeEdgeLink* weakPtr = m_weakPtr;
       if (weakPtr != null)
       {
-        Module1.izi(weakPtr, 1u);
+        Module1.DestroyEdgeLink(weakPtr, 1u);
       }
     }
     finally

@@ -44,7 +44,7 @@ internal class RebarShapeMultiplanarWeakRef : IDisposable
       NativeMultiplanarLink* weakPtr = m_weakPtr;
       if (weakPtr != null)
       {
-        Module1.izg(weakPtr, 1u);
+        Module1.DestroyMultiplanarLink(weakPtr, 1u);
       }
     }
     finally

@@ -45,7 +45,7 @@ internal class RebarShapeVertexWeakRef : IDisposable
       NativeVertexLink* weakPtr = m_weakPtr;
       if (weakPtr != null)
       {
-        Module1.izh(weakPtr, 1u);
+        Module1.DestroyVertexLink(weakPtr, 1u);
       }
     }
     finally

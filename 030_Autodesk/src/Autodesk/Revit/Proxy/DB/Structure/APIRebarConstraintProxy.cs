@@ -58,20 +58,20 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                     p = pOwnedObj;
                     // The teardown call comes before the free, so the object's own cleanup runs
                     // while its memory is still valid.
-                    Module1.mue(p);
+                    Module1.DestructRebarConstraint(p);
                     Module1.delete((void*)p, 40);
                 }
                 else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jll(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
+                    Module1.DiscardRebarConstraint(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
                 else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                     if ((IntPtr)p != IntPtr.Zero)
                     {
-                        Module1.mue(p);
+                        Module1.DestructRebarConstraint(p);
                         Module1.delete((void*)p, 40);
                     }
                 }
@@ -184,7 +184,7 @@ namespace Autodesk.Revit {
             {
                 if ((IntPtr)m_weakPtr != IntPtr.Zero)
                 {
-                    Module1.izq(m_weakPtr, 1u);
+                    Module1.DestroyConstraintsManagerHandle(m_weakPtr, 1u);
                 }
             }
             finally
@@ -270,20 +270,20 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                     // dispose
                     p = pOwnedObj;
                     // Teardown before the free, as in the other owning proxies.
-                    Module1.msj(p);
+                    Module1.DestructRebarConstraintsManager(p);
                     Module1.delete((void*)p, 48);
                 }
                 else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jlv(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
+                    Module1.DiscardRebarConstraintsManager(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
                 else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                                 		if ((IntPtr)p != IntPtr.Zero)
                 		{
-                    	Module1.msj(p);
+                    	Module1.DestructRebarConstraintsManager(p);
                     	Module1.delete((void*)p, 48);
                	}
                 }
@@ -477,7 +477,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                 else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jmw(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
+                    Module1.DiscardRebarContainerCIter(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
                 }
                 else if (Module1.IsFinalizerReleaseAllowed())
                 { 
@@ -578,7 +578,7 @@ namespace Autodesk.Revit {
             {
                 if ((IntPtr)m_weakPtr != IntPtr.Zero)
                 {
-                    Module1.izp(m_weakPtr, 1u);
+                    Module1.DestroyContainerItemHandle(m_weakPtr, 1u);
                 }
             }
             finally
@@ -655,21 +655,21 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                 {
                     // dispose
                     p = pOwnedObj;
-                    Module1.mrq(p);
-                    Module1.lmb((void*)p);
+                    Module1.DestructRebarContainerItem(p);
+                    Module1.FreeRebarContainerItem((void*)p);
                 }
                 else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jme(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
+                    Module1.DiscardRebarContainerItem(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
                 else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                     if ((IntPtr)p != IntPtr.Zero)
                     {
-                        Module1.mrq(p);
-                        Module1.lmb((void*)p);
+                        Module1.DestructRebarContainerItem(p);
+                        Module1.FreeRebarContainerItem((void*)p);
                     }
                 }
 
@@ -927,7 +927,7 @@ namespace Autodesk.Revit {
             {
                 if ((IntPtr)m_weakPtr != IntPtr.Zero)
                 {
-                    Module1.izo(m_weakPtr, 1u);
+                    Module1.DestroyParameterManagerHandle(m_weakPtr, 1u);
                 }
             }
             finally
@@ -1004,21 +1004,21 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                 {
                     // dispose
                     p = pOwnedObj;
-                    Module1.mpg(p);
-                    Module1.lmc((void*)p);
+                    Module1.DestructRebarContainerParameterManager(p);
+                    Module1.FreeRebarContainerParameterManager((void*)p);
                 }
                 else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jmo(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
+                    Module1.DiscardRebarContainerParameterManager(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
                 else if (Module1.IsFinalizerReleaseAllowed())
                 { 
                     p = pOwnedObj;
                                 		if ((IntPtr)p != IntPtr.Zero)
                 		{
-                    	Module1.mpg(p);
-                    	Module1.lmc((void*)p);
+                    	Module1.DestructRebarContainerParameterManager(p);
+                    	Module1.FreeRebarContainerParameterManager((void*)p);
                	}
                 }
 
@@ -1256,7 +1256,7 @@ namespace Autodesk.Revit {
             {
                 if ((IntPtr)m_weakPtr != IntPtr.Zero)
                 {
-                    Module1.izn(m_weakPtr, 1u);
+                    Module1.DestroyReinforcementDataHandle(m_weakPtr, 1u);
                 }
             }
             finally
@@ -1456,7 +1456,7 @@ namespace Autodesk.Revit {
             {
                 if ((IntPtr)m_weakPtr != IntPtr.Zero)
                 {
-                    Module1.izm(m_weakPtr, 1u);
+                    Module1.DestroyFreeFormAccessorHandle(m_weakPtr, 1u);
                 }
             }
             finally
@@ -1539,7 +1539,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                 else if (Module1.GetHospiceOwner() != null)
                 { 
                     // finalize. Add object to the discarded objects list
-                    Module1.jnf(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
+                    Module1.DiscardRebarFreeFormAccessor(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), pOwnedObj);
                 }
                 else if (Module1.IsFinalizerReleaseAllowed())
                 { 
@@ -1680,7 +1680,7 @@ namespace Autodesk.Revit {
             {
                 if ((IntPtr)m_weakPtr != IntPtr.Zero)
                 {
-                    Module1.izl(m_weakPtr, 1u);
+                    Module1.DestroyContainerHandle(m_weakPtr, 1u);
                 }
             }
             finally

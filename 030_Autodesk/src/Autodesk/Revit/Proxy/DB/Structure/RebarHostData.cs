@@ -52,8 +52,8 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                     // thread.
                     if (disposing)
                     {
-                        global::Module1.mle(pThis);
-                        global::Module1.lmj((void*)pThis);
+                        global::Module1.DestructRebarHostData(pThis);
+                        global::Module1.FreeRebarHostData((void*)pThis);
                     }
                     else if (global::Module1.GetHospiceOwner() != null)
                     {
@@ -61,7 +61,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         // of being freed on the finalizer thread.
                         global::DiscardedObjectsHospice* hospice = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         pThis = m_pOwnedObject;
-                        global::Module1.jns(hospice, pThis);
+                        global::Module1.DiscardRebarHostData(hospice, pThis);
                     }
                     else if (global::Module1.IsFinalizerReleaseAllowed())
                     {
@@ -71,8 +71,8 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         global::RebarHostData* pSubregionThis = pThis;
                         if (pSubregionThis != null)
                         {
-                            global::Module1.mle(pSubregionThis);
-                            global::Module1.lmj((void*)pSubregionThis);
+                            global::Module1.DestructRebarHostData(pSubregionThis);
+                            global::Module1.FreeRebarHostData((void*)pSubregionThis);
                         }
                     }
                     // Clearing the pointer makes IsValidObject and getValidObject fall back to the

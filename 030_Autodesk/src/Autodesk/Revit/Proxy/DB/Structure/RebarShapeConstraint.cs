@@ -314,7 +314,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         /// id of the parameter bound to this driver constraint.
         /// </param>
         internal unsafe RebarShapeConstraint180DegreeBendArcLengthProxy(ElementIdProxy paramId) : 
-                base((global::RebarShapeConstraint*)global::Module1.ihp(paramId),
+                base((global::RebarShapeConstraint*)global::Module1.CreateRebarShapeConstraint180DegreeBendArcLength(paramId),
                       true)
         {
         }
@@ -344,7 +344,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
             )
         {
             // Derived cleanup comes before the base cleanup, which frees the owned constraint
-            // created by ihp.
+            // created by CreateRebarShapeConstraint180DegreeBendArcLength.
             if (disposing)
             {
                 try
@@ -605,7 +605,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         /// id of the parameter bound to this driver constraint.
         /// </param>
         internal unsafe RebarShapeConstraintArcLengthProxy(ElementIdProxy paramId) : 
-                base((global::RebarShapeConstraint*)global::Module1.iid(paramId),
+                base((global::RebarShapeConstraint*)global::Module1.CreateRebarShapeConstraintArcLength(paramId),
                       true)
         {
         }
@@ -702,7 +702,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         /// id of the parameter bound to this driver constraint.
         /// </param>
         internal unsafe RebarShapeConstraintChordLengthProxy(ElementIdProxy paramId) : 
-                base((global::RebarShapeConstraint*)global::Module1.iig(paramId),
+                base((global::RebarShapeConstraint*)global::Module1.CreateRebarShapeConstraintChordLength(paramId),
                       true)
         {
         }
@@ -799,7 +799,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         /// id of the parameter bound to this driver constraint.
         /// </param>
         internal unsafe RebarShapeConstraintCircumferenceProxy(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType) : 
-                base((global::RebarShapeConstraint*)global::Module1.iij(paramId,
+                base((global::RebarShapeConstraint*)global::Module1.CreateRebarShapeConstraintCircumference(paramId,
                                                                          refType),
                       true)
         {
@@ -829,7 +829,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
             bool disposing
             )
         {
-            // The base release frees the owned circumference constraint created by iij.
+            // The base release frees the owned circumference constraint created by CreateRebarShapeConstraintCircumference.
             if (disposing)
             {
                 try
@@ -897,7 +897,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         /// id of the parameter bound to this driver constraint.
         /// </param>
         internal unsafe RebarShapeConstraintDiameterProxy(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType) : 
-                base((global::RebarShapeConstraint*)global::Module1.iim(paramId,
+                base((global::RebarShapeConstraint*)global::Module1.CreateRebarShapeConstraintDiameter(paramId,
                                                                          refType),
                       true)
         {
@@ -995,7 +995,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         /// id of the parameter bound to this driver constraint
         /// </param>
         internal unsafe RebarShapeConstraintSegmentLengthProxy(ElementIdProxy paramId, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1) : 
-                base((global::RebarShapeConstraint*)global::Module1.iip(paramId,
+                base((global::RebarShapeConstraint*)global::Module1.CreateRebarShapeConstraintEdgeLength(paramId,
                                                                          refType0,
                                                                          refType1),
                       true)

@@ -29,7 +29,7 @@ internal class RebarShapeConstraintFixedSegmentDirProxy : RebarShapeConstraintPr
   /// releases it.
   /// </summary>
   internal unsafe RebarShapeConstraintFixedSegmentDirProxy(UVProxy dir)
-    : base((RebarShapeConstraint*)Module1.iis(dir), owned: true)
+    : base((RebarShapeConstraint*)Module1.CreateRebarShapeConstraintFixedEdgeDir(dir), owned: true)
   {
   }
 

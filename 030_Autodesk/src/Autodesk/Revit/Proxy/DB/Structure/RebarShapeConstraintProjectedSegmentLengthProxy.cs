@@ -31,7 +31,7 @@ internal class RebarShapeConstraintProjectedSegmentLengthProxy : RebarShapeConst
   /// end reference types, and always takes ownership.
   /// </summary>
   internal unsafe RebarShapeConstraintProjectedSegmentLengthProxy(ElementIdProxy paramId, UVProxy direction, int tripleProductSign, RebarShapeSegmentEndReferenceTypeProxy refType0, RebarShapeSegmentEndReferenceTypeProxy refType1)
-    : base((RebarShapeConstraint*)Module1.iiv(paramId, direction, tripleProductSign, refType0, refType1), owned: true)
+    : base((RebarShapeConstraint*)Module1.CreateRebarShapeConstraintProjectedEdgeLength(paramId, direction, tripleProductSign, refType0, refType1), owned: true)
   {
   }
 

@@ -29,7 +29,7 @@ internal class RebarShapeConstraintRadiusProxy : RebarShapeConstraintProxy
   /// ownership of it.
   /// </summary>
   internal unsafe RebarShapeConstraintRadiusProxy(ElementIdProxy paramId, RebarShapeArcReferenceTypeProxy refType)
-    : base((RebarShapeConstraint*)Module1.ijc(paramId, refType), owned: true)
+    : base((RebarShapeConstraint*)Module1.CreateRebarShapeConstraintRadius(paramId, refType), owned: true)
   {
   }
 

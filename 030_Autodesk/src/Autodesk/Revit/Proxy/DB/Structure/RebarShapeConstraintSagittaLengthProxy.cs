@@ -29,7 +29,7 @@ internal class RebarShapeConstraintSagittaLengthProxy : RebarShapeConstraintProx
   /// disposal releases it.
   /// </summary>
   internal unsafe RebarShapeConstraintSagittaLengthProxy(ElementIdProxy paramId)
-    : base((RebarShapeConstraint*)Module1.ijf(paramId), owned: true)
+    : base((RebarShapeConstraint*)Module1.CreateRebarShapeConstraintSagittaLength(paramId), owned: true)
   {
   }
 

@@ -25,7 +25,7 @@ internal class RebarShapeDefinitionByArcProxy : RebarShapeDefinitionProxy
   /// and always takes ownership.
   /// </summary>
   internal unsafe RebarShapeDefinitionByArcProxy(DocumentProxy doc, double height, double pitch, int baseFinishingTurns, int topFinishingTurns)
-    : base((RebarShapeDefinition*)Module1.iji(doc, height, pitch, baseFinishingTurns, topFinishingTurns), owned: true)
+    : base((RebarShapeDefinition*)Module1.CreateRebarShapeDefinitionByArc(doc, height, pitch, baseFinishingTurns, topFinishingTurns), owned: true)
   {
   }
 
@@ -34,7 +34,7 @@ internal class RebarShapeDefinitionByArcProxy : RebarShapeDefinitionProxy
   /// ownership of it.
   /// </summary>
   internal unsafe RebarShapeDefinitionByArcProxy(DocumentProxy doc, RebarShapeDefinitionByArcTypeProxy type)
-    : base((RebarShapeDefinition*)Module1.iji(doc, type), owned: true)
+    : base((RebarShapeDefinition*)Module1.CreateRebarShapeDefinitionByArc(doc, type), owned: true)
   {
   }
 

@@ -41,7 +41,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
             )
         {
             // Same disposal pattern as the host data wrapper, except that the native object is
-            // destroyed with lnv and freed with a sized delete of 24 bytes.
+            // destroyed with DestructRebarShapeDrivenAccessor and freed with a sized delete of 24 bytes.
             unsafe
             {
                 if (m_pOwnedObject != null)
@@ -50,7 +50,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                     // Only an explicit Dispose frees the accessor directly.
                     if (disposing)
                     {
-                        global::Module1.lnv(pThis);
+                        global::Module1.DestructRebarShapeDrivenAccessor(pThis);
                         global::Module1.delete((void*)pThis, 24ul);
                     }
                     else if (global::Module1.GetHospiceOwner() != null)
@@ -59,7 +59,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         // the finalizer thread.
                         global::DiscardedObjectsHospice* hospice = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         pThis = m_pOwnedObject;
-                        global::Module1.jpn(hospice, pThis);
+                        global::Module1.DiscardRebarShapeDrivenAccessor(hospice, pThis);
                     }
                     else if (global::Module1.IsFinalizerReleaseAllowed())
                     {
@@ -69,7 +69,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         global::RebarShapeDrivenAccessor* pSubregionThis = pThis;
                         if (pSubregionThis != null)
                         {
-                            global::Module1.lnv(pSubregionThis);
+                            global::Module1.DestructRebarShapeDrivenAccessor(pSubregionThis);
                             global::Module1.delete((void*)pSubregionThis, 24ul);
                         }
                     }

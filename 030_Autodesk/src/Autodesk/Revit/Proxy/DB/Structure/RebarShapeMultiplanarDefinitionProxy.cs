@@ -50,14 +50,14 @@ internal class RebarShapeMultiplanarDefinitionProxy : IDisposable
     {
       // Explicit dispose frees the definition at once.
       RebarShapeMultiplanarDefinition* ptr = pOwnedObject;
-      Module1.loc(ptr);
-      Module1.lnx(ptr);
+      Module1.DestructRebarShapeMultiplanarDefinition(ptr);
+      Module1.FreeRebarShapeMultiplanarDefinition(ptr);
     }
     else if (Module1.GetHospiceOwner() != null)
     {
       DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
-      Module1.jpr(pDiscardedObjects, pOwnedObject);
+      Module1.DiscardRebarShapeMultiplanarDefinition(pDiscardedObjects, pOwnedObject);
     }
     else if (Module1.IsFinalizerReleaseAllowed())
     {
@@ -65,8 +65,8 @@ internal class RebarShapeMultiplanarDefinitionProxy : IDisposable
       RebarShapeMultiplanarDefinition* ptr2 = pOwnedObject;
       if (ptr2 != null)
       {
-        Module1.loc(ptr2);
-        Module1.lnx(ptr2);
+        Module1.DestructRebarShapeMultiplanarDefinition(ptr2);
+        Module1.FreeRebarShapeMultiplanarDefinition(ptr2);
       }
     }
     m_pOwnedObject = null;

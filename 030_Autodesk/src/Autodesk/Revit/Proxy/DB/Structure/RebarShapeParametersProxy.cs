@@ -36,7 +36,7 @@ internal class RebarShapeParametersProxy : IDisposable
     }
     else if (Module1.GetHospiceOwner() != null)
     {
-      Module1.jpu(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
+      Module1.DiscardRebarShapeParameters(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
     }
     else if (Module1.IsFinalizerReleaseAllowed())
     {

@@ -49,14 +49,14 @@ internal class RebarShapeSegmentProxy : IDisposable
     {
       // Explicit dispose frees the segment at once.
       RebarShapeEdge* ptr = pOwnedObject;
-      Module1.mbb(ptr);
-      Module1.lnp(ptr);
+      Module1.DestructRebarShapeEdge(ptr);
+      Module1.FreeRebarShapeEdge(ptr);
     }
     else if (Module1.GetHospiceOwner() != null)
     {
       DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
-      Module1.jpo(pDiscardedObjects, pOwnedObject);
+      Module1.DiscardRebarShapeEdge(pDiscardedObjects, pOwnedObject);
     }
     else if (Module1.IsFinalizerReleaseAllowed())
     {
@@ -64,8 +64,8 @@ internal class RebarShapeSegmentProxy : IDisposable
       RebarShapeEdge* ptr2 = pOwnedObject;
       if (ptr2 != null)
       {
-        Module1.mbb(ptr2);
-        Module1.lnp(ptr2);
+        Module1.DestructRebarShapeEdge(ptr2);
+        Module1.FreeRebarShapeEdge(ptr2);
       }
     }
     m_pOwnedObject = null;

@@ -49,14 +49,14 @@ internal class RebarShapeVertexProxy : IDisposable
     {
       // Explicit dispose frees the vertex at once.
       RebarShapeVertex* ptr = pOwnedObject;
-      Module1.lzl(ptr);
-      Module1.lnq(ptr);
+      Module1.DestructRebarShapeVertex(ptr);
+      Module1.FreeRebarShapeVertex(ptr);
     }
     else if (Module1.GetHospiceOwner() != null)
     {
       DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
-      Module1.jqb(pDiscardedObjects, pOwnedObject);
+      Module1.DiscardRebarShapeVertex(pDiscardedObjects, pOwnedObject);
     }
     else if (Module1.IsFinalizerReleaseAllowed())
     {
@@ -64,8 +64,8 @@ internal class RebarShapeVertexProxy : IDisposable
       RebarShapeVertex* ptr2 = pOwnedObject;
       if (ptr2 != null)
       {
-        Module1.lzl(ptr2);
-        Module1.lnq(ptr2);
+        Module1.DestructRebarShapeVertex(ptr2);
+        Module1.FreeRebarShapeVertex(ptr2);
       }
     }
     m_pOwnedObject = null;

@@ -46,14 +46,14 @@ internal class RebarSpliceByRulesResultProxy : IDisposable
     {
       // Explicit dispose tears down the result and frees it immediately.
       RebarSpliceByRulesResult* ptr = pOwnedObject;
-      Module1.lok(ptr);
+      Module1.DestructRebarSpliceByRulesResult(ptr);
       Module1.delete(ptr, 16uL);
     }
     else if (Module1.GetHospiceOwner() != null)
     {
       DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
-      Module1.jqt(pDiscardedObjects, pOwnedObject);
+      Module1.DiscardRebarSpliceByRulesResult(pDiscardedObjects, pOwnedObject);
     }
     else if (Module1.IsFinalizerReleaseAllowed())
     {
@@ -61,7 +61,7 @@ internal class RebarSpliceByRulesResultProxy : IDisposable
       RebarSpliceByRulesResult* ptr2 = pOwnedObject;
       if (ptr2 != null)
       {
-        Module1.lok(ptr2);
+        Module1.DestructRebarSpliceByRulesResult(ptr2);
         Module1.delete(ptr2, 16uL);
       }
     }

@@ -53,12 +53,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 if (m_pOwnedObject != null)
                 {
                     global::SpliceInfo* pThis = m_pOwnedObject;
-                    // Only an explicit Dispose destroys the SpliceInfo (lsg) and frees it (lmk)
+                    // Only an explicit Dispose destroys the SpliceInfo (DestructSpliceInfo) and frees it (FreeSpliceInfo)
                     // directly.
                     if (disposing)
                     {
-                        global::Module1.lsg(pThis);
-                        global::Module1.lmk((void*)pThis);
+                        global::Module1.DestructSpliceInfo(pThis);
+                        global::Module1.FreeSpliceInfo((void*)pThis);
                     }
                     else if (global::Module1.GetHospiceOwner() != null)
                     {
@@ -66,7 +66,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         // being freed.
                         global::DiscardedObjectsHospice* hospice = global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner());
                         pThis = m_pOwnedObject;
-                        global::Module1.jsn(hospice, pThis);
+                        global::Module1.DiscardSpliceInfo(hospice, pThis);
                     }
                     else if (global::Module1.IsFinalizerReleaseAllowed())
                     {
@@ -75,8 +75,8 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                         global::SpliceInfo* pSubregionThis = pThis;
                         if (pSubregionThis != null)
                         {
-                            global::Module1.lsg(pSubregionThis);
-                            global::Module1.lmk((void*)pSubregionThis);
+                            global::Module1.DestructSpliceInfo(pSubregionThis);
+                            global::Module1.FreeSpliceInfo((void*)pSubregionThis);
                         }
                     }
                     // A cleared pointer makes getValidObject throw and makes repeated disposal a
