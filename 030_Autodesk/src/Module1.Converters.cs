@@ -312,7 +312,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hvw(ADocument* nativeObj, ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj)
+	internal static unsafe void CreateDocumentFromNative(ADocument* nativeObj, ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -324,7 +324,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hvy(AreaReinforcement* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.AreaReinforcementProxy managedObj)
+	internal static unsafe void CreateAreaReinforcementFromNative(AreaReinforcement* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.AreaReinforcementProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -336,7 +336,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hwa(AreaReinforcementType* nativeObj, ref AreaReinforcementTypeProxy managedObj)
+	internal static unsafe void CreateAreaReinforcementTypeFromNative(AreaReinforcementType* nativeObj, ref AreaReinforcementTypeProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -348,7 +348,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hwn(CurveHandle* nativeObj, ref CurveProxy managedObj)
+	internal static unsafe void CreateCurveFromNative(CurveHandle* nativeObj, ref CurveProxy managedObj)
 	{
 		global::GCurve* released = *(global::GCurve**)nativeObj;
 		if (released == null)
@@ -362,7 +362,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hwp(LineHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.LineProxy managedObj)
+	internal static unsafe void CreateLineFromNative(LineHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.LineProxy managedObj)
 	{
 		global::GLine* released = *(global::GLine**)nativeObj;
 		if (released == null)
@@ -376,7 +376,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hwr(NativeTransform* nativeObj, ref Autodesk.Revit.Proxy.DB.TransformProxy managedObj)
+	internal static unsafe void CreateTransformFromNative(NativeTransform* nativeObj, ref Autodesk.Revit.Proxy.DB.TransformProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -388,7 +388,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hxl(Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void CustomFieldPropertiesToNative(Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -406,7 +406,7 @@ internal partial class Module1
 		*nativeObj = (ICustomFieldProperties*)((BendingDetailCustomFieldPropertiesProxy)managedObj).getNativeObjectAsBendingDetailCustomFieldProperties();
 	}
 
-	internal static unsafe void hxv(NativeLongSlot002* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
+	internal static unsafe void CreateGeometryObjectFromNative(NativeLongSlot002* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
 	{
 		global::GNode* released = *(global::GNode**)nativeObj;
 		if (released == null)
@@ -420,7 +420,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hxz(Outline* nativeObj, ref Autodesk.Revit.Proxy.DB.OutlineProxy managedObj)
+	internal static unsafe void CreateOutlineFromNative(Outline* nativeObj, ref Autodesk.Revit.Proxy.DB.OutlineProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -432,7 +432,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hyj(CoverType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarCoverTypeProxy managedObj)
+	internal static unsafe void CreateRebarCoverTypeFromNative(CoverType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarCoverTypeProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -444,7 +444,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hyn(EndTreatmentType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.EndTreatmentTypeProxy managedObj)
+	internal static unsafe void CreateEndTreatmentTypeFromNative(EndTreatmentType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.EndTreatmentTypeProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -456,7 +456,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hyq(CurveLoopHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj)
+	internal static unsafe void CreateCurveLoopFromNative(CurveLoopHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj)
 	{
 		global::CurveLoop* released = *(global::CurveLoop**)nativeObj;
 		if (released == null)
@@ -470,7 +470,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hyt(FabricArea* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricAreaProxy managedObj)
+	internal static unsafe void CreateFabricAreaFromNative(FabricArea* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricAreaProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -482,7 +482,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hyv(FabricAreaType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricAreaTypeProxy managedObj)
+	internal static unsafe void CreateFabricAreaTypeFromNative(FabricAreaType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricAreaTypeProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -494,7 +494,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hyw(FabricHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricRoundingManagerProxy managedObj)
+	internal static unsafe void CreateFabricRoundingManagerFromNative(FabricHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricRoundingManagerProxy managedObj)
 	{
 		global::FabricRoundingManager* released = *(global::FabricRoundingManager**)nativeObj;
 		if (released == null)
@@ -508,7 +508,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hzf(FabricReinSpanSymbol* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricReinSpanSymbolProxy managedObj)
+	internal static unsafe void CreateFabricReinSpanSymbolFromNative(FabricReinSpanSymbol* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricReinSpanSymbolProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -520,7 +520,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hzl(FabricSheet* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricSheetProxy managedObj)
+	internal static unsafe void CreateFabricSheetFromNative(FabricSheet* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricSheetProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -532,7 +532,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hzr(FabricWireItem* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy managedObj)
+	internal static unsafe void CreateFabricWireItemFromNative(FabricWireItem* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -544,7 +544,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void iai(NativeLongSlot116* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceOptionsProxy managedObj)
+	internal static unsafe void CreateRebarSpliceOptionsFromNative(NativeLongSlot116* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceOptionsProxy managedObj)
 	{
 		global::RebarSpliceOptions* released = *(global::RebarSpliceOptions**)nativeObj;
 		if (released == null)
@@ -558,7 +558,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ick(PathReinSpanSymbol* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.PathReinSpanSymbolProxy managedObj)
+	internal static unsafe void CreatePathReinSpanSymbolFromNative(PathReinSpanSymbol* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.PathReinSpanSymbolProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -570,7 +570,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void icn(PathReinforcement* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.PathReinforcementProxy managedObj)
+	internal static unsafe void CreatePathReinforcementFromNative(PathReinforcement* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.PathReinforcementProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -582,7 +582,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void icp(PathReinforcementType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.PathReinforcementTypeProxy managedObj)
+	internal static unsafe void CreatePathReinforcementTypeFromNative(PathReinforcementType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.PathReinforcementTypeProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -594,7 +594,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ifz(NativeLongSlot125* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj)
+	internal static unsafe void CreateReinforcementDataFromNative(NativeLongSlot125* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj)
 	{
 		global::ReinforcementData* released = *(global::ReinforcementData**)nativeObj;
 		if (released == null)
@@ -608,7 +608,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void iiy(NativeLongSlot093* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraintProxy managedObj)
+	internal static unsafe void CreateRebarShapeConstraintFromNative(NativeLongSlot093* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraintProxy managedObj)
 	{
 		global::RebarShapeConstraint* released = *(global::RebarShapeConstraint**)nativeObj;
 		if (released == null)
@@ -622,7 +622,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ijt(RebarShapeDefinitionBySegmentsProxy managedObj, RebarShapeDefinitionBySegments** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void RebarShapeDefinitionBySegmentsToNative(RebarShapeDefinitionBySegmentsProxy managedObj, RebarShapeDefinitionBySegments** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -640,7 +640,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsRebarShapeDefinitionBySegments();
 	}
 
-	internal static unsafe void ikd(NativeLongSlot109* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeListeningDimensionProxy managedObj)
+	internal static unsafe void CreateRebarShapeListeningDimensionFromNative(NativeLongSlot109* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeListeningDimensionProxy managedObj)
 	{
 		global::RebarShapeListeningDimension* released = *(global::RebarShapeListeningDimension**)nativeObj;
 		if (released == null)
@@ -746,27 +746,27 @@ internal partial class Module1
 		managedObj = ProxyListFromNative<CurveLoopProxy>(nativeObj, p => new CurveLoopProxy((CurveLoop*)(void*)p, true), true);
 	}
 
-	internal static unsafe void kao(EntryHandle* nativeObj, ref IList<CurveProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+	internal static unsafe void CreateCurveListFromNative(EntryHandle* nativeObj, ref IList<CurveProxy> managedObj, _api_proxytype_tag_ownerarr tag)
 	{
 		managedObj = ProxyListFromNative<CurveProxy>(nativeObj, p => new CurveProxy((GCurve*)(void*)p, true), true);
 	}
 
-	internal static unsafe void kau(NativeRebarSpliceGeometryArray* nativeObj, ref IList<RebarSpliceGeometryProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+	internal static unsafe void CreateRebarSpliceGeometryListFromNative(NativeRebarSpliceGeometryArray* nativeObj, ref IList<RebarSpliceGeometryProxy> managedObj, _api_proxytype_tag_ownerarr tag)
 	{
 		managedObj = ProxyListFromNative<RebarSpliceGeometryProxy>(nativeObj, p => new RebarSpliceGeometryProxy((RebarSpliceGeometry*)(void*)p), true);
 	}
 
-	internal static unsafe void kef(NativeShapeConstraintCollection* nativeObj, ref IList<RebarShapeConstraintProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+	internal static unsafe void CreateRebarShapeConstraintListFromNative(NativeShapeConstraintCollection* nativeObj, ref IList<RebarShapeConstraintProxy> managedObj, _api_proxytype_tag_ownerarr tag)
 	{
 		managedObj = ProxyListFromNative<RebarShapeConstraintProxy>(nativeObj, p => new RebarShapeConstraintProxy((RebarShapeConstraint*)(void*)p, true), true);
 	}
 
-	internal static unsafe void kfj(NativeAbbreviationTagCollection* nativeObj, ref IList<ReinforcementAbbreviationTagProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+	internal static unsafe void CreateAbbreviationTagListFromNative(NativeAbbreviationTagCollection* nativeObj, ref IList<ReinforcementAbbreviationTagProxy> managedObj, _api_proxytype_tag_ownerarr tag)
 	{
 		managedObj = ProxyListFromNative<ReinforcementAbbreviationTagProxy>(nativeObj, p => new ReinforcementAbbreviationTagProxy((ReinforcementAbbreviationTag*)(void*)p, true), true);
 	}
 
-	internal static unsafe void kfr(NativeShapeListeningDimensionCollection* nativeObj, ref IList<RebarShapeListeningDimensionProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+	internal static unsafe void CreateListeningDimensionListFromNative(NativeShapeListeningDimensionCollection* nativeObj, ref IList<RebarShapeListeningDimensionProxy> managedObj, _api_proxytype_tag_ownerarr tag)
 	{
 		managedObj = ProxyListFromNative<RebarShapeListeningDimensionProxy>(nativeObj, p => new RebarShapeListeningDimensionProxy((RebarShapeListeningDimension*)(void*)p, true), true);
 	}
@@ -796,37 +796,37 @@ internal partial class Module1
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsPick(), "Module1::ReferenceListToNativeOwned");
 	}
 
-	internal static unsafe void jyh(ref IList<CurveProxy> managedObj, NativeCurveArray* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+	internal static unsafe void CurveArrayToNative(ref IList<CurveProxy> managedObj, NativeCurveArray* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
 	{
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsGCurve(), "Module1::jyh");
 	}
 
-	internal static unsafe void jzq(ref IList<CurveProxy> managedObj, ConstraintHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
+	internal static unsafe void CurveListToNative(ref IList<CurveProxy> managedObj, ConstraintHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
 	{
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsGCurve(), "Module1::jzq");
 	}
 
-	internal static unsafe void jzk(ref IList<GeometryObjectProxy> managedObj, BrushHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
+	internal static unsafe void GeometryObjectListToNative(ref IList<GeometryObjectProxy> managedObj, BrushHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
 	{
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsGNode(), "Module1::jzk");
 	}
 
-	internal static unsafe void kac(ref IList<CurveLoopProxy> managedObj, FabricHandle2* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
+	internal static unsafe void CurveLoopListToNative(ref IList<CurveLoopProxy> managedObj, FabricHandle2* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
 	{
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsCurveLoop(), "Module1::kac");
 	}
 
-	internal static unsafe void kas(ref IList<FabricWireItemProxy> managedObj, FabricSheetHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+	internal static unsafe void FabricWireItemListToNative(ref IList<FabricWireItemProxy> managedObj, FabricSheetHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
 	{
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsFabricWireItem(), "Module1::kas");
 	}
 
-	internal static unsafe void kay(ref IList<RebarSpliceGeometryProxy> managedObj, GroupHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
+	internal static unsafe void RebarSpliceGeometryListToNative(ref IList<RebarSpliceGeometryProxy> managedObj, GroupHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
 	{
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsRebarSpliceGeometry(), "Module1::kay");
 	}
 
-	internal static unsafe void keg(ref IList<RebarShapeConstraintProxy> managedObj, NativeHandle8* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
+	internal static unsafe void RebarShapeConstraintListToNative(ref IList<RebarShapeConstraintProxy> managedObj, NativeHandle8* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
 	{
 		ProxyListToNative(managedObj, nativeObj, convParam, m => (IntPtr)m.getNativeObjectAsRebarShapeConstraint(), "Module1::keg");
 	}
@@ -869,7 +869,7 @@ internal partial class Module1
 		managedObj = list;
 	}
 
-	internal static unsafe void jfc(CursorHandle* nativeObj, ref IList<int> managedObj, _api_proxytype_tag_arr tag)
+	internal static unsafe void CreateIntListFromNative(CursorHandle* nativeObj, ref IList<int> managedObj, _api_proxytype_tag_arr tag)
 	{
 		List<int> list = new List<int>();
 		long count = NativeArraySize(nativeObj);
@@ -881,7 +881,7 @@ internal partial class Module1
 		managedObj = list;
 	}
 
-	internal static unsafe void jfi(MapHandle* nativeObj, ref IList<ElementIdProxy> managedObj, _api_proxytype_tag_arr tag)
+	internal static unsafe void CreateElementIdListFromNative(MapHandle* nativeObj, ref IList<ElementIdProxy> managedObj, _api_proxytype_tag_arr tag)
 	{
 		List<ElementIdProxy> list = new List<ElementIdProxy>();
 		long count = NativeArraySize(nativeObj);
@@ -893,7 +893,7 @@ internal partial class Module1
 		managedObj = list;
 	}
 
-	internal static unsafe void jex(ref IList<ElementIdProxy> managedObj, MapHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+	internal static unsafe void ElementIdListToNative(ref IList<ElementIdProxy> managedObj, MapHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
 	{
 		if (managedObj == null)
 		{
@@ -910,7 +910,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void jnp(CopyableHandle* nativeObj, ref IList<Guid> managedObj, _api_proxytype_tag_arr tag)
+	internal static unsafe void CreateGuidListFromNative(CopyableHandle* nativeObj, ref IList<Guid> managedObj, _api_proxytype_tag_arr tag)
 	{
 		List<Guid> list = new List<Guid>();
 		long count = NativeArraySize(nativeObj);
@@ -934,7 +934,7 @@ internal partial class Module1
 		managedObj = set;
 	}
 
-	internal static unsafe void kaq(CoreRuntime.NativeElementIdDoubleMap* nativeObj, ref IDictionary<ElementIdProxy, double> managedObj, _api_proxytype_tag_map tag)
+	internal static unsafe void CreateElementIdDoubleMapFromNative(CoreRuntime.NativeElementIdDoubleMap* nativeObj, ref IDictionary<ElementIdProxy, double> managedObj, _api_proxytype_tag_map tag)
 	{
 		Dictionary<ElementIdProxy, double> map = new Dictionary<ElementIdProxy, double>();
 		long count = NativeArraySize(nativeObj);
@@ -951,12 +951,12 @@ internal partial class Module1
 		managedObj = *(Guid*)nativeObj;
 	}
 
-	internal static unsafe void iad(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void GuidToNative(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		*(Guid*)nativeObj = managedObj;
 	}
 
-	internal static unsafe void iae(Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void ExternalServiceIdToNative(Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -969,7 +969,7 @@ internal partial class Module1
 		*(Guid*)nativeObj = managedObj.Guid;
 	}
 
-	internal static unsafe void hwk(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void ElementIdToNative(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -982,7 +982,7 @@ internal partial class Module1
 		*(long*)nativeObj = managedObj.Value;
 	}
 
-	internal static unsafe void hwv(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void XYZToNative(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -1014,7 +1014,7 @@ internal partial class Module1
 	}
 
 	/// <summary>A link element id is three element ids in a row: host, link instance, linked element.</summary>
-	internal static unsafe void hzi(LinkElementIdProxy managedObj, HostOrLinkElementId* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void LinkElementIdToNative(LinkElementIdProxy managedObj, HostOrLinkElementId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -1030,7 +1030,7 @@ internal partial class Module1
 		ids[2] = managedObj.LinkedElementId.Value;
 	}
 
-	internal static unsafe void hxi(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static unsafe void StringToNative(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -1054,7 +1054,7 @@ internal partial class Module1
 		managedObj = nativeObj == null ? null : new RebarContainerIteratorProxy(CopyNativeObject(nativeObj));
 	}
 
-	internal static unsafe void ihd(SpliceInfo* nativeObj, ref RebarSpliceProxy managedObj)
+	internal static unsafe void CreateRebarSpliceFromNative(SpliceInfo* nativeObj, ref RebarSpliceProxy managedObj)
 	{
 		managedObj = nativeObj == null ? null : new RebarSpliceProxy(CopyNativeObject(nativeObj));
 	}
@@ -1074,7 +1074,7 @@ internal partial class Module1
 		managedObj = released == null ? null : new TransformProxy(released, true);
 	}
 
-	internal static unsafe void kfn(NativeLongSlot034* nativeObj, ref OutlineProxy managedObj, _api_proxytype_tag_owner tag)
+	internal static unsafe void TakeOutlineFromNative(NativeLongSlot034* nativeObj, ref OutlineProxy managedObj, _api_proxytype_tag_owner tag)
 	{
 		Outline* released = *(Outline**)nativeObj;
 		*(Outline**)nativeObj = null;

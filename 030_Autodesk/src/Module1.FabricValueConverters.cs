@@ -16,31 +16,31 @@ internal partial class Module1
     internal unsafe static void ToNativeCurveList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveProxy> managedObj, NativeCurveArray* nativeObj, ManagedProxyToNativeParameter convParam)
     {
         // The default-valued tag is never read for data; its type selects which generic overload
-        // of jyh handles the list. Here it selects plain array semantics.
+        // of CurveArrayToNative handles the list. Here it selects plain array semantics.
         _api_proxytype_tag_arr tag = default(_api_proxytype_tag_arr);
-        jyh(ref managedObj, nativeObj, convParam, tag);
+        CurveArrayToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal unsafe static void ToNativeXYZ(ref global::Autodesk.Revit.Proxy.DB.XYZProxy managedObj, global::XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hwv(managedObj, nativeObj, convParam);
+        XYZToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeElementId(ref global::Autodesk.Revit.Proxy.DB.ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hwk(managedObj, nativeObj, convParam);
+        ElementIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToManagedAreaReinforcement(AreaReinforcement* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.AreaReinforcementProxy managedObj)
     {
-        hvy(nativeObj, ref managedObj);
+        CreateAreaReinforcementFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToManagedElementIdList(MapHandle* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj)
     {
-        // The tag type picks the plain-array overload of jfi for the element-id list.
+        // The tag type picks the plain-array overload of CreateElementIdListFromNative for the element-id list.
         _api_proxytype_tag_arr tag = default(_api_proxytype_tag_arr);
-        jfi(nativeObj, ref managedObj, tag);
+        CreateElementIdListFromNative(nativeObj, ref managedObj, tag);
     }
 
     internal unsafe static void ToNativeAreaReinforcement(ref global::Autodesk.Revit.Proxy.DB.Structure.AreaReinforcementProxy managedObj, AreaReinforcement** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -67,14 +67,14 @@ internal partial class Module1
     internal unsafe static void ToManagedLine(LineHandle* nativeObj, ref global::Autodesk.Revit.Proxy.DB.LineProxy managedObj)
     {
         // The native handle's first 8 bytes hold the pointer it wraps; zero there means the handle
-        // is empty, so the managed side gets null and hwp is never called with an empty handle.
+        // is empty, so the managed side gets null and CreateLineFromNative is never called with an empty handle.
         if (*(long*)nativeObj == 0L)
         {
             managedObj = null;
         }
         else
         {
-            hwp(nativeObj, ref managedObj);
+            CreateLineFromNative(nativeObj, ref managedObj);
         }
     }
 
@@ -92,7 +92,7 @@ internal partial class Module1
 
     internal unsafe static void ToManagedTransform(NativeTransform* nativeObj, ref global::Autodesk.Revit.Proxy.DB.TransformProxy managedObj)
     {
-        hwr(nativeObj, ref managedObj);
+        CreateTransformFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToManagedElementId(ElementId* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ElementIdProxy managedObj)
@@ -203,7 +203,7 @@ internal partial class Module1
 
     internal unsafe static void ToNativeCustomFieldProperties(ref global::Autodesk.Revit.Proxy.DB.ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hxl(managedObj, nativeObj, convParam);
+        CustomFieldPropertiesToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeViewSchedule(ref global::Autodesk.Revit.Proxy.DB.ViewScheduleProxy managedObj, DBViewSchedule** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -246,12 +246,12 @@ internal partial class Module1
 
     internal unsafe static void ReadOutline(Outline* nativeObj, ref global::Autodesk.Revit.Proxy.DB.OutlineProxy managedObj)
     {
-        hxz(nativeObj, ref managedObj);
+        CreateOutlineFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToNativeString(ref string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hxi(managedObj, nativeObj, convParam);
+        StringToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeColor(ref global::Autodesk.Revit.Proxy.DB.ColorProxy managedObj, uint* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -272,14 +272,14 @@ internal partial class Module1
     internal unsafe static void ToManagedGeometryObject(NativeLongSlot002* nativeObj, ref global::Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
     {
         // An all-zero first slot marks an empty geometry handle; it maps to null, and only a
-        // populated handle reaches hxv.
+        // populated handle reaches CreateGeometryObjectFromNative.
         if (*(long*)nativeObj == 0L)
         {
             managedObj = null;
         }
         else
         {
-            hxv(nativeObj, ref managedObj);
+            CreateGeometryObjectFromNative(nativeObj, ref managedObj);
         }
     }
 
@@ -307,10 +307,10 @@ internal partial class Module1
 
     internal unsafe static void ToNativeGeometryObjectList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.GeometryObjectProxy> managedObj, BrushHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        // The owner-array-ref tag selects a different overload of jzk than the plain-array tag
+        // The owner-array-ref tag selects a different overload of GeometryObjectListToNative than the plain-array tag
         // would, so changing the tag type changes which conversion runs.
         _api_proxytype_tag_ownerarrref tag = default(_api_proxytype_tag_ownerarrref);
-        jzk(ref managedObj, nativeObj, convParam, tag);
+        GeometryObjectListToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal unsafe static void ToManagedElementIdSet(crs_impl.AdaHandle* nativeObj, ref global::System.Collections.Generic.ISet<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj)
@@ -328,12 +328,12 @@ internal partial class Module1
 
     internal unsafe static void ReadRebarCoverType(CoverType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarCoverTypeProxy managedObj)
     {
-        hyj(nativeObj, ref managedObj);
+        CreateRebarCoverTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ReadEndTreatmentType(EndTreatmentType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.EndTreatmentTypeProxy managedObj)
     {
-        hyn(nativeObj, ref managedObj);
+        CreateEndTreatmentTypeFromNative(nativeObj, ref managedObj);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -366,7 +366,7 @@ internal partial class Module1
 
     internal unsafe static void ReadFabricAreaType(FabricAreaType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricAreaTypeProxy managedObj)
     {
-        hyv(nativeObj, ref managedObj);
+        CreateFabricAreaTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToManagedFabricSheetAlignment(FabricSheetAlignment.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricSheetAlignmentProxy managedObj)
@@ -391,15 +391,15 @@ internal partial class Module1
 
     internal unsafe static void ToNativeCurveLoopList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveLoopProxy> managedObj, FabricHandle2* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        // The owner-array-ref tag selects the matching overload of kac for curve loops going to
+        // The owner-array-ref tag selects the matching overload of CurveLoopListToNative for curve loops going to
         // native.
         _api_proxytype_tag_ownerarrref tag = default(_api_proxytype_tag_ownerarrref);
-        kac(ref managedObj, nativeObj, convParam, tag);
+        CurveLoopListToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal unsafe static void ReadFabricArea(FabricArea* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricAreaProxy managedObj)
     {
-        hyt(nativeObj, ref managedObj);
+        CreateFabricAreaFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToManagedCurveLoopList(ElementHandle* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveLoopProxy> managedObj)
@@ -416,7 +416,7 @@ internal partial class Module1
 
     internal unsafe static void ToManagedFabricRoundingManager(FabricHandle* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricRoundingManagerProxy managedObj)
     {
-        // An empty rounding-manager handle becomes null, so hyw only ever sees a handle whose
+        // An empty rounding-manager handle becomes null, so CreateFabricRoundingManagerFromNative only ever sees a handle whose
         // first 8 bytes are nonzero.
         if (*(long*)nativeObj == 0L)
         {
@@ -424,18 +424,18 @@ internal partial class Module1
         }
         else
         {
-            hyw(nativeObj, ref managedObj);
+            CreateFabricRoundingManagerFromNative(nativeObj, ref managedObj);
         }
     }
 
     internal unsafe static void ToNativeLinkElementId(ref global::Autodesk.Revit.Proxy.DB.LinkElementIdProxy managedObj, HostOrLinkElementId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        hzi(managedObj, nativeObj, convParam);
+        LinkElementIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ReadFabricReinSpanSymbol(FabricReinSpanSymbol* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricReinSpanSymbolProxy managedObj)
     {
-        hzf(nativeObj, ref managedObj);
+        CreateFabricReinSpanSymbolFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToManagedBentFabricBendDirection(BentFabricBendDirection.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.BentFabricBendDirectionProxy managedObj)
@@ -470,7 +470,7 @@ internal partial class Module1
 
     internal unsafe static void ReadFabricSheet(FabricSheet* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricSheetProxy managedObj)
     {
-        hzl(nativeObj, ref managedObj);
+        CreateFabricSheetFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToNativeCurveLoop(ref global::Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -485,29 +485,29 @@ internal partial class Module1
 
     internal unsafe static void ToManagedCurveList(EntryHandle* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveProxy> managedObj)
     {
-        // The owner-array tag selects the overload of kao that builds the managed curve list.
+        // The owner-array tag selects the overload of CreateCurveListFromNative that builds the managed curve list.
         _api_proxytype_tag_ownerarr tag = default(_api_proxytype_tag_ownerarr);
-        kao(nativeObj, ref managedObj, tag);
+        CreateCurveListFromNative(nativeObj, ref managedObj, tag);
     }
 
     internal unsafe static void ToManagedCurveLoop(CurveLoopHandle* nativeObj, ref global::Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj)
     {
-        // An empty curve-loop handle maps to null and is not passed on to hyq.
+        // An empty curve-loop handle maps to null and is not passed on to CreateCurveLoopFromNative.
         if (*(long*)nativeObj == 0L)
         {
             managedObj = null;
         }
         else
         {
-            hyq(nativeObj, ref managedObj);
+            CreateCurveLoopFromNative(nativeObj, ref managedObj);
         }
     }
 
     internal unsafe static void ToManagedElementIdDoubleMap(CoreRuntime.NativeElementIdDoubleMap* nativeObj, ref global::System.Collections.Generic.IDictionary<global::Autodesk.Revit.Proxy.DB.ElementIdProxy, double> managedObj)
     {
-        // The map tag selects the dictionary overload of kaq, mapping each element id to a double.
+        // The map tag selects the dictionary overload of CreateElementIdDoubleMapFromNative, mapping each element id to a double.
         _api_proxytype_tag_map tag = default(_api_proxytype_tag_map);
-        kaq(nativeObj, ref managedObj, tag);
+        CreateElementIdDoubleMapFromNative(nativeObj, ref managedObj, tag);
     }
 
     internal unsafe static void ToManagedFabricSheetLayoutPattern(FabricSheetLayoutPattern.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricSheetLayoutPatternProxy managedObj)
@@ -519,14 +519,14 @@ internal partial class Module1
 
     internal unsafe static void ToNativeFabricWireItemList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy> managedObj, FabricSheetHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        // The plain-array tag selects the overload of kas for the wire item list.
+        // The plain-array tag selects the overload of FabricWireItemListToNative for the wire item list.
         _api_proxytype_tag_arr tag = default(_api_proxytype_tag_arr);
-        kas(ref managedObj, nativeObj, convParam, tag);
+        FabricWireItemListToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal unsafe static void ReadFabricWireItem(FabricWireItem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy managedObj)
     {
-        hzr(nativeObj, ref managedObj);
+        CreateFabricWireItemFromNative(nativeObj, ref managedObj);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -545,7 +545,7 @@ internal partial class Module1
 
     internal unsafe static void ReadDocumentReference(ADocument* nativeObj, ref global::Autodesk.Revit.Proxy.DB.DocumentProxy managedObj)
     {
-        hvw(nativeObj, ref managedObj);
+        CreateDocumentFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ReadElementId(ElementId* nativeObj, ref global::Autodesk.Revit.Proxy.DB.ElementIdProxy managedObj)
@@ -556,22 +556,22 @@ internal partial class Module1
 
     internal unsafe static void ToManagedRebarSpliceOptions(NativeLongSlot116* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarSpliceOptionsProxy managedObj)
     {
-        // An empty splice-options slot maps to null; only a nonzero slot reaches iai.
+        // An empty splice-options slot maps to null; only a nonzero slot reaches CreateRebarSpliceOptionsFromNative.
         if (*(long*)nativeObj == 0L)
         {
             managedObj = null;
         }
         else
         {
-            iai(nativeObj, ref managedObj);
+            CreateRebarSpliceOptionsFromNative(nativeObj, ref managedObj);
         }
     }
 
     internal unsafe static void ToManagedRebarSpliceGeometryList(NativeRebarSpliceGeometryArray* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Structure.RebarSpliceGeometryProxy> managedObj)
     {
-        // The owner-array tag selects the overload of kau for the splice geometry list.
+        // The owner-array tag selects the overload of CreateRebarSpliceGeometryListFromNative for the splice geometry list.
         _api_proxytype_tag_ownerarr tag = default(_api_proxytype_tag_ownerarr);
-        kau(nativeObj, ref managedObj, tag);
+        CreateRebarSpliceGeometryListFromNative(nativeObj, ref managedObj, tag);
     }
 
     internal unsafe static void ToNativeElementIdList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> managedObj, MapHandle* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -579,25 +579,25 @@ internal partial class Module1
         // This is the reverse of ToManagedElementIdList and uses the same plain-array tag and
         // MapHandle type.
         _api_proxytype_tag_arr tag = default(_api_proxytype_tag_arr);
-        jex(ref managedObj, nativeObj, convParam, tag);
+        ElementIdListToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal unsafe static void ToNativeGuid(ref global::System.Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        iad(ref managedObj, nativeObj, convParam);
+        GuidToNative(ref managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeExternalServiceId(ref global::Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        iae(managedObj, nativeObj, convParam);
+        ExternalServiceIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal unsafe static void ToNativeRebarSpliceGeometryList(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Structure.RebarSpliceGeometryProxy> managedObj, GroupHandle* nativeObj, ManagedProxyToNativeParameter convParam)
     {
-        // The owner-array-ref tag selects the overload of kay; it matches the tag used for other
+        // The owner-array-ref tag selects the overload of RebarSpliceGeometryListToNative; it matches the tag used for other
         // owner lists sent to native.
         _api_proxytype_tag_ownerarrref tag = default(_api_proxytype_tag_ownerarrref);
-        kay(ref managedObj, nativeObj, convParam, tag);
+        RebarSpliceGeometryListToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal unsafe static void ReadRebarHandlesData(RebarHandlesData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.RebarHandlesDataProxy managedObj)
@@ -696,7 +696,7 @@ internal partial class Module1
 
     internal unsafe static void ReadPathReinSpanSymbol(PathReinSpanSymbol* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.PathReinSpanSymbolProxy managedObj)
     {
-        ick(nativeObj, ref managedObj);
+        CreatePathReinSpanSymbolFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ToManagedReinforcementBarOrientation(ReinforcementBarOrientation.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.ReinforcementBarOrientationProxy managedObj)
@@ -711,11 +711,11 @@ internal partial class Module1
 
     internal unsafe static void ReadPathReinforcementType(PathReinforcementType* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementTypeProxy managedObj)
     {
-        icp(nativeObj, ref managedObj);
+        CreatePathReinforcementTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ReadPathReinforcement(PathReinforcement* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Structure.PathReinforcementProxy managedObj)
     {
-        icn(nativeObj, ref managedObj);
+        CreatePathReinforcementFromNative(nativeObj, ref managedObj);
     }
 }

@@ -492,22 +492,22 @@ internal partial class Module1
 	{
 		// The reference-tag conversions hand the slot straight to the helper with no null check
 		// and no clearing.
-		hwp(nativeObj, ref managedObj);
+		CreateLineFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedGeometryObject(NativeLongSlot002* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		hxv(nativeObj, ref managedObj);
+		CreateGeometryObjectFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedFabricRoundingManager(FabricHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.FabricRoundingManagerProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		hyw(nativeObj, ref managedObj);
+		CreateFabricRoundingManagerFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedCurveLoop(CurveLoopHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		hyq(nativeObj, ref managedObj);
+		CreateCurveLoopFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void FabricWireItemProxyToNative(ref Autodesk.Revit.Proxy.DB.Structure.FabricWireItemProxy managedObj, FabricWireItem** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
@@ -522,7 +522,7 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedSpliceOptions(NativeLongSlot116* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarSpliceOptionsProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		iai(nativeObj, ref managedObj);
+		CreateRebarSpliceOptionsFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe ElementId* PassElementId(ElementId* t)
@@ -608,7 +608,7 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedReinforcementDataOwned(NativeLongSlot125* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj, _api_proxytype_tag_owner __unnamed002)
 	{
-		// A zero slot maps to a null proxy without calling ifz, so ifz only ever sees a non-zero
+		// A zero slot maps to a null proxy without calling CreateReinforcementDataFromNative, so CreateReinforcementDataFromNative only ever sees a non-zero
 		// pointer from this path.
 		if (*(long*)nativeObj == 0)
 		{
@@ -616,7 +616,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ifz(nativeObj, ref managedObj);
+			CreateReinforcementDataFromNative(nativeObj, ref managedObj);
 		}
 	}
 
@@ -677,14 +677,14 @@ internal partial class Module1
 	internal static unsafe void ToManagedShapeConstraintOwned(NativeLongSlot093* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraintProxy managedObj, _api_proxytype_tag_owner __unnamed002)
 	{
 		// The owner-tagged shape constraint overload screens out a zero slot; the reference-tag
-		// overload further down hands every slot to iiy.
+		// overload further down hands every slot to CreateRebarShapeConstraintFromNative.
 		if (*(long*)nativeObj == 0)
 		{
 			managedObj = null;
 		}
 		else
 		{
-			iiy(nativeObj, ref managedObj);
+			CreateRebarShapeConstraintFromNative(nativeObj, ref managedObj);
 		}
 	}
 
@@ -752,19 +752,19 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedCurve(CurveHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		hwn(nativeObj, ref managedObj);
+		CreateCurveFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedListeningDimensionOwned(NativeLongSlot109* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeListeningDimensionProxy managedObj, _api_proxytype_tag_owner __unnamed002)
 	{
-		// A zero slot gives null here; otherwise ikd receives the slot untouched.
+		// A zero slot gives null here; otherwise CreateRebarShapeListeningDimensionFromNative receives the slot untouched.
 		if (*(long*)nativeObj == 0)
 		{
 			managedObj = null;
 		}
 		else
 		{
-			ikd(nativeObj, ref managedObj);
+			CreateRebarShapeListeningDimensionFromNative(nativeObj, ref managedObj);
 		}
 	}
 
@@ -999,12 +999,12 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedReinforcementData(NativeLongSlot125* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ReinforcementDataProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		ifz(nativeObj, ref managedObj);
+		CreateReinforcementDataFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedShapeConstraint(NativeLongSlot093* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeConstraintProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		iiy(nativeObj, ref managedObj);
+		CreateRebarShapeConstraintFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ToManagedAbbreviationTag(NativeLongSlot124* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ReinforcementAbbreviationTagProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
@@ -1027,7 +1027,7 @@ internal partial class Module1
 
 	internal static unsafe void ToManagedListeningDimension(NativeLongSlot109* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.RebarShapeListeningDimensionProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
 	{
-		ikd(nativeObj, ref managedObj);
+		CreateRebarShapeListeningDimensionFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe bool* PassBool(bool* _Arg)

@@ -17,23 +17,23 @@ internal partial class Module1
 	internal unsafe static extern void* nja(ulong p0, ulong p1, void* p2);
 
 	/// <summary>
-	/// The default-valued tag struct carries no data. Its type alone tells kef which conversion
+	/// The default-valued tag struct carries no data. Its type alone tells CreateRebarShapeConstraintListFromNative which conversion
 	/// form to use.
 	/// </summary>
 	internal unsafe static void ToManagedShapeConstraints(NativeShapeConstraintCollection* nativeObj, ref IList<RebarShapeConstraintProxy> managedObj)
 	{
 		_api_proxytype_tag_ownerarr apiProxyUtilityClass = default(_api_proxytype_tag_ownerarr);
-		kef(nativeObj, ref managedObj, apiProxyUtilityClass);
+		CreateRebarShapeConstraintListFromNative(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	/// <summary>
-	/// The tag type marks the reference form of the collection conversion for keg. Its value is
+	/// The tag type marks the reference form of the collection conversion for RebarShapeConstraintListToNative. Its value is
 	/// default and never set.
 	/// </summary>
 	internal unsafe static void ToNativeShapeConstraints(ref IList<RebarShapeConstraintProxy> managedObj, NativeHandle8* nativeObj, [In] ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_ownerarrref apiProxyUtilityClass = default(_api_proxytype_tag_ownerarrref);
-		keg(ref managedObj, nativeObj, convParam, apiProxyUtilityClass);
+		RebarShapeConstraintListToNative(ref managedObj, nativeObj, convParam, apiProxyUtilityClass);
 	}
 
 	/// <summary>
@@ -249,12 +249,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The tag is default-valued and used only for its type when calling kau.
+	/// The tag is default-valued and used only for its type when calling CreateRebarSpliceGeometryListFromNative.
 	/// </summary>
 	internal unsafe static void ToManagedSpliceGeometryList(NativeRebarSpliceGeometryArray* nativeObj, ref IList<RebarSpliceGeometryProxy> managedObj)
 	{
 		_api_proxytype_tag_ownerarr apiProxyUtilityClass = default(_api_proxytype_tag_ownerarr);
-		kau(nativeObj, ref managedObj, apiProxyUtilityClass);
+		CreateRebarSpliceGeometryListFromNative(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	/// <summary>
@@ -287,28 +287,28 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The array tag is default-valued and only selects the element conversion in jfc.
+	/// The array tag is default-valued and only selects the element conversion in CreateIntListFromNative.
 	/// </summary>
 	internal unsafe static void ToManagedIntList(CursorHandle* nativeObj, ref IList<int> managedObj)
 	{
 		_api_proxytype_tag_arr apiProxyUtilityClass = default(_api_proxytype_tag_arr);
-		jfc(nativeObj, ref managedObj, apiProxyUtilityClass);
+		CreateIntListFromNative(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	internal unsafe static void ToManagedGuidList(CopyableHandle* nativeObj, ref IList<Guid> managedObj)
 	{
 		_api_proxytype_tag_arr apiProxyUtilityClass = default(_api_proxytype_tag_arr);
-		jnp(nativeObj, ref managedObj, apiProxyUtilityClass);
+		CreateGuidListFromNative(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	/// <summary>
 	/// The managed list is the source and the native handle the target, even though the name reads
-	/// managed-first. The reference-form tag is passed to jzq.
+	/// managed-first. The reference-form tag is passed to CurveListToNative.
 	/// </summary>
 	internal unsafe static void ToManagedCurveList(ref IList<CurveProxy> managedObj, ConstraintHandle* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_ownerarrref apiProxyUtilityClass = default(_api_proxytype_tag_ownerarrref);
-		jzq(ref managedObj, nativeObj, convParam, apiProxyUtilityClass);
+		CurveListToNative(ref managedObj, nativeObj, convParam, apiProxyUtilityClass);
 	}
 
 	/// <summary>
@@ -372,7 +372,7 @@ internal partial class Module1
 	internal unsafe static void ToManagedAbbreviationTagList(NativeAbbreviationTagCollection* nativeObj, ref IList<ReinforcementAbbreviationTagProxy> managedObj)
 	{
 		_api_proxytype_tag_ownerarr apiProxyUtilityClass = default(_api_proxytype_tag_ownerarr);
-		kfj(nativeObj, ref managedObj, apiProxyUtilityClass);
+		CreateAbbreviationTagListFromNative(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	internal unsafe static void ToNativeAbbreviationTagType([In] ref ReinforcementAbbreviationTagTypeProxy managedObj, ReinforcementAbbreviationTagType.Enum* nativeObj, [In] ManagedProxyToNativeParameter convParam)
@@ -393,7 +393,7 @@ internal partial class Module1
 	internal unsafe static void ToManagedOutline(NativeLongSlot034* nativeObj, ref OutlineProxy managedObj)
 	{
 		_api_proxytype_tag_owner apiProxyUtilityClass = default(_api_proxytype_tag_owner);
-		kfn(nativeObj, ref managedObj, apiProxyUtilityClass);
+		TakeOutlineFromNative(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	internal unsafe static void ToNativeCurve(ref CurveProxy managedObj, GCurve** nativeObj, [In] ManagedProxyToNativeParameter convParam)
@@ -402,7 +402,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A zero first word yields null. Otherwise hwn builds the proxy.
+	/// A zero first word yields null. Otherwise CreateCurveFromNative builds the proxy.
 	/// </summary>
 	internal unsafe static void ToManagedCurve(CurveHandle* nativeObj, ref CurveProxy managedObj)
 	{
@@ -412,7 +412,7 @@ internal partial class Module1
 		}
 		else
 		{
-			hwn(nativeObj, ref managedObj);
+			CreateCurveFromNative(nativeObj, ref managedObj);
 		}
 	}
 
@@ -423,13 +423,13 @@ internal partial class Module1
 
 	internal unsafe static void ToNativeShapeDefinitionBySegments(ref RebarShapeDefinitionBySegmentsProxy managedObj, RebarShapeDefinitionBySegments** nativeObj, [In] ManagedProxyToNativeParameter convParam)
 	{
-		ijt(managedObj, nativeObj, convParam);
+		RebarShapeDefinitionBySegmentsToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void ToManagedListeningDimensionList(NativeShapeListeningDimensionCollection* nativeObj, ref IList<RebarShapeListeningDimensionProxy> managedObj)
 	{
 		_api_proxytype_tag_ownerarr apiProxyUtilityClass = default(_api_proxytype_tag_ownerarr);
-		kfr(nativeObj, ref managedObj, apiProxyUtilityClass);
+		CreateListeningDimensionListFromNative(nativeObj, ref managedObj, apiProxyUtilityClass);
 	}
 
 	internal unsafe static void ToNativeUnits(ref UnitsProxy managedObj, AUnits** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -450,7 +450,7 @@ internal partial class Module1
 
 	internal unsafe static void ToManagedSplice(SpliceInfo* nativeObj, ref RebarSpliceProxy managedObj)
 	{
-		ihd(nativeObj, ref managedObj);
+		CreateRebarSpliceFromNative(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -682,7 +682,7 @@ internal partial class Module1
 
 	internal unsafe static void ToManagedAreaReinforcementType(AreaReinforcementType* nativeObj, ref AreaReinforcementTypeProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		hwa(nativeObj, ref managedObj);
+		CreateAreaReinforcementTypeFromNative(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ToNativeDocumentReference(ref DocumentProxy managedObj, ADocument** nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_refclass tag)
@@ -697,17 +697,17 @@ internal partial class Module1
 
 	internal unsafe static void ToNativeXYZ(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_xyz tag)
 	{
-		hwv(managedObj, nativeObj, convParam);
+		XYZToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void ToNativeElementId(ElementIdProxy managedObj, ElementId* nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_elementid tag)
 	{
-		hwk(managedObj, nativeObj, convParam);
+		ElementIdToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void ToManagedAreaReinforcement(AreaReinforcement* nativeObj, ref AreaReinforcementProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		hvy(nativeObj, ref managedObj);
+		CreateAreaReinforcementFromNative(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ToNativeAreaReinforcement(ref AreaReinforcementProxy managedObj, AreaReinforcement** nativeObj, [In] ManagedProxyToNativeParameter convParam, [In] _api_proxytype_tag_refclass tag)
@@ -738,7 +738,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same empty-slot rule: zero gives null, and only a filled handle reaches hwp.
+	/// Same empty-slot rule: zero gives null, and only a filled handle reaches CreateLineFromNative.
 	/// </summary>
 	internal unsafe static void ToManagedLine(LineHandle* nativeObj, ref LineProxy managedObj, _api_proxytype_tag_owner tag)
 	{
@@ -748,7 +748,7 @@ internal partial class Module1
 		}
 		else
 		{
-			hwp(nativeObj, ref managedObj);
+			CreateLineFromNative(nativeObj, ref managedObj);
 		}
 	}
 
@@ -772,7 +772,7 @@ internal partial class Module1
 
 	internal unsafe static void ToManagedTransform(NativeTransform* nativeObj, ref TransformProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		hwr(nativeObj, ref managedObj);
+		CreateTransformFromNative(nativeObj, ref managedObj);
 	}
 
 	/// <summary>

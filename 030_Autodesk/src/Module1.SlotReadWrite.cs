@@ -44,7 +44,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void WriteCustomFieldPropertiesInterface(ref ICustomFieldPropertiesBase managedObj, ICustomFieldProperties** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_interface __unnamed003)
     {
-        hxl(managedObj, nativeObj, convParam);
+        CustomFieldPropertiesToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void WriteViewScheduleReference(ref ViewScheduleProxy managedObj, DBViewSchedule** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
@@ -63,7 +63,7 @@ internal partial class Module1
     }
     internal static unsafe void ReadOutline(Outline* nativeObj, ref OutlineProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hxz(nativeObj, ref managedObj);
+        CreateOutlineFromNative(nativeObj, ref managedObj);
     }
     /// <summary>
     /// Strings, colors, identifiers and GUIDs are passed by value rather than by ref, because these
@@ -71,7 +71,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void WriteNativeString(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_astring __unnamed003)
     {
-        hxi(managedObj, nativeObj, convParam);
+        StringToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void WriteColor(ColorProxy managedObj, uint* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_acolor __unnamed003)
     {
@@ -95,7 +95,7 @@ internal partial class Module1
         }
         else
         {
-            hxv(nativeObj, ref managedObj);
+            CreateGeometryObjectFromNative(nativeObj, ref managedObj);
         }
     }
     /// <summary>
@@ -128,11 +128,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReadRebarCoverType(CoverType* nativeObj, ref RebarCoverTypeProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hyj(nativeObj, ref managedObj);
+        CreateRebarCoverTypeFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadEndTreatmentType(EndTreatmentType* nativeObj, ref EndTreatmentTypeProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hyn(nativeObj, ref managedObj);
+        CreateEndTreatmentTypeFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadFabricLapSplicePosition(FabricLapSplicePosition.Enum* nativeObj, ref FabricLapSplicePositionProxy managedObj, _api_proxytype_tag_enum __unnamed002)
     {
@@ -144,7 +144,7 @@ internal partial class Module1
     }
     internal static unsafe void ReadFabricAreaType(FabricAreaType* nativeObj, ref FabricAreaTypeProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hyv(nativeObj, ref managedObj);
+        CreateFabricAreaTypeFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadFabricSheetAlignment(FabricSheetAlignment.Enum* nativeObj, ref FabricSheetAlignmentProxy managedObj, _api_proxytype_tag_enum __unnamed002)
     {
@@ -164,7 +164,7 @@ internal partial class Module1
     }
     internal static unsafe void ReadFabricArea(FabricArea* nativeObj, ref FabricAreaProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hyt(nativeObj, ref managedObj);
+        CreateFabricAreaFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void WriteFabricArea(ref FabricAreaProxy managedObj, FabricArea** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
@@ -180,7 +180,7 @@ internal partial class Module1
         }
         else
         {
-            hyw(nativeObj, ref managedObj);
+            CreateFabricRoundingManagerFromNative(nativeObj, ref managedObj);
         }
     }
     /// <summary>
@@ -189,11 +189,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void WriteLinkElementId(LinkElementIdProxy managedObj, HostOrLinkElementId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_hostorlinkelementid __unnamed003)
     {
-        hzi(managedObj, nativeObj, convParam);
+        LinkElementIdToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ReadFabricReinSpanSymbol(FabricReinSpanSymbol* nativeObj, ref FabricReinSpanSymbolProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hzf(nativeObj, ref managedObj);
+        CreateFabricReinSpanSymbolFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadBentFabricBendDirection(BentFabricBendDirection.Enum* nativeObj, ref BentFabricBendDirectionProxy managedObj, _api_proxytype_tag_enum __unnamed002)
     {
@@ -221,7 +221,7 @@ internal partial class Module1
     }
     internal static unsafe void ReadFabricSheet(FabricSheet* nativeObj, ref FabricSheetProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hzl(nativeObj, ref managedObj);
+        CreateFabricSheetFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void WriteCurveLoopReference(ref CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
@@ -241,7 +241,7 @@ internal partial class Module1
         }
         else
         {
-            hyq(nativeObj, ref managedObj);
+            CreateCurveLoopFromNative(nativeObj, ref managedObj);
         }
     }
     /// <summary>
@@ -254,11 +254,11 @@ internal partial class Module1
     }
     internal static unsafe void ReadFabricWireItem(FabricWireItem* nativeObj, ref FabricWireItemProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hzr(nativeObj, ref managedObj);
+        CreateFabricWireItemFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadDocumentReference(ADocument* nativeObj, ref DocumentProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        hvw(nativeObj, ref managedObj);
+        CreateDocumentFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadRebarSpliceOptionsHandle(NativeLongSlot116* nativeObj, ref RebarSpliceOptionsProxy managedObj, _api_proxytype_tag_owner __unnamed002)
     {
@@ -270,7 +270,7 @@ internal partial class Module1
         }
         else
         {
-            iai(nativeObj, ref managedObj);
+            CreateRebarSpliceOptionsFromNative(nativeObj, ref managedObj);
         }
     }
     /// <summary>
@@ -287,7 +287,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void WriteGuidValue(ref System.Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guidvalue __unnamed003)
     {
-        iad(ref managedObj, nativeObj, convParam);
+        GuidToNative(ref managedObj, nativeObj, convParam);
     }
     /// <summary>
     /// External service IDs use the GUID tag, so they are converted as GUID-shaped values rather
@@ -295,7 +295,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void WriteExternalServiceId(ref ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guid __unnamed003)
     {
-        iae(managedObj, nativeObj, convParam);
+        ExternalServiceIdToNative(managedObj, nativeObj, convParam);
     }
     internal static unsafe void ReadRebarHandlesData(RebarHandlesData* nativeObj, ref RebarHandlesDataProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
@@ -386,7 +386,7 @@ internal partial class Module1
     }
     internal static unsafe void ReadPathReinSpanSymbol(PathReinSpanSymbol* nativeObj, ref PathReinSpanSymbolProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        ick(nativeObj, ref managedObj);
+        CreatePathReinSpanSymbolFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadReinforcementBarOrientation(ReinforcementBarOrientation.Enum* nativeObj, ref ReinforcementBarOrientationProxy managedObj, _api_proxytype_tag_enum __unnamed002)
     {
@@ -398,11 +398,11 @@ internal partial class Module1
     }
     internal static unsafe void ReadPathReinforcementType(PathReinforcementType* nativeObj, ref PathReinforcementTypeProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        icp(nativeObj, ref managedObj);
+        CreatePathReinforcementTypeFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void ReadPathReinforcement(PathReinforcement* nativeObj, ref PathReinforcementProxy managedObj, _api_proxytype_tag_refclass __unnamed002)
     {
-        icn(nativeObj, ref managedObj);
+        CreatePathReinforcementFromNative(nativeObj, ref managedObj);
     }
     internal static unsafe void WritePathReinforcement(ref PathReinforcementProxy managedObj, PathReinforcement** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass __unnamed003)
     {
