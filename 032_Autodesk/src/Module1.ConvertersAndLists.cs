@@ -355,7 +355,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ConvertAStringToString(AString* nativeObj, ref string managedObj, _api_proxytype_tag_astring tag)
 	{
-		managedObj = new string(gaf(nativeObj));
+		managedObj = new string(ReadAStringChars(nativeObj));
 	}
 
 	internal static unsafe void ConvertDocumentToProxy(ADocument* nativeObj, ref DocumentProxy managedObj, _api_proxytype_tag_refclass tag)

@@ -34,7 +34,7 @@ internal unsafe partial class Module1
         ref string managedObj
     )
     {
-        managedObj = new string(gaf(nativeObj));
+        managedObj = new string(ReadAStringChars(nativeObj));
     }
 
     internal static void ConvertSiteInsertServiceDataToProxy
@@ -214,7 +214,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fvo(h);
+        DestructSiteInsertServiceData(h);
         // Bit 0 of flags asks for the memory to be freed after teardown; without it only teardown
         // runs, as for an object stored inside another.
         if ((uint)(flags & 1u) != 0u)
@@ -263,7 +263,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fvq(h);
+        DestructSiteSubRegion(h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 24UL);
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fxb(h);
+        DestructLinkLoadResult(h);
         if ((uint)(flags & 1u) != 0u)
         {
             // With bit 0 set, bit 2 selects the sized free of 256 bytes; when bit 2 is clear the
@@ -430,14 +430,14 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fwt(h);
+        DestructToposurfaceData(h);
         if ((uint)(flags & 1u) != 0u)
         {
-            // Bit 2 chooses between the sized 56-byte free and fvu; bit 0 alone decides whether
+            // Bit 2 chooses between the sized 56-byte free and FreeToposurfaceData; bit 0 alone decides whether
             // memory is freed at all.
             if ((uint)(flags & 4u) == 0u)
             {
-                fvu((ToposurfaceData*)h);
+                FreeToposurfaceData((ToposurfaceData*)h);
             }
             else
             {
@@ -472,7 +472,7 @@ internal unsafe partial class Module1
     )
     {
         // Copies exactly 24 bytes from other into h; both must be at least that large.
-        fqh((void*)h, 24UL, (void*)other, 24UL);
+        CopyMemoryChecked((void*)h, 24UL, (void*)other, 24UL);
         return h;
     }
 
@@ -483,7 +483,7 @@ internal unsafe partial class Module1
     )
     {
         // Copies exactly 16 bytes, with the size given for both sides.
-        fqh((void*)h, 16UL, (void*)other, 16UL);
+        CopyMemoryChecked((void*)h, 16UL, (void*)other, 16UL);
         return h;
     }
 
@@ -521,7 +521,7 @@ internal unsafe partial class Module1
         {
             // Teardown runs first and the 24-byte block is freed after it; the same size is used
             // by DeleteSiteSubRegion, so both must change together.
-            fvq(region);
+            DestructSiteSubRegion(region);
             delete((void*)region, 24UL);
         }
         *(long*)h = 0L;
@@ -563,7 +563,7 @@ internal unsafe partial class Module1
         TopographyLinkLoadOption* option = (TopographyLinkLoadOption*)(*(long*)h);
         if (option != null)
         {
-            fvx(option);
+            DestructTopographyLinkLoadOption(option);
             fvf((void*)option);
         }
         *(long*)h = 0L;
@@ -597,7 +597,7 @@ internal unsafe partial class Module1
         LinkLoadResult* result = (LinkLoadResult*)(*(long*)h);
         if (result != null)
         {
-            fxb(result);
+            DestructLinkLoadResult(result);
             fve((void*)result);
         }
         *(long*)h = 0L;
@@ -787,7 +787,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fvx(h);
+        DestructTopographyLinkLoadOption(h);
         if ((uint)(flags & 1u) != 0u)
         {
             // Bit 2 picks the sized 40-byte free over fvf; ReleaseTopographyLinkLoadOption always
@@ -833,7 +833,7 @@ internal unsafe partial class Module1
         SiteInsertServiceDataHandle* h
     )
     {
-        return (SiteInsertServiceData*)fsq((ProxyLink*)h);
+        return (SiteInsertServiceData*)GetLinkedObject((ProxyLink*)h);
     }
 
     internal static SiteInsertServiceDataHandle* SetSiteInsertServiceData
@@ -845,13 +845,13 @@ internal unsafe partial class Module1
         ReferenceableClass* target;
         if (ptr != null)
         {
-            target = fsr((ReferenceableClass*)ptr);
+            target = ToReferenceable((ReferenceableClass*)ptr);
         }
         else
         {
             target = null;
         }
-        fss((ProxyLink*)h, target);
+        CreateProxyLink((ProxyLink*)h, target);
         return h;
     }
 
@@ -860,7 +860,7 @@ internal unsafe partial class Module1
         SiteSubRegionLinkHandle* h
     )
     {
-        return (SiteSubRegion*)fsq((ProxyLink*)h);
+        return (SiteSubRegion*)GetLinkedObject((ProxyLink*)h);
     }
 
     internal static SiteSubRegionLinkHandle* SetSiteSubRegion
@@ -872,13 +872,13 @@ internal unsafe partial class Module1
         ReferenceableClass* target;
         if (ptr != null)
         {
-            target = fsr((ReferenceableClass*)ptr);
+            target = ToReferenceable((ReferenceableClass*)ptr);
         }
         else
         {
             target = null;
         }
-        fss((ProxyLink*)h, target);
+        CreateProxyLink((ProxyLink*)h, target);
         return h;
     }
 
@@ -913,7 +913,7 @@ internal unsafe partial class Module1
         // Three 4-byte values per element, so 5 elements give 60 bytes; the same size is passed
         // for both destination and source.
         ulong size = count * 3UL * 4UL;
-        fqh(toObj, size, fromObj, size);
+        CopyMemoryChecked(toObj, size, fromObj, size);
     }
 
     internal static void DisposeBufferOfCount
@@ -1088,7 +1088,7 @@ internal unsafe partial class Module1
         CurveLoop* loop = (CurveLoop*)(*(long*)h);
         if (loop != null)
         {
-            fwl(loop);
+            DestructCurveLoop(loop);
             fux((void*)loop);
         }
         *(long*)h = 0L;
@@ -1105,7 +1105,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 8UL);
@@ -1119,7 +1119,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 8UL);
@@ -1133,7 +1133,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 8UL);
@@ -1146,7 +1146,7 @@ internal unsafe partial class Module1
         ProxyLinkHandle* h
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static void ReleaseProxyLinkFromAkw
@@ -1154,7 +1154,7 @@ internal unsafe partial class Module1
         SiteSubRegionLinkHandle* h
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static void ReleaseProxyLinkFromAkm
@@ -1162,7 +1162,7 @@ internal unsafe partial class Module1
         SiteInsertServiceDataHandle* h
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static void ReleaseCurveLoopHandle
@@ -1173,7 +1173,7 @@ internal unsafe partial class Module1
         CurveLoop* loop = (CurveLoop*)(*(long*)h);
         if (loop != null)
         {
-            fwl(loop);
+            DestructCurveLoop(loop);
             fux((void*)loop);
         }
         *(long*)h = 0L;
@@ -1391,7 +1391,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fwl(h);
+        DestructCurveLoop(h);
         if ((uint)(flags & 1u) != 0u)
         {
             // Same flag rule: bit 0 frees, and bit 2 picks the sized 40-byte free over fux, which

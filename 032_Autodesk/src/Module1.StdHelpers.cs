@@ -237,10 +237,10 @@ namespace Autodesk.Revit
         internal unsafe SiteInsertServiceData* getValidPtr()
         {
             Module1.validateManagedInstance(m_weakPtr);
-            SiteInsertServiceData* result = (SiteInsertServiceData*)Module1.fsq((ProxyLink*)m_weakPtr);
+            SiteInsertServiceData* result = (SiteInsertServiceData*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(result);
             // Keeps this object reachable until the native pointer has been resolved, so the
-            // finalizer cannot delete m_weakPtr while fsq is still using it.
+            // finalizer cannot delete m_weakPtr while GetLinkedObject is still using it.
             GC.KeepAlive(this);
             return result;
         }
@@ -350,7 +350,7 @@ internal struct FailureDefinitionId
 
     public static unsafe void ResetFailureDefinitionHandle(FailureDefinitionId* A_0)
     {
-        Module1.fuo(A_0);
+        Module1.DestructFailureDefinitionId(A_0);
     }
 }
 
@@ -362,7 +362,7 @@ internal struct AString
 
     public static unsafe void ClearStringHandle(AString* A_0)
     {
-        Module1.fsv(A_0);
+        Module1.DestructAString(A_0);
     }
 }
 
@@ -758,12 +758,12 @@ internal partial class Module1
         // Element count is scaled to bytes, e.g. 3 elements give 72 bytes; the same value is
         // passed as the destination size, so the destination must hold at least that many bytes.
         ulong byteCount = count * 24ul;
-        fqh(toObj, byteCount, fromObj, byteCount);
+        CopyMemoryChecked(toObj, byteCount, fromObj, byteCount);
     }
 
     internal static unsafe ARuntimeClass* GetBaseClass(ARuntimeClass* pClass)
     {
-        return fwi(pClass);
+        return GetRuntimeClassBase(pClass);
     }
 
     internal static unsafe void CopyBytes4(void* toObj, void* fromObj, ulong count)
@@ -771,7 +771,7 @@ internal partial class Module1
         // Element count is scaled to bytes, e.g. 5 elements give 20 bytes; the destination must
         // hold that many.
         ulong byteCount = count * 4ul;
-        fqh(toObj, byteCount, fromObj, byteCount);
+        CopyMemoryChecked(toObj, byteCount, fromObj, byteCount);
     }
 
     internal static unsafe void ReleaseSizedBlockA(ulong size, void* block)
@@ -787,7 +787,7 @@ internal partial class Module1
         // Element count is scaled to bytes, e.g. 4 elements give 32 bytes; the destination must
         // hold that many.
         ulong byteCount = count * 8ul;
-        fqh(toObj, byteCount, fromObj, byteCount);
+        CopyMemoryChecked(toObj, byteCount, fromObj, byteCount);
     }
 
     internal static unsafe void ReleaseSizedBlockC(ulong size, void* block)
@@ -796,7 +796,7 @@ internal partial class Module1
 
     internal static unsafe void* DestroyAString(AString* str, uint flags)
     {
-        fsv(str);
+        DestructAString(str);
         // The string handle is always cleared; the 8-byte block is freed only when bit 1 is set.
         // The pointer is returned in both cases.
         if ((flags & 1u) != 0u)
@@ -1113,7 +1113,7 @@ internal partial class Module1
     internal static unsafe void SetDwoValue(object value)
     {
         dwo = null;
-        frw(value);
+        StoreModuleValue(value);
     }
 
     [DebuggerStepThrough]
@@ -1121,7 +1121,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsDwoSet()
     {
-        return frx() != null;
+        return GetModuleValue() != null;
     }
 
     [SecurityCritical]
@@ -1146,7 +1146,7 @@ internal partial class Module1
         // The object is torn down only when the last paired caller has released it.
         if (dwp == 0)
         {
-            fry();
+            ClearModuleValue();
         }
     }
 
@@ -1154,14 +1154,14 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static void EnterDwxLock()
     {
-        Monitor.Enter(frx());
+        Monitor.Enter(GetModuleValue());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void ExitDwxLock()
     {
-        Monitor.Exit(frx());
+        Monitor.Exit(GetModuleValue());
     }
 
     [SecurityCritical]

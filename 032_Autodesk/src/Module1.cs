@@ -197,12 +197,12 @@ unsafe partial class Module1
 
     internal static gv* GetGvProxy(dj* self)
     {
-        return (gv*)fsq((ProxyLink*)self);
+        return (gv*)GetLinkedObject((ProxyLink*)self);
     }
 
     internal static gw* GetGwProxy(di* self)
     {
-        return (gw*)fsq((ProxyLink*)self);
+        return (gw*)GetLinkedObject((ProxyLink*)self);
     }
 
     internal static void DeallocateJoRaw(crs.jo* self, void* p, ulong count)
@@ -634,12 +634,12 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// The slot is cleared before eew runs, so eew never reads leftover bytes in self.
+    /// The slot is cleared before AssignAString runs, so AssignAString never reads leftover bytes in self.
     /// </summary>
     internal static AString* InitAString(AString* self, string pString)
     {
         *(nint*)self = 0;
-        eew((ATL.qs*)self, pString);
+        AssignAString((ATL.qs*)self, pString);
         return self;
     }
 
@@ -703,13 +703,13 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// Returns 0 when ftc reports success. When ftc returns 0, the last Win32 error is turned into
+    /// Returns 0 when InitializeCriticalSectionEx reports success. When InitializeCriticalSectionEx returns 0, the last Win32 error is turned into
     /// an HRESULT. If that error is itself 0, the result is still 0.
     /// </summary>
     internal static int InitCriticalSection(ATL.CComCriticalSection* self)
     {
         int result = 0;
-        if (ftc((_RTL_CRITICAL_SECTION*)self, 0, 0) == 0)
+        if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)self, 0, 0) == 0)
         {
             uint error = GetLastError();
             uint code;

@@ -71,7 +71,7 @@ internal unsafe partial class Module1
     internal static void* EncodePointer(void* p) { return p; }
 
     private static object s_moduleValue;
-    internal static void frw(object value) { s_moduleValue = value; }
-    internal static object frx() { return s_moduleValue; }
-    internal static void fry() { s_moduleValue = null; }
+    internal static void StoreModuleValue(object value) { s_moduleValue = value; }
+    internal static object GetModuleValue() { return s_moduleValue; }
+    internal static void ClearModuleValue() { s_moduleValue = null; }
 }

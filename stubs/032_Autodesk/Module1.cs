@@ -21,13 +21,13 @@ internal unsafe partial class Module1
     internal static void fsw(void* p) { NativeHost.Heap.Delete(p); }
     internal static void fux(void* p) { NativeHost.Heap.Delete(p); }
     internal static void fvf(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void fvu(ToposurfaceData* p) { NativeHost.Heap.Delete(p); }
+    internal static void FreeToposurfaceData(ToposurfaceData* p) { NativeHost.Heap.Delete(p); }
     internal static void AfxThrowMemoryException() { throw new OutOfMemoryException(); }
     internal static void AfxThrowOleException(int hr) { throw new COMException(string.Empty, hr); }
 
     // Copies.
     internal static void memmove(void* to, void* from, ulong count) { Buffer.MemoryCopy(from, to, count, count); }
-    internal static void fqh(void* to, ulong toSize, void* from, ulong count) { Buffer.MemoryCopy(from, to, toSize, count); }
+    internal static void CopyMemoryChecked(void* to, ulong toSize, void* from, ulong count) { Buffer.MemoryCopy(from, to, toSize, count); }
     internal static void fsm(IndexPlusElementId* to, IndexPlusElementId* from) { *to = *from; }
     internal static void fsn(ElementIdPlusIndex* to, ElementIdPlusIndex* from) { *to = *from; }
     internal static void exp(NativeRefCell* to, NativeRefCell* from) { *(long*)to = *(long*)from; }
@@ -60,7 +60,7 @@ internal unsafe partial class Module1
     internal static void foc(std.IteratorHandle* iterator, NativeVectorHandle* vector) { }
     internal static void emz(ATL.xj* p) { }
     internal static void exi(void* p) { }
-    internal static void fuo(FailureDefinitionId* p) { }
+    internal static void DestructFailureDefinitionId(FailureDefinitionId* p) { }
     internal static void fuq(ForgeTypeId* p) { }
     internal static void fur(PickPlusIndex* p) { }
     internal static void fut(PickPlusIndex* p) { }
@@ -69,37 +69,37 @@ internal unsafe partial class Module1
     internal static void fus(PickPlusIndex* first, PickPlusIndex* last) { }
     internal static void fuv(IndexPlusPick* first, IndexPlusPick* last) { }
     internal static void fve(void* p) { }
-    internal static void fxb(LinkLoadResult* p) { }
-    internal static void fvx(TopographyLinkLoadOption* p) { }
-    internal static void fwl(CurveLoop* p) { }
-    internal static void fvo(SiteInsertServiceData* p) { }
-    internal static void fvq(SiteSubRegion* p) { }
-    internal static void fwt(ToposurfaceData* p) { }
+    internal static void DestructLinkLoadResult(LinkLoadResult* p) { }
+    internal static void DestructTopographyLinkLoadOption(TopographyLinkLoadOption* p) { }
+    internal static void DestructCurveLoop(CurveLoop* p) { }
+    internal static void DestructSiteInsertServiceData(SiteInsertServiceData* p) { }
+    internal static void DestructSiteSubRegion(SiteSubRegion* p) { }
+    internal static void DestructToposurfaceData(ToposurfaceData* p) { }
     internal static void __ExceptionPtrDestroy(void* p) { NativeMemory.Clear(p, 16); }
 
     // Proxy links.
-    internal static ReferenceableClass* fsr(ReferenceableClass* p) { return p; }
-    internal static void fss(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
-    internal static void* fsq(ProxyLink* link) { return NativeHost.Links.Get(link); }
-    internal static void gah(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
+    internal static ReferenceableClass* ToReferenceable(ReferenceableClass* p) { return p; }
+    internal static void CreateProxyLink(ProxyLink* link, ReferenceableClass* target) { NativeHost.Links.Create(link, target); }
+    internal static void* GetLinkedObject(ProxyLink* link) { return NativeHost.Links.Get(link); }
+    internal static void DestroyProxyLink(ProxyLink* link) { NativeHost.Links.Destroy(link, 0u); }
     internal static void validateManagedInstance(void* p) { NativeHost.Heap.Validate(p); }
     internal static void validateNativeInstance(void* p) { NativeHost.Heap.Validate(p); }
 
     // Application, hospice and the runtime flag.
-    internal static void* fzb() { return NativeHost.Application.Current(); }
-    internal static DiscardedObjectsHospice* fvn(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
-    internal static bool fza() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void fbm(DiscardedObjectsHospice* h, SiteInsertServiceData* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fbx(DiscardedObjectsHospice* h, SiteSubRegion* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fco(DiscardedObjectsHospice* h, ToposurfaceData* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void* GetHospiceOwner() { return NativeHost.Application.Current(); }
+    internal static DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)NativeHost.Hospice.Of(application); }
+    internal static bool IsFinalizerReleaseAllowed() { return NativeHost.Runtime.MayFreeOnFinalizer(); }
+    internal static void DiscardSiteInsertServiceData(DiscardedObjectsHospice* h, SiteInsertServiceData* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardSiteSubRegion(DiscardedObjectsHospice* h, SiteSubRegion* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardToposurfaceData(DiscardedObjectsHospice* h, ToposurfaceData* p) { NativeHost.Hospice.Admit(h, p); }
 
     // Runtime classes.
-    internal static ARuntimeClass* fwi(ARuntimeClass* runtimeClass) { return *(ARuntimeClass**)runtimeClass; }
+    internal static ARuntimeClass* GetRuntimeClassBase(ARuntimeClass* runtimeClass) { return *(ARuntimeClass**)runtimeClass; }
 
     // Strings.
-    internal static char* gaf(AString* text) { return NativeHost.Strings.Chars(text); }
-    internal static void fsv(AString* text) { NativeHost.Strings.Destroy(text); }
-    internal static void eew(ATL.qs* text, string value) { NativeHost.Strings.Assign(text, value); }
+    internal static char* ReadAStringChars(AString* text) { return NativeHost.Strings.Chars(text); }
+    internal static void DestructAString(AString* text) { NativeHost.Strings.Destroy(text); }
+    internal static void AssignAString(ATL.qs* text, string value) { NativeHost.Strings.Assign(text, value); }
     internal static void fwd(AString* text, char* format, ushort* arg1, ushort* arg2, ushort* arg3, ushort* arg4)
     {
         NativeHost.Strings.Assign(text, Format(format, Text(arg1), Text(arg2), Text(arg3), Text(arg4)));
@@ -135,7 +135,7 @@ internal unsafe partial class Module1
 
     // Locks.
     private static readonly ConcurrentDictionary<IntPtr, object> locks = new ConcurrentDictionary<IntPtr, object>();
-    internal static int ftc(_RTL_CRITICAL_SECTION* section, int spin, int flags) { locks[(IntPtr)section] = new object(); return 1; }
+    internal static int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* section, int spin, int flags) { locks[(IntPtr)section] = new object(); return 1; }
     internal static void DeleteCriticalSection(_RTL_CRITICAL_SECTION* section) { locks.TryRemove((IntPtr)section, out _); }
     internal static void EnterCriticalSection(_RTL_CRITICAL_SECTION* section) { Monitor.Enter(locks.GetOrAdd((IntPtr)section, _ => new object())); }
     internal static void LeaveCriticalSection(_RTL_CRITICAL_SECTION* section) { Monitor.Exit(locks.GetOrAdd((IntPtr)section, _ => new object())); }

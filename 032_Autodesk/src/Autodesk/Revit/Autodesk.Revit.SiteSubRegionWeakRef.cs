@@ -29,7 +29,7 @@ namespace Autodesk.Revit {
         /// </summary>
         internal unsafe SiteSubRegion* getValidPtr() {
             global::Module1.validateManagedInstance(m_weakPtr);
-            SiteSubRegion* __retval = ((global::SiteSubRegion*)(global::Module1.fsq(((global::ProxyLink*)(m_weakPtr)))));
+            SiteSubRegion* __retval = ((global::SiteSubRegion*)(global::Module1.GetLinkedObject(((global::ProxyLink*)(m_weakPtr)))));
             global::Module1.validateNativeInstance(__retval);
             System.GC.KeepAlive(this);
             global::SiteSubRegion* result = __retval;

@@ -73,7 +73,7 @@ namespace Autodesk.Revit {
 
         internal unsafe global::ToposurfaceData* getValidPtr() {
             global::Module1.validateManagedInstance(m_weakPtr);
-            global::ToposurfaceData* result = (global::ToposurfaceData*)global::Module1.fsq((global::ProxyLink*)m_weakPtr);
+            global::ToposurfaceData* result = (global::ToposurfaceData*)global::Module1.GetLinkedObject((global::ProxyLink*)m_weakPtr);
             global::Module1.validateNativeInstance(result);
             System.GC.KeepAlive(this);
             return result;

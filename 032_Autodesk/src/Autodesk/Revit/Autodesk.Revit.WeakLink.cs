@@ -10,8 +10,8 @@ namespace Autodesk.Revit {
             void* result;
             try {
                 if (link != null) {
-                    global::ReferenceableClass* target = pObject != null ? global::Module1.fsr((global::ReferenceableClass*)pObject) : null;
-                    global::Module1.fss((global::ProxyLink*)link, target);
+                    global::ReferenceableClass* target = pObject != null ? global::Module1.ToReferenceable((global::ReferenceableClass*)pObject) : null;
+                    global::Module1.CreateProxyLink((global::ProxyLink*)link, target);
                     result = link;
                 }
                 else {
@@ -30,7 +30,7 @@ namespace Autodesk.Revit {
         /// <summary>Whether the checked link still reaches its target.</summary>
         internal static unsafe bool isLinked(void* weakPtr) {
             global::Module1.validateManagedInstance(weakPtr);
-            return global::Module1.fsq((global::ProxyLink*)weakPtr) != null;
+            return global::Module1.GetLinkedObject((global::ProxyLink*)weakPtr) != null;
         }
     }
 }

@@ -44,29 +44,29 @@ namespace Autodesk.Revit.Proxy.DB {
         /// <summary>
         /// Runs at most once per owned object: the pointer is cleared at the end, so a second call
         /// finds null and does nothing. When disposing is false the call comes from finalization,
-        /// so the object is handed to the fvn/fzb path when fzb returns non-null, deleted in place
-        /// only when fza holds, and otherwise left alone; the pointer is cleared in every case.
+        /// so the object is handed to the GetDiscardedObjectsHospice/GetHospiceOwner path when GetHospiceOwner returns non-null, deleted in place
+        /// only when IsFinalizerReleaseAllowed holds, and otherwise left alone; the pointer is cleared in every case.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             global::SiteInsertServiceData* native = m_pOwnedObject;
             if (native != null) {
                 if (disposing) {
                     global::SiteInsertServiceData* nativeToDelete = native;
-                    // fvo runs before delete with size 112, and the same pair appears in the
+                    // DestructSiteInsertServiceData runs before delete with size 112, and the same pair appears in the
                     // finalizer branch; keep both branches in step if the native type changes.
-                    global::Module1.fvo(nativeToDelete);
+                    global::Module1.DestructSiteInsertServiceData(nativeToDelete);
                     global::Module1.delete(nativeToDelete, 112ul);
                 }
-                else if (global::Module1.fzb() != null) {
+                else if (global::Module1.GetHospiceOwner() != null) {
                     native = m_pOwnedObject;
-                    global::Module1.fbm(global::Module1.fvn(global::Module1.fzb()), native);
+                    global::Module1.DiscardSiteInsertServiceData(global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner()), native);
                 }
-                else if (global::Module1.fza()) {
+                else if (global::Module1.IsFinalizerReleaseAllowed()) {
                     native = m_pOwnedObject;
                     {
                         global::SiteInsertServiceData* nativeToDelete = native;
                         if (nativeToDelete != null) {
-                            global::Module1.fvo(nativeToDelete);
+                            global::Module1.DestructSiteInsertServiceData(nativeToDelete);
                             global::Module1.delete(nativeToDelete, 112ul);
                         }
                     }

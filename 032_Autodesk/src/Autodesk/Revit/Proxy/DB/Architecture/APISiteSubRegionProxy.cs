@@ -42,31 +42,31 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
         #region MPStyle Disposer
         /// <summary>
         /// Clearing m_pOwnedObject at the end makes repeated calls harmless. Outside explicit
-        /// disposal the object goes to the fvn/fzb path if fzb is non-null, is deleted directly
-        /// only when fza holds, and is otherwise not freed.
+        /// disposal the object goes to the GetDiscardedObjectsHospice/GetHospiceOwner path if GetHospiceOwner is non-null, is deleted directly
+        /// only when IsFinalizerReleaseAllowed holds, and is otherwise not freed.
         /// </summary>
         internal virtual unsafe void ReleaseUnmanagedResources([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
             global::SiteSubRegion* native = m_pOwnedObject;
             if (native != null) {
                 if (disposing) {
                     global::SiteSubRegion* nativeToDelete = native;
-                    global::Module1.fvq(nativeToDelete);
+                    global::Module1.DestructSiteSubRegion(nativeToDelete);
                     // The size 24 passed to delete must match the native SiteSubRegion; both
                     // delete sites use it.
                     global::Module1.delete(nativeToDelete, 24ul);
                 }
-                else if (global::Module1.fzb() != null) {
+                else if (global::Module1.GetHospiceOwner() != null) {
                     native = m_pOwnedObject;
-                    global::Module1.fbx(global::Module1.fvn(global::Module1.fzb()), native);
+                    global::Module1.DiscardSiteSubRegion(global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner()), native);
                 }
-                else if (global::Module1.fza()) {
+                else if (global::Module1.IsFinalizerReleaseAllowed()) {
                     native = m_pOwnedObject;
                     {
                         global::SiteSubRegion* nativeToDelete = native;
                         // This null check cannot fail given the outer check, but it keeps the
                         // block matching the other delete path.
                         if (nativeToDelete != null) {
-                            global::Module1.fvq(nativeToDelete);
+                            global::Module1.DestructSiteSubRegion(nativeToDelete);
                             global::Module1.delete(nativeToDelete, 24ul);
                         }
                     }

@@ -41,7 +41,7 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
         #endregion
         #region MPStyle Disposer
         /// <summary>
-        /// Unlike the other wrappers, the explicit release calls fwt then fvu with no sized delete;
+        /// Unlike the other wrappers, the explicit release calls DestructToposurfaceData then FreeToposurfaceData with no sized delete;
         /// the finalizer branch repeats that pair. m_pOwnedObject is cleared in every case, so only
         /// the first call does any work.
         /// </summary>
@@ -50,20 +50,20 @@ namespace Autodesk.Revit.Proxy.DB.Architecture {
             if (native != null) {
                 if (disposing) {
                     global::ToposurfaceData* nativeToDelete = native;
-                    global::Module1.fwt(nativeToDelete);
-                    global::Module1.fvu(nativeToDelete);
+                    global::Module1.DestructToposurfaceData(nativeToDelete);
+                    global::Module1.FreeToposurfaceData(nativeToDelete);
                 }
-                else if (global::Module1.fzb() != null) {
+                else if (global::Module1.GetHospiceOwner() != null) {
                     native = m_pOwnedObject;
-                    global::Module1.fco(global::Module1.fvn(global::Module1.fzb()), native);
+                    global::Module1.DiscardToposurfaceData(global::Module1.GetDiscardedObjectsHospice(global::Module1.GetHospiceOwner()), native);
                 }
-                else if (global::Module1.fza()) {
+                else if (global::Module1.IsFinalizerReleaseAllowed()) {
                     native = m_pOwnedObject;
                     {
                         global::ToposurfaceData* nativeToDelete = native;
                         if (nativeToDelete != null) {
-                            global::Module1.fwt(nativeToDelete);
-                            global::Module1.fvu(nativeToDelete);
+                            global::Module1.DestructToposurfaceData(nativeToDelete);
+                            global::Module1.FreeToposurfaceData(nativeToDelete);
                         }
                     }
                 }
