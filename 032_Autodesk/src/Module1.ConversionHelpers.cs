@@ -14,12 +14,12 @@ using Autodesk.Revit.Proxy.Exceptions;
 /// </summary>
 internal unsafe partial class Module1
 {
-	internal static void erb(ADocument* nativeObj, ref DocumentProxy managedObj)
+	internal static void CreateDocumentFromNative(ADocument* nativeObj, ref DocumentProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new DocumentProxy(nativeObj, false) : null;
 	}
 
-	internal static void erg(BuildingPad* nativeObj, ref Autodesk.Revit.Proxy.DB.Architecture.BuildingPadProxy managedObj)
+	internal static void CreateBuildingPadFromNative(BuildingPad* nativeObj, ref Autodesk.Revit.Proxy.DB.Architecture.BuildingPadProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new Autodesk.Revit.Proxy.DB.Architecture.BuildingPadProxy(nativeObj, false) : null;
 	}
@@ -29,32 +29,32 @@ internal unsafe partial class Module1
 		managedObj = nativeObj != null ? new ThermalPropertiesProxy(nativeObj, false) : null;
 	}
 
-	internal static void eru(BuildingPadType* nativeObj, ref BuildingPadTypeProxy managedObj)
+	internal static void CreateBuildingPadTypeFromNative(BuildingPadType* nativeObj, ref BuildingPadTypeProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new BuildingPadTypeProxy(nativeObj, false) : null;
 	}
 
-	internal static void esu(LinkLoadResult* nativeObj, ref LinkLoadResultProxy managedObj)
+	internal static void CreateLinkLoadResultFromNative(LinkLoadResult* nativeObj, ref LinkLoadResultProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new LinkLoadResultProxy(nativeObj, false) : null;
 	}
 
-	internal static void etn(SiteSurface* nativeObj, ref TopographySurfaceProxy managedObj)
+	internal static void CreateTopographySurfaceFromNative(SiteSurface* nativeObj, ref TopographySurfaceProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new TopographySurfaceProxy(nativeObj, false) : null;
 	}
 
-	internal static void eui(TopographyLink* nativeObj, ref TopographyLinkProxy managedObj)
+	internal static void CreateTopographyLinkFromNative(TopographyLink* nativeObj, ref TopographyLinkProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new TopographyLinkProxy(nativeObj, false) : null;
 	}
 
-	internal static void eun(TopographyLinkType* nativeObj, ref TopographyLinkTypeProxy managedObj)
+	internal static void CreateTopographyLinkTypeFromNative(TopographyLinkType* nativeObj, ref TopographyLinkTypeProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new TopographyLinkTypeProxy(nativeObj, false) : null;
 	}
 
-	internal static void erc(DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static void DocumentToNative(DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -64,7 +64,7 @@ internal unsafe partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsADocument();
 	}
 
-	internal static void eri(CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static void CurveLoopToNative(CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -80,7 +80,7 @@ internal unsafe partial class Module1
 		return ManagedProxyToNativeParameter.AllowsNull(convParam, new FunctionIdProxy("Module1.4.cs", 0, "ManagedProxyToNative"));
 	}
 
-	internal static void erk(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static void ElementIdToNative(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -90,7 +90,7 @@ internal unsafe partial class Module1
 		*(long*)nativeObj = managedObj.Value;
 	}
 
-	internal static void ett(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static void XYZToNative(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -102,7 +102,7 @@ internal unsafe partial class Module1
 		((double*)nativeObj)[2] = managedObj.Z;
 	}
 
-	internal static void esa(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static void StringToNative(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -112,12 +112,12 @@ internal unsafe partial class Module1
 		NativeHost.Strings.Assign(nativeObj, managedObj);
 	}
 
-	internal static void esb(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static void GuidToNative(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		*(Guid*)nativeObj = managedObj;
 	}
 
-	internal static void esc(ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
+	internal static void ExternalServiceIdToNative(ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -128,14 +128,14 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>An owning handle: the proxy takes the object over and the handle no longer holds it.</summary>
-	internal static void erh(CurveLoopHandle* nativeObj, ref CurveLoopProxy managedObj)
+	internal static void CreateCurveLoopFromNative(CurveLoopHandle* nativeObj, ref CurveLoopProxy managedObj)
 	{
 		CurveLoop* loop = *(CurveLoop**)nativeObj;
 		*(CurveLoop**)nativeObj = null;
 		managedObj = loop != null ? new CurveLoopProxy(loop, true) : null;
 	}
 
-	internal static void feu(LinkLoadResultHandle* nativeObj, ref LinkLoadResultProxy managedObj, _api_proxytype_tag_owner tag)
+	internal static void TakeLinkLoadResultFromNative(LinkLoadResultHandle* nativeObj, ref LinkLoadResultProxy managedObj, _api_proxytype_tag_owner tag)
 	{
 		LinkLoadResult* result = *(LinkLoadResult**)nativeObj;
 		*(LinkLoadResult**)nativeObj = null;
@@ -189,18 +189,18 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>Value lists hold the values themselves in the pointer-sized slots.</summary>
-	internal static void fas(NativeElementIdList* nativeObj, ref IList<ElementIdProxy> managedObj, _api_proxytype_tag_arr tag)
+	internal static void CreateElementIdListFromNative(NativeElementIdList* nativeObj, ref IList<ElementIdProxy> managedObj, _api_proxytype_tag_arr tag)
 	{
 		ListToManaged(nativeObj, ref managedObj, p => new ElementIdProxy((long)p));
 	}
 
-	internal static void fbn(NativeStringList* nativeObj, ref IList<string> managedObj, _api_proxytype_tag_arr tag)
+	internal static void CreateStringListFromNative(NativeStringList* nativeObj, ref IList<string> managedObj, _api_proxytype_tag_arr tag)
 	{
 		ListToManaged(nativeObj, ref managedObj, p => new string(NativeHost.Strings.Chars((void*)p)));
 	}
 
 	/// <summary>Each point is a 24-byte native XYZ the list owns.</summary>
-	internal static void ffa(NativeXyzList* nativeObj, ref IList<XYZProxy> managedObj, _api_proxytype_tag_arr tag)
+	internal static void CreateXYZListFromNative(NativeXyzList* nativeObj, ref IList<XYZProxy> managedObj, _api_proxytype_tag_arr tag)
 	{
 		ListToManaged(nativeObj, ref managedObj, p => new XYZProxy(((double*)p)[0], ((double*)p)[1], ((double*)p)[2]));
 	}
@@ -210,23 +210,23 @@ internal unsafe partial class Module1
 		ListToNative(managedObj, nativeObj, convParam, point =>
 		{
 			XYZUtils.XYZ* native = (XYZUtils.XYZ*)@new(24UL);
-			ett(point, native, convParam);
+			XYZToNative(point, native, convParam);
 			return (IntPtr)native;
 		});
 	}
 
-	internal static void fek(ref IList<CurveLoopProxy> managedObj, ami* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
+	internal static void CurveLoopListToNative(ref IList<CurveLoopProxy> managedObj, ami* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_ownerarrref tag)
 	{
 		ListToNative(managedObj, nativeObj, convParam, loop => (IntPtr)loop.getNativeObjectAsCurveLoop());
 	}
 
-	internal static void fel(CurveLoopArrayHandle* nativeObj, ref IList<CurveLoopProxy> managedObj, _api_proxytype_tag_ownerarr tag)
+	internal static void CreateCurveLoopListFromNative(CurveLoopArrayHandle* nativeObj, ref IList<CurveLoopProxy> managedObj, _api_proxytype_tag_ownerarr tag)
 	{
 		ListToManaged(nativeObj, ref managedObj, p => new CurveLoopProxy((CurveLoop*)p, false));
 	}
 
 	/// <summary>Each facet is a 12-byte native block of three vertex indices.</summary>
-	internal static void fey(ref IList<PolymeshFacetProxy> managedObj, AngHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+	internal static void PolymeshFacetListToNative(ref IList<PolymeshFacetProxy> managedObj, AngHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
 	{
 		ListToNative(managedObj, nativeObj, convParam, facet =>
 		{
@@ -238,13 +238,13 @@ internal unsafe partial class Module1
 		});
 	}
 
-	internal static void ffd(ref IList<ToposurfaceDataProxy> managedObj, AnnHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+	internal static void ToposurfaceDataListToNative(ref IList<ToposurfaceDataProxy> managedObj, AnnHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
 	{
 		ListToNative(managedObj, nativeObj, convParam, data => (IntPtr)data.getNativeObjectAsToposurfaceData());
 	}
 
 	/// <summary>A list of lists: each slot holds a native list of values.</summary>
-	internal static void ffe(ref IList<IList<int>> managedObj, AnoHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+	internal static void IndexListsToNative(ref IList<IList<int>> managedObj, AnoHandle* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
 	{
 		ListToNative(managedObj, nativeObj, convParam, inner =>
 		{

@@ -17,7 +17,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertDocumentToProxy(ADocument* nativeObj, ref DocumentProxy managedObj)
 	{
-		erb(nativeObj, ref managedObj);
+		CreateDocumentFromNative(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -45,7 +45,7 @@ internal partial class Module1
 	internal static unsafe void ConvertLinkLoadResultHandleToProxy(LinkLoadResultHandle* nativeObj, ref LinkLoadResultProxy managedObj)
 	{
 		_api_proxytype_tag_owner tag;
-		feu(nativeObj, ref managedObj, tag);
+		TakeLinkLoadResultFromNative(nativeObj, ref managedObj, tag);
 	}
 
 	internal static unsafe void ConvertTopographyLinkLoadOptionProxyRefToNative(ref TopographyLinkLoadOptionProxy managedObj, TopographyLinkLoadOption** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -69,7 +69,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertSiteSurfaceToProxy(SiteSurface* nativeObj, ref TopographySurfaceProxy managedObj)
 	{
-		etn(nativeObj, ref managedObj);
+		CreateTopographySurfaceFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertSubRegionHandleToProxy(NativeSubRegionHandle* nativeObj, ref SiteSubRegionProxy managedObj)
@@ -90,12 +90,12 @@ internal partial class Module1
 	internal static unsafe void ConvertPolymeshFacetProxyListToNative(ref IList<PolymeshFacetProxy> managedObj, AngHandle* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_arr tag;
-		fey(ref managedObj, nativeObj, convParam, tag);
+		PolymeshFacetListToNative(ref managedObj, nativeObj, convParam, tag);
 	}
 
 	internal static unsafe void ConvertXyzProxyRefToNative(ref XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		ett(managedObj, nativeObj, convParam);
+		XYZToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertDoubleToNative(ref double managedObj, double* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -106,7 +106,7 @@ internal partial class Module1
 	internal static unsafe void ConvertNativeXyzListToProxies(NativeXyzList* nativeObj, ref IList<XYZProxy> managedObj)
 	{
 		_api_proxytype_tag_arr tag;
-		ffa(nativeObj, ref managedObj, tag);
+		CreateXYZListFromNative(nativeObj, ref managedObj, tag);
 	}
 
 	internal static unsafe void ConvertOutlineProxyRefToNative(ref OutlineProxy managedObj, Outline** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -117,40 +117,40 @@ internal partial class Module1
 	internal static unsafe void ConvertNativeElementIdListToProxies(NativeElementIdList* nativeObj, ref IList<ElementIdProxy> managedObj)
 	{
 		_api_proxytype_tag_arr tag;
-		fas(nativeObj, ref managedObj, tag);
+		CreateElementIdListFromNative(nativeObj, ref managedObj, tag);
 	}
 
 	internal static unsafe void ConvertNativeStringListToStrings(NativeStringList* nativeObj, ref IList<string> managedObj)
 	{
 		_api_proxytype_tag_arr tag;
-		fbn(nativeObj, ref managedObj, tag);
+		CreateStringListFromNative(nativeObj, ref managedObj, tag);
 	}
 
 	internal static unsafe void ConvertTopographyLinkToProxy(TopographyLink* nativeObj, ref TopographyLinkProxy managedObj)
 	{
-		eui(nativeObj, ref managedObj);
+		CreateTopographyLinkFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertLinkLoadResultToProxy(LinkLoadResult* nativeObj, ref LinkLoadResultProxy managedObj)
 	{
-		esu(nativeObj, ref managedObj);
+		CreateLinkLoadResultFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertTopographyLinkTypeToProxy(TopographyLinkType* nativeObj, ref TopographyLinkTypeProxy managedObj)
 	{
-		eun(nativeObj, ref managedObj);
+		CreateTopographyLinkTypeFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertToposurfaceDataProxyListToNative(ref IList<ToposurfaceDataProxy> managedObj, AnnHandle* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_arr tag;
-		ffd(ref managedObj, nativeObj, convParam, tag);
+		ToposurfaceDataListToNative(ref managedObj, nativeObj, convParam, tag);
 	}
 
 	internal static unsafe void ConvertIndexListsToNative(ref IList<IList<int>> managedObj, AnoHandle* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_arr tag;
-		ffe(ref managedObj, nativeObj, convParam, tag);
+		IndexListsToNative(ref managedObj, nativeObj, convParam, tag);
 	}
 
 	/// <summary>
@@ -268,17 +268,17 @@ internal partial class Module1
 
 	internal static unsafe void ConvertDocumentProxyToNative(ref DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 	{
-		erc(managedObj, nativeObj, convParam);
+		DocumentToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertElementIdProxyToNative(ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_elementid tag)
 	{
-		erk(managedObj, nativeObj, convParam);
+		ElementIdToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertBuildingPadToProxy(BuildingPad* nativeObj, ref BuildingPadProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		erg(nativeObj, ref managedObj);
+		CreateBuildingPadFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertAnalyticalPropertiesCellToProxy(AnalyticalPropertiesCell* nativeObj, ref ThermalPropertiesProxy managedObj, _api_proxytype_tag_refclass tag)
@@ -288,7 +288,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertBuildingPadTypeToProxy(BuildingPadType* nativeObj, ref BuildingPadTypeProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		eru(nativeObj, ref managedObj);
+		CreateBuildingPadTypeFromNative(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -318,7 +318,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertStringToAString(string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_astring tag)
 	{
-		esa(managedObj, nativeObj, convParam);
+		StringToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void FormatAString(AString* h, char* fmt, char* n, char* o, char* p, char* r)
@@ -328,12 +328,12 @@ internal partial class Module1
 
 	internal static unsafe void ConvertGuidToNative(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guidvalue tag)
 	{
-		esb(ref managedObj, nativeObj, convParam);
+		GuidToNative(ref managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertExternalServiceIdProxyToNative(ref ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guid tag)
 	{
-		esc(managedObj, nativeObj, convParam);
+		ExternalServiceIdToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertSiteInsertServiceDataProxyRefToNative(ref SiteInsertServiceDataProxy managedObj, SiteInsertServiceData** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -360,7 +360,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertDocumentToProxy(ADocument* nativeObj, ref DocumentProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		erb(nativeObj, ref managedObj);
+		CreateDocumentFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertImportPlacementToProxy(ImportPlacement.Enum* nativeObj, ref ImportPlacementProxy managedObj, _api_proxytype_tag_enum tag)
@@ -385,7 +385,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertSiteSurfaceToProxy(SiteSurface* nativeObj, ref TopographySurfaceProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		etn(nativeObj, ref managedObj);
+		CreateTopographySurfaceFromNative(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -410,7 +410,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertXyzProxyToNative(XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_xyz tag)
 	{
-		ett(managedObj, nativeObj, convParam);
+		XYZToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal static unsafe void ConvertDoubleToNative(ref double managedObj, double* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_implicit tag)
@@ -430,17 +430,17 @@ internal partial class Module1
 
 	internal static unsafe void ConvertTopographyLinkToProxy(TopographyLink* nativeObj, ref TopographyLinkProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		eui(nativeObj, ref managedObj);
+		CreateTopographyLinkFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertLinkLoadResultToProxy(LinkLoadResult* nativeObj, ref LinkLoadResultProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		esu(nativeObj, ref managedObj);
+		CreateLinkLoadResultFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertTopographyLinkTypeToProxy(TopographyLinkType* nativeObj, ref TopographyLinkTypeProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		eun(nativeObj, ref managedObj);
+		CreateTopographyLinkTypeFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe std.StringNodeBuffer* ForwardStringNodeBuffer(std.StringNodeBuffer* _Arg)
@@ -968,7 +968,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertCurveLoopProxyToNative(ref CurveLoopProxy managedObj, CurveLoop** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
 	{
-		eri(managedObj, nativeObj, convParam);
+		CurveLoopToNative(managedObj, nativeObj, convParam);
 	}
 
 	/// <summary>
@@ -983,7 +983,7 @@ internal partial class Module1
 		}
 		else
 		{
-			erh(nativeObj, ref managedObj);
+			CreateCurveLoopFromNative(nativeObj, ref managedObj);
 		}
 	}
 

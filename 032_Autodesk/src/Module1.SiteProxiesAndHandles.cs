@@ -1556,7 +1556,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        erc(managedObj, nativeObj, convParam);
+        DocumentToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertElementIdProxyToNative
@@ -1566,7 +1566,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        erk(managedObj, nativeObj, convParam);
+        ElementIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertCurveLoopListToNative
@@ -1579,7 +1579,7 @@ internal unsafe partial class Module1
         // The tag is only a type marker that picks the owner-array-by-reference conversion
         // overload; its value is never read.
         _api_proxytype_tag_ownerarrref tag = default;
-        fek(ref managedObj, nativeObj, convParam, tag);
+        CurveLoopListToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal static void ConvertBuildingPadToProxy
@@ -1588,7 +1588,7 @@ internal unsafe partial class Module1
         ref Autodesk.Revit.Proxy.DB.Architecture.BuildingPadProxy managedObj
     )
     {
-        erg(nativeObj, ref managedObj);
+        CreateBuildingPadFromNative(nativeObj, ref managedObj);
     }
 
     internal static void ConvertCurveLoopArrayToProxy
@@ -1599,7 +1599,7 @@ internal unsafe partial class Module1
     {
         // The tag selects the owner-array conversion overload; its default value carries no data.
         _api_proxytype_tag_ownerarr tag = default;
-        fel(nativeObj, ref managedObj, tag);
+        CreateCurveLoopListFromNative(nativeObj, ref managedObj, tag);
     }
 
     internal static void ConvertAnalyticalPropertiesCellToProxy
@@ -1617,7 +1617,7 @@ internal unsafe partial class Module1
         ref Autodesk.Revit.Proxy.DB.BuildingPadTypeProxy managedObj
     )
     {
-        eru(nativeObj, ref managedObj);
+        CreateBuildingPadTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal static void ConvertSiteInsertServiceDataPointerToProxy
@@ -1655,7 +1655,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        esa(managedObj, nativeObj, convParam);
+        StringToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertGuidToNative
@@ -1665,7 +1665,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        esb(ref managedObj, nativeObj, convParam);
+        GuidToNative(ref managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertExternalServiceIdToNative
@@ -1675,7 +1675,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        esc(managedObj, nativeObj, convParam);
+        ExternalServiceIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertSiteInsertServiceDataRefToNative

@@ -509,7 +509,7 @@ internal partial class Module1
 
     internal static unsafe void CopyCurveLoopToNative(CurveLoopHandle* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveLoopProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        erh(nativeObj, ref managedObj);
+        CreateCurveLoopFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void CopyIntToNative(ref int managedObj, int* nativeObj, ManagedProxyToNativeParameter direction, _api_proxytype_tag_implicit tag)
