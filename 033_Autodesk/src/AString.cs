@@ -12,5 +12,5 @@ internal struct AString
   private long m_value;
 
   [SpecialName]
-  public static unsafe void Destroy([In] AString* A_0) => Module1.jve(A_0);
+  public static unsafe void Destroy([In] AString* A_0) => Module1.DestructAString(A_0);
 }

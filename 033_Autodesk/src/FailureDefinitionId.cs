@@ -14,5 +14,5 @@ internal struct FailureDefinitionId
   private int m_value;
 
   [SpecialName]
-  public static unsafe void Destroy([In] FailureDefinitionId* A_0) => Module1.ipy(A_0);
+  public static unsafe void Destroy([In] FailureDefinitionId* A_0) => Module1.DestructFailureDefinitionId(A_0);
 }

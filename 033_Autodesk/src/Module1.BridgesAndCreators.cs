@@ -217,9 +217,9 @@ internal partial class Module1
     /// Both handle types are released as the same ProxyLink, so D and E handles must share that
     /// layout.
     /// </summary>
-    internal static unsafe void ReleaseProxyLinkD(ProxyLinkHandleD* h) => jvf((ProxyLink*)h);
+    internal static unsafe void ReleaseProxyLinkD(ProxyLinkHandleD* h) => DestroyProxyLink((ProxyLink*)h);
 
-    internal static unsafe void ReleaseProxyLinkE(ProxyLinkHandleE* h) => jvf((ProxyLink*)h);
+    internal static unsafe void ReleaseProxyLinkE(ProxyLinkHandleE* h) => DestroyProxyLink((ProxyLink*)h);
 
     internal static unsafe ProxyLinkHandleE* CopyProxyLink(ProxyLinkHandleE* p, ProxyLinkHandleE* other)
     {
@@ -259,7 +259,7 @@ internal partial class Module1
         // The destructor step always runs; the memory is freed only when bit 1 of deleteFlags is
         // set, so flags 0 destroys in place and leaves the 64-byte block to its owner. The pointer
         // is returned in both cases.
-        isq(h);
+        DestructModifyConnectionParametersServiceData(h);
         if ((deleteFlags & 1) != 0) delete(h, 64UL);
         return h;
     }
@@ -267,7 +267,7 @@ internal partial class Module1
     internal static unsafe void* DeleteModifyConnectionRangesData(ModifyConnectionRangesServiceData* h, uint deleteFlags)
     {
         // Destroys, then frees the 56-byte block only when bit 1 of deleteFlags is set.
-        isr(h);
+        DestructModifyConnectionRangesServiceData(h);
         if ((deleteFlags & 1) != 0) delete(h, 56UL);
         return h;
     }
@@ -326,13 +326,13 @@ internal partial class Module1
 
     internal static unsafe void* DeleteSteelElementCell(SteelElementCell* h, uint deleteFlags)
     {
-        jrw(h);
+        DestructSteelElementCell(h);
         // Bit 1 of deleteFlags requests freeing the memory after destruction; bit 4 picks a sized
-        // delete of 56 bytes, otherwise the memory is released through ist. With flags 0 only the
+        // delete of 56 bytes, otherwise the memory is released through FreeSteelElementCell. With flags 0 only the
         // destructor step runs and the block stays allocated.
         if ((deleteFlags & 1) != 0)
         {
-            if ((deleteFlags & 4) == 0) ist(h);
+            if ((deleteFlags & 4) == 0) FreeSteelElementCell(h);
             else delete(h, 56UL);
         }
         return h;
@@ -363,7 +363,7 @@ internal partial class Module1
     internal static unsafe void* DeleteStructuralConnectionTypeInfoData(StructuralConnectionTypeInfoData* h, uint deleteFlags)
     {
         // Destroys, then frees the 104-byte block only when bit 1 of deleteFlags is set.
-        isw(h);
+        DestructStructuralConnectionTypeInfoData(h);
         if ((deleteFlags & 1) != 0) delete(h, 104UL);
         return h;
     }
@@ -376,9 +376,9 @@ internal partial class Module1
 
     internal static unsafe void WrapStructuralConnectionMatchType(StructuralConnectionMatchType* nativeObj, ref StructuralConnectionMatchTypeProxy managedObj)
     {
-        // Wrapping is delegated to guk, unlike the neighbouring Wrap methods that build the
+        // Wrapping is delegated to CreateStructuralConnectionMatchTypeFromNative, unlike the neighbouring Wrap methods that build the
         // wrapper inline.
-        guk(nativeObj, ref managedObj);
+        CreateStructuralConnectionMatchTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void UnwrapStructuralConnectionMatchType(StructuralConnectionMatchTypeProxy managedObj, StructuralConnectionMatchType** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -413,7 +413,7 @@ internal partial class Module1
     internal static unsafe void* DeleteStructuralConnectionsProviderRegistry(StructuralConnectionsProviderRegistry* h, uint deleteFlags)
     {
         // Destroys, then frees the 32-byte block only when bit 1 of deleteFlags is set.
-        jpe(h);
+        DestructStructuralConnectionsProviderRegistry(h);
         if ((deleteFlags & 1) != 0) delete(h, 32UL);
         return h;
     }

@@ -118,6 +118,6 @@ internal unsafe partial class Module1
 
     internal static void WrapStructuralSection(StructuralSection* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy managedObj)
     {
-        gzr(nativeObj, ref managedObj);
+        CreateStructuralSectionFromNative(nativeObj, ref managedObj);
     }
 }

@@ -155,7 +155,7 @@ internal partial class Module1
 
 	internal unsafe static CodeCheckingParameterServiceData* GetCodeCheckingServiceData(agk* h)
 	{
-		return (CodeCheckingParameterServiceData*)ioc((ProxyLink*)h);
+		return (CodeCheckingParameterServiceData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -169,13 +169,13 @@ internal partial class Module1
 		{
 			// The data pointer is converted to its ReferenceableClass base before it is stored in
 			// the link.
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -201,7 +201,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static StructuralConnectionTypeInfoData* GetStructuralConnectionTypeInfo(agl* h)
 	{
-		return (StructuralConnectionTypeInfoData*)ioc((ProxyLink*)h);
+		return (StructuralConnectionTypeInfoData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -212,13 +212,13 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -236,7 +236,7 @@ internal partial class Module1
 
 	internal unsafe static ConnectionTypeChangedServiceData* GetConnectionTypeChangedData(ConnectionTypeChangedWeakPtr* h)
 	{
-		return (ConnectionTypeChangedServiceData*)ioc((ProxyLink*)h);
+		return (ConnectionTypeChangedServiceData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -247,19 +247,19 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static IExtElemChangeBeamSection* GetExtElemChangeBeamSection(IExtElemChangeBeamSectionWeakPtr* h)
 	{
-		return (IExtElemChangeBeamSection*)ioc((ProxyLink*)h);
+		return (IExtElemChangeBeamSection*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	/// <summary>
@@ -270,19 +270,19 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static FramingProfileServiceData* GetFramingProfileData(FramingProfileServiceDataWeakPtr* h)
 	{
-		return (FramingProfileServiceData*)ioc((ProxyLink*)h);
+		return (FramingProfileServiceData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static FramingProfileServiceDataWeakPtr* SetFramingProfileData(FramingProfileServiceDataWeakPtr* h, FramingProfileServiceData* ptr)
@@ -290,13 +290,13 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -306,7 +306,7 @@ internal partial class Module1
 
 	internal unsafe static HoleDefinitionServiceData* GetHoleDefinitionData(HoleDefinitionServiceDataWeakPtr* h)
 	{
-		return (HoleDefinitionServiceData*)ioc((ProxyLink*)h);
+		return (HoleDefinitionServiceData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static HoleDefinitionServiceDataWeakPtr* SetHoleDefinitionData(HoleDefinitionServiceDataWeakPtr* h, HoleDefinitionServiceData* ptr)
@@ -314,19 +314,19 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static ModifyConnectionParametersServiceData* GetModifyConnectionParametersData(ModifyConnectionParametersWeakPointer* h)
 	{
-		return (ModifyConnectionParametersServiceData*)ioc((ProxyLink*)h);
+		return (ModifyConnectionParametersServiceData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static ModifyConnectionParametersWeakPointer* SetModifyConnectionParametersData(ModifyConnectionParametersWeakPointer* h, ModifyConnectionParametersServiceData* ptr)
@@ -334,19 +334,19 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static ModifyConnectionRangesServiceData* GetModifyConnectionRangesData(ModifyConnectionRangesWeakPointer* h)
 	{
-		return (ModifyConnectionRangesServiceData*)ioc((ProxyLink*)h);
+		return (ModifyConnectionRangesServiceData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static ModifyConnectionRangesWeakPointer* SetModifyConnectionRangesData(ModifyConnectionRangesWeakPointer* h, ModifyConnectionRangesServiceData* ptr)
@@ -354,19 +354,19 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static IStructuralConnectionsProvider* GetStructuralConnectionsProvider(StructuralConnectionsProviderWeakPointer* h)
 	{
-		return (IStructuralConnectionsProvider*)ioc((ProxyLink*)h);
+		return (IStructuralConnectionsProvider*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static StructuralConnectionsProviderWeakPointer* SetStructuralConnectionsProvider(StructuralConnectionsProviderWeakPointer* h, IStructuralConnectionsProvider* ptr)
@@ -374,19 +374,19 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static StructuralConnectionsProviderData* GetStructuralConnectionsProviderData(StructuralConnectionsProviderDataWeakPointer* h)
 	{
-		return (StructuralConnectionsProviderData*)ioc((ProxyLink*)h);
+		return (StructuralConnectionsProviderData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static StructuralConnectionsProviderDataWeakPointer* SetStructuralConnectionsProviderData(StructuralConnectionsProviderDataWeakPointer* h, StructuralConnectionsProviderData* ptr)
@@ -394,19 +394,19 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
 	internal unsafe static StructuralSectionsServiceData* GetStructuralSectionsData(ail* h)
 	{
-		return (StructuralSectionsServiceData*)ioc((ProxyLink*)h);
+		return (StructuralSectionsServiceData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static ail* SetStructuralSectionsData(ail* h, StructuralSectionsServiceData* ptr)
@@ -414,13 +414,13 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -434,7 +434,7 @@ internal partial class Module1
 
 	internal unsafe static StructuralElementDefinitionData* GetStructuralElementDefinitionData(ais* h)
 	{
-		return (StructuralElementDefinitionData*)ioc((ProxyLink*)h);
+		return (StructuralElementDefinitionData*)GetLinkedObject((ProxyLink*)h);
 	}
 
 	internal unsafe static ais* SetStructuralElementDefinitionData(ais* h, StructuralElementDefinitionData* ptr)
@@ -442,13 +442,13 @@ internal partial class Module1
 		ReferenceableClass* data;
 		if (ptr != null)
 		{
-			data = iod((ReferenceableClass*)ptr);
+			data = ToReferenceable((ReferenceableClass*)ptr);
 		}
 		else
 		{
 			data = null;
 		}
-		ioe((ProxyLink*)h, data);
+		CreateProxyLink((ProxyLink*)h, data);
 		return h;
 	}
 
@@ -533,7 +533,7 @@ internal partial class Module1
 		CurveLoop* loop = (CurveLoop*)(*(long*)h);
 		if (loop != null)
 		{
-			jgb(loop);
+			DestructCurveLoop(loop);
 			irg((void*)loop);
 		}
 		*(long*)h = 0L;
@@ -566,7 +566,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeFailureDefinitionId(FailureDefinitionId* h, uint flags)
 	{
-		ipy(h);
+		DestructFailureDefinitionId(h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 16uL);
@@ -599,7 +599,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* DisposeStructuralElementDefinitionLink(ais* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -609,7 +609,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeAirLink(air* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -619,7 +619,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeAiqLink(aiq* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -629,7 +629,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralSectionsLink(ail* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -639,7 +639,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralConnectionsProviderLink(StructuralConnectionsProviderDataWeakPointer* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -649,7 +649,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralConnectionsLink(StructuralConnectionsProviderWeakPointer* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -659,7 +659,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeModifyConnectionRangesLink(ModifyConnectionRangesWeakPointer* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -669,7 +669,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeModifyConnectionParametersLink(ModifyConnectionParametersWeakPointer* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -679,7 +679,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeHoleDefinitionLink(HoleDefinitionServiceDataWeakPtr* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -689,7 +689,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeFramingProfileLink(FramingProfileServiceDataWeakPtr* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -699,7 +699,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeExtElemChangeLink(IExtElemChangeBeamSectionWeakPtr* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -709,7 +709,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeAgnLink(ExtElemChangeBeamSectionRegistryWeakPtr* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -719,7 +719,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeConnectionTypeChangedLink(ConnectionTypeChangedWeakPtr* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -729,7 +729,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeStructuralConnectionTypeInfoLink(agl* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -739,7 +739,7 @@ internal partial class Module1
 
 	internal unsafe static void* DisposeCodeCheckingLink(agk* h, uint flags)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 		if ((flags & 1u) != 0)
 		{
 			delete((void*)h, 8uL);
@@ -753,77 +753,77 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ReleaseStructuralElementDefinitionLink(ais* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseAirLink(air* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseAiqLink(aiq* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralSectionsLink(ail* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralConnectionsProviderLink(StructuralConnectionsProviderDataWeakPointer* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralConnectionsLink(StructuralConnectionsProviderWeakPointer* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseModifyConnectionRangesLink(ModifyConnectionRangesWeakPointer* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseModifyConnectionParametersLink(ModifyConnectionParametersWeakPointer* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseHoleDefinitionLink(HoleDefinitionServiceDataWeakPtr* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseFramingProfileLink(FramingProfileServiceDataWeakPtr* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseExtElemChangeLink(IExtElemChangeBeamSectionWeakPtr* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseAgnLink(ExtElemChangeBeamSectionRegistryWeakPtr* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseConnectionTypeChangedLink(ConnectionTypeChangedWeakPtr* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseStructuralConnectionTypeInfoLink(agl* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static void ReleaseCodeCheckingLink(agk* h)
 	{
-		jvf((ProxyLink*)h);
+		DestroyProxyLink((ProxyLink*)h);
 	}
 
 	internal unsafe static NativeWord122* GetAkxValue(NativeHandleTwo* h)
@@ -875,7 +875,7 @@ internal partial class Module1
 		CurveLoop* loop = (CurveLoop*)(*(long*)h);
 		if (loop != null)
 		{
-			jgb(loop);
+			DestructCurveLoop(loop);
 			irg((void*)loop);
 		}
 		*(long*)h = 0L;
@@ -917,7 +917,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* DisposeCurveLoop(CurveLoop* h, uint flags)
 	{
-		jgb(h);
+		DestructCurveLoop(h);
 		if ((flags & 1u) != 0)
 		{
 			if ((flags & 4u) == 0)
@@ -1010,23 +1010,23 @@ internal partial class Module1
 	internal unsafe static void ConvertElementIdListToNative(ref IList<ElementIdProxy> managedObj, jx* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_arr tag = default(_api_proxytype_tag_arr);
-		hlz(ref managedObj, nativeObj, convParam, tag);
+		ElementIdListToNative(ref managedObj, nativeObj, convParam, tag);
 	}
 
 	internal unsafe static void MarshalAcceptImportedElements(AcceptImportedElements* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.AcceptImportedElementsProxy managedObj)
 	{
-		gjx(nativeObj, ref managedObj);
+		CreateAcceptImportedElementsFromNative(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void MarshalDocument(ADocument* nativeObj, ref DocumentProxy managedObj)
 	{
-		gkj(nativeObj, ref managedObj);
+		CreateDocumentFromNative(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void MarshalElementIdListFromNative(jx* nativeObj, ref IList<ElementIdProxy> managedObj)
 	{
 		_api_proxytype_tag_arr tag = default(_api_proxytype_tag_arr);
-		hkx(nativeObj, ref managedObj, tag);
+		CreateElementIdListFromNative(nativeObj, ref managedObj, tag);
 	}
 
 	/// <summary>
@@ -1071,12 +1071,12 @@ internal partial class Module1
 	internal unsafe static void ConvertCurveLoopListToNative(ref IList<CurveLoopProxy> managedObj, ajq* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_ownerarrref tag = default(_api_proxytype_tag_ownerarrref);
-		htf(ref managedObj, nativeObj, convParam, tag);
+		CurveLoopListToNative(ref managedObj, nativeObj, convParam, tag);
 	}
 
 	internal unsafe static void MarshalGuidFromNative(GUIDvalue* nativeObj, ref Guid managedObj)
 	{
-		glt(nativeObj, ref managedObj);
+		ReadGuidValue(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -1113,7 +1113,7 @@ internal partial class Module1
 
 	internal unsafe static void MarshalConnectorManager(ConnectorManager* nativeObj, ref Autodesk.Revit.Proxy.DB.ConnectorManagerProxy managedObj)
 	{
-		gmv(nativeObj, ref managedObj);
+		CreateConnectorManagerFromNative(nativeObj, ref managedObj);
 	}
 
 	/// <summary>
@@ -1140,17 +1140,17 @@ internal partial class Module1
 
 	internal unsafe static void WriteString(ref string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		gnb(managedObj, nativeObj, convParam);
+		WriteAString(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void WriteGuid(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		glu(ref managedObj, nativeObj, convParam);
+		WriteGuidValue(ref managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void WriteExternalServiceId(ref ExternalServiceIdProxy managedObj, ExternalServiceId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		gnc(managedObj, nativeObj, convParam);
+		UnwrapExternalServiceId(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void WriteCodeCheckingData(ref CodeCheckingParameterServiceDataProxy managedObj, CodeCheckingParameterServiceData** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1182,7 +1182,7 @@ internal partial class Module1
 
 	internal unsafe static void WriteElementId(ref ElementIdProxy managedObj, ElementId* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		gkd(managedObj, nativeObj, convParam);
+		UnwrapElementId(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void MarshalFramingProfileData(FramingProfileServiceData* nativeObj, ref FramingProfileServiceDataProxy managedObj)

@@ -2,12 +2,12 @@ internal partial class Module1
 {
     internal static unsafe void ReadBeamSystem(JoistSystem* nativeObj, ref Autodesk.Revit.Proxy.DB.BeamSystemProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gsi(nativeObj, ref managedObj);
+        CreateBeamSystemFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void WriteXyz(Autodesk.Revit.Proxy.DB.XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_xyz tag)
     {
-        gmx(managedObj, nativeObj, convParam);
+        UnwrapXyzProxy(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void WriteLevel(ref Autodesk.Revit.Proxy.DB.LevelProxy managedObj, Level** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -17,12 +17,12 @@ internal partial class Module1
 
     internal static unsafe void WriteLinkElementId(Autodesk.Revit.Proxy.DB.LinkElementIdProxy managedObj, HostOrLinkElementId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_hostorlinkelementid tag)
     {
-        gsy(managedObj, nativeObj, convParam);
+        UnwrapLinkElementIdProxy(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ReadSpanDirectionSymbol(SpanDirectionSymbol* nativeObj, ref Autodesk.Revit.Proxy.DB.SpanDirectionSymbolProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gta(nativeObj, ref managedObj);
+        CreateSpanDirectionSymbolFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void WriteStructuralConnectionHandler(ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy managedObj, StructuralConnectionHandler** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -32,7 +32,7 @@ internal partial class Module1
 
     internal static unsafe void ReadStructuralConnectionHandler(StructuralConnectionHandler* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gtf(nativeObj, ref managedObj);
+        CreateStructuralConnectionHandlerFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void WriteElement(ref Autodesk.Revit.Proxy.DB.ElementProxy managedObj, Element** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -42,7 +42,7 @@ internal partial class Module1
 
     internal static unsafe void ReadSteelElementProperties(SteelElementCell* nativeObj, ref Autodesk.Revit.Proxy.DB.Steel.SteelElementPropertiesProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gtq(nativeObj, ref managedObj);
+        CreateSteelElementPropertiesFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void WriteReference(ref Autodesk.Revit.Proxy.DB.ReferenceProxy managedObj, Pick** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -57,14 +57,14 @@ internal partial class Module1
 
     internal static unsafe void ReadAString(AString* nativeObj, ref string managedObj, _api_proxytype_tag_astring tag)
     {
-        // The proxy string is built from the character pointer returned by jvc, so the managed
+        // The proxy string is built from the character pointer returned by ReadAStringChars, so the managed
         // copy does not depend on the native AString staying alive.
-        managedObj = new string(jvc(nativeObj));
+        managedObj = new string(ReadAStringChars(nativeObj));
     }
 
     internal static unsafe void WriteFailureDefinitionId(ref Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy managedObj, FailureDefinitionId* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guid tag)
     {
-        gtp(managedObj, nativeObj, convParam);
+        UnwrapFailureDefinitionId(managedObj, nativeObj, convParam);
     }
 
     internal static unsafe void ReadGeomObjectType(GeomObjectType.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Steel.GeomObjectTypeProxy managedObj, _api_proxytype_tag_enum tag)
@@ -81,7 +81,7 @@ internal partial class Module1
 
     internal static unsafe void ReadSteelProxyElement(SteelProxyElement* nativeObj, ref Autodesk.Revit.Proxy.DB.Steel.SteelProxyElementProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        guc(nativeObj, ref managedObj);
+        CreateSteelProxyElementFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ReadConnectedElementOrder(ConnectedElementOrder.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.ConnectedElementOrderProxy managedObj, _api_proxytype_tag_enum tag)
@@ -101,7 +101,7 @@ internal partial class Module1
 
     internal static unsafe void ReadStructuralConnectionApprovalType(StructuralConnectionApprovalType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApprovalTypeProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        guz(nativeObj, ref managedObj);
+        CreateStructuralConnectionApprovalTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void WriteControlledConstDocAccess(ref Autodesk.Revit.Proxy.DB.DocumentProxy managedObj, ControlledConstDocAccess** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag)
@@ -141,7 +141,7 @@ internal partial class Module1
 
     internal static unsafe void ReadStructuralConnectionHandlerType(StructuralConnectionHandlerType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerTypeProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gvh(nativeObj, ref managedObj);
+        CreateStructuralConnectionHandlerTypeFromNative(nativeObj, ref managedObj);
     }
 
     /// <summary>
@@ -155,7 +155,7 @@ internal partial class Module1
 
     internal static unsafe void ReadStructuralConnectionSettings(StructuralConnectionSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionSettingsProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gvq(nativeObj, ref managedObj);
+        CreateStructuralConnectionSettingsFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ReadStructuralConnectionApplyTo(StructuralConnectionApplyTo.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApplyToProxy managedObj, _api_proxytype_tag_enum tag)
@@ -170,20 +170,20 @@ internal partial class Module1
 
     internal static unsafe void ReadStructuralConnectionType(StructuralConnectionType* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gvt(nativeObj, ref managedObj);
+        CreateStructuralConnectionTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ReadStructuralSection(NativeWord068* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy managedObj, _api_proxytype_tag_owner tag)
     {
         // A zero first word means the section handle is empty and the proxy is set to null without
-        // calling the converter; only a non-zero handle reaches gzr.
+        // calling the converter; only a non-zero handle reaches CreateStructuralSectionFromNative.
         if ((byte)(*(long*) nativeObj == 0L? 1 : 0) != 0)
         {
             managedObj = null;
         }
         else
         {
-            gzr(nativeObj, ref managedObj);
+            CreateStructuralSectionFromNative(nativeObj, ref managedObj);
         }
     }
 
@@ -218,7 +218,7 @@ internal partial class Module1
 
     internal static unsafe void ReadCurve(GCurve* nativeObj, ref Autodesk.Revit.Proxy.DB.CurveProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        grx(nativeObj, ref managedObj);
+        CreateCurveFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ReadYJustification(YJustification.Enum* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.YJustificationProxy managedObj, _api_proxytype_tag_enum tag)
@@ -238,7 +238,7 @@ internal partial class Module1
 
     internal static unsafe void ReadStructuralSectionDirect(StructuralSection* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        gzr(nativeObj, ref managedObj);
+        CreateStructuralSectionFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void WriteDouble(ref double managedObj, double* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_implicit tag)
@@ -253,7 +253,7 @@ internal partial class Module1
 
     internal static unsafe void ReadStructuralSettings(StructuralSettings* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        hbr(nativeObj, ref managedObj);
+        CreateStructuralSettingsFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe void WriteLoadType(ref Autodesk.Revit.Proxy.DB.Structure.LoadTypeProxy managedObj, LoadType.Enum* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_enum tag)
@@ -273,7 +273,7 @@ internal partial class Module1
 
     internal static unsafe void ReadTrussElement(TrussElement* nativeObj, ref Autodesk.Revit.Proxy.DB.Structure.TrussProxy managedObj, _api_proxytype_tag_refclass tag)
     {
-        hbz(nativeObj, ref managedObj);
+        CreateTrussFromNative(nativeObj, ref managedObj);
     }
 
     internal static unsafe std.AllocatedBlock*  PassThroughStdHo(std.AllocatedBlock* _Arg)
@@ -651,7 +651,7 @@ internal partial class Module1
         // The byte count is count times 8; for example, a count of 5 copies 40 bytes. The same
         // length is passed as both the destination size and the source size.
         ulong byteCount = count * 8UL;
-        ilw(toObj, byteCount, fromObj, byteCount);
+        CopyMemoryChecked(toObj, byteCount, fromObj, byteCount);
     }
 
     internal static unsafe void MoveEightByteBlocksA(void* toObj, void* fromObj, ulong count, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool flag)
@@ -669,7 +669,7 @@ internal partial class Module1
     internal static unsafe void CopyEightByteBlocks(void* toObj, void* fromObj, ulong count)
     {
         ulong byteCount = count * 8UL;
-        ilw(toObj, byteCount, fromObj, byteCount);
+        CopyMemoryChecked(toObj, byteCount, fromObj, byteCount);
     }
 
     internal static unsafe void MoveEightByteBlocksC(void* toObj, void* fromObj, ulong count, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool flag)

@@ -19,21 +19,21 @@ internal unsafe partial class Module1
         return p;
     }
 
-    internal static void guk(global::StructuralConnectionMatchType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionMatchTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionMatchTypeProxy(a0, false); }
+    internal static void CreateStructuralConnectionMatchTypeFromNative(global::StructuralConnectionMatchType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionMatchTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionMatchTypeProxy(a0, false); }
 
-    internal static void ConvertConnectionMatchTypeToProxy(global::StructuralConnectionMatchType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionMatchTypeProxy a1) { guk(a0, ref a1); }
+    internal static void ConvertConnectionMatchTypeToProxy(global::StructuralConnectionMatchType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionMatchTypeProxy a1) { CreateStructuralConnectionMatchTypeFromNative(a0, ref a1); }
 
     // A failure definition id is its guid.
     internal static void ConvertFailureDefinitionIdToProxy(global::FailureDefinitionId* a0, ref global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy(*(System.Guid*)a0); }
 
     // The slot holds the section pointer; the proxy refers to it without owning it.
-    internal static void gzr(global::NativeWord068* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { gzr(a0 == null ? null : *(global::StructuralSection**)a0, ref a1); }
+    internal static void CreateStructuralSectionFromNative(global::NativeWord068* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { CreateStructuralSectionFromNative(a0 == null ? null : *(global::StructuralSection**)a0, ref a1); }
 
-    internal static void gzr(global::StructuralSection* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy(a0, false); }
+    internal static void CreateStructuralSectionFromNative(global::StructuralSection* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy(a0, false); }
 
-    internal static void ConvertStructuralSectionToProxy(global::NativeWord068* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { gzr(a0, ref a1); }
+    internal static void ConvertStructuralSectionToProxy(global::NativeWord068* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { CreateStructuralSectionFromNative(a0, ref a1); }
 
-    internal static void WrapStructuralSection(global::NativeWord068* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { gzr(a0, ref a1); }
+    internal static void WrapStructuralSection(global::NativeWord068* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionProxy a1) { CreateStructuralSectionFromNative(a0, ref a1); }
 
     // The owner slot hands its reference over to the proxy.
     internal static void ReadOwnedReference(global::NativeWord043* a0, ref global::Autodesk.Revit.Proxy.DB.ReferenceProxy a1, global::_api_proxytype_tag_owner a2)
@@ -46,7 +46,7 @@ internal unsafe partial class Module1
 
     internal static void WrapConnectionInputPointInfo(global::ConnectionInputPointInfo* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.ConnectionInputPointInfoProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.ConnectionInputPointInfoProxy(a0); }
 
-    internal static char* jvc(global::AString* a0) { return global::NativeHost.Strings.Chars(a0); }
+    internal static char* ReadAStringChars(global::AString* a0) { return global::NativeHost.Strings.Chars(a0); }
 
     internal static int InitCriticalSectionEx(global::_RTL_CRITICAL_SECTION* a0, int a1, int a2) { return 1; }
 

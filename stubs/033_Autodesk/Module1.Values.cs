@@ -5,11 +5,7 @@ internal unsafe partial class Module1
     // A native guid is its 16 bytes.
     internal static void ReadGuidValue(global::GUIDvalue* a0, ref System.Guid a1) { a1 = *(System.Guid*)a0; }
 
-    internal static void glt(global::GUIDvalue* a0, ref System.Guid a1) { ReadGuidValue(a0, ref a1); }
-
     internal static void WriteGuidValue(ref System.Guid a0, global::GUIDvalue* a1, ManagedProxyToNativeParameter a2) { *(System.Guid*)a1 = a0; }
-
-    internal static void glu(ref System.Guid a0, global::GUIDvalue* a1, ManagedProxyToNativeParameter a2) { WriteGuidValue(ref a0, a1, a2); }
 
     /// <summary>
     /// The converters' rule for a null proxy: without a conversion parameter the output is left as it is;
@@ -43,8 +39,6 @@ internal unsafe partial class Module1
     // An element id is one 64-bit value; a null proxy that may be null writes the invalid id.
     internal static void UnwrapElementId(Autodesk.Revit.Proxy.DB.ElementIdProxy a0, global::ElementId* a1, ManagedProxyToNativeParameter a2) { if (a0 != null) *(long*)a1 = a0.Value; else if (NullProxyAllowed(a2, "Module1::UnwrapElementId")) *(long*)a1 = -1L; }
 
-    internal static void gkd(Autodesk.Revit.Proxy.DB.ElementIdProxy a0, global::ElementId* a1, ManagedProxyToNativeParameter a2) { UnwrapElementId(a0, a1, a2); }
-
     // A point is three doubles.
     internal static void UnwrapXyzProxy(Autodesk.Revit.Proxy.DB.XYZProxy a0, global::XYZUtils.XYZ* a1, ManagedProxyToNativeParameter a2)
     {
@@ -53,16 +47,10 @@ internal unsafe partial class Module1
         p[0] = a0.X; p[1] = a0.Y; p[2] = a0.Z;
     }
 
-    internal static void gmx(Autodesk.Revit.Proxy.DB.XYZProxy a0, global::XYZUtils.XYZ* a1, ManagedProxyToNativeParameter a2) { UnwrapXyzProxy(a0, a1, a2); }
-
     // A failure definition id is its guid.
     internal static void UnwrapFailureDefinitionId(Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a0, global::FailureDefinitionId* a1, ManagedProxyToNativeParameter a2) { if (a0 != null) *(System.Guid*)a1 = a0.Guid; else if (NullProxyAllowed(a2, "Module1::UnwrapFailureDefinitionId")) *(System.Guid*)a1 = System.Guid.Empty; }
 
-    internal static void gtp(Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy a0, global::FailureDefinitionId* a1, ManagedProxyToNativeParameter a2) { UnwrapFailureDefinitionId(a0, a1, a2); }
-
     internal static void WriteAString(string a0, global::AString* a1, ManagedProxyToNativeParameter a2) { global::NativeHost.Strings.Assign(a1, a0 ?? string.Empty); }
-
-    internal static void gnb(string a0, global::AString* a1, ManagedProxyToNativeParameter a2) { WriteAString(a0, a1, a2); }
 
     internal static void AssignFromManagedString(global::ATL.StringStorage* a0, string a1) { global::NativeHost.Strings.Assign(a0, a1 ?? string.Empty); }
 
@@ -98,6 +86,4 @@ internal unsafe partial class Module1
             throw new System.ArgumentOutOfRangeException("count");
         System.Buffer.MemoryCopy(a2, a0, a1, a3);
     }
-
-    internal static void ilw(void* a0, ulong a1, void* a2, ulong a3) { CopyMemoryChecked(a0, a1, a2, a3); }
 }

@@ -100,21 +100,19 @@ internal static unsafe partial class Module1
     internal static void GiveAwayStructuralConnectionsProviderRegistry(global::DiscardedObjectsHospice* a0, global::StructuralConnectionsProviderRegistry* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void GiveAwayStructuralElementDefinitionData(global::DiscardedObjectsHospice* a0, global::StructuralElementDefinitionData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void GiveAwayStructuralSectionsServiceData(global::DiscardedObjectsHospice* a0, global::StructuralSectionsServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
-    internal static void gjx(global::AcceptImportedElements* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.AcceptImportedElementsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.AcceptImportedElementsProxy(a0, false); }
-    internal static void gkj(global::ADocument* a0, ref global::Autodesk.Revit.Proxy.DB.DocumentProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.DocumentProxy(a0, false); }
-    internal static void gmv(global::ConnectorManager* a0, ref global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy(a0, false); }
-    internal static void gnc(global::Autodesk.Revit.Proxy.DB.ExternalService.ExternalServiceIdProxy a0, global::ExternalServiceId* a1, global::ManagedProxyToNativeParameter a2) { UnwrapExternalServiceId(a0, a1, a2); }
-    internal static void grx(global::GCurve* a0, ref global::Autodesk.Revit.Proxy.DB.CurveProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.CurveProxy(a0, false); }
-    internal static void gsi(global::JoistSystem* a0, ref global::Autodesk.Revit.Proxy.DB.BeamSystemProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.BeamSystemProxy(a0, false); }
-    internal static void gsy(global::Autodesk.Revit.Proxy.DB.LinkElementIdProxy a0, global::HostOrLinkElementId* a1, global::ManagedProxyToNativeParameter a2) { UnwrapLinkElementIdProxy(a0, a1, a2); }
-    internal static void gta(global::SpanDirectionSymbol* a0, ref global::Autodesk.Revit.Proxy.DB.SpanDirectionSymbolProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.SpanDirectionSymbolProxy(a0, false); }
-    internal static void gtf(global::StructuralConnectionHandler* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy(a0, false); }
-    internal static void gtq(global::SteelElementCell* a0, ref global::Autodesk.Revit.Proxy.DB.Steel.SteelElementPropertiesProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Steel.SteelElementPropertiesProxy(a0, false); }
-    internal static void guc(global::SteelProxyElement* a0, ref global::Autodesk.Revit.Proxy.DB.Steel.SteelProxyElementProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Steel.SteelProxyElementProxy(a0, false); }
-    internal static void guz(global::StructuralConnectionApprovalType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApprovalTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApprovalTypeProxy(a0, false); }
-    internal static void gvh(global::StructuralConnectionHandlerType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerTypeProxy(a0, false); }
-    internal static void gvq(global::StructuralConnectionSettings* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionSettingsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionSettingsProxy(a0, false); }
-    internal static void gvt(global::StructuralConnectionType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy(a0, false); }
+    internal static void CreateAcceptImportedElementsFromNative(global::AcceptImportedElements* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.AcceptImportedElementsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.AcceptImportedElementsProxy(a0, false); }
+    internal static void CreateDocumentFromNative(global::ADocument* a0, ref global::Autodesk.Revit.Proxy.DB.DocumentProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.DocumentProxy(a0, false); }
+    internal static void CreateConnectorManagerFromNative(global::ConnectorManager* a0, ref global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.ConnectorManagerProxy(a0, false); }
+    internal static void CreateCurveFromNative(global::GCurve* a0, ref global::Autodesk.Revit.Proxy.DB.CurveProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.CurveProxy(a0, false); }
+    internal static void CreateBeamSystemFromNative(global::JoistSystem* a0, ref global::Autodesk.Revit.Proxy.DB.BeamSystemProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.BeamSystemProxy(a0, false); }
+    internal static void CreateSpanDirectionSymbolFromNative(global::SpanDirectionSymbol* a0, ref global::Autodesk.Revit.Proxy.DB.SpanDirectionSymbolProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.SpanDirectionSymbolProxy(a0, false); }
+    internal static void CreateStructuralConnectionHandlerFromNative(global::StructuralConnectionHandler* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerProxy(a0, false); }
+    internal static void CreateSteelElementPropertiesFromNative(global::SteelElementCell* a0, ref global::Autodesk.Revit.Proxy.DB.Steel.SteelElementPropertiesProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Steel.SteelElementPropertiesProxy(a0, false); }
+    internal static void CreateSteelProxyElementFromNative(global::SteelProxyElement* a0, ref global::Autodesk.Revit.Proxy.DB.Steel.SteelProxyElementProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Steel.SteelProxyElementProxy(a0, false); }
+    internal static void CreateStructuralConnectionApprovalTypeFromNative(global::StructuralConnectionApprovalType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApprovalTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionApprovalTypeProxy(a0, false); }
+    internal static void CreateStructuralConnectionHandlerTypeFromNative(global::StructuralConnectionHandlerType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionHandlerTypeProxy(a0, false); }
+    internal static void CreateStructuralConnectionSettingsFromNative(global::StructuralConnectionSettings* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionSettingsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionSettingsProxy(a0, false); }
+    internal static void CreateStructuralConnectionTypeFromNative(global::StructuralConnectionType* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralConnectionTypeProxy(a0, false); }
     internal static void* gzz(double a0, double a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionAnalysisParamsProxy a12) { double* p = (double*)global::NativeHost.Heap.New(96);p[0] = a0; p[1] = a1; p[2] = a2; p[3] = a3; p[4] = a4; p[5] = a5; p[6] = a6; p[7] = a7; p[8] = a8; p[9] = a9; p[10] = a10; p[11] = a11; return p; }
     internal static void* haa(double a0, double a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionAnalysisParamsProxy a12) { double* p = (double*)global::NativeHost.Heap.New(96);p[0] = a0; p[1] = a1; p[2] = a2; p[3] = a3; p[4] = a4; p[5] = a5; p[6] = a6; p[7] = a7; p[8] = a8; p[9] = a9; p[10] = a10; p[11] = a11; return p; }
     internal static void* hab(double a0, double a1, double a2, double a3, double a4, double a5, double a6, double a7, global::Autodesk.Revit.Proxy.DB.Structure.StructuralSections.StructuralSectionAnalysisParamsProxy a8) { double* p = (double*)global::NativeHost.Heap.New(64);p[0] = a0; p[1] = a1; p[2] = a2; p[3] = a3; p[4] = a4; p[5] = a5; p[6] = a6; p[7] = a7; return p; }
@@ -154,27 +152,27 @@ internal static unsafe partial class Module1
     internal static void* hbj(double a0, double a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, double a15, double a16, double a17, double a18, double a19, double a20, double a21, double a22, double a23, double a24, double a25) { double* p = (double*)global::NativeHost.Heap.New(208);p[0] = a0; p[1] = a1; p[2] = a2; p[3] = a3; p[4] = a4; p[5] = a5; p[6] = a6; p[7] = a7; p[8] = a8; p[9] = a9; p[10] = a10; p[11] = a11; p[12] = a12; p[13] = a13; p[14] = a14; p[15] = a15; p[16] = a16; p[17] = a17; p[18] = a18; p[19] = a19; p[20] = a20; p[21] = a21; p[22] = a22; p[23] = a23; p[24] = a24; p[25] = a25; return p; }
     internal static void* hbk(double a0, double a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, double a15, double a16, double a17, double a18, double a19, double a20, double a21, double a22, double a23, double a24, double a25, double a26) { double* p = (double*)global::NativeHost.Heap.New(216);p[0] = a0; p[1] = a1; p[2] = a2; p[3] = a3; p[4] = a4; p[5] = a5; p[6] = a6; p[7] = a7; p[8] = a8; p[9] = a9; p[10] = a10; p[11] = a11; p[12] = a12; p[13] = a13; p[14] = a14; p[15] = a15; p[16] = a16; p[17] = a17; p[18] = a18; p[19] = a19; p[20] = a20; p[21] = a21; p[22] = a22; p[23] = a23; p[24] = a24; p[25] = a25; p[26] = a26; return p; }
     internal static void* hbl(double a0, double a1, double a2, double a3, double a4, double a5, double a6, double a7, double a8, double a9, double a10, double a11, double a12, double a13, double a14, double a15, double a16, double a17, double a18) { double* p = (double*)global::NativeHost.Heap.New(152);p[0] = a0; p[1] = a1; p[2] = a2; p[3] = a3; p[4] = a4; p[5] = a5; p[6] = a6; p[7] = a7; p[8] = a8; p[9] = a9; p[10] = a10; p[11] = a11; p[12] = a12; p[13] = a13; p[14] = a14; p[15] = a15; p[16] = a16; p[17] = a17; p[18] = a18; return p; }
-    internal static void hbr(global::StructuralSettings* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy(a0, false); }
-    internal static void hbz(global::TrussElement* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy(a0, false); }
+    internal static void CreateStructuralSettingsFromNative(global::StructuralSettings* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.StructuralSettingsProxy(a0, false); }
+    internal static void CreateTrussFromNative(global::TrussElement* a0, ref global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy a1) { a1 = a0 == null ? null : new global::Autodesk.Revit.Proxy.DB.Structure.TrussProxy(a0, false); }
     internal static void hcu(global::ProxyLinkHandleD* a0, global::ProxyLinkHandleD* a1) {  }
-    internal static void hks(global::DiscardedObjectsHospice* a0, global::CodeCheckingParameterServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
-    internal static void hkx(global::jx* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a1, global::_api_proxytype_tag_arr a2)
+    internal static void DiscardCodeCheckingParameterServiceData(global::DiscardedObjectsHospice* a0, global::CodeCheckingParameterServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
+    internal static void CreateElementIdListFromNative(global::jx* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a1, global::_api_proxytype_tag_arr a2)
     {
         global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> list = new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.ElementIdProxy>();
         for (int i = 0; i < BlockCount(a0); i++) { global::Autodesk.Revit.Proxy.DB.ElementIdProxy item = null; ToManagedElementId((global::ElementId*)(*(byte**)a0 + 8) + i, ref item, default); list.Add(item); }
         a1 = list;
     }
-    internal static void hlz(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a0, global::jx* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_arr a3)
+    internal static void ElementIdListToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a0, global::jx* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_arr a3)
     {
         global::ElementId* data = (global::ElementId*)BlockAssign(a1, a0 == null ? 0 : a0.Count, 8);
         for (int i = 0; i < BlockCount(a1); i++) { global::Autodesk.Revit.Proxy.DB.ElementIdProxy item = a0[i]; WriteElementId(ref item, data + i, a2); }
     }
-    internal static void hmw(global::DiscardedObjectsHospice* a0, global::ModifyConnectionParametersServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
-    internal static void hmz(global::DiscardedObjectsHospice* a0, global::ModifyConnectionRangesServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
-    internal static void hoc(global::DiscardedObjectsHospice* a0, global::StructuralConnectionTypeInfoData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
-    internal static void hoh(global::DiscardedObjectsHospice* a0, global::StructuralConnectionMatchType* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
+    internal static void DiscardModifyConnectionParametersServiceData(global::DiscardedObjectsHospice* a0, global::ModifyConnectionParametersServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
+    internal static void DiscardModifyConnectionRangesServiceData(global::DiscardedObjectsHospice* a0, global::ModifyConnectionRangesServiceData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
+    internal static void DiscardStructuralConnectionTypeInfoData(global::DiscardedObjectsHospice* a0, global::StructuralConnectionTypeInfoData* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
+    internal static void DiscardStructuralConnectionMatchType(global::DiscardedObjectsHospice* a0, global::StructuralConnectionMatchType* a1) { global::NativeHost.Hospice.Admit(a0, a1); }
     internal static void hte(ref global::Autodesk.Revit.Proxy.DB.Structure.IExtElemChangeBeamSectionBase a0, global::NativeWord005* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_owner a3) { ConvertBeamSectionToNative(a0, (global::IExtElemChangeBeamSection**)a1, a2); }
-    internal static void htf(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveLoopProxy> a0, global::ajq* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_ownerarrref a3)
+    internal static void CurveLoopListToNative(ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.CurveLoopProxy> a0, global::ajq* a1, global::ManagedProxyToNativeParameter a2, global::_api_proxytype_tag_ownerarrref a3)
     {
         global::CurveLoop** data = (global::CurveLoop**)BlockAssign(a1, a0 == null ? 0 : a0.Count, 8);
         for (int i = 0; i < BlockCount(a1); i++) ConvertCurveLoopProxyToNative(a0[i], data + i, a2);
@@ -190,40 +188,39 @@ internal static unsafe partial class Module1
     internal static void InitializeProxyLink(global::ProxyLink* a0, global::ReferenceableClass* a1) { global::NativeHost.Links.Create(a0, a1); }
     internal static void InitStringManagerCore() {  }
     internal static global::std.ElementNode* InsertElementNode(global::LinkRef* a0, long a1, global::ElementId* a2) { return null; }
-    internal static void* ioc(global::ProxyLink* a0) { return global::NativeHost.Links.Get(a0); }
-    internal static global::ReferenceableClass* iod(global::ReferenceableClass* a0) { return a0; }
-    internal static void ioe(global::ProxyLink* a0, global::ReferenceableClass* a1) { global::NativeHost.Links.Create(a0, a1); }
-    internal static void ipy(global::FailureDefinitionId* a0) { /* owns no member blocks of its own */ }
+    internal static global::ReferenceableClass* ToReferenceable(global::ReferenceableClass* a0) { return a0; }
+    internal static void CreateProxyLink(global::ProxyLink* a0, global::ReferenceableClass* a1) { global::NativeHost.Links.Create(a0, a1); }
+    internal static void DestructFailureDefinitionId(global::FailureDefinitionId* a0) { /* owns no member blocks of its own */ }
     internal static void iqa(global::ForgeTypeId* a0) { /* owns no member blocks of its own */ }
     internal static void iqb(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
     internal static global::DiscardedObjectsHospice* iqk(void* a0) { return (global::DiscardedObjectsHospice*)global::NativeHost.Hospice.Of(a0); }
-    internal static void iqm(global::CodeCheckingParameterServiceData* a0) { /* owns no member blocks of its own */ }
+    internal static void DestructCodeCheckingParameterServiceData(global::CodeCheckingParameterServiceData* a0) { /* owns no member blocks of its own */ }
     internal static void iqo(global::ConnectionInputPointInfo* a0) { /* owns no member blocks of its own */ }
     internal static void irg(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
     internal static void irm(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
     internal static void iro(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
-    internal static void isq(global::ModifyConnectionParametersServiceData* a0) { /* owns no member blocks of its own */ }
-    internal static void isr(global::ModifyConnectionRangesServiceData* a0) { /* owns no member blocks of its own */ }
+    internal static void DestructModifyConnectionParametersServiceData(global::ModifyConnectionParametersServiceData* a0) { /* owns no member blocks of its own */ }
+    internal static void DestructModifyConnectionRangesServiceData(global::ModifyConnectionRangesServiceData* a0) { /* owns no member blocks of its own */ }
     internal static bool IsRuntimeActive() { return global::NativeHost.Runtime.MayFreeOnFinalizer(); }
     internal static bool IsSafeToDelete() { return global::NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void ist(global::SteelElementCell* a0) { global::NativeHost.Heap.Delete(a0); }
-    internal static void isw(global::StructuralConnectionTypeInfoData* a0) { /* owns no member blocks of its own */ }
+    internal static void FreeSteelElementCell(global::SteelElementCell* a0) { global::NativeHost.Heap.Delete(a0); }
+    internal static void DestructStructuralConnectionTypeInfoData(global::StructuralConnectionTypeInfoData* a0) { /* owns no member blocks of its own */ }
     internal static void isx(global::StructuralConnectionMatchType* a0) { /* owns no member blocks of its own */ }
     internal static void isy(global::StructuralConnectionsProviderData* a0) { /* owns no member blocks of its own */ }
     internal static void isz(global::ConnectionInputPointInfo* a0) { /* owns no member blocks of its own */ }
     internal static void jfd(global::Subelement* a0) { /* owns no member blocks of its own */ }
     internal static void jfe(global::Pick* a0) { /* owns no member blocks of its own */ }
-    internal static void jgb(global::CurveLoop* a0) { /* owns no member blocks of its own */ }
+    internal static void DestructCurveLoop(global::CurveLoop* a0) { /* owns no member blocks of its own */ }
     internal static void jge(global::FailureMessage* a0) { /* owns no member blocks of its own */ }
     internal static void jgf(global::DoubleParameterValue* a0) { /* owns no member blocks of its own */ }
     internal static void jgg(global::SpecialParameterValue* a0) { /* owns no member blocks of its own */ }
     internal static long jgh(long a0) { return default; }
-    internal static void jpe(global::StructuralConnectionsProviderRegistry* a0) { /* owns no member blocks of its own */ }
-    internal static void jrw(global::SteelElementCell* a0) { /* owns no member blocks of its own */ }
-    internal static bool juz() { return global::NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void* jva() { return global::NativeHost.Application.Current(); }
-    internal static void jve(global::AString* a0) { global::NativeHost.Strings.Destroy(a0); }
-    internal static void jvf(global::ProxyLink* a0) { global::NativeHost.Links.Destroy(a0, 0); }
+    internal static void DestructStructuralConnectionsProviderRegistry(global::StructuralConnectionsProviderRegistry* a0) { /* owns no member blocks of its own */ }
+    internal static void DestructSteelElementCell(global::SteelElementCell* a0) { /* owns no member blocks of its own */ }
+    internal static bool IsFinalizerReleaseAllowed() { return global::NativeHost.Runtime.MayFreeOnFinalizer(); }
+    internal static void* GetHospiceOwner() { return global::NativeHost.Application.Current(); }
+    internal static void DestructAString(global::AString* a0) { global::NativeHost.Strings.Destroy(a0); }
+    internal static void DestroyProxyLink(global::ProxyLink* a0) { global::NativeHost.Links.Destroy(a0, 0); }
     internal static void* jvg(ulong a0, ulong a1, void* a2, sbyte* a3, int a4) { return global::NativeHost.Heap.New(a0 * a1); }
     internal static void jvh(void* a0) { global::NativeHost.Heap.Delete((void*)a0); }
     internal static void jvh(global::std.StdNodeRef* a0) { global::NativeHost.Heap.Delete((void*)a0); }
@@ -233,7 +230,7 @@ internal static unsafe partial class Module1
     internal static void ReadElementIdSet(global::crs_impl.ElementIdSetHandle* a0, ref global::System.Collections.Generic.ICollection<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> a1, global::_api_proxytype_tag_set a2)
     {
         global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> ids = null;
-        hkx((global::jx*)a0, ref ids, default);
+        CreateElementIdListFromNative((global::jx*)a0, ref ids, default);
         a1 = ids;
     }
     internal static void ReadFailureDefinitionIdList(global::FailureIdArrayHandle* a0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.FailureDefinitionIdProxy> a1, global::_api_proxytype_tag_arr a2)

@@ -217,7 +217,7 @@ namespace ApiLayer.Tests {
                 Part033::Module1.FormatStrings(&text, format, beam, level, a, b);
             string result = null;
             Part033::Module1.ReadAString(&text, ref result, default);
-            Part033::Module1.jve(&text);
+            Part033::Module1.DestructAString(&text);
 
             Assert.Equal("Beam of Level 1: ab", result);
         }

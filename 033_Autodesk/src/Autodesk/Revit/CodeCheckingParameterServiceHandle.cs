@@ -27,7 +27,7 @@ internal partial class CodeCheckingParameterServiceHandle : IDisposable
   internal unsafe CodeCheckingParameterServiceData* getValidPtr()
   {
     Module1.validateManagedInstance((void*) this.m_weakPtr);
-    CodeCheckingParameterServiceData* codeCheckingParameterServicePtr = (CodeCheckingParameterServiceData*) Module1.ioc((ProxyLink*) this.m_weakPtr);
+    CodeCheckingParameterServiceData* codeCheckingParameterServicePtr = (CodeCheckingParameterServiceData*) Module1.GetLinkedObject((ProxyLink*) this.m_weakPtr);
     Module1.validateNativeInstance((void*) codeCheckingParameterServicePtr);
     GC.KeepAlive((object) this);
     return codeCheckingParameterServicePtr;

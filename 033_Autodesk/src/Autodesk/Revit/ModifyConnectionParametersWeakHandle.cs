@@ -26,9 +26,9 @@ namespace Autodesk.Revit
         unsafe internal ModifyConnectionParametersServiceData* getValidPtr()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            ModifyConnectionParametersServiceData* returnVal = (ModifyConnectionParametersServiceData*)Module1.ioc((ProxyLink*)m_weakPtr);
+            ModifyConnectionParametersServiceData* returnVal = (ModifyConnectionParametersServiceData*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)returnVal);
-            // Keeps this handle reachable until ioc has read m_weakPtr, so a finalizer cannot free
+            // Keeps this handle reachable until GetLinkedObject has read m_weakPtr, so a finalizer cannot free
             // the link during the call.
             System.GC.KeepAlive(this);
             return returnVal;

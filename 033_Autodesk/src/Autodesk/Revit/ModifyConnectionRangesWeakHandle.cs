@@ -26,7 +26,7 @@ namespace Autodesk.Revit
         unsafe internal ModifyConnectionRangesServiceData* getValidPtr()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            ModifyConnectionRangesServiceData* returnVal = (ModifyConnectionRangesServiceData*)Module1.ioc((ProxyLink*)m_weakPtr);
+            ModifyConnectionRangesServiceData* returnVal = (ModifyConnectionRangesServiceData*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)returnVal);
             System.GC.KeepAlive(this);
             return returnVal;

@@ -45,10 +45,10 @@ internal partial class StructuralConnectionTypeInfoHandle : IDisposable
       {
         ReferenceableClass* ptr;
         if (pObject != null)
-          ptr = Module1.iod((ReferenceableClass*) pObject);
+          ptr = Module1.ToReferenceable((ReferenceableClass*) pObject);
         else
           ptr = (ReferenceableClass*) 0L;
-        Module1.ioe((ProxyLink*) agkPtr, ptr);
+        Module1.CreateProxyLink((ProxyLink*) agkPtr, ptr);
         m_weakPtr2 = agkPtr;
         flag = true;
       }
@@ -74,7 +74,7 @@ internal partial class StructuralConnectionTypeInfoHandle : IDisposable
   internal unsafe StructuralConnectionTypeInfoData* getValidPtr()
   {
     Module1.validateManagedInstance((void*) this.m_weakPtr);
-    StructuralConnectionTypeInfoData* infoDataPtr = (StructuralConnectionTypeInfoData*) Module1.ioc((ProxyLink*) this.m_weakPtr);
+    StructuralConnectionTypeInfoData* infoDataPtr = (StructuralConnectionTypeInfoData*) Module1.GetLinkedObject((ProxyLink*) this.m_weakPtr);
     Module1.validateNativeInstance((void*) infoDataPtr);
     GC.KeepAlive((object) this);
     return infoDataPtr;

@@ -47,13 +47,13 @@ namespace Autodesk.Revit
                     // m_weakPtr, so later getValidPtr calls reach validateNativeInstance.
                     if ((System.IntPtr)pObject != System.IntPtr.Zero)
                     {
-                        referenceable = Module1.iod((ReferenceableClass*)pObject);
+                        referenceable = Module1.ToReferenceable((ReferenceableClass*)pObject);
                     }
                     else
                     {
                         referenceable = (ReferenceableClass*)System.IntPtr.Zero;
                     }
-                    Module1.ioe((ProxyLink*)newWeakPtr, referenceable);
+                    Module1.CreateProxyLink((ProxyLink*)newWeakPtr, referenceable);
                     assignedPtr = newWeakPtr;
                     constructed = true;
                 }
@@ -65,7 +65,7 @@ namespace Autodesk.Revit
             }
             finally
             {
-                // Only an exception from iod or ioe leaves constructed false, and then the
+                // Only an exception from ToReferenceable or CreateProxyLink leaves constructed false, and then the
                 // half-built link is freed.
                 if (!constructed)
                 {
@@ -80,7 +80,7 @@ namespace Autodesk.Revit
         unsafe internal StructuralConnectionsProviderData* getValidPtr()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            StructuralConnectionsProviderData* returnVal = (StructuralConnectionsProviderData*)Module1.ioc((ProxyLink*)m_weakPtr);
+            StructuralConnectionsProviderData* returnVal = (StructuralConnectionsProviderData*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)returnVal);
             System.GC.KeepAlive(this);
             return returnVal;

@@ -26,7 +26,7 @@ namespace Autodesk.Revit
         unsafe internal IStructuralConnectionsProvider* getValidPtr()
         {
             Module1.validateManagedInstance((void*)m_weakPtr);
-            IStructuralConnectionsProvider* returnVal = (IStructuralConnectionsProvider*)Module1.ioc((ProxyLink*)m_weakPtr);
+            IStructuralConnectionsProvider* returnVal = (IStructuralConnectionsProvider*)Module1.GetLinkedObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance((void*)returnVal);
             System.GC.KeepAlive(this);
             return returnVal;

@@ -8,20 +8,20 @@ namespace Autodesk.Revit
         /// <summary>Whether the link is there and reaches an object.</summary>
         internal static unsafe bool isLinked(void* weakPtr)
         {
-            return weakPtr != null && global::Module1.ioc((global::ProxyLink*)weakPtr) != null;
+            return weakPtr != null && global::Module1.GetLinkedObject((global::ProxyLink*)weakPtr) != null;
         }
 
         /// <summary>Sets the new 8-byte link up to the object; a null object gives a link to nothing.</summary>
         internal static unsafe void link(void* weakPtr, void* p)
         {
-            global::Module1.ioe((global::ProxyLink*)weakPtr, p == null ? null : global::Module1.iod((global::ReferenceableClass*)p));
+            global::Module1.CreateProxyLink((global::ProxyLink*)weakPtr, p == null ? null : global::Module1.ToReferenceable((global::ReferenceableClass*)p));
         }
 
         /// <summary>The link's target, after both the link and the target are checked.</summary>
         internal static unsafe void* validTarget(void* weakPtr)
         {
             global::Module1.validateManagedInstance(weakPtr);
-            void* p = global::Module1.ioc((global::ProxyLink*)weakPtr);
+            void* p = global::Module1.GetLinkedObject((global::ProxyLink*)weakPtr);
             global::Module1.validateNativeInstance(p);
             return p;
         }

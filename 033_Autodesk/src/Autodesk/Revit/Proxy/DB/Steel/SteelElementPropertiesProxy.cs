@@ -49,12 +49,12 @@ namespace Autodesk.Revit.Proxy.DB.Steel
         {
             global::SteelElementCell* pObjectOwned = m_pOwnedObject;
             if (pObjectOwned != null) {
-                // Frees through ist, the unsized delete that DeleteSteelElementCell uses, rather than a sized delete,
+                // Frees through FreeSteelElementCell, the unsized delete that DeleteSteelElementCell uses, rather than a sized delete,
                 // after the destructor has run.
                 if (disposing) {
                     global::SteelElementCell* pOwnedObject = pObjectOwned;
                     Module1.DestroySteelElementCell(pOwnedObject);
-                    Module1.ist(pOwnedObject);
+                    Module1.FreeSteelElementCell(pOwnedObject);
                 } else if (Module1.GetDiscardedObjectsList() != null) {
                     DiscardedObjectsHospice* pHospice = Module1.GetDiscardedObjectsHospice(Module1.GetDiscardedObjectsList());
                     pObjectOwned = m_pOwnedObject;
@@ -63,7 +63,7 @@ namespace Autodesk.Revit.Proxy.DB.Steel
                     global::SteelElementCell* pObjectOwned1 = m_pOwnedObject;
                     if (pObjectOwned1 != null) {
                         Module1.DestroySteelElementCell(pObjectOwned1);
-                        Module1.ist(pObjectOwned1);
+                        Module1.FreeSteelElementCell(pObjectOwned1);
                     }
                 }
                 // Marks the object as released so that later calls skip freeing it.

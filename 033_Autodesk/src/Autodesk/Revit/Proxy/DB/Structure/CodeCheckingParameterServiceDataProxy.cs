@@ -29,7 +29,7 @@ internal partial class CodeCheckingParameterServiceDataProxy : IDisposable
   /// <summary>
   /// On Dispose, the owned object is destroyed and its 40 bytes are freed at once. From the
   /// finalizer, it goes to the discarded-objects hospice when one exists. Otherwise it is destroyed
-  /// directly, but only when juz returns true. The pointer is cleared in every case.
+  /// directly, but only when IsFinalizerReleaseAllowed returns true. The pointer is cleared in every case.
   /// </summary>
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1), In] bool disposing)
   {
@@ -39,22 +39,22 @@ internal partial class CodeCheckingParameterServiceDataProxy : IDisposable
     if (disposing)
     {
       CodeCheckingParameterServiceData* codeCheckingParameterServicePtr = ownedObject;
-      Module1.iqm(codeCheckingParameterServicePtr);
+      Module1.DestructCodeCheckingParameterServiceData(codeCheckingParameterServicePtr);
       Module1.delete((void*) codeCheckingParameterServicePtr, 40UL);
     }
-    else if (Module1.jva() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      DiscardedObjectsHospice* hospicePtr = Module1.iqk(Module1.jva());
+      DiscardedObjectsHospice* hospicePtr = Module1.iqk(Module1.GetHospiceOwner());
       ownedObject = this.m_pOwnedObject;
-      Module1.hks(hospicePtr, ownedObject);
+      Module1.DiscardCodeCheckingParameterServiceData(hospicePtr, ownedObject);
     }
-    else if (Module1.juz())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       ownedObject = this.m_pOwnedObject;
       CodeCheckingParameterServiceData* checkingParameterServicePtr = ownedObject;
       if (checkingParameterServicePtr != null)
       {
-        Module1.iqm(checkingParameterServicePtr);
+        Module1.DestructCodeCheckingParameterServiceData(checkingParameterServicePtr);
         Module1.delete((void*) checkingParameterServicePtr, 40UL);
       }
     }

@@ -32,22 +32,22 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 if (disposing)
                 {
                     ModifyConnectionParametersServiceData* objectToDelete = ownedObject;
-                    Module1.isq(objectToDelete);
+                    Module1.DestructModifyConnectionParametersServiceData(objectToDelete);
                     Module1.delete(objectToDelete, 64ul);
                 }
-                else if ((System.IntPtr)Module1.jva() != System.IntPtr.Zero)
+                else if ((System.IntPtr)Module1.GetHospiceOwner() != System.IntPtr.Zero)
                 {
-                    DiscardedObjectsHospice* hospice = Module1.iqk(Module1.jva());
+                    DiscardedObjectsHospice* hospice = Module1.iqk(Module1.GetHospiceOwner());
                     ownedObject = m_pOwnedObject;
-                    Module1.hmw(hospice, ownedObject);
+                    Module1.DiscardModifyConnectionParametersServiceData(hospice, ownedObject);
                 }
-                else if (Module1.juz())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 {
                     ownedObject = m_pOwnedObject;
                     releaseViaApi = ownedObject;
                     if ((System.IntPtr)releaseViaApi != System.IntPtr.Zero)
                     {
-                        Module1.isq(releaseViaApi);
+                        Module1.DestructModifyConnectionParametersServiceData(releaseViaApi);
                         Module1.delete(releaseViaApi, 64ul);
                     }
                 }

@@ -32,22 +32,22 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                 if (disposing)
                 {
                     ModifyConnectionRangesServiceData* objectToDelete = ownedObject;
-                    Module1.isr(objectToDelete);
+                    Module1.DestructModifyConnectionRangesServiceData(objectToDelete);
                     Module1.delete(objectToDelete, 56ul);
                 }
-                else if ((System.IntPtr)Module1.jva() != System.IntPtr.Zero)
+                else if ((System.IntPtr)Module1.GetHospiceOwner() != System.IntPtr.Zero)
                 {
-                    DiscardedObjectsHospice* hospice = Module1.iqk(Module1.jva());
+                    DiscardedObjectsHospice* hospice = Module1.iqk(Module1.GetHospiceOwner());
                     ownedObject = m_pOwnedObject;
-                    Module1.hmz(hospice, ownedObject);
+                    Module1.DiscardModifyConnectionRangesServiceData(hospice, ownedObject);
                 }
-                else if (Module1.juz())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 {
                     ownedObject = m_pOwnedObject;
                     releaseViaApi = ownedObject;
                     if ((System.IntPtr)releaseViaApi != System.IntPtr.Zero)
                     {
-                        Module1.isr(releaseViaApi);
+                        Module1.DestructModifyConnectionRangesServiceData(releaseViaApi);
                         Module1.delete(releaseViaApi, 56ul);
                     }
                 }

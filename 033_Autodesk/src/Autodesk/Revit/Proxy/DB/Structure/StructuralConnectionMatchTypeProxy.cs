@@ -40,7 +40,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure
         }
         /// <summary>
         /// Explicit disposal deletes at once with size 24. The finalizer path queues the object in
-        /// the hospice when one exists, and otherwise deletes only if juz allows it.
+        /// the hospice when one exists, and otherwise deletes only if IsFinalizerReleaseAllowed allows it.
         /// </summary>
         unsafe internal virtual void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -54,13 +54,13 @@ namespace Autodesk.Revit.Proxy.DB.Structure
                     Module1.isx(objectToDelete);
                     Module1.delete(objectToDelete, 24ul);
                 }
-                else if ((System.IntPtr)Module1.jva() != System.IntPtr.Zero)
+                else if ((System.IntPtr)Module1.GetHospiceOwner() != System.IntPtr.Zero)
                 {
-                    DiscardedObjectsHospice* hospice = Module1.iqk(Module1.jva());
+                    DiscardedObjectsHospice* hospice = Module1.iqk(Module1.GetHospiceOwner());
                     ownedObject = m_pOwnedObject;
-                    Module1.hoh(hospice, ownedObject);
+                    Module1.DiscardStructuralConnectionMatchType(hospice, ownedObject);
                 }
-                else if (Module1.juz())
+                else if (Module1.IsFinalizerReleaseAllowed())
                 {
                     ownedObject = m_pOwnedObject;
                     releaseViaApi = ownedObject;

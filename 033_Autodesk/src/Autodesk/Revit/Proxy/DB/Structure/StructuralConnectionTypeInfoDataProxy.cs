@@ -29,7 +29,7 @@ internal partial class StructuralConnectionTypeInfoDataProxy : IDisposable
   /// <summary>
   /// On Dispose, the owned object is destroyed and its 104 bytes are freed at once. From the
   /// finalizer, it goes to the discarded-objects hospice when one exists. Otherwise it is destroyed
-  /// directly, but only when juz returns true. The pointer is cleared in every case.
+  /// directly, but only when IsFinalizerReleaseAllowed returns true. The pointer is cleared in every case.
   /// </summary>
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1), In] bool disposing)
   {
@@ -39,22 +39,22 @@ internal partial class StructuralConnectionTypeInfoDataProxy : IDisposable
     if (disposing)
     {
       StructuralConnectionTypeInfoData* connectionTypeInfoDataPtr = ownedObject;
-      Module1.isw(connectionTypeInfoDataPtr);
+      Module1.DestructStructuralConnectionTypeInfoData(connectionTypeInfoDataPtr);
       Module1.delete((void*) connectionTypeInfoDataPtr, 104UL);
     }
-    else if (Module1.jva() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      DiscardedObjectsHospice* hospicePtr = Module1.iqk(Module1.jva());
+      DiscardedObjectsHospice* hospicePtr = Module1.iqk(Module1.GetHospiceOwner());
       ownedObject = this.m_pOwnedObject;
-      Module1.hoc(hospicePtr, ownedObject);
+      Module1.DiscardStructuralConnectionTypeInfoData(hospicePtr, ownedObject);
     }
-    else if (Module1.juz())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       ownedObject = this.m_pOwnedObject;
       StructuralConnectionTypeInfoData* connectionTypeInfoDataPtr = ownedObject;
       if (connectionTypeInfoDataPtr != null)
       {
-        Module1.isw(connectionTypeInfoDataPtr);
+        Module1.DestructStructuralConnectionTypeInfoData(connectionTypeInfoDataPtr);
         Module1.delete((void*) connectionTypeInfoDataPtr, 104UL);
       }
     }
