@@ -80,7 +80,7 @@ internal class StructuralSectionGeneralIProxy : StructuralSectionHotRolledProxy
     {
     }
 
-    internal unsafe StructuralSectionGeneralIProxy(double width, double height, double flangeThickness, double flangeThicknessLocation, double flangeFillet, double flangeToeOfFillet, double slopedFlangeAngle, double webThickness, double webFillet, double webToeOfFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.gzz(width, height, flangeThickness, flangeThicknessLocation, flangeFillet, flangeToeOfFillet, slopedFlangeAngle, webThickness, webFillet, webToeOfFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralIProxy(double width, double height, double flangeThickness, double flangeThicknessLocation, double flangeFillet, double flangeToeOfFillet, double slopedFlangeAngle, double webThickness, double webFillet, double webToeOfFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.CreateStructuralSectionGeneralI(width, height, flangeThickness, flangeThicknessLocation, flangeFillet, flangeToeOfFillet, slopedFlangeAngle, webThickness, webFillet, webToeOfFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -128,7 +128,7 @@ internal class StructuralSectionGeneralUProxy : StructuralSectionHotRolledProxy
     {
     }
 
-    internal unsafe StructuralSectionGeneralUProxy(double width, double height, double flangeThickness, double flangeThicknessLocation, double flangeFillet, double flangeToeOfFillet, double slopedFlangeAngle, double webThickness, double webFillet, double webToeOfFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.haa(width, height, flangeThickness, flangeThicknessLocation, flangeFillet, flangeToeOfFillet, slopedFlangeAngle, webThickness, webFillet, webToeOfFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralUProxy(double width, double height, double flangeThickness, double flangeThicknessLocation, double flangeFillet, double flangeToeOfFillet, double slopedFlangeAngle, double webThickness, double webFillet, double webToeOfFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.CreateStructuralSectionGeneralU(width, height, flangeThickness, flangeThicknessLocation, flangeFillet, flangeToeOfFillet, slopedFlangeAngle, webThickness, webFillet, webToeOfFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -179,7 +179,7 @@ internal class StructuralSectionGeneralCProxy : StructuralSectionColdFormedProxy
     /// Creates and owns a new native cold-formed C section. Nominal and design wall thickness are
     /// passed separately and in that order.
     /// </summary>
-    internal unsafe StructuralSectionGeneralCProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double lipLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.hab(width, height, wallNominalThickness, wallDesignThickness, innerFillet, lipLength, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralCProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double lipLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.CreateStructuralSectionGeneralC(width, height, wallNominalThickness, wallDesignThickness, innerFillet, lipLength, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -227,7 +227,7 @@ internal class StructuralSectionGeneralCExProxy : StructuralSectionColdFormedPro
     /// Like the C constructor, plus foldLength placed between lipLength and the centroid arguments;
     /// native argument order must match exactly.
     /// </summary>
-    internal unsafe StructuralSectionGeneralCExProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double lipLength, double foldLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.hac(width, height, wallNominalThickness, wallDesignThickness, innerFillet, lipLength, foldLength, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralCExProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double lipLength, double foldLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.CreateStructuralSectionGeneralCEx(width, height, wallNominalThickness, wallDesignThickness, innerFillet, lipLength, foldLength, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -319,7 +319,7 @@ internal class StructuralSectionGeneralTProxy : StructuralSectionHotRolledProxy
     {
     }
 
-    internal unsafe StructuralSectionGeneralTProxy(double width, double height, double flangeThickness, double flangeThicknessLocation, double flangeFillet, double flangeToeOfFillet, double slopedFlangeAngle, double webThickness, double webThicknessLocation, double webFillet, double topWebFillet, double webToeOfFillet, double slopedWebAngle, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.hae(width, height, flangeThickness, flangeThicknessLocation, flangeFillet, flangeToeOfFillet, slopedFlangeAngle, webThickness, webThicknessLocation, webFillet, topWebFillet, webToeOfFillet, slopedWebAngle, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralTProxy(double width, double height, double flangeThickness, double flangeThicknessLocation, double flangeFillet, double flangeToeOfFillet, double slopedFlangeAngle, double webThickness, double webThicknessLocation, double webFillet, double topWebFillet, double webToeOfFillet, double slopedWebAngle, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.CreateStructuralSectionGeneralT(width, height, flangeThickness, flangeThicknessLocation, flangeFillet, flangeToeOfFillet, slopedFlangeAngle, webThickness, webThicknessLocation, webFillet, topWebFillet, webToeOfFillet, slopedWebAngle, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -367,7 +367,7 @@ internal class StructuralSectionGeneralLAProxy : StructuralSectionColdFormedProx
     /// Creates and owns a new native cold-formed angle section from the same argument set as the C
     /// section.
     /// </summary>
-    internal unsafe StructuralSectionGeneralLAProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double lipLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.haf(width, height, wallNominalThickness, wallDesignThickness, innerFillet, lipLength, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralLAProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double lipLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.CreateStructuralSectionGeneralLA(width, height, wallNominalThickness, wallDesignThickness, innerFillet, lipLength, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -411,7 +411,7 @@ internal class StructuralSectionGeneralWProxy : StructuralSectionHotRolledProxy
     {
     }
 
-    internal unsafe StructuralSectionGeneralWProxy(double width, double height, double flangeThickness, double webThickness, double webFillet, double flangeFillet, double topWebFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.hag(width, height, flangeThickness, webThickness, webFillet, flangeFillet, topWebFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralWProxy(double width, double height, double flangeThickness, double webThickness, double webFillet, double flangeFillet, double topWebFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionHotRolled*)global::Module1.CreateStructuralSectionGeneralW(width, height, flangeThickness, webThickness, webFillet, flangeFillet, topWebFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -459,7 +459,7 @@ internal class StructuralSectionGeneralHProxy : StructuralSectionRectangularProx
     /// Creates and owns a new native H section with inner and outer fillets; its base is the
     /// rectangular wrapper, not the cold-formed one.
     /// </summary>
-    internal unsafe StructuralSectionGeneralHProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double outerFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRectangular*)global::Module1.hah(width, height, wallNominalThickness, wallDesignThickness, innerFillet, outerFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralHProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double outerFillet, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRectangular*)global::Module1.CreateStructuralSectionGeneralH(width, height, wallNominalThickness, wallDesignThickness, innerFillet, outerFillet, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -506,7 +506,7 @@ internal class StructuralSectionGeneralSProxy : StructuralSectionRoundProxy
     /// <summary>
     /// Creates and owns a new native solid round section from a diameter and centroid only.
     /// </summary>
-    internal unsafe StructuralSectionGeneralSProxy(double diameter, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRound*)global::Module1.hai(diameter, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralSProxy(double diameter, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRound*)global::Module1.CreateStructuralSectionGeneralS(diameter, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -553,7 +553,7 @@ internal class StructuralSectionGeneralRProxy : StructuralSectionRoundProxy
     /// <summary>
     /// Creates and owns a new native round tube section; wall thicknesses follow the diameter.
     /// </summary>
-    internal unsafe StructuralSectionGeneralRProxy(double diameter, double wallNominalThickness, double wallDesignThickness, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRound*)global::Module1.haj(diameter, wallNominalThickness, wallDesignThickness, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralRProxy(double diameter, double wallNominalThickness, double wallDesignThickness, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRound*)global::Module1.CreateStructuralSectionGeneralR(diameter, wallNominalThickness, wallDesignThickness, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -600,7 +600,7 @@ internal class StructuralSectionGeneralFProxy : StructuralSectionRectangularProx
     /// <summary>
     /// Creates and owns a new native rectangular section from its overall size and centroid alone.
     /// </summary>
-    internal unsafe StructuralSectionGeneralFProxy(double width, double height, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRectangular*)global::Module1.hak(width, height, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralFProxy(double width, double height, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionRectangular*)global::Module1.CreateStructuralSectionGeneralF(width, height, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
@@ -653,7 +653,7 @@ internal class StructuralSectionPipeStandardProxy : StructuralSectionGeneralRPro
     /// values are passed through to native code, not derived here, so they must agree with the
     /// dimensions given.
     /// </summary>
-    internal unsafe StructuralSectionPipeStandardProxy(double diameter, double centroidHorizontal, double centroidVertical, double principalAxesAngle, double wallNominalThickness, double wallDesignThickness, double sectionArea, double perimeter, double nominalWeight, double momentOfInertiaStrongAxis, double momentOfInertiaWeakAxis, double elasticModulusStrongAxis, double elasticModulusWeakAxis, double plasticModulusStrongAxis, double plasticModulusWeakAxis, double torsionalMomentOfInertia, double torsionalModulus, double warpingConstant, double shearAreaStrongAxis, double shearAreaWeakAxis) : base((global::StructuralSectionGeneralR*)global::Module1.hal(diameter, centroidHorizontal, centroidVertical, principalAxesAngle, wallNominalThickness, wallDesignThickness, sectionArea, perimeter, nominalWeight, momentOfInertiaStrongAxis, momentOfInertiaWeakAxis, elasticModulusStrongAxis, elasticModulusWeakAxis, plasticModulusStrongAxis, plasticModulusWeakAxis, torsionalMomentOfInertia, torsionalModulus, warpingConstant, shearAreaStrongAxis, shearAreaWeakAxis) , true)
+    internal unsafe StructuralSectionPipeStandardProxy(double diameter, double centroidHorizontal, double centroidVertical, double principalAxesAngle, double wallNominalThickness, double wallDesignThickness, double sectionArea, double perimeter, double nominalWeight, double momentOfInertiaStrongAxis, double momentOfInertiaWeakAxis, double elasticModulusStrongAxis, double elasticModulusWeakAxis, double plasticModulusStrongAxis, double plasticModulusWeakAxis, double torsionalMomentOfInertia, double torsionalModulus, double warpingConstant, double shearAreaStrongAxis, double shearAreaWeakAxis) : base((global::StructuralSectionGeneralR*)global::Module1.CreateStructuralSectionPipeStandard(diameter, centroidHorizontal, centroidVertical, principalAxesAngle, wallNominalThickness, wallDesignThickness, sectionArea, perimeter, nominalWeight, momentOfInertiaStrongAxis, momentOfInertiaWeakAxis, elasticModulusStrongAxis, elasticModulusWeakAxis, plasticModulusStrongAxis, plasticModulusWeakAxis, torsionalMomentOfInertia, torsionalModulus, warpingConstant, shearAreaStrongAxis, shearAreaWeakAxis) , true)
     {
     }
 
@@ -705,7 +705,7 @@ internal class StructuralSectionRectangleParameterizedProxy : StructuralSectionG
     /// moduli and the other properties are supplied by the caller rather than computed from width
     /// and height.
     /// </summary>
-    internal unsafe StructuralSectionRectangleParameterizedProxy(double width, double height, double centroidHorizontal, double centroidVertical, double principalAxesAngle, double sectionArea, double perimeter, double nominalWeight, double momentOfInertiaStrongAxis, double momentOfInertiaWeakAxis, double elasticModulusStrongAxis, double elasticModulusWeakAxis, double plasticModulusStrongAxis, double plasticModulusWeakAxis, double torsionalMomentOfInertia, double torsionalModulus, double warpingConstant, double shearAreaStrongAxis, double shearAreaWeakAxis) : base((global::StructuralSectionGeneralF*)global::Module1.ham(width, height, centroidHorizontal, centroidVertical, principalAxesAngle, sectionArea, perimeter, nominalWeight, momentOfInertiaStrongAxis, momentOfInertiaWeakAxis, elasticModulusStrongAxis, elasticModulusWeakAxis, plasticModulusStrongAxis, plasticModulusWeakAxis, torsionalMomentOfInertia, torsionalModulus, warpingConstant, shearAreaStrongAxis, shearAreaWeakAxis) , true)
+    internal unsafe StructuralSectionRectangleParameterizedProxy(double width, double height, double centroidHorizontal, double centroidVertical, double principalAxesAngle, double sectionArea, double perimeter, double nominalWeight, double momentOfInertiaStrongAxis, double momentOfInertiaWeakAxis, double elasticModulusStrongAxis, double elasticModulusWeakAxis, double plasticModulusStrongAxis, double plasticModulusWeakAxis, double torsionalMomentOfInertia, double torsionalModulus, double warpingConstant, double shearAreaStrongAxis, double shearAreaWeakAxis) : base((global::StructuralSectionGeneralF*)global::Module1.CreateStructuralSectionRectangleParameterized(width, height, centroidHorizontal, centroidVertical, principalAxesAngle, sectionArea, perimeter, nominalWeight, momentOfInertiaStrongAxis, momentOfInertiaWeakAxis, elasticModulusStrongAxis, elasticModulusWeakAxis, plasticModulusStrongAxis, plasticModulusWeakAxis, torsionalMomentOfInertia, torsionalModulus, warpingConstant, shearAreaStrongAxis, shearAreaWeakAxis) , true)
     {
     }
 
@@ -749,7 +749,7 @@ internal class StructuralSectionIParallelFlangeProxy : StructuralSectionGeneralI
     {
     }
 
-    internal unsafe StructuralSectionIParallelFlangeProxy(double width, double height, double flangeThickness, double webThickness, double webFillet, double centroidHorizontal, double centroidVertical, double principalAxesAngle, double sectionArea, double perimeter, double nominalWeight, double momentOfInertiaStrongAxis, double momentOfInertiaWeakAxis, double elasticModulusStrongAxis, double elasticModulusWeakAxis, double plasticModulusStrongAxis, double plasticModulusWeakAxis, double torsionalMomentOfInertia, double torsionalModulus, double warpingConstant, double shearAreaStrongAxis, double shearAreaWeakAxis, double clearWebHeight, double flangeToeOfFillet, double webToeOfFillet, double boltSpacing, double boltDiameter) : base((global::StructuralSectionGeneralI*)global::Module1.han(width, height, flangeThickness, webThickness, webFillet, centroidHorizontal, centroidVertical, principalAxesAngle, sectionArea, perimeter, nominalWeight, momentOfInertiaStrongAxis, momentOfInertiaWeakAxis, elasticModulusStrongAxis, elasticModulusWeakAxis, plasticModulusStrongAxis, plasticModulusWeakAxis, torsionalMomentOfInertia, torsionalModulus, warpingConstant, shearAreaStrongAxis, shearAreaWeakAxis, clearWebHeight, flangeToeOfFillet, webToeOfFillet, boltSpacing, boltDiameter) , true)
+    internal unsafe StructuralSectionIParallelFlangeProxy(double width, double height, double flangeThickness, double webThickness, double webFillet, double centroidHorizontal, double centroidVertical, double principalAxesAngle, double sectionArea, double perimeter, double nominalWeight, double momentOfInertiaStrongAxis, double momentOfInertiaWeakAxis, double elasticModulusStrongAxis, double elasticModulusWeakAxis, double plasticModulusStrongAxis, double plasticModulusWeakAxis, double torsionalMomentOfInertia, double torsionalModulus, double warpingConstant, double shearAreaStrongAxis, double shearAreaWeakAxis, double clearWebHeight, double flangeToeOfFillet, double webToeOfFillet, double boltSpacing, double boltDiameter) : base((global::StructuralSectionGeneralI*)global::Module1.CreateStructuralSectionIParallelFlange(width, height, flangeThickness, webThickness, webFillet, centroidHorizontal, centroidVertical, principalAxesAngle, sectionArea, perimeter, nominalWeight, momentOfInertiaStrongAxis, momentOfInertiaWeakAxis, elasticModulusStrongAxis, elasticModulusWeakAxis, plasticModulusStrongAxis, plasticModulusWeakAxis, torsionalMomentOfInertia, torsionalModulus, warpingConstant, shearAreaStrongAxis, shearAreaWeakAxis, clearWebHeight, flangeToeOfFillet, webToeOfFillet, boltSpacing, boltDiameter) , true)
     {
     }
 
