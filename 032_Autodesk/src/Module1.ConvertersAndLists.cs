@@ -204,12 +204,12 @@ internal partial class Module1
 
 	internal static unsafe std.PickNodeBuffer* AllocatePickNodeBuffer(crs.PickAllocator* _Al, ulong _Count)
 	{
-		return (std.PickNodeBuffer*)fsx(_Count, 16uL, 0L);
+		return (std.PickNodeBuffer*)AllocateArray(_Count, 16uL, 0L);
 	}
 
 	internal static unsafe std.StringNodeBuffer* AllocateStringNodeBuffer(crs.StringAllocator* _Al, ulong _Count)
 	{
-		return (std.StringNodeBuffer*)fsx(_Count, 16uL, 0L);
+		return (std.StringNodeBuffer*)AllocateArray(_Count, 16uL, 0L);
 	}
 
 	internal static unsafe std.StringVectorHandle* GetStringVectorHandle(std.StringIteratorBase* h)
@@ -232,7 +232,7 @@ internal partial class Module1
 
 	internal static unsafe std.StringNodeBuffer* AllocateStringNodeBuffer(crs.StringAllocator* allocator, ulong count, void* hint)
 	{
-		return (std.StringNodeBuffer*)fsx(count, 16uL, hint);
+		return (std.StringNodeBuffer*)AllocateArray(count, 16uL, hint);
 	}
 
 	internal static unsafe std.StringVectorHandle* GetStringVectorHandle(std.StringVectorBase* h)
@@ -242,7 +242,7 @@ internal partial class Module1
 
 	internal static unsafe std.PickNodeBuffer* AllocatePickNodeBuffer(crs.PickAllocator* allocator, ulong count, void* hint)
 	{
-		return (std.PickNodeBuffer*)fsx(count, 16uL, hint);
+		return (std.PickNodeBuffer*)AllocateArray(count, 16uL, hint);
 	}
 
 	internal static unsafe std.PickVectorHandle* GetPickVectorHandle(std.PickVectorBase* h)
@@ -612,7 +612,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DeallocateArrayElements(crs.ArrayAllocator* _Al, std.ArrayElement* _Ptr, ulong _Count)
 	{
-		fsw(_Ptr);
+		FreeStorage(_Ptr);
 	}
 
 	/// <summary>
@@ -621,7 +621,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.ArrayElement* AllocateArrayElements(crs.ArrayAllocator* _Al, ulong _Count)
 	{
-		return (std.ArrayElement*)fsx(_Count, 16uL, 0L);
+		return (std.ArrayElement*)AllocateArray(_Count, 16uL, 0L);
 	}
 
 	/// <summary>
@@ -904,12 +904,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DeallocateArray(crs.ArrayAllocator* h, void* p, ulong count)
 	{
-		fsw(p);
+		FreeStorage(p);
 	}
 
 	internal static unsafe std.ArrayElement* AllocateArrayElements(crs.ArrayAllocator* allocator, ulong count, void* hint)
 	{
-		return (std.ArrayElement*)fsx(count, 16uL, hint);
+		return (std.ArrayElement*)AllocateArray(count, 16uL, hint);
 	}
 
 	internal static unsafe NativeVectorHandle* GetVectorHandle(std.VectorBase* h)

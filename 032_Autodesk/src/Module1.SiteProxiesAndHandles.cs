@@ -564,7 +564,7 @@ internal unsafe partial class Module1
         if (option != null)
         {
             DestructTopographyLinkLoadOption(option);
-            fvf((void*)option);
+            FreeTopographyLinkLoadOption((void*)option);
         }
         *(long*)h = 0L;
     }
@@ -777,7 +777,7 @@ internal unsafe partial class Module1
     )
     {
         *(long*)h = 0L;
-        exp(h, (NativeRefCell*)other);
+        CopyRefCell(h, (NativeRefCell*)other);
         return (NativeRefCell*)h;
     }
 
@@ -790,11 +790,11 @@ internal unsafe partial class Module1
         DestructTopographyLinkLoadOption(h);
         if ((uint)(flags & 1u) != 0u)
         {
-            // Bit 2 picks the sized 40-byte free over fvf; ReleaseTopographyLinkLoadOption always
-            // uses fvf.
+            // Bit 2 picks the sized 40-byte free over FreeTopographyLinkLoadOption; ReleaseTopographyLinkLoadOption always
+            // uses FreeTopographyLinkLoadOption.
             if ((uint)(flags & 4u) == 0u)
             {
-                fvf((TopographyLinkLoadOption*)h);
+                FreeTopographyLinkLoadOption((TopographyLinkLoadOption*)h);
             }
             else
             {
@@ -1089,7 +1089,7 @@ internal unsafe partial class Module1
         if (loop != null)
         {
             DestructCurveLoop(loop);
-            fux((void*)loop);
+            FreeCurveLoop((void*)loop);
         }
         *(long*)h = 0L;
         if ((uint)(flags & 1u) != 0u)
@@ -1174,7 +1174,7 @@ internal unsafe partial class Module1
         if (loop != null)
         {
             DestructCurveLoop(loop);
-            fux((void*)loop);
+            FreeCurveLoop((void*)loop);
         }
         *(long*)h = 0L;
     }
@@ -1222,7 +1222,7 @@ internal unsafe partial class Module1
         if (first != 0L)
         {
             flg((StringNodeBuffer*)first, (StringNodeBuffer*)first);
-            fsw((void*)(*(long*)h));
+            FreeStorage((void*)(*(long*)h));
             *(long*)h = 0L;
         }
     }
@@ -1293,7 +1293,7 @@ internal unsafe partial class Module1
         if (first != 0L)
         {
             flh((PickNodeBuffer*)first, (PickNodeBuffer*)first);
-            fsw((void*)(*(long*)h));
+            FreeStorage((void*)(*(long*)h));
             *(long*)h = 0L;
         }
     }
@@ -1364,7 +1364,7 @@ internal unsafe partial class Module1
         if (first != 0L)
         {
             fli((ListNodeBuffer*)first, (ListNodeBuffer*)first);
-            fsw((void*)(*(long*)h));
+            FreeStorage((void*)(*(long*)h));
             *(long*)h = 0L;
         }
     }
@@ -1394,11 +1394,11 @@ internal unsafe partial class Module1
         DestructCurveLoop(h);
         if ((uint)(flags & 1u) != 0u)
         {
-            // Same flag rule: bit 0 frees, and bit 2 picks the sized 40-byte free over fux, which
+            // Same flag rule: bit 0 frees, and bit 2 picks the sized 40-byte free over FreeCurveLoop, which
             // ReleaseCurveLoopHandle always uses.
             if ((uint)(flags & 4u) == 0u)
             {
-                fux((CurveLoop*)h);
+                FreeCurveLoop((CurveLoop*)h);
             }
             else
             {
@@ -1416,7 +1416,7 @@ internal unsafe partial class Module1
     )
     {
         // The allocator and count are ignored; the block is freed by pointer alone.
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static void DeallocateAsw
@@ -1426,7 +1426,7 @@ internal unsafe partial class Module1
         ulong _Count
     )
     {
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static void DeallocateAst
@@ -1436,7 +1436,7 @@ internal unsafe partial class Module1
         ulong _Count
     )
     {
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static void CopyEightByteBlocks
@@ -1505,7 +1505,7 @@ internal unsafe partial class Module1
         ulong count
     )
     {
-        fsw(ptr);
+        FreeStorage(ptr);
     }
 
     internal static void DeallocateAulBlock
@@ -1515,7 +1515,7 @@ internal unsafe partial class Module1
         ulong count
     )
     {
-        fsw(ptr);
+        FreeStorage(ptr);
     }
 
     internal static void DeallocateJjBlock
@@ -1525,7 +1525,7 @@ internal unsafe partial class Module1
         ulong count
     )
     {
-        fsw(ptr);
+        FreeStorage(ptr);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -81,7 +81,7 @@ unsafe partial class Module1
 
     /// <summary>
     /// Does nothing when the slot is already null. Otherwise ech destroys the node contents before
-    /// fsw frees its storage. The slot is zeroed last, so a second call does nothing instead of
+    /// FreeStorage frees its storage. The slot is zeroed last, so a second call does nothing instead of
     /// freeing the same block twice.
     /// </summary>
     internal static void ReleaseHuHandle(crs.eo* self)
@@ -90,7 +90,7 @@ unsafe partial class Module1
         {
             nint node = *(nint*)self;
             ech((std.im*)node, (iy*)node);
-            fsw((void*)*(nint*)self);
+            FreeStorage((void*)*(nint*)self);
             *(nint*)self = 0;
         }
     }
@@ -138,7 +138,7 @@ unsafe partial class Module1
         {
             nint node = *(nint*)self;
             eci((std.ip*)node, (ja*)node);
-            fsw((void*)*(nint*)self);
+            FreeStorage((void*)*(nint*)self);
             *(nint*)self = 0;
         }
     }
@@ -163,16 +163,16 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// _Count is not used, and fsw frees the block whatever its size.
+    /// _Count is not used, and FreeStorage frees the block whatever its size.
     /// </summary>
     internal static void DeallocateHxBlock(crs.jm* _Al, std.hx* _Ptr, ulong _Count)
     {
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static void DeallocateHuBlock(crs.jo* _Al, std.hu* _Ptr, ulong _Count)
     {
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static crs.jo* AsJoAllocator(crs.eo* self)
@@ -207,12 +207,12 @@ unsafe partial class Module1
 
     internal static void DeallocateJoRaw(crs.jo* self, void* p, ulong count)
     {
-        fsw(p);
+        FreeStorage(p);
     }
 
     internal static void DeallocateJmRaw(crs.jm* self, void* p, ulong count)
     {
-        fsw(p);
+        FreeStorage(p);
     }
 
     internal static void DestroyHuNode(crs.jo* _Al, std.hu* _Ptr)
@@ -247,12 +247,12 @@ unsafe partial class Module1
 
     internal static std.hx* AllocateHxBlock(crs.jm* _Al, ulong _Count)
     {
-        return (std.hx*)fsx(_Count, 16ul, null);
+        return (std.hx*)AllocateArray(_Count, 16ul, null);
     }
 
     internal static std.hu* AllocateHuBlock(crs.jo* _Al, ulong _Count)
     {
-        return (std.hu*)fsx(_Count, 16ul, null);
+        return (std.hu*)AllocateArray(_Count, 16ul, null);
     }
 
     internal static std.kc* AsKcNode(std.hw* self)
@@ -267,7 +267,7 @@ unsafe partial class Module1
 
     internal static std.hu* AllocateHuBlockHinted(crs.jo* self, ulong nObjects, void* hint)
     {
-        return (std.hu*)fsx(nObjects, 16ul, hint);
+        return (std.hu*)AllocateArray(nObjects, 16ul, hint);
     }
 
     internal static std.kc* AsKcFromKg(std.kg* self)
@@ -277,7 +277,7 @@ unsafe partial class Module1
 
     internal static std.hx* AllocateHxBlockHinted(crs.jm* self, ulong nObjects, void* hint)
     {
-        return (std.hx*)fsx(nObjects, 16ul, hint);
+        return (std.hx*)AllocateArray(nObjects, 16ul, hint);
     }
 
     internal static std.ke* AsKeFromKh(std.kh* self)
@@ -588,22 +588,22 @@ unsafe partial class Module1
 
     internal static void CopyElementIdRange(iy* _Al, ElementIdPlusIndex* _Ptr, ElementIdPlusIndex* value)
     {
-        fsn(_Ptr, value);
+        CopyElementIdPlusIndex(_Ptr, value);
     }
 
     internal static void CopyIndexRange(ja* _Al, IndexPlusElementId* _Ptr, IndexPlusElementId* value)
     {
-        fsm(_Ptr, value);
+        CopyIndexPlusElementId(_Ptr, value);
     }
 
     internal static void MoveElementIdRange(iy* self, ElementIdPlusIndex* target, ElementIdPlusIndex* value)
     {
-        fsn(target, value);
+        CopyElementIdPlusIndex(target, value);
     }
 
     internal static void MoveIndexRange(ja* self, IndexPlusElementId* target, IndexPlusElementId* value)
     {
-        fsm(target, value);
+        CopyIndexPlusElementId(target, value);
     }
 
     internal static void ResetFakeProxy(std._Fake_proxy_ptr_impl* self)

@@ -16,11 +16,11 @@ internal unsafe partial class Module1
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
     internal static void delete(void* p) { NativeHost.Heap.Delete(p); }
     internal static void* era(ulong size) { return NativeHost.Heap.New(size); }
-    internal static void* fsx(ulong count, ulong size, long hint) { return NativeHost.Heap.New(count * size); }
-    internal static void* fsx(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
-    internal static void fsw(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void fux(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void fvf(void* p) { NativeHost.Heap.Delete(p); }
+    internal static void* AllocateArray(ulong count, ulong size, long hint) { return NativeHost.Heap.New(count * size); }
+    internal static void* AllocateArray(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
+    internal static void FreeStorage(void* p) { NativeHost.Heap.Delete(p); }
+    internal static void FreeCurveLoop(void* p) { NativeHost.Heap.Delete(p); }
+    internal static void FreeTopographyLinkLoadOption(void* p) { NativeHost.Heap.Delete(p); }
     internal static void FreeToposurfaceData(ToposurfaceData* p) { NativeHost.Heap.Delete(p); }
     internal static void AfxThrowMemoryException() { throw new OutOfMemoryException(); }
     internal static void AfxThrowOleException(int hr) { throw new COMException(string.Empty, hr); }
@@ -28,9 +28,9 @@ internal unsafe partial class Module1
     // Copies.
     internal static void memmove(void* to, void* from, ulong count) { Buffer.MemoryCopy(from, to, count, count); }
     internal static void CopyMemoryChecked(void* to, ulong toSize, void* from, ulong count) { Buffer.MemoryCopy(from, to, toSize, count); }
-    internal static void fsm(IndexPlusElementId* to, IndexPlusElementId* from) { *to = *from; }
-    internal static void fsn(ElementIdPlusIndex* to, ElementIdPlusIndex* from) { *to = *from; }
-    internal static void exp(NativeRefCell* to, NativeRefCell* from) { *(long*)to = *(long*)from; }
+    internal static void CopyIndexPlusElementId(IndexPlusElementId* to, IndexPlusElementId* from) { *to = *from; }
+    internal static void CopyElementIdPlusIndex(ElementIdPlusIndex* to, ElementIdPlusIndex* from) { *to = *from; }
+    internal static void CopyRefCell(NativeRefCell* to, NativeRefCell* from) { *(long*)to = *(long*)from; }
     internal static int VariantCopy(tagVARIANT* to, tagVARIANT* from) { *to = *from; return 0; }
 
     /// <summary>A new list node: two links, then the value.</summary>

@@ -64,14 +64,14 @@ internal unsafe struct NativeHandle {
 internal unsafe struct NativeRefCell {
     
     /// <summary>
-    /// The slot is zeroed before exp fills it, so exp never reads an uninitialized value; a null
+    /// The slot is zeroed before CopyRefCell fills it, so CopyRefCell never reads an uninitialized value; a null
     /// destination is ignored.
     /// </summary>
     public static unsafe void ConstructFrom(NativeRefCell* A_0, NativeRefCell* A_1) {
         NativeRefCell* self = A_0;
         if ((self != null)) {
             self->data = unchecked(((long)(0)));
-            global::Module1.exp(self, A_1);
+            global::Module1.CopyRefCell(self, A_1);
         }
     }
     
