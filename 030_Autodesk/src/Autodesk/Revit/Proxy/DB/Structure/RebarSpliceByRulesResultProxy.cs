@@ -46,22 +46,22 @@ internal class RebarSpliceByRulesResultProxy : IDisposable
     {
       // Explicit dispose tears down the result and frees it immediately.
       RebarSpliceByRulesResult* ptr = pOwnedObject;
-      Module1.lok(ptr);
+      Module1.DestructRebarSpliceByRulesResult(ptr);
       Module1.delete(ptr, 16uL);
     }
-    else if (Module1.ngr() != null)
+    else if (Module1.GetHospiceOwner() != null)
     {
-      DiscardedObjectsHospice* pDiscardedObjects = Module1.liu(Module1.ngr());
+      DiscardedObjectsHospice* pDiscardedObjects = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
       pOwnedObject = m_pOwnedObject;
-      Module1.jqt(pDiscardedObjects, pOwnedObject);
+      Module1.DiscardRebarSpliceByRulesResult(pDiscardedObjects, pOwnedObject);
     }
-    else if (Module1.ngq())
+    else if (Module1.IsFinalizerReleaseAllowed())
     {
       pOwnedObject = m_pOwnedObject;
       RebarSpliceByRulesResult* ptr2 = pOwnedObject;
       if (ptr2 != null)
       {
-        Module1.lok(ptr2);
+        Module1.DestructRebarSpliceByRulesResult(ptr2);
         Module1.delete(ptr2, 16uL);
       }
     }

@@ -94,7 +94,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyAjwPointer(bfw* _Al, StandardLib.ajw* _Ptr)
 	{
-		nhy((GeomRef*)_Ptr);
+		DestructGeomRef((GeomRef*)_Ptr);
 	}
 
 	internal static unsafe StandardLib.ben* ForwardBenPointer(StandardLib.ben* _Val)
@@ -153,7 +153,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAjwFrom(bfw* allocator, StandardLib.ajw* _Ptr)
 	{
-		nhy((GeomRef*)_Ptr);
+		DestructGeomRef((GeomRef*)_Ptr);
 	}
 
 	internal static unsafe void ReleaseBenFrom(bga* allocator, StandardLib.ben* ptr)
@@ -190,12 +190,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// nhy always runs. Bit 0 of flags also frees the 72-byte block, after which the returned pThis
+	/// DestructGeomRef always runs. Bit 0 of flags also frees the 72-byte block, after which the returned pThis
 	/// must not be dereferenced.
 	/// </summary>
 	internal static unsafe void* DeleteAjwBuffer(StandardLib.ajw* pThis, uint flags)
 	{
-		nhy((GeomRef*)pThis);
+		DestructGeomRef((GeomRef*)pThis);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)pThis, (ulong)72L);
@@ -205,7 +205,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAjwObject(StandardLib.ajw* pThis)
 	{
-		nhy((GeomRef*)pThis);
+		DestructGeomRef((GeomRef*)pThis);
 	}
 
 	internal static unsafe void ReleaseAwyAwx(StandardLib.awy* _Al, StandardLib.awx* ptr)
@@ -258,7 +258,7 @@ internal partial class Module1
 
 	internal static unsafe ARuntimeClass* GetBaseClass(ARuntimeClass* pClass)
 	{
-		return lqy(pClass);
+		return GetRuntimeClassBase(pClass);
 	}
 
 	internal static unsafe void ReleaseIteratorBase(StandardLib._Iterator_base0* pThis, void* unused)
@@ -272,7 +272,7 @@ internal partial class Module1
 	internal static unsafe void CopyLongBlock(void* toObj, void* fromObj, ulong count)
 	{
 		ulong num = count * 8;
-		lbk(toObj, num, fromObj, num);
+		CopyMemoryChecked(toObj, num, fromObj, num);
 	}
 
 	internal static unsafe void ReleasePointerBlock(ulong size, void* ptr)
@@ -289,7 +289,7 @@ internal partial class Module1
 	internal static unsafe void CopyFourByteBlock(void* toObj, void* fromObj, ulong count)
 	{
 		ulong num = count * 4;
-		lbk(toObj, num, fromObj, num);
+		CopyMemoryChecked(toObj, num, fromObj, num);
 	}
 
 	internal static unsafe void ReleaseQuadBlock(ulong size, void* ptr)
@@ -299,16 +299,16 @@ internal partial class Module1
 	internal static unsafe void CopyPointerBlock(void* toObj, void* fromObj, ulong count)
 	{
 		ulong num = count * 8;
-		lbk(toObj, num, fromObj, num);
+		CopyMemoryChecked(toObj, num, fromObj, num);
 	}
 
 	/// <summary>
 	/// Same scheme as DeleteAjwBuffer with an 8-byte block: bit 0 of flags decides whether memory
-	/// is freed after nix.
+	/// is freed after DestroyAString.
 	/// </summary>
 	internal static unsafe void* DeleteAStringBuffer(AString* pThis, uint flags)
 	{
-		nix(pThis);
+		DestroyAString(pThis);
 		if ((flags & 1u) != 0u)
 		{
 			delete((void*)pThis, (ulong)8L);
@@ -325,7 +325,7 @@ internal partial class Module1
 		AString* pObject = (AString*)(*(long*)_Al);
 		if (pObject != null)
 		{
-			nix(pObject);
+			DestroyAString(pObject);
 			delete((void*)pObject, (ulong)8L);
 		}
 		*(long*)_Al = 0L;
@@ -854,7 +854,7 @@ internal struct AString
 	[SpecialName]
 	public static unsafe void Destroy(AString* pThis)
 	{
-		Module1.nix(pThis);
+		Module1.DestroyAString(pThis);
 	}
 }
 
@@ -883,7 +883,7 @@ internal struct ResourceId
 	[SpecialName]
 	public static unsafe void Destroy(ResourceId* pThis)
 	{
-		Module1.nit(pThis);
+		Module1.DestructResourceId(pThis);
 	}
 }
 
@@ -1019,7 +1019,7 @@ namespace Autodesk.Revit.Proxy.DB
 
 		internal unsafe BarTypeDiameterOptionsProxy(Autodesk.Revit.Proxy.DB.Structure.RebarBarTypeProxy barType)
 		{
-			m_pOwnedObject = Module1.icx(barType);
+			m_pOwnedObject = Module1.CreateBarTypeDiameterOptions(barType);
 			// Keeps the proxy reachable until m_pOwnedObject is assigned, so a finalizer cannot
 			// run against a half-built object.
 			GC.KeepAlive(this);
@@ -1027,7 +1027,7 @@ namespace Autodesk.Revit.Proxy.DB
 
 		internal unsafe BarTypeDiameterOptionsProxy()
 		{
-			m_pOwnedObject = Module1.icx();
+			m_pOwnedObject = Module1.CreateBarTypeDiameterOptions();
 			GC.KeepAlive(this);
 		}
 
@@ -1055,11 +1055,11 @@ namespace Autodesk.Revit.Proxy.DB
 					BarTypeDiameterOptions* ptr2 = ptr;
 					Module1.delete(ptr2, (ulong)40L);
 				}
-				else if (Module1.ngr() != null)
+				else if (Module1.GetHospiceOwner() != null)
 				{
-					Module1.jjx(Module1.liu(Module1.ngr()), m_pOwnedObject);
+					Module1.DiscardBarTypeDiameterOptions(Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner()), m_pOwnedObject);
 				}
-				else if (Module1.ngq() == true)
+				else if (Module1.IsFinalizerReleaseAllowed() == true)
 				{
 					BarTypeDiameterOptions* ptr2 = m_pOwnedObject;
 					Module1.delete(ptr2, (ulong)40L);
@@ -1201,7 +1201,7 @@ namespace Autodesk.Revit
 			deleteWeakPointer();
 			aab* ptr = (aab*)Module1.@new(8uL);
 			// flag is set only once the 8-byte link is fully set up, so the finally frees the
-			// fresh allocation if lrm or lrn throws.
+			// fresh allocation if ToReferenceable or CreateProxyLink throws.
 			bool flag = false;
 			aab* ptr2;
 			try
@@ -1211,13 +1211,13 @@ namespace Autodesk.Revit
 					ReferenceableClass* pProxiedObject;
 					if (pObject != null)
 					{
-						pProxiedObject = Module1.lrm((ReferenceableClass*)pObject);
+						pProxiedObject = Module1.ToReferenceable((ReferenceableClass*)pObject);
 					}
 					else
 					{
 						pProxiedObject = null;
 					}
-					Module1.lrn((ProxyLink*)ptr, pProxiedObject);
+					Module1.CreateProxyLink((ProxyLink*)ptr, pProxiedObject);
 					ptr2 = ptr;
 					flag = true;
 				}
@@ -1315,9 +1315,9 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 
 		/// <summary>
 		/// Releases the owned native object at most once, because the pointer is always nulled at
-		/// the end. On Dispose it is destroyed with ngp and its 168 bytes are freed. On the
-		/// finalizer path it is handed to the DiscardedObjectsHospice from ngr() when there is one.
-		/// Otherwise it is destroyed in place only if ngq() is true, and left as it is if not.
+		/// the end. On Dispose it is destroyed with DestructBendingDetailCustomFieldProperties and its 168 bytes are freed. On the
+		/// finalizer path it is handed to the DiscardedObjectsHospice from GetHospiceOwner() when there is one.
+		/// Otherwise it is destroyed in place only if IsFinalizerReleaseAllowed() is true, and left as it is if not.
 		/// </summary>
 		internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
@@ -1327,23 +1327,23 @@ namespace Autodesk.Revit.Proxy.DB.Structure
 				if (disposing == true)
 				{
 					BendingDetailCustomFieldProperties* ptr2 = ptr;
-					Module1.ngp(ptr2);
+					Module1.DestructBendingDetailCustomFieldProperties(ptr2);
 					BendingDetailCustomFieldProperties* ptr3 = ptr2;
 					Module1.delete(ptr3, (ulong)168L);
 				}
-				else if (Module1.ngr() != null)
+				else if (Module1.GetHospiceOwner() != null)
 				{
-					DiscardedObjectsHospice* p = Module1.liu(Module1.ngr());
+					DiscardedObjectsHospice* p = Module1.GetDiscardedObjectsHospice(Module1.GetHospiceOwner());
 					ptr = m_pOwnedObject;
-					Module1.jfk(p, ptr);
+					Module1.DiscardBendingDetailCustomFieldProperties(p, ptr);
 				}
-				else if (Module1.ngq() == true)
+				else if (Module1.IsFinalizerReleaseAllowed() == true)
 				{
 					ptr = m_pOwnedObject;
 					BendingDetailCustomFieldProperties* ptr2 = ptr;
 					if (ptr2 != null)
 					{
-						Module1.ngp(ptr2);
+						Module1.DestructBendingDetailCustomFieldProperties(ptr2);
 						BendingDetailCustomFieldProperties* ptr3 = ptr2;
 						Module1.delete(ptr3, (ulong)168L);
 					}

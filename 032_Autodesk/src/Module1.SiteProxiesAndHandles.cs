@@ -34,7 +34,7 @@ internal unsafe partial class Module1
         ref string managedObj
     )
     {
-        managedObj = new string(gaf(nativeObj));
+        managedObj = new string(ReadAStringChars(nativeObj));
     }
 
     internal static void ConvertSiteInsertServiceDataToProxy
@@ -214,7 +214,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fvo(h);
+        DestructSiteInsertServiceData(h);
         // Bit 0 of flags asks for the memory to be freed after teardown; without it only teardown
         // runs, as for an object stored inside another.
         if ((uint)(flags & 1u) != 0u)
@@ -263,7 +263,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fvq(h);
+        DestructSiteSubRegion(h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 24UL);
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fxb(h);
+        DestructLinkLoadResult(h);
         if ((uint)(flags & 1u) != 0u)
         {
             // With bit 0 set, bit 2 selects the sized free of 256 bytes; when bit 2 is clear the
@@ -430,14 +430,14 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fwt(h);
+        DestructToposurfaceData(h);
         if ((uint)(flags & 1u) != 0u)
         {
-            // Bit 2 chooses between the sized 56-byte free and fvu; bit 0 alone decides whether
+            // Bit 2 chooses between the sized 56-byte free and FreeToposurfaceData; bit 0 alone decides whether
             // memory is freed at all.
             if ((uint)(flags & 4u) == 0u)
             {
-                fvu((ToposurfaceData*)h);
+                FreeToposurfaceData((ToposurfaceData*)h);
             }
             else
             {
@@ -472,7 +472,7 @@ internal unsafe partial class Module1
     )
     {
         // Copies exactly 24 bytes from other into h; both must be at least that large.
-        fqh((void*)h, 24UL, (void*)other, 24UL);
+        CopyMemoryChecked((void*)h, 24UL, (void*)other, 24UL);
         return h;
     }
 
@@ -483,7 +483,7 @@ internal unsafe partial class Module1
     )
     {
         // Copies exactly 16 bytes, with the size given for both sides.
-        fqh((void*)h, 16UL, (void*)other, 16UL);
+        CopyMemoryChecked((void*)h, 16UL, (void*)other, 16UL);
         return h;
     }
 
@@ -521,7 +521,7 @@ internal unsafe partial class Module1
         {
             // Teardown runs first and the 24-byte block is freed after it; the same size is used
             // by DeleteSiteSubRegion, so both must change together.
-            fvq(region);
+            DestructSiteSubRegion(region);
             delete((void*)region, 24UL);
         }
         *(long*)h = 0L;
@@ -563,8 +563,8 @@ internal unsafe partial class Module1
         TopographyLinkLoadOption* option = (TopographyLinkLoadOption*)(*(long*)h);
         if (option != null)
         {
-            fvx(option);
-            fvf((void*)option);
+            DestructTopographyLinkLoadOption(option);
+            FreeTopographyLinkLoadOption((void*)option);
         }
         *(long*)h = 0L;
     }
@@ -597,7 +597,7 @@ internal unsafe partial class Module1
         LinkLoadResult* result = (LinkLoadResult*)(*(long*)h);
         if (result != null)
         {
-            fxb(result);
+            DestructLinkLoadResult(result);
             fve((void*)result);
         }
         *(long*)h = 0L;
@@ -777,7 +777,7 @@ internal unsafe partial class Module1
     )
     {
         *(long*)h = 0L;
-        exp(h, (NativeRefCell*)other);
+        CopyRefCell(h, (NativeRefCell*)other);
         return (NativeRefCell*)h;
     }
 
@@ -787,14 +787,14 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fvx(h);
+        DestructTopographyLinkLoadOption(h);
         if ((uint)(flags & 1u) != 0u)
         {
-            // Bit 2 picks the sized 40-byte free over fvf; ReleaseTopographyLinkLoadOption always
-            // uses fvf.
+            // Bit 2 picks the sized 40-byte free over FreeTopographyLinkLoadOption; ReleaseTopographyLinkLoadOption always
+            // uses FreeTopographyLinkLoadOption.
             if ((uint)(flags & 4u) == 0u)
             {
-                fvf((TopographyLinkLoadOption*)h);
+                FreeTopographyLinkLoadOption((TopographyLinkLoadOption*)h);
             }
             else
             {
@@ -833,7 +833,7 @@ internal unsafe partial class Module1
         SiteInsertServiceDataHandle* h
     )
     {
-        return (SiteInsertServiceData*)fsq((ProxyLink*)h);
+        return (SiteInsertServiceData*)GetLinkedObject((ProxyLink*)h);
     }
 
     internal static SiteInsertServiceDataHandle* SetSiteInsertServiceData
@@ -845,13 +845,13 @@ internal unsafe partial class Module1
         ReferenceableClass* target;
         if (ptr != null)
         {
-            target = fsr((ReferenceableClass*)ptr);
+            target = ToReferenceable((ReferenceableClass*)ptr);
         }
         else
         {
             target = null;
         }
-        fss((ProxyLink*)h, target);
+        CreateProxyLink((ProxyLink*)h, target);
         return h;
     }
 
@@ -860,7 +860,7 @@ internal unsafe partial class Module1
         SiteSubRegionLinkHandle* h
     )
     {
-        return (SiteSubRegion*)fsq((ProxyLink*)h);
+        return (SiteSubRegion*)GetLinkedObject((ProxyLink*)h);
     }
 
     internal static SiteSubRegionLinkHandle* SetSiteSubRegion
@@ -872,13 +872,13 @@ internal unsafe partial class Module1
         ReferenceableClass* target;
         if (ptr != null)
         {
-            target = fsr((ReferenceableClass*)ptr);
+            target = ToReferenceable((ReferenceableClass*)ptr);
         }
         else
         {
             target = null;
         }
-        fss((ProxyLink*)h, target);
+        CreateProxyLink((ProxyLink*)h, target);
         return h;
     }
 
@@ -913,7 +913,7 @@ internal unsafe partial class Module1
         // Three 4-byte values per element, so 5 elements give 60 bytes; the same size is passed
         // for both destination and source.
         ulong size = count * 3UL * 4UL;
-        fqh(toObj, size, fromObj, size);
+        CopyMemoryChecked(toObj, size, fromObj, size);
     }
 
     internal static void DisposeBufferOfCount
@@ -1088,8 +1088,8 @@ internal unsafe partial class Module1
         CurveLoop* loop = (CurveLoop*)(*(long*)h);
         if (loop != null)
         {
-            fwl(loop);
-            fux((void*)loop);
+            DestructCurveLoop(loop);
+            FreeCurveLoop((void*)loop);
         }
         *(long*)h = 0L;
         if ((uint)(flags & 1u) != 0u)
@@ -1105,7 +1105,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 8UL);
@@ -1119,7 +1119,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 8UL);
@@ -1133,7 +1133,7 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
         if ((uint)(flags & 1u) != 0u)
         {
             delete((void*)h, 8UL);
@@ -1146,7 +1146,7 @@ internal unsafe partial class Module1
         ProxyLinkHandle* h
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static void ReleaseProxyLinkFromAkw
@@ -1154,7 +1154,7 @@ internal unsafe partial class Module1
         SiteSubRegionLinkHandle* h
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static void ReleaseProxyLinkFromAkm
@@ -1162,7 +1162,7 @@ internal unsafe partial class Module1
         SiteInsertServiceDataHandle* h
     )
     {
-        gah((ProxyLink*)h);
+        DestroyProxyLink((ProxyLink*)h);
     }
 
     internal static void ReleaseCurveLoopHandle
@@ -1173,8 +1173,8 @@ internal unsafe partial class Module1
         CurveLoop* loop = (CurveLoop*)(*(long*)h);
         if (loop != null)
         {
-            fwl(loop);
-            fux((void*)loop);
+            DestructCurveLoop(loop);
+            FreeCurveLoop((void*)loop);
         }
         *(long*)h = 0L;
     }
@@ -1222,7 +1222,7 @@ internal unsafe partial class Module1
         if (first != 0L)
         {
             flg((StringNodeBuffer*)first, (StringNodeBuffer*)first);
-            fsw((void*)(*(long*)h));
+            FreeStorage((void*)(*(long*)h));
             *(long*)h = 0L;
         }
     }
@@ -1293,7 +1293,7 @@ internal unsafe partial class Module1
         if (first != 0L)
         {
             flh((PickNodeBuffer*)first, (PickNodeBuffer*)first);
-            fsw((void*)(*(long*)h));
+            FreeStorage((void*)(*(long*)h));
             *(long*)h = 0L;
         }
     }
@@ -1364,7 +1364,7 @@ internal unsafe partial class Module1
         if (first != 0L)
         {
             fli((ListNodeBuffer*)first, (ListNodeBuffer*)first);
-            fsw((void*)(*(long*)h));
+            FreeStorage((void*)(*(long*)h));
             *(long*)h = 0L;
         }
     }
@@ -1391,14 +1391,14 @@ internal unsafe partial class Module1
         uint flags
     )
     {
-        fwl(h);
+        DestructCurveLoop(h);
         if ((uint)(flags & 1u) != 0u)
         {
-            // Same flag rule: bit 0 frees, and bit 2 picks the sized 40-byte free over fux, which
+            // Same flag rule: bit 0 frees, and bit 2 picks the sized 40-byte free over FreeCurveLoop, which
             // ReleaseCurveLoopHandle always uses.
             if ((uint)(flags & 4u) == 0u)
             {
-                fux((CurveLoop*)h);
+                FreeCurveLoop((CurveLoop*)h);
             }
             else
             {
@@ -1416,7 +1416,7 @@ internal unsafe partial class Module1
     )
     {
         // The allocator and count are ignored; the block is freed by pointer alone.
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static void DeallocateAsw
@@ -1426,7 +1426,7 @@ internal unsafe partial class Module1
         ulong _Count
     )
     {
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static void DeallocateAst
@@ -1436,7 +1436,7 @@ internal unsafe partial class Module1
         ulong _Count
     )
     {
-        fsw((void*)_Ptr);
+        FreeStorage((void*)_Ptr);
     }
 
     internal static void CopyEightByteBlocks
@@ -1505,7 +1505,7 @@ internal unsafe partial class Module1
         ulong count
     )
     {
-        fsw(ptr);
+        FreeStorage(ptr);
     }
 
     internal static void DeallocateAulBlock
@@ -1515,7 +1515,7 @@ internal unsafe partial class Module1
         ulong count
     )
     {
-        fsw(ptr);
+        FreeStorage(ptr);
     }
 
     internal static void DeallocateJjBlock
@@ -1525,7 +1525,7 @@ internal unsafe partial class Module1
         ulong count
     )
     {
-        fsw(ptr);
+        FreeStorage(ptr);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1556,7 +1556,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        erc(managedObj, nativeObj, convParam);
+        DocumentToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertElementIdProxyToNative
@@ -1566,7 +1566,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        erk(managedObj, nativeObj, convParam);
+        ElementIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertCurveLoopListToNative
@@ -1579,7 +1579,7 @@ internal unsafe partial class Module1
         // The tag is only a type marker that picks the owner-array-by-reference conversion
         // overload; its value is never read.
         _api_proxytype_tag_ownerarrref tag = default;
-        fek(ref managedObj, nativeObj, convParam, tag);
+        CurveLoopListToNative(ref managedObj, nativeObj, convParam, tag);
     }
 
     internal static void ConvertBuildingPadToProxy
@@ -1588,7 +1588,7 @@ internal unsafe partial class Module1
         ref Autodesk.Revit.Proxy.DB.Architecture.BuildingPadProxy managedObj
     )
     {
-        erg(nativeObj, ref managedObj);
+        CreateBuildingPadFromNative(nativeObj, ref managedObj);
     }
 
     internal static void ConvertCurveLoopArrayToProxy
@@ -1599,7 +1599,7 @@ internal unsafe partial class Module1
     {
         // The tag selects the owner-array conversion overload; its default value carries no data.
         _api_proxytype_tag_ownerarr tag = default;
-        fel(nativeObj, ref managedObj, tag);
+        CreateCurveLoopListFromNative(nativeObj, ref managedObj, tag);
     }
 
     internal static void ConvertAnalyticalPropertiesCellToProxy
@@ -1617,7 +1617,7 @@ internal unsafe partial class Module1
         ref Autodesk.Revit.Proxy.DB.BuildingPadTypeProxy managedObj
     )
     {
-        eru(nativeObj, ref managedObj);
+        CreateBuildingPadTypeFromNative(nativeObj, ref managedObj);
     }
 
     internal static void ConvertSiteInsertServiceDataPointerToProxy
@@ -1655,7 +1655,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        esa(managedObj, nativeObj, convParam);
+        StringToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertGuidToNative
@@ -1665,7 +1665,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        esb(ref managedObj, nativeObj, convParam);
+        GuidToNative(ref managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertExternalServiceIdToNative
@@ -1675,7 +1675,7 @@ internal unsafe partial class Module1
         ManagedProxyToNativeParameter convParam
     )
     {
-        esc(managedObj, nativeObj, convParam);
+        ExternalServiceIdToNative(managedObj, nativeObj, convParam);
     }
 
     internal static void ConvertSiteInsertServiceDataRefToNative
