@@ -393,10 +393,10 @@ internal unsafe partial class Module1
         if ((uint)(flags & 1u) != 0u)
         {
             // With bit 0 set, bit 2 selects the sized free of 256 bytes; when bit 2 is clear the
-            // memory goes through fve instead, as ReleaseLinkLoadResult does.
+            // memory goes through the unsized delete instead, as ReleaseLinkLoadResult does.
             if ((uint)(flags & 4u) == 0u)
             {
-                fve((LinkLoadResult*)h);
+                delete((void*)h);
             }
             else
             {
@@ -598,7 +598,7 @@ internal unsafe partial class Module1
         if (result != null)
         {
             DestructLinkLoadResult(result);
-            fve((void*)result);
+            delete((void*)result);
         }
         *(long*)h = 0L;
     }

@@ -68,7 +68,6 @@ internal unsafe partial class Module1
     internal static void fuw(IndexPlusPick* p) { }
     internal static void fus(PickPlusIndex* first, PickPlusIndex* last) { }
     internal static void fuv(IndexPlusPick* first, IndexPlusPick* last) { }
-    internal static void fve(void* p) { }
     internal static void DestructLinkLoadResult(LinkLoadResult* p) { }
     internal static void DestructTopographyLinkLoadOption(TopographyLinkLoadOption* p) { }
     internal static void DestructCurveLoop(CurveLoop* p) { }
