@@ -430,12 +430,12 @@ internal partial class Module1
     {
         fuw(item);
         // Bit 1 frees the memory after destruction; bit 4 then selects a sized delete of the
-        // 56-byte object instead of fuu. With bit 1 clear only the destructor runs.
+        // 56-byte object instead of the unsized delete. With bit 1 clear only the destructor runs.
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0u)
             {
-                fuu(item);
+                delete(item);
             }
             else
             {
@@ -449,12 +449,12 @@ internal partial class Module1
     {
         fut(item);
         // Bit 1 frees the memory after destruction; bit 4 then selects a sized delete of the
-        // 56-byte object instead of fur. With bit 1 clear only the destructor runs.
+        // 56-byte object instead of the unsized delete. With bit 1 clear only the destructor runs.
         if ((flags & 1u) != 0u)
         {
             if ((flags & 4u) == 0u)
             {
-                fur(item);
+                delete(item);
             }
             else
             {

@@ -62,9 +62,7 @@ internal unsafe partial class Module1
     internal static void exi(void* p) { }
     internal static void DestructFailureDefinitionId(FailureDefinitionId* p) { }
     internal static void fuq(ForgeTypeId* p) { }
-    internal static void fur(PickPlusIndex* p) { }
     internal static void fut(PickPlusIndex* p) { }
-    internal static void fuu(IndexPlusPick* p) { }
     internal static void fuw(IndexPlusPick* p) { }
     internal static void fus(PickPlusIndex* first, PickPlusIndex* last) { }
     internal static void fuv(IndexPlusPick* first, IndexPlusPick* last) { }
