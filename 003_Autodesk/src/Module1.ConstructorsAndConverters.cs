@@ -77,16 +77,16 @@ internal unsafe partial class Module1
         return p;
     }
 
-    internal static FieldDomainPointsByUV* era(IList<UVProxy> points)
+    internal static FieldDomainPointsByUV* NewFieldDomainPointsByUV(IList<UVProxy> points)
     {
         FieldDomainPointsByUV* p = (FieldDomainPointsByUV*)@new(72ul);
         UVListToNative(ref points, (NativeUVList*)p, null, default);
         return p;
     }
 
-    internal static FieldDomainPointsByUV* era(IList<UVProxy> points, ICollection<double> uCoordinates, ICollection<double> vCoordinates)
+    internal static FieldDomainPointsByUV* NewFieldDomainPointsByUV(IList<UVProxy> points, ICollection<double> uCoordinates, ICollection<double> vCoordinates)
     {
-        FieldDomainPointsByUV* p = era(points);
+        FieldDomainPointsByUV* p = NewFieldDomainPointsByUV(points);
         DoubleSetToNative(ref uCoordinates, (crs_impl.NativeDoubleSet*)((byte*)p + 16), null, default);
         DoubleSetToNative(ref vCoordinates, (crs_impl.NativeDoubleSet*)((byte*)p + 32), null, default);
         return p;
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Field values refer to the analysis objects of their proxies and keep the unit direction at 16.
     /// </summary>
-    internal static FieldValues* ert(IList<ValueAtPointProxy> valueAtPoint, XYZProxy unitDirection)
+    internal static FieldValues* NewFieldValues(IList<ValueAtPointProxy> valueAtPoint, XYZProxy unitDirection)
     {
         FieldValues* p = (FieldValues*)@new(56ul);
         ValueAtPointListToNative(ref valueAtPoint, (NativeValueAtPointList*)p, null, default);
@@ -145,19 +145,19 @@ internal unsafe partial class Module1
         return p;
     }
 
-    internal static FieldValues* ert(IList<ValueAtPointProxy> valueAtPoint)
+    internal static FieldValues* NewFieldValues(IList<ValueAtPointProxy> valueAtPoint)
     {
-        return ert(valueAtPoint, null);
+        return NewFieldValues(valueAtPoint, null);
     }
 
-    internal static FieldValues* ert(IList<VectorAtPointProxy> vectorAtPoint)
+    internal static FieldValues* NewFieldValues(IList<VectorAtPointProxy> vectorAtPoint)
     {
         FieldValues* p = (FieldValues*)@new(56ul);
         VectorAtPointListToNative(ref vectorAtPoint, (NativeVectorAtPointList*)p, null, default);
         return p;
     }
 
-    internal static FieldValues* ert(FieldValuesProxy otherObject)
+    internal static FieldValues* NewFieldValues(FieldValuesProxy otherObject)
     {
         FieldValues* source = otherObject.getNativeObjectAsFieldValues();
         FieldValues* p = (FieldValues*)memmove(@new(56ul), source, 56ul);

@@ -240,7 +240,7 @@ internal unsafe partial class Module1 {
   [SecurityCritical]
   internal static void SetStateValue(object value) {
     StateHandle = (void*)0L;
-    gch(value);
+    StoreStateValue(value);
   }
 
   [DebuggerStepThrough]

@@ -135,7 +135,7 @@ internal unsafe partial class Module1
     internal static void DiscardColoredSurfaceSettings(DiscardedObjectsHospice* h, AnalysisDisplayColoredSurfaceSettings* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardMarkersAndTextSettings(DiscardedObjectsHospice* h, AnalysisDisplayMarkersAndTextSettings* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardDiagramSettings(DiscardedObjectsHospice* h, AnalysisDisplayDiagramSettings* p) { NativeHost.Hospice.Admit(h, p); }
-    internal static void fcc(DiscardedObjectsHospice* h, AnalysisDisplayVectorSettings* p) { NativeHost.Hospice.Admit(h, p); }
+    internal static void DiscardVectorSettings(DiscardedObjectsHospice* h, AnalysisDisplayVectorSettings* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardDeformedShapeSettings(DiscardedObjectsHospice* h, AnalysisDisplayDeformedShapeSettings* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardAnalysisResultSchema(DiscardedObjectsHospice* h, AnalysisResultSchema* p) { NativeHost.Hospice.Admit(h, p); }
     internal static void DiscardFieldValues(DiscardedObjectsHospice* h, FieldValues* p) { NativeHost.Hospice.Admit(h, p); }
@@ -217,7 +217,7 @@ internal unsafe partial class Module1
     internal static void gbe() { }
     internal static void gbs(b.LanguageSupport* h) { }
     internal static void gbv() { }
-    internal static void gch(object value) { s_state = value; }
+    internal static void StoreStateValue(object value) { s_state = value; }
     internal static object gci() { return s_state; }
     internal static void gcj() { s_state = null; }
 

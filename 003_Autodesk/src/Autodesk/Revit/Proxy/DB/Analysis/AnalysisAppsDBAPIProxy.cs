@@ -54,7 +54,7 @@ Module1.delete(__ptr2);
 // deleted here, so the native destructor does not run on the finalizer thread.
 global::DiscardedObjectsHospice* __ptr2 = Module1.GetDiscardedObjectsHospice(Module1.GetCurrentApplication());
 __ptr1 = m_pOwnedObject;
-Module1.fcc(__ptr2, __ptr1);
+Module1.DiscardVectorSettings(__ptr2, __ptr1);
 }
 } else if (Module1.MayFreeOnFinalizer()) {
 {
@@ -608,11 +608,11 @@ internal unsafe FieldDomainPointsByUVProxy(global::FieldDomainPointsByUV* @objec
 /// Builds owned UV sample points; the u and v coordinate collections are passed along with the
 /// points.
 /// </summary>
-internal unsafe FieldDomainPointsByUVProxy(System.Collections.Generic.IList<UVProxy> points, System.Collections.Generic.ICollection<double> uCoordinates, System.Collections.Generic.ICollection<double> vCoordinates) : base((global::FieldDomainPoints*)Module1.era(points, uCoordinates, vCoordinates), true) {
+internal unsafe FieldDomainPointsByUVProxy(System.Collections.Generic.IList<UVProxy> points, System.Collections.Generic.ICollection<double> uCoordinates, System.Collections.Generic.ICollection<double> vCoordinates) : base((global::FieldDomainPoints*)Module1.NewFieldDomainPointsByUV(points, uCoordinates, vCoordinates), true) {
 
 }
 
-internal unsafe FieldDomainPointsByUVProxy(System.Collections.Generic.IList<UVProxy> points) : base((global::FieldDomainPoints*)Module1.era(points), true) {
+internal unsafe FieldDomainPointsByUVProxy(System.Collections.Generic.IList<UVProxy> points) : base((global::FieldDomainPoints*)Module1.NewFieldDomainPointsByUV(points), true) {
 
 }
 
@@ -980,12 +980,12 @@ throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodes
 }
 
 internal unsafe FieldValuesProxy(FieldValuesProxy otherObject) {
-m_pOwnedObject = Module1.ert(otherObject);
+m_pOwnedObject = Module1.NewFieldValues(otherObject);
 GC.KeepAlive(this);
 }
 
 internal unsafe FieldValuesProxy(System.Collections.Generic.IList<VectorAtPointProxy> vectorAtPoint) {
-m_pOwnedObject = Module1.ert(vectorAtPoint);
+m_pOwnedObject = Module1.NewFieldValues(vectorAtPoint);
 GC.KeepAlive(this);
 }
 
@@ -993,12 +993,12 @@ GC.KeepAlive(this);
 /// Builds scalar values at points along the given unit direction; the wrapper owns the result.
 /// </summary>
 internal unsafe FieldValuesProxy(System.Collections.Generic.IList<ValueAtPointProxy> valueAtPoint, XYZProxy unitDirection) {
-m_pOwnedObject = Module1.ert(valueAtPoint, unitDirection);
+m_pOwnedObject = Module1.NewFieldValues(valueAtPoint, unitDirection);
 GC.KeepAlive(this);
 }
 
 internal unsafe FieldValuesProxy(System.Collections.Generic.IList<ValueAtPointProxy> valueAtPoint) {
-m_pOwnedObject = Module1.ert(valueAtPoint);
+m_pOwnedObject = Module1.NewFieldValues(valueAtPoint);
 GC.KeepAlive(this);
 }
 
