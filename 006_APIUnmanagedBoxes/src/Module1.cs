@@ -945,7 +945,7 @@ internal partial class Module1
         if (*(long*)a != 0L)
         {
             long _Oldcapacity = *(long*)a;
-            fuq(_Oldcapacity, _Oldcapacity);
+            DestroyRange(_Oldcapacity, _Oldcapacity);
             ReleaseMemory((void*)(*(long*)a));
             *(long*)a = 0L;
         }

@@ -26,7 +26,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Destroys the elements of a range; the elements here own nothing.</summary>
-    internal static void fuq(long first, long last) { }
+    internal static void DestroyRange(long first, long last) { }
 
     /// <summary>The raw pointer of a fancy pointer: the same address.</summary>
     internal static void* ToRawPointer(sbyte* p) { return p; }
