@@ -98,7 +98,7 @@ namespace Autodesk.Revit.Proxy.DB
 
         internal unsafe FailureMessageKeyProxy()
         {
-            m_pOwnedObject = Module1.btl();
+            m_pOwnedObject = Module1.NewFailureMessageKey();
             // Keeps the wrapper reachable until the native key is stored, so the finalizer cannot
             // run against a half-built object.
             GC.KeepAlive((object)this);
@@ -130,7 +130,7 @@ namespace Autodesk.Revit.Proxy.DB
                 // Explicit disposal runs on the caller's thread and frees the native key at once.
                 if (disposing)
                 {
-                    Module1.byl(ptr);
+                    Module1.DeleteFailureMessageKey(ptr);
                 }
                 else if (Module1.GetCurrentApplication() != null)
                 {
@@ -138,7 +138,7 @@ namespace Autodesk.Revit.Proxy.DB
                 }
                 else if (Module1.MayFreeOnFinalizer())
                 {
-                    Module1.byl(m_pOwnedObject);
+                    Module1.DeleteFailureMessageKey(m_pOwnedObject);
                 }
 
                 m_pOwnedObject = null;
@@ -315,14 +315,14 @@ namespace Autodesk.Revit
                     ReferenceableClass* ptr;
                     if (pObject != null)
                     {
-                        ptr = Module1.byv((ReferenceableClass*)pObject);
+                        ptr = Module1.AsReferenceableClass((ReferenceableClass*)pObject);
                     }
                     else
                     {
                         ptr = null;
                     }
 
-                    Module1.byw((ProxyLink*)intPtr, ptr);
+                    Module1.ProxyLinkCreate((ProxyLink*)intPtr, ptr);
                     result = intPtr;
                     flag = true;
                 }
@@ -571,7 +571,7 @@ internal struct ForgeTypeId
     [SpecialName]
     public unsafe static void Destroy(ForgeTypeId* instance)
     {
-        Module1.byn(instance);
+        Module1.DestructForgeTypeId(instance);
     }
 }
 [StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -583,12 +583,12 @@ internal struct NativeCopyableValue
     [SpecialName]
     public unsafe static void CopyFrom(NativeCopyableValue* target, NativeCopyableValue* source)
     {
-        // A null target is ignored; otherwise the first 8 bytes are zeroed before btt copies from
-        // source, so btt never sees stale content in target.
+        // A null target is ignored; otherwise the first 8 bytes are zeroed before CopyNativeCopyableValue copies from
+        // source, so it never sees stale content in target.
         if (target != null)
         {
             *(long*)target = 0L;
-            Module1.btt(target, source);
+            Module1.CopyNativeCopyableValue(target, source);
             return;
         }
     }

@@ -12,9 +12,9 @@ internal static unsafe partial class Module1
     internal static void validateNativeInstance(void* instance) { global::NativeHost.Heap.Validate(instance); }
 
     // asReferenceableClass: the referenceable base sits at offset 0.
-    internal static ReferenceableClass* byv(ReferenceableClass* instance) { return instance; }
+    internal static ReferenceableClass* AsReferenceableClass(ReferenceableClass* instance) { return instance; }
     // Proxy link: construct in place, read, deleting destructor of the record.
-    internal static void byw(ProxyLink* link, ReferenceableClass* target) { global::NativeHost.Links.Create(link, target); }
+    internal static void ProxyLinkCreate(ProxyLink* link, ReferenceableClass* target) { global::NativeHost.Links.Create(link, target); }
     internal static ReferenceableClass* ProxyLinkGet(ProxyLink* link) { return (ReferenceableClass*)global::NativeHost.Links.Get(link); }
     internal static void* DestroyWeakLink(WeakLinkPointer* link, uint flags) { return global::NativeHost.Links.Destroy(link, flags); }
 
@@ -26,8 +26,8 @@ internal static unsafe partial class Module1
     internal static void DiscardTopographyLinkLoadOption(DiscardedObjectsHospice* hospice, TopographyLinkLoadOption* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
 
     // Failure message keys: new, delete, hash, compare.
-    internal static FailureMessageKey* btl() { return (FailureMessageKey*)global::NativeHost.Heap.New((ulong)sizeof(FailureMessageKey)); }
-    internal static void byl(FailureMessageKey* key) { global::NativeHost.Heap.Delete(key, (ulong)sizeof(FailureMessageKey)); }
+    internal static FailureMessageKey* NewFailureMessageKey() { return (FailureMessageKey*)global::NativeHost.Heap.New((ulong)sizeof(FailureMessageKey)); }
+    internal static void DeleteFailureMessageKey(FailureMessageKey* key) { global::NativeHost.Heap.Delete(key, (ulong)sizeof(FailureMessageKey)); }
     internal static int FailureMessageKeyHashCode(FailureMessageKey* key) { return (*(long*)key).GetHashCode(); }
     internal static bool FailureMessageKeyIsEqual(FailureMessageKey* first, FailureMessageKey* second) { return *(long*)first == *(long*)second; }
 
@@ -37,8 +37,8 @@ internal static unsafe partial class Module1
 
     // Native strings and type ids: the text buffer is their only allocation.
     internal static void DestructAString(AString* text) { global::NativeHost.Strings.Destroy(text); }
-    internal static void byn(ForgeTypeId* typeId) { global::NativeHost.Strings.Destroy(typeId); }
+    internal static void DestructForgeTypeId(ForgeTypeId* typeId) { global::NativeHost.Strings.Destroy(typeId); }
     internal static void __ExceptionPtrDestroy(void* exception) { *(long*)exception = 0L; }
     // Copyable value: the eight bytes are the value.
-    internal static void btt(NativeCopyableValue* target, NativeCopyableValue* source) { *(long*)target = *(long*)source; }
+    internal static void CopyNativeCopyableValue(NativeCopyableValue* target, NativeCopyableValue* source) { *(long*)target = *(long*)source; }
 }
