@@ -20,7 +20,7 @@ internal struct CopyableNativeValue
         if (ptr != null)
         {
             *(long*)ptr = 0;
-            Module1.buz(ptr, source);
+            Module1.CopyCopyableNativeValue(ptr, source);
         }
     }
 }

@@ -22,8 +22,8 @@ internal static unsafe partial class Module1
     internal static void* GetRevitApplication() { return global::NativeHost.Application.Current(); }
     internal static DiscardedObjectsHospice* GetDiscardedObjectsHospice(void* application) { return (DiscardedObjectsHospice*)global::NativeHost.Hospice.Of(application); }
     internal static bool IsNativeReady() { return global::NativeHost.Runtime.MayFreeOnFinalizer(); }
-    internal static void bvk(DiscardedObjectsHospice* hospice, FormattedText* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
-    internal static void bvv(DiscardedObjectsHospice* hospice, TextRange* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
+    internal static void DiscardFormattedText(DiscardedObjectsHospice* hospice, FormattedText* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
+    internal static void DiscardTextRange(DiscardedObjectsHospice* hospice, TextRange* discarded) { global::NativeHost.Hospice.Admit(hospice, discarded); }
 
     // Text ranges: new from a start and a length, new empty, new copy.
     internal static TextRange* NewTextRange(int start, int length)
@@ -44,5 +44,5 @@ internal static unsafe partial class Module1
     internal static void ResetForgeTypeId(ForgeTypeId* typeId) { global::NativeHost.Strings.Destroy(typeId); }
     internal static void __ExceptionPtrDestroy(std.exception_ptr* exception) { *(long*)exception = 0L; }
     // Copyable value: the eight bytes are the value.
-    internal static void buz(CopyableNativeValue* target, CopyableNativeValue* source) { *(long*)target = *(long*)source; }
+    internal static void CopyCopyableNativeValue(CopyableNativeValue* target, CopyableNativeValue* source) { *(long*)target = *(long*)source; }
 }

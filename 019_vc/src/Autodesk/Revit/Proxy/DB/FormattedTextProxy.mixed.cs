@@ -48,7 +48,7 @@ namespace Autodesk.Revit.Proxy.DB
 				}
 				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.bvk(Module1.GetDiscardedObjectsHospice(Module1.GetRevitApplication()), m_pOwnedObject);
+					Module1.DiscardFormattedText(Module1.GetDiscardedObjectsHospice(Module1.GetRevitApplication()), m_pOwnedObject);
 				}
 				else if (Module1.IsNativeReady())
 				{

@@ -44,7 +44,7 @@ namespace Autodesk.Revit.Proxy.DB
 				}
 				else if (Module1.GetRevitApplication() != null)
 				{
-					Module1.bvv(Module1.GetDiscardedObjectsHospice(Module1.GetRevitApplication()), m_pOwnedObject);
+					Module1.DiscardTextRange(Module1.GetDiscardedObjectsHospice(Module1.GetRevitApplication()), m_pOwnedObject);
 				}
 				else if (Module1.IsNativeReady())
 				{
