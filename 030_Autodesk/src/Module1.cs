@@ -675,7 +675,7 @@ internal unsafe partial class Module1
 
     internal static unsafe adp* AssignAdp(adp* h, adp* right)
     {
-        iro((ado*)h, (ado*)right);
+        AssignProxyLink((ado*)h, (ado*)right);
         return h;
     }
 

@@ -60,7 +60,7 @@ internal partial class Module1
 		NativeHost.Links.Destroy(link, 0u);
 	}
 
-	internal static unsafe void iro(ado* link, ado* right)
+	internal static unsafe void AssignProxyLink(ado* link, ado* right)
 	{
 		void* target = NativeHost.Links.Get(right);
 		NativeHost.Links.Destroy(link, 0u);
@@ -714,7 +714,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void lmi(RebarFreeFormAccessor* pThis)
+	internal static unsafe void DestructRebarFreeFormAccessor(RebarFreeFormAccessor* pThis)
 	{
 	}
 

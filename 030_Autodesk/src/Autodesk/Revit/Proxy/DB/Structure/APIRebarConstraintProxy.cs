@@ -1533,7 +1533,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                 {
                     // dispose
                     p = pOwnedObj;
-                    Module1.lmi(p);
+                    Module1.DestructRebarFreeFormAccessor(p);
                     Module1.delete((void*)p, 24);
                 }
                 else if (Module1.GetHospiceOwner() != null)
@@ -1546,7 +1546,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure {
                     p = pOwnedObj;
                                 		if ((IntPtr)p != IntPtr.Zero)
                 		{
-                    	Module1.lmi(p);
+                    	Module1.DestructRebarFreeFormAccessor(p);
                     	Module1.delete((void*)p, 24);
                	}
                 }
