@@ -99,9 +99,9 @@ namespace Autodesk.Revit
 				if (pObject != null)
 				{
 					void* pV;
-					// The 1u argument and the discarded return value are what fwd takes and gives;
+					// The 1u argument and the discarded return value are what DestroyMacroManagerUIWeakPtr takes and gives;
 					// only the release matters here.
-					pV = Module1.fwd(pObject, 1u);
+					pV = Module1.DestroyMacroManagerUIWeakPtr(pObject, 1u);
 				}
 			}
 			finally

@@ -57,7 +57,7 @@ internal static unsafe partial class Module1 {
     internal static void* DestroyViewSheetSetUIWeakPointer(NativeViewSheetSetUIWeakPointer* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void* DestroyFedRampSupportWeakPtr(FedRampSupportWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void* DestroyIfcExternalServiceUIWeakPtr(IfcExternalServiceUIWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
-    internal static void* fwd(MacroManagerUIWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
+    internal static void* DestroyMacroManagerUIWeakPtr(MacroManagerUIWeakPtr* link, uint flags) { return NativeHost.Links.Destroy(link, flags); }
     internal static void ReleaseAString(AString* p) { NativeHost.Strings.Destroy(p); }
     internal static void ReleaseResourceId(ResourceId* p) { *(long*)p = 0L; *((long*)p + 1) = 0L; }
     internal static void __ExceptionPtrDestroy(std.exception_ptr* p) { *(long*)p = 0L; *((long*)p + 1) = 0L; }
