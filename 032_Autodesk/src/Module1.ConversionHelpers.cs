@@ -24,7 +24,7 @@ internal unsafe partial class Module1
 		managedObj = nativeObj != null ? new Autodesk.Revit.Proxy.DB.Architecture.BuildingPadProxy(nativeObj, false) : null;
 	}
 
-	internal static void ert(AnalyticalPropertiesCell* nativeObj, ref ThermalPropertiesProxy managedObj)
+	internal static void CreateThermalPropertiesFromNative(AnalyticalPropertiesCell* nativeObj, ref ThermalPropertiesProxy managedObj)
 	{
 		managedObj = nativeObj != null ? new ThermalPropertiesProxy(nativeObj, false) : null;
 	}
@@ -142,7 +142,7 @@ internal unsafe partial class Module1
 		managedObj = result != null ? new LinkLoadResultProxy(result, true) : null;
 	}
 
-	internal static void few(NativeLinkOptionHandle* nativeObj, ref TopographyLinkLoadOptionProxy managedObj, _api_proxytype_tag_owner tag)
+	internal static void TakeTopographyLinkLoadOptionFromNative(NativeLinkOptionHandle* nativeObj, ref TopographyLinkLoadOptionProxy managedObj, _api_proxytype_tag_owner tag)
 	{
 		TopographyLinkLoadOption* option = *(TopographyLinkLoadOption**)nativeObj;
 		*(TopographyLinkLoadOption**)nativeObj = null;
@@ -205,7 +205,7 @@ internal unsafe partial class Module1
 		ListToManaged(nativeObj, ref managedObj, p => new XYZProxy(((double*)p)[0], ((double*)p)[1], ((double*)p)[2]));
 	}
 
-	internal static void fcc(ref IList<XYZProxy> managedObj, NativeXyzList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
+	internal static void XYZListToNative(ref IList<XYZProxy> managedObj, NativeXyzList* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_arr tag)
 	{
 		ListToNative(managedObj, nativeObj, convParam, point =>
 		{

@@ -56,7 +56,7 @@ internal partial class Module1
 	internal static unsafe void ConvertLinkOptionHandleToProxy(NativeLinkOptionHandle* nativeObj, ref TopographyLinkLoadOptionProxy managedObj)
 	{
 		_api_proxytype_tag_owner tag;
-		few(nativeObj, ref managedObj, tag);
+		TakeTopographyLinkLoadOptionFromNative(nativeObj, ref managedObj, tag);
 	}
 
 	/// <summary>
@@ -84,7 +84,7 @@ internal partial class Module1
 	internal static unsafe void ConvertXyzProxyListToNative(ref IList<XYZProxy> managedObj, NativeXyzList* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		_api_proxytype_tag_arr tag;
-		fcc(ref managedObj, nativeObj, convParam, tag);
+		XYZListToNative(ref managedObj, nativeObj, convParam, tag);
 	}
 
 	internal static unsafe void ConvertPolymeshFacetProxyListToNative(ref IList<PolymeshFacetProxy> managedObj, AngHandle* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -283,7 +283,7 @@ internal partial class Module1
 
 	internal static unsafe void ConvertAnalyticalPropertiesCellToProxy(AnalyticalPropertiesCell* nativeObj, ref ThermalPropertiesProxy managedObj, _api_proxytype_tag_refclass tag)
 	{
-		ert(nativeObj, ref managedObj);
+		CreateThermalPropertiesFromNative(nativeObj, ref managedObj);
 	}
 
 	internal static unsafe void ConvertBuildingPadTypeToProxy(BuildingPadType* nativeObj, ref BuildingPadTypeProxy managedObj, _api_proxytype_tag_refclass tag)
@@ -323,7 +323,7 @@ internal partial class Module1
 
 	internal static unsafe void FormatAString(AString* h, char* fmt, char* n, char* o, char* p, char* r)
 	{
-		fwd(h, fmt, (ushort*)n, (ushort*)o, (ushort*)p, (ushort*)r);
+		AssignFormattedAString(h, fmt, (ushort*)n, (ushort*)o, (ushort*)p, (ushort*)r);
 	}
 
 	internal static unsafe void ConvertGuidToNative(ref Guid managedObj, GUIDvalue* nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_guidvalue tag)

@@ -1608,7 +1608,7 @@ internal unsafe partial class Module1
         ref Autodesk.Revit.Proxy.DB.ThermalPropertiesProxy managedObj
     )
     {
-        ert(nativeObj, ref managedObj);
+        CreateThermalPropertiesFromNative(nativeObj, ref managedObj);
     }
 
     internal static void ConvertBuildingPadTypeToProxy

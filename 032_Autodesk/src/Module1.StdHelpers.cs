@@ -25,7 +25,7 @@ internal struct ForgeTypeId
 
     public static unsafe void ResetTypeIdHandle(ForgeTypeId* A_0)
     {
-        Module1.fuq(A_0);
+        Module1.DestructForgeTypeId(A_0);
     }
 }
 

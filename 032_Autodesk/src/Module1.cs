@@ -1235,7 +1235,7 @@ unsafe partial class Module1
     {
         *(nint*)_Capacity += 1;
         ulong num = (ulong)*(nint*)_Capacity;
-        void* result = ((num >= 4096) ? era(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateLargeBlock(num) : ((num != 0) ? @new(num) : null));
         *(nint*)_Capacity += -1;
         return (sbyte*)result;
     }
@@ -1278,7 +1278,7 @@ unsafe partial class Module1
     internal static sbyte* AllocateSByteFromCount(std.oz* _Al, ulong* _Count)
     {
         ulong num = (ulong)*(nint*)_Count;
-        void* result = ((num >= 4096) ? era(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateLargeBlock(num) : ((num != 0) ? @new(num) : null));
         return (sbyte*)result;
     }
 
@@ -1296,13 +1296,13 @@ unsafe partial class Module1
             ekf();
         }
         ulong num = _Count * 2;
-        void* result = ((num >= 4096) ? era(num) : ((num != 0) ? @new(num) : null));
+        void* result = ((num >= 4096) ? AllocateLargeBlock(num) : ((num != 0) ? @new(num) : null));
         return (char*)result;
     }
 
     internal static unsafe sbyte* AllocateSByteArray(std.oz* self, ulong _Count)
     {
-        void* result = ((_Count >= 4096) ? era(_Count) : ((_Count != 0) ? @new(_Count) : null));
+        void* result = ((_Count >= 4096) ? AllocateLargeBlock(_Count) : ((_Count != 0) ? @new(_Count) : null));
         return (sbyte*)result;
     }
 
@@ -1310,7 +1310,7 @@ unsafe partial class Module1
     {
         if (_Bytes >= 4096)
         {
-            return era(_Bytes);
+            return AllocateLargeBlock(_Bytes);
         }
         if (_Bytes != 0)
         {

@@ -15,7 +15,7 @@ internal unsafe partial class Module1
     internal static void* @new(ulong size) { return NativeHost.Heap.New(size); }
     internal static void delete(void* p, ulong size) { NativeHost.Heap.Delete(p, size); }
     internal static void delete(void* p) { NativeHost.Heap.Delete(p); }
-    internal static void* era(ulong size) { return NativeHost.Heap.New(size); }
+    internal static void* AllocateLargeBlock(ulong size) { return NativeHost.Heap.New(size); }
     internal static void* AllocateArray(ulong count, ulong size, long hint) { return NativeHost.Heap.New(count * size); }
     internal static void* AllocateArray(ulong count, ulong size, void* hint) { return NativeHost.Heap.New(count * size); }
     internal static void FreeStorage(void* p) { NativeHost.Heap.Delete(p); }
@@ -61,7 +61,7 @@ internal unsafe partial class Module1
     internal static void emz(ATL.xj* p) { }
     internal static void exi(void* p) { }
     internal static void DestructFailureDefinitionId(FailureDefinitionId* p) { }
-    internal static void fuq(ForgeTypeId* p) { }
+    internal static void DestructForgeTypeId(ForgeTypeId* p) { }
     internal static void fut(PickPlusIndex* p) { }
     internal static void fuw(IndexPlusPick* p) { }
     internal static void fus(PickPlusIndex* first, PickPlusIndex* last) { }
@@ -97,7 +97,7 @@ internal unsafe partial class Module1
     internal static char* ReadAStringChars(AString* text) { return NativeHost.Strings.Chars(text); }
     internal static void DestructAString(AString* text) { NativeHost.Strings.Destroy(text); }
     internal static void AssignAString(ATL.qs* text, string value) { NativeHost.Strings.Assign(text, value); }
-    internal static void fwd(AString* text, char* format, ushort* arg1, ushort* arg2, ushort* arg3, ushort* arg4)
+    internal static void AssignFormattedAString(AString* text, char* format, ushort* arg1, ushort* arg2, ushort* arg3, ushort* arg4)
     {
         NativeHost.Strings.Assign(text, Format(format, Text(arg1), Text(arg2), Text(arg3), Text(arg4)));
     }
