@@ -99,7 +99,7 @@ internal partial class Module1
 		{
 			if ((flags & 4u) == 0)
 			{
-				iro((void*)h);
+				FreeSpecialParameterValue((void*)h);
 			}
 			else
 			{

@@ -275,7 +275,7 @@ internal class StructuralSectionGeneralLZProxy : StructuralSectionColdFormedProx
     /// Creates and owns a new native LZ section. bottomFlangeLength comes before lipLength in the
     /// native call.
     /// </summary>
-    internal unsafe StructuralSectionGeneralLZProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double bottomFlangeLength, double lipLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.had(width, height, wallNominalThickness, wallDesignThickness, innerFillet, bottomFlangeLength, lipLength, centroidHorizontal, centroidVertical, analysisParams) , true)
+    internal unsafe StructuralSectionGeneralLZProxy(double width, double height, double wallNominalThickness, double wallDesignThickness, double innerFillet, double bottomFlangeLength, double lipLength, double centroidHorizontal, double centroidVertical, StructuralSectionAnalysisParamsProxy analysisParams) : base((global::StructuralSectionColdFormed*)global::Module1.CreateStructuralSectionGeneralLZ(width, height, wallNominalThickness, wallDesignThickness, innerFillet, bottomFlangeLength, lipLength, centroidHorizontal, centroidVertical, analysisParams) , true)
     {
     }
 
