@@ -990,7 +990,7 @@ internal static partial class Module1
 
 	internal unsafe static void ConvertStringToNative(ref string managedObj, AString* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		mxa(managedObj, nativeObj, convParam);
+		StringToNative(managedObj, nativeObj, convParam);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1024,7 +1024,7 @@ internal static partial class Module1
 
 	internal unsafe static void ConvertAnalyticalLoadCaseToManaged(AnalyticalLoadCase* nativeObj, ref AnalyticalLoadScenarioProxy managedObj)
 	{
-		mxk(nativeObj, ref managedObj);
+		WrapNativeAnalyticalLoadScenario(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ConvertDemandFactorListToManaged(azi* nativeObj, ref IList<ElectricalDemandFactorValueProxy> managedObj)
@@ -1059,7 +1059,7 @@ internal static partial class Module1
 
 	internal unsafe static void ConvertPerPhaseDataToManaged(ElectricalPerPhaseData* nativeObj, ref ElectricalPerPhaseDataProxy managedObj)
 	{
-		mye(nativeObj, ref managedObj);
+		WrapNativeElectricalPerPhaseData(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ConvertElectricalConnectedPhasesToNative(ref ElectricalConnectedPhasesProxy managedObj, ElectricalConnectedPhases.Enum* nativeObj, ManagedProxyToNativeParameter convParam)
@@ -1070,7 +1070,7 @@ internal static partial class Module1
 	internal unsafe static void ConvertConnectedPhasesListToManaged(azk* nativeObj, ref IList<ElectricalConnectedPhasesProxy> managedObj)
 	{
 		_api_proxytype_tag_arr h = default(_api_proxytype_tag_arr);
-		oxk(nativeObj, ref managedObj, h);
+		MarshalElectricalConnectedPhasesListFromNative(nativeObj, ref managedObj, h);
 	}
 
 	internal unsafe static void ConvertElementIdListToManaged(lt* nativeObj, ref IList<ElementIdProxy> managedObj)
@@ -1101,12 +1101,12 @@ internal static partial class Module1
 
 	internal unsafe static void ConvertXYZToNative(ref XYZProxy managedObj, XYZUtils.XYZ* nativeObj, ManagedProxyToNativeParameter convParam)
 	{
-		myu(managedObj, nativeObj, convParam);
+		XYZToNative(managedObj, nativeObj, convParam);
 	}
 
 	internal unsafe static void ConvertCableTrayToManaged(CableTray* nativeObj, ref CableTrayProxy managedObj)
 	{
-		mzb(nativeObj, ref managedObj);
+		WrapNativeCableTray(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ConvertCableTrayShapeToManaged(CableTrayShape.Enum* nativeObj, ref CableTrayShapeProxy managedObj)
@@ -1116,7 +1116,7 @@ internal static partial class Module1
 
 	internal unsafe static void ConvertCableTraySettingsToManaged(CableTraySettingsElem* nativeObj, ref CableTraySettingsProxy managedObj)
 	{
-		mzg(nativeObj, ref managedObj);
+		WrapNativeCableTraySettings(nativeObj, ref managedObj);
 	}
 
 	internal unsafe static void ConvertRbsSizeToManaged2(RbsSize* nativeObj, ref MEPSizeProxy managedObj)

@@ -75,11 +75,11 @@ internal partial class Module1
      =  new string(GetAStringChars(nativeObj));
 
     /// <summary>
-    /// Conversion into the caller's native string is left to mxa, with convParam passed through
+    /// Conversion into the caller's native string is left to StringToNative, with convParam passed through
     /// unchanged.
     /// </summary>
     internal static unsafe void MarshalStringToNative(string managedObj, global::AString* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_astring _1)
-     => mxa(managedObj,nativeObj,convParam);
+     => StringToNative(managedObj,nativeObj,convParam);
 
     /// <summary>
     /// The native flag is read as one byte. Any nonzero byte becomes true, not just 1, so
@@ -112,7 +112,7 @@ internal partial class Module1
      => ConvertDocumentToNative(managedObj,nativeObj,convParam);
 
     internal static unsafe void MarshalAnalyticalLoadScenarioFromNative(global::AnalyticalLoadCase* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenarioProxy managedObj, global::_api_proxytype_tag_refclass _1)
-     => mxk(nativeObj,ref managedObj);
+     => WrapNativeAnalyticalLoadScenario(nativeObj,ref managedObj);
 
     
     /// <summary>
@@ -127,7 +127,7 @@ internal partial class Module1
     
 
     internal static unsafe void MarshalElectricalPerPhaseDataFromNative(global::ElectricalPerPhaseData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalPerPhaseDataProxy managedObj, global::_api_proxytype_tag_refclass _1)
-     => mye(nativeObj,ref managedObj);
+     => WrapNativeElectricalPerPhaseData(nativeObj,ref managedObj);
 
     /// <summary>
     /// Writes the phase code as its int value, the reverse of the reader above, so a value
@@ -157,21 +157,21 @@ internal partial class Module1
 
     /// <summary>
     /// The XYZ proxy is passed by value rather than by ref, unlike most writers here. The
-    /// conversion itself is done by myu.
+    /// conversion itself is done by XYZToNative.
     /// </summary>
     internal static unsafe void MarshalXYZToNative(global::Autodesk.Revit.Proxy.DB.XYZProxy managedObj, global::XYZUtils.XYZ* nativeObj, global::ManagedProxyToNativeParameter convParam, global::_api_proxytype_tag_xyz _1)
-     => myu(managedObj,nativeObj,convParam);
+     => XYZToNative(managedObj,nativeObj,convParam);
 
 
     internal static unsafe void MarshalCableTrayFromNative(global::CableTray* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayProxy managedObj, global::_api_proxytype_tag_refclass _1)
-     => mzb(nativeObj,ref managedObj);
+     => WrapNativeCableTray(nativeObj,ref managedObj);
 
     internal static unsafe void MarshalCableTrayShapeFromNative(global::CableTrayShape.Enum* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayShapeProxy managedObj, global::_api_proxytype_tag_enum _1)
      => managedObj
      = (global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayShapeProxy)(*(int*) nativeObj);
 
     internal static unsafe void MarshalCableTraySettingsFromNative(global::CableTraySettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy managedObj, global::_api_proxytype_tag_refclass _1)
-     => mzg(nativeObj,ref managedObj);
+     => WrapNativeCableTraySettings(nativeObj,ref managedObj);
 
     internal static unsafe void MarshalMEPSizeFromNative(global::RbsSize* nativeObj, ref global::Autodesk.Revit.Proxy.DB.MEPSizeProxy managedObj, global::_api_proxytype_tag_refclass _1)
      => mzm(nativeObj,ref managedObj);

@@ -502,7 +502,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.CjHandle* DestroyCj(std.CjHandle* h) {
-        rfm(((std.LayoutBlock061*)(h)));
+        DestructLayoutBlock061(((std.LayoutBlock061*)(h)));
         return h;
     }
 
@@ -565,7 +565,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.wf* DestroyWf(std.wf* h) {
-        rfs(((std.LayoutBlock053*)(h)));
+        DestructLayoutBlock053(((std.LayoutBlock053*)(h)));
         return h;
     }
 

@@ -464,7 +464,7 @@ internal static partial class Module1
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.WaterLoopDataProxy(nativeObj, false);
   }
 
-  internal static unsafe void mxk(global::AnalyticalLoadCase* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenarioProxy managedObj)
+  internal static unsafe void WrapNativeAnalyticalLoadScenario(global::AnalyticalLoadCase* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenarioProxy managedObj)
   {
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenarioProxy(nativeObj, false);
   }
@@ -479,17 +479,17 @@ internal static partial class Module1
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.AnalyticalLoadScenariosDataProxy(nativeObj, false);
   }
 
-  internal static unsafe void mye(global::ElectricalPerPhaseData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalPerPhaseDataProxy managedObj)
+  internal static unsafe void WrapNativeElectricalPerPhaseData(global::ElectricalPerPhaseData* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalPerPhaseDataProxy managedObj)
   {
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalPerPhaseDataProxy(nativeObj);
   }
 
-  internal static unsafe void mzb(global::CableTray* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayProxy managedObj)
+  internal static unsafe void WrapNativeCableTray(global::CableTray* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayProxy managedObj)
   {
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTrayProxy(nativeObj, false);
   }
 
-  internal static unsafe void mzg(global::CableTraySettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy managedObj)
+  internal static unsafe void WrapNativeCableTraySettings(global::CableTraySettingsElem* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy managedObj)
   {
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Electrical.CableTraySettingsProxy(nativeObj, false);
   }
@@ -649,12 +649,12 @@ internal static partial class Module1
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.MEPCalculationServerInfoProxy(nativeObj);
   }
 
-  internal static unsafe void nqc(global::PipeSegment* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSegmentProxy managedObj)
+  internal static unsafe void WrapNativePipeSegment(global::PipeSegment* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSegmentProxy managedObj)
   {
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Plumbing.PipeSegmentProxy(nativeObj, false);
   }
 
-  internal static unsafe void nqi(global::PrimarySizeCriterion* nativeObj, ref global::Autodesk.Revit.Proxy.DB.PrimarySizeCriterionProxy managedObj)
+  internal static unsafe void WrapNativePrimarySizeCriterion(global::PrimarySizeCriterion* nativeObj, ref global::Autodesk.Revit.Proxy.DB.PrimarySizeCriterionProxy managedObj)
   {
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.PrimarySizeCriterionProxy(nativeObj, false);
   }
@@ -669,7 +669,7 @@ internal static partial class Module1
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctProxy(nativeObj, false);
   }
 
-  internal static unsafe void nqu(global::RbsDuctInsulation* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctInsulationProxy managedObj)
+  internal static unsafe void WrapNativeDuctInsulation(global::RbsDuctInsulation* nativeObj, ref global::Autodesk.Revit.Proxy.DB.Mechanical.DuctInsulationProxy managedObj)
   {
     managedObj = nativeObj == null ? null : new global::Autodesk.Revit.Proxy.DB.Mechanical.DuctInsulationProxy(nativeObj, false);
   }
@@ -964,7 +964,7 @@ internal static partial class Module1
     Module1.WriteVector(managedObj, nativeObj, convParam, "Module1::oxb", 8UL, (e, item) => *(double*) e = item);
   }
 
-  internal static unsafe void oxk(global::azk* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy> managedObj, global::_api_proxytype_tag_arr _tag)
+  internal static unsafe void MarshalElectricalConnectedPhasesListFromNative(global::azk* nativeObj, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy> managedObj, global::_api_proxytype_tag_arr _tag)
   {
     managedObj = Module1.ReadVector(nativeObj, 4UL, new global::System.Collections.Generic.List<global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy>(), e => (global::Autodesk.Revit.Proxy.DB.Electrical.ElectricalConnectedPhasesProxy)(*(int*) e));
   }
@@ -1173,14 +1173,14 @@ internal static partial class Module1
     *(long*) nativeObj = managedObj.Value;
   }
 
-  internal static unsafe void mxa(string managedObj, global::AString* nativeObj, global::ManagedProxyToNativeParameter convParam)
+  internal static unsafe void StringToNative(string managedObj, global::AString* nativeObj, global::ManagedProxyToNativeParameter convParam)
   {
     if (managedObj == null)
       Module1.ApplyNullRule(convParam, "Module1::mxa");
     global::NativeHost.Strings.Assign(nativeObj, managedObj);
   }
 
-  internal static unsafe void myu(global::Autodesk.Revit.Proxy.DB.XYZProxy managedObj, global::XYZUtils.XYZ* nativeObj, global::ManagedProxyToNativeParameter convParam)
+  internal static unsafe void XYZToNative(global::Autodesk.Revit.Proxy.DB.XYZProxy managedObj, global::XYZUtils.XYZ* nativeObj, global::ManagedProxyToNativeParameter convParam)
   {
     if (managedObj == null)
     {

@@ -29,12 +29,12 @@ internal partial class Module1
 
     internal unsafe static void ConvertPipeSegmentToManaged(PipeSegment* nativeObj, ref PipeSegmentProxy managedObj)
     {
-        Module1.nqc(nativeObj, ref managedObj);
+        Module1.WrapNativePipeSegment(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ConvertPrimarySizeCriterionToManaged(PrimarySizeCriterion* nativeObj, ref PrimarySizeCriterionProxy managedObj)
     {
-        Module1.nqi(nativeObj, ref managedObj);
+        Module1.WrapNativePrimarySizeCriterion(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ConvertRoutingPreferenceManagerToManaged(RoutingPreferenceManager* nativeObj, ref RoutingPreferenceManagerProxy managedObj)
@@ -61,7 +61,7 @@ internal partial class Module1
 
     internal unsafe static void ConvertDuctInsulationToManaged(RbsDuctInsulation* nativeObj, ref DuctInsulationProxy managedObj)
     {
-        Module1.nqu(nativeObj, ref managedObj);
+        Module1.WrapNativeDuctInsulation(nativeObj, ref managedObj);
     }
 
     internal unsafe static void ConvertDuctLiningToManaged(RbsDuctLining* nativeObj, ref DuctLiningProxy managedObj)

@@ -472,9 +472,9 @@ internal static unsafe partial class Module1
     { }
     internal static unsafe void ren(global::std.LayoutBlock051* p0)
     { }
-    internal static unsafe void rfm(global::std.LayoutBlock061* p0)
+    internal static unsafe void DestructLayoutBlock061(global::std.LayoutBlock061* p0)
     { }
-    internal static unsafe void rfs(global::std.LayoutBlock053* p0)
+    internal static unsafe void DestructLayoutBlock053(global::std.LayoutBlock053* p0)
     { }
     internal static unsafe void rfz(global::std.LayoutBlock068* p0)
     { }
