@@ -659,7 +659,7 @@ internal partial class Module1
     }
     internal static unsafe void ConvertViewSheetFromNative(DBViewDrafting* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewSheetProxy managedObj)
     {
-        mzb(nativeObj, ref managedObj);
+        NativeToViewSheet(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertViewportToNative(ref Autodesk.Revit.Proxy.DB.ViewportProxy managedObj, Viewport** nativeObj, ManagedProxyToNativeParameter convParam)
@@ -673,7 +673,7 @@ internal partial class Module1
     }
     internal static unsafe void ConvertViewPlanFromNative(DBViewPlan* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.ViewPlanProxy managedObj)
     {
-        mzg(nativeObj, ref managedObj);
+        NativeToViewPlan(nativeObj, ref managedObj);
     }
 
     internal static unsafe void ConvertPlanViewRangeFromNative(PlanViewRange* /* in */ nativeObj, ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj)

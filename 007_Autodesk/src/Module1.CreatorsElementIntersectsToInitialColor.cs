@@ -158,13 +158,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Always runs rfs on the object, and releases its 48 bytes only when bit 1 of flags is set.
+    /// Always runs DestructExternalDataManagerCommand on the object, and releases its 48 bytes only when bit 1 of flags is set.
     /// The pointer is returned whether or not it was freed, so the caller must not use it after a
     /// call with bit 1 set.
     /// </summary>
     internal static unsafe void* FreeExternalDataManagerCommand(ExternalDataManagerCommand* h, uint flags)
     {
-        rfs(h);
+        DestructExternalDataManagerCommand(h);
         if ((flags & 1u) != 0u)
         {
             @delete(h, 48ul);

@@ -1128,7 +1128,7 @@ internal partial class Module1
         managedObj = new System.Guid(new System.ReadOnlySpan<byte>(nativeObj, 16));
     }
 
-    internal static unsafe void mxa(Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj, CustomFieldGraphics** nativeObj, ManagedProxyToNativeParameter convParam)
+    internal static unsafe void ManagedToNativeCustomFieldGraphics(Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj, CustomFieldGraphics** nativeObj, ManagedProxyToNativeParameter convParam)
     {
         if (managedObj == null) {
             NullToNative(nativeObj, 1, convParam, "Module1::mxa");
@@ -1137,7 +1137,7 @@ internal partial class Module1
         *(void**)nativeObj = managedObj.getNativeObjectAsCustomFieldGraphics();
     }
 
-    internal static unsafe void mxk(NativeBlock015* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
+    internal static unsafe void NativeToGeometryObject(NativeBlock015* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj)
     {
         void* owned = TakeOver(nativeObj);
         managedObj = (owned == null ? null : new Autodesk.Revit.Proxy.DB.GeometryObjectProxy((global::GNode*)owned, true));
@@ -1167,12 +1167,12 @@ internal partial class Module1
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewDraftingProxy((global::DBViewAnonDrafting*)nativeObj, false));
     }
 
-    internal static unsafe void mzb(DBViewDrafting* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewSheetProxy managedObj)
+    internal static unsafe void NativeToViewSheet(DBViewDrafting* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewSheetProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewSheetProxy((global::DBViewDrafting*)nativeObj, false));
     }
 
-    internal static unsafe void mzg(DBViewPlan* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewPlanProxy managedObj)
+    internal static unsafe void NativeToViewPlan(DBViewPlan* nativeObj, ref Autodesk.Revit.Proxy.DB.ViewPlanProxy managedObj)
     {
         managedObj = (nativeObj == null ? null : new Autodesk.Revit.Proxy.DB.ViewPlanProxy((global::DBViewPlan*)nativeObj, false));
     }
@@ -1689,7 +1689,7 @@ internal partial class Module1
     }
 
     /// <summary>A 3D view orientation: eye position, up direction, forward direction.</summary>
-    internal static unsafe ViewOrientation3D* myu(Autodesk.Revit.Proxy.DB.XYZProxy eyePosition, Autodesk.Revit.Proxy.DB.XYZProxy upDirection, Autodesk.Revit.Proxy.DB.XYZProxy forwardDirection)
+    internal static unsafe ViewOrientation3D* ConstructViewOrientation3D(Autodesk.Revit.Proxy.DB.XYZProxy eyePosition, Autodesk.Revit.Proxy.DB.XYZProxy upDirection, Autodesk.Revit.Proxy.DB.XYZProxy forwardDirection)
     {
         double* orientation = (double*)NewNativeObject((ulong)sizeof(ViewOrientation3D), 9);
         Autodesk.Revit.Proxy.DB.XYZProxy[] vectors = { eyePosition, upDirection, forwardDirection };
@@ -1765,7 +1765,7 @@ internal partial class Module1
     internal static unsafe ScheduleFilter* ConstructScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, double value) { byte* f = NewScheduleFilter(fieldId, filterType); *(double*)(f + 8) = value; return (ScheduleFilter*)f; }
     internal static unsafe ScheduleFilter* ConstructScheduleFilter(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleFilterTypeProxy filterType, int value) { byte* f = NewScheduleFilter(fieldId, filterType); *(int*)(f + 8) = value; return (ScheduleFilter*)f; }
 
-    internal static unsafe ScheduleSortGroupField* nqu(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleSortOrderProxy sortOrder)
+    internal static unsafe ScheduleSortGroupField* ConstructScheduleSortGroupField(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId, Autodesk.Revit.Proxy.DB.ScheduleSortOrderProxy sortOrder)
     {
         int* field = (int*)NewNativeObject((ulong)sizeof(ScheduleSortGroupField), 1);
         field[0] = fieldId.IntegerValue;
@@ -1773,22 +1773,22 @@ internal partial class Module1
         return (ScheduleSortGroupField*)field;
     }
 
-    internal static unsafe ScheduleSortGroupField* nqu(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId) { return nqu(fieldId, default(Autodesk.Revit.Proxy.DB.ScheduleSortOrderProxy)); }
+    internal static unsafe ScheduleSortGroupField* ConstructScheduleSortGroupField(Autodesk.Revit.Proxy.DB.ScheduleFieldIdProxy fieldId) { return ConstructScheduleSortGroupField(fieldId, default(Autodesk.Revit.Proxy.DB.ScheduleSortOrderProxy)); }
 
     // ---- native to managed for objects the proxy always owns: the proxy takes a copy ----
 
     internal static unsafe void ConvertCustomFieldInformationFromNative(CustomFieldInformation* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldInformationProxy((CustomFieldInformation*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldInformation))); }
     internal static unsafe void ConvertCustomFieldNecessaryDataFromNative(CustomFieldNecessaryData* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldNecessaryDataProxy((CustomFieldNecessaryData*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldNecessaryData))); }
     internal static unsafe void NativeToCustomFieldGraphics(CustomFieldGraphics* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy((CustomFieldGraphics*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldGraphics))); }
-    internal static unsafe void mye(CustomFieldValue* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldValueProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldValueProxy((CustomFieldValue*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldValue))); }
-    internal static unsafe void nqc(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ScheduleFilterProxy((ScheduleFilter*)CopyOf(nativeObj, (ulong)sizeof(ScheduleFilter))); }
-    internal static unsafe void ConvertNativeToScheduleFilter(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { nqc(nativeObj, ref managedObj); }
-    internal static unsafe void ConvertScheduleFilterToManaged(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { nqc(nativeObj, ref managedObj); }
-    internal static unsafe void ScheduleFilterFromNativeCore(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { nqc(nativeObj, ref managedObj); }
-    internal static unsafe void nqi(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy((ScheduleSortGroupField*)CopyOf(nativeObj, (ulong)sizeof(ScheduleSortGroupField))); }
-    internal static unsafe void ConvertNativeToScheduleSortGroupField(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { nqi(nativeObj, ref managedObj); }
-    internal static unsafe void ConvertScheduleSortGroupFieldToManaged(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { nqi(nativeObj, ref managedObj); }
-    internal static unsafe void ScheduleSortGroupFieldFromNativeCore(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { nqi(nativeObj, ref managedObj); }
+    internal static unsafe void NativeToCustomFieldValue(CustomFieldValue* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldValueProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.CustomFieldValueProxy((CustomFieldValue*)CopyOf(nativeObj, (ulong)sizeof(CustomFieldValue))); }
+    internal static unsafe void CopyScheduleFilterFromNative(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ScheduleFilterProxy((ScheduleFilter*)CopyOf(nativeObj, (ulong)sizeof(ScheduleFilter))); }
+    internal static unsafe void ConvertNativeToScheduleFilter(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { CopyScheduleFilterFromNative(nativeObj, ref managedObj); }
+    internal static unsafe void ConvertScheduleFilterToManaged(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { CopyScheduleFilterFromNative(nativeObj, ref managedObj); }
+    internal static unsafe void ScheduleFilterFromNativeCore(ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj) { CopyScheduleFilterFromNative(nativeObj, ref managedObj); }
+    internal static unsafe void CopyScheduleSortGroupFieldFromNative(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy((ScheduleSortGroupField*)CopyOf(nativeObj, (ulong)sizeof(ScheduleSortGroupField))); }
+    internal static unsafe void ConvertNativeToScheduleSortGroupField(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { CopyScheduleSortGroupFieldFromNative(nativeObj, ref managedObj); }
+    internal static unsafe void ConvertScheduleSortGroupFieldToManaged(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { CopyScheduleSortGroupFieldFromNative(nativeObj, ref managedObj); }
+    internal static unsafe void ScheduleSortGroupFieldFromNativeCore(ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj) { CopyScheduleSortGroupFieldFromNative(nativeObj, ref managedObj); }
     internal static unsafe void ConvertOrdinateDimensionSettingFromNative(OrdinateDimSetting* nativeObj, ref Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.OrdinateDimensionSettingProxy((OrdinateDimSetting*)CopyOf(nativeObj, (ulong)sizeof(OrdinateDimSetting))); }
     internal static unsafe void ConvertProjectPositionFromNative(ProjectPosition* nativeObj, ref Autodesk.Revit.Proxy.DB.ProjectPositionProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.ProjectPositionProxy((ProjectPosition*)CopyOf(nativeObj, (ulong)sizeof(ProjectPosition))); }
     internal static unsafe void NativeToPlanViewRange(PlanViewRange* nativeObj, ref Autodesk.Revit.Proxy.DB.PlanViewRangeProxy managedObj) { managedObj = new Autodesk.Revit.Proxy.DB.PlanViewRangeProxy((PlanViewRange*)CopyOf(nativeObj, (ulong)sizeof(PlanViewRange))); }
@@ -1867,13 +1867,13 @@ internal partial class Module1
     // ---- native vectors of objects held by value: each element is copied into a proxy that owns it ----
 
     internal static unsafe void ConvertCustomFieldGraphicsToManaged(NativeCustomFieldGraphicsList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldGraphics), at => { Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy item = null; NativeToCustomFieldGraphics((CustomFieldGraphics*)at, ref item); return item; }); }
-    internal static unsafe void ConvertCustomFieldValueToManaged(NativeCustomFieldValueList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldValueProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldValue), at => { Autodesk.Revit.Proxy.DB.CustomFieldValueProxy item = null; mye((CustomFieldValue*)at, ref item); return item; }); }
+    internal static unsafe void ConvertCustomFieldValueToManaged(NativeCustomFieldValueList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.CustomFieldValueProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(CustomFieldValue), at => { Autodesk.Revit.Proxy.DB.CustomFieldValueProxy item = null; NativeToCustomFieldValue((CustomFieldValue*)at, ref item); return item; }); }
     internal static unsafe void ConvertExternalDataManagerCommandToManaged(NativeCommandList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ExternalDataManagerCommand), at => { Autodesk.Revit.Proxy.UI.ExternalDataManagerCommandProxy item = null; NativeToExternalDataManagerCommand((ExternalDataManagerCommand*)at, ref item); return item; }); }
     internal static unsafe void ConvertExternalDataManagerDataItemToManaged(NativeDataItemList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ExternalDataManagerDataItem), at => { Autodesk.Revit.Proxy.UI.ExternalDataManagerDataItemProxy item = null; NativeToExternalDataManagerDataItem((ExternalDataManagerDataItem*)at, ref item); return item; }); }
     internal static unsafe void ConvertExternalDataManagerServerToManaged(NativeBlock18* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(void*), at => { Autodesk.Revit.Proxy.UI.IExternalDataManagerServerBase item = null; NativeToExternalDataManagerServer(*(IExternalDataManagerServer**)at, ref item); return item; }); }
     internal static unsafe void ConvertLabelFormattingToManaged(NativeEqualityLabelList* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(DimensionEqualityLabelFormatting), at => { Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy item = null; NativeToDimensionEqualityLabelFormatting((DimensionEqualityLabelFormatting*)at, ref item); return item; }); }
-    internal static unsafe void ScheduleFilterListFromNative(NativeBlock50* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleFilterProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ScheduleFilter), at => { Autodesk.Revit.Proxy.DB.ScheduleFilterProxy item = null; nqc((ScheduleFilter*)at, ref item); return item; }); }
-    internal static unsafe void ScheduleSortGroupListFromNative(NativeBlock51* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ScheduleSortGroupField), at => { Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy item = null; nqi((ScheduleSortGroupField*)at, ref item); return item; }); }
+    internal static unsafe void ScheduleFilterListFromNative(NativeBlock50* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleFilterProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ScheduleFilter), at => { Autodesk.Revit.Proxy.DB.ScheduleFilterProxy item = null; CopyScheduleFilterFromNative((ScheduleFilter*)at, ref item); return item; }); }
+    internal static unsafe void ScheduleSortGroupListFromNative(NativeBlock51* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(ScheduleSortGroupField), at => { Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy item = null; CopyScheduleSortGroupFieldFromNative((ScheduleSortGroupField*)at, ref item); return item; }); }
     internal static unsafe void NativeToFolderItemInfoList(NativeBlock01* nativeObj, ref System.Collections.Generic.IList<Autodesk.Revit.Proxy.DB.FolderItemInfoProxy> managedObj, _api_proxytype_tag_arr tag) { managedObj = ReadVector(nativeObj, (ulong)sizeof(FolderItemInfo), at => { Autodesk.Revit.Proxy.DB.FolderItemInfoProxy item = null; NativeToFolderItemInfo((FolderItemInfo*)at, ref item); return item; }); }
 
     internal static unsafe void ConvertLinkElementIdSetToManaged(crs_impl.ImplRecord078* nativeObj, ref System.Collections.Generic.ICollection<Autodesk.Revit.Proxy.DB.LinkElementIdProxy> managedObj, _api_proxytype_tag_set tag) { managedObj = ReadVector(nativeObj, 24ul, at => { Autodesk.Revit.Proxy.DB.LinkElementIdProxy item = null; NativeToLinkElementId((HostOrLinkElementId*)at, ref item); return item; }); }

@@ -122,7 +122,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertGeometryObjectToManaged ( NativeBlock015* nativeObj, ref Autodesk.Revit.Proxy.DB.GeometryObjectProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      mxk ( nativeObj, ref managedObj );
+      NativeToGeometryObject ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertLabelFormattingToManaged ( DimensionEqualityLabelFormatting* nativeObj, ref Autodesk.Revit.Proxy.DB.DimensionEqualityLabelFormattingProxy managedObj, _api_proxytype_tag_refclass tag )
@@ -196,7 +196,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertCustomFieldGraphicsToNative ( ref Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj, CustomFieldGraphics** nativeObj, ManagedProxyToNativeParameter convParam, _api_proxytype_tag_refclass tag )
    {
-      mxa ( managedObj, nativeObj, convParam );
+      ManagedToNativeCustomFieldGraphics ( managedObj, nativeObj, convParam );
    }
 
    internal static unsafe CustomFieldGraphics* ForwardCustomFieldGraphicsPointer ( CustomFieldGraphics* t )
@@ -211,7 +211,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertCustomFieldValueToManaged ( CustomFieldValue* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldValueProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      mye ( nativeObj, ref managedObj );
+      NativeToCustomFieldValue ( nativeObj, ref managedObj );
    }
 
    internal static unsafe void ConvertCustomFieldGraphicsToManaged ( CustomFieldGraphics* nativeObj, ref Autodesk.Revit.Proxy.DB.CustomFieldGraphicsProxy managedObj, _api_proxytype_tag_refclass tag )
@@ -423,7 +423,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertScheduleSortGroupFieldToManaged ( ScheduleSortGroupField* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleSortGroupFieldProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nqi ( nativeObj, ref managedObj );
+      CopyScheduleSortGroupFieldFromNative ( nativeObj, ref managedObj );
    }
 
    internal static unsafe ScheduleSortGroupField* ForwardScheduleSortGroupFieldPointer ( ScheduleSortGroupField* t )
@@ -433,7 +433,7 @@ internal partial class Module1 {
 
    internal static unsafe void ConvertScheduleFilterToManaged ( ScheduleFilter* nativeObj, ref Autodesk.Revit.Proxy.DB.ScheduleFilterProxy managedObj, _api_proxytype_tag_refclass tag )
    {
-      nqc ( nativeObj, ref managedObj );
+      CopyScheduleFilterFromNative ( nativeObj, ref managedObj );
    }
 
    internal static unsafe ScheduleFilter* ForwardScheduleFilterPointer ( ScheduleFilter* t )

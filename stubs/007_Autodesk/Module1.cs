@@ -426,7 +426,7 @@ internal unsafe partial class Module1
         return (OrdinateDimSetting*)NativeHost.Heap.New((ulong)sizeof(OrdinateDimSetting));
     }
 
-    internal static unsafe ScheduleSortGroupField* nqu()
+    internal static unsafe ScheduleSortGroupField* ConstructScheduleSortGroupField()
     {
         return (ScheduleSortGroupField*)NativeHost.Heap.New((ulong)sizeof(ScheduleSortGroupField));
     }
@@ -566,7 +566,7 @@ internal unsafe partial class Module1
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
 
-    internal static unsafe void oxk(DiscardedObjectsHospice* p0, LightGroupProxy* p1)
+    internal static unsafe void addToHospice(DiscardedObjectsHospice* p0, LightGroupProxy* p1)
     {
         NativeHost.Hospice.Admit((void*)p0, (void*)p1);
     }
@@ -596,11 +596,6 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-
-    internal static unsafe void* qtj(ProxyLink* p0)
-    {
-        return NativeHost.Links.Get((void*)p0);
-    }
 
     internal static unsafe void DestructFailureMessage(FailureMessage* p0)
     {
@@ -732,7 +727,7 @@ internal unsafe partial class Module1
         NativeHost.Links.Destroy((void*)p0, p1);
     }
 
-    internal static unsafe void res(void* p0)
+    internal static unsafe void ReleaseScheduleSortGroupField(void* p0)
     {
         NativeHost.Heap.Delete((void*)p0);
     }
@@ -752,7 +747,7 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rfs(ExternalDataManagerCommand* p0)
+    internal static unsafe void DestructExternalDataManagerCommand(ExternalDataManagerCommand* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
     }

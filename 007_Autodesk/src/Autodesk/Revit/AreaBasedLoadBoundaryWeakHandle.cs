@@ -32,7 +32,7 @@ namespace Autodesk.Revit {
             Module1.validateManagedInstance(m_weakPtr);
             // The weak pointer is resolved through its ProxyLink view to get the current native
             // object.
-            AreaBasedLoadBoundaryLineDataAccessor* ptr = (AreaBasedLoadBoundaryLineDataAccessor*)Module1.qtj((ProxyLink*)m_weakPtr);
+            AreaBasedLoadBoundaryLineDataAccessor* ptr = (AreaBasedLoadBoundaryLineDataAccessor*)Module1.GetProxyLinkObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(ptr);
             // KeepAlive keeps the handle, and so its weak pointer, from being finalized during the
             // lookup.

@@ -16,7 +16,7 @@ internal partial class CurveByPointsUtilsWeakRef : IDisposable
     internal unsafe CurveByPointsUtils* getValidPtr()
     {
         Module1.validateManagedInstance((void*)m_weakPtr);
-        var result = Module1.qtj((ProxyLink*)m_weakPtr);
+        var result = Module1.GetProxyLinkObject((ProxyLink*)m_weakPtr);
         Module1.validateNativeInstance((void*)result);
         // Keeps this wrapper alive until the weak pointer has been resolved.
         GC.KeepAlive(this);

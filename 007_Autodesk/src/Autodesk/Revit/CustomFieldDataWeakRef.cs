@@ -13,7 +13,7 @@ internal partial class CustomFieldDataWeakRef : IDisposable
     internal unsafe CustomFieldData* getValidPtr()
     {
         Module1.validateManagedInstance((void*)m_weakPtr);
-        var result = Module1.qtj((ProxyLink*)m_weakPtr);
+        var result = Module1.GetProxyLinkObject((ProxyLink*)m_weakPtr);
         Module1.validateNativeInstance((void*)result);
         // Keeps this wrapper alive until the resolved pointer is returned.
         GC.KeepAlive(this);

@@ -30,7 +30,7 @@ namespace Autodesk.Revit
             // Validates the weak pointer before resolving it and the resolved pointer before
             // returning it.
             Module1.validateManagedInstance((void*)this.m_weakPtr);
-            CustomFieldOneRowData* pValidPtr = (CustomFieldOneRowData*)Module1.qtj((ProxyLink*)this.m_weakPtr);
+            CustomFieldOneRowData* pValidPtr = (CustomFieldOneRowData*)Module1.GetProxyLinkObject((ProxyLink*)this.m_weakPtr);
             Module1.validateNativeInstance((void*)pValidPtr);
             GC.KeepAlive((object)this);
             return pValidPtr;

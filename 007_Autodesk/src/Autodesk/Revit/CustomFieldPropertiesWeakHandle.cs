@@ -30,7 +30,7 @@ namespace Autodesk.Revit
             // Both the weak pointer and the pointer it resolves to pass validation before the
             // result is returned.
             Module1.validateManagedInstance((void*)this.m_weakPtr);
-            ICustomFieldProperties* pValidPtr = (ICustomFieldProperties*)Module1.qtj((ProxyLink*)this.m_weakPtr);
+            ICustomFieldProperties* pValidPtr = (ICustomFieldProperties*)Module1.GetProxyLinkObject((ProxyLink*)this.m_weakPtr);
             Module1.validateNativeInstance((void*)pValidPtr);
             GC.KeepAlive((object)this);
             return pValidPtr;

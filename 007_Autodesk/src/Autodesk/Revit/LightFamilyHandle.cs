@@ -24,7 +24,7 @@ namespace Autodesk.Revit
         internal unsafe global::LightFamily* getValidPtr()
         {
             Module1.validateManagedInstance(m_weakPtr);
-            global::LightFamily* pObj = (global::LightFamily*)Module1.qtj((ProxyLink*)m_weakPtr);
+            global::LightFamily* pObj = (global::LightFamily*)Module1.GetProxyLinkObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(pObj); // a sanity check
 
             // Keeps the handle reachable until the pointer has been resolved from m_weakPtr, so

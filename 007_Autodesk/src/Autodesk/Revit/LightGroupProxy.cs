@@ -50,7 +50,7 @@ namespace Autodesk.Revit
                                 {
                                     global::DiscardedObjectsHospice* hospice = global::Module1.getHospicePtr(global::Module1.get_mg_hospice());
                                     pObj = m_pOwnedObject;
-                                    global::Module1.oxk(hospice, pObj);
+                                    global::Module1.addToHospice(hospice, pObj);
                                 }
                                 else
                                 {

@@ -23,7 +23,7 @@ namespace Autodesk.Revit
         internal unsafe global::LightGroupProxy* getValidPtr()
         {
             Module1.validateManagedInstance(m_weakPtr);
-            global::LightGroupProxy* pObj = (global::LightGroupProxy*)Module1.qtj((ProxyLink*)m_weakPtr);
+            global::LightGroupProxy* pObj = (global::LightGroupProxy*)Module1.GetProxyLinkObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(pObj); // a sanity check
 
             // Keeps the handle alive until m_weakPtr has been read, so the finalizer cannot free

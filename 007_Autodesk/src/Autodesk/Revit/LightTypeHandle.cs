@@ -22,7 +22,7 @@ namespace Autodesk.Revit
         internal unsafe global::LightType* getValidPtr()
         {
             Module1.validateManagedInstance(m_weakPtr);
-            global::LightType* pObj = (global::LightType*)Module1.qtj((ProxyLink*)m_weakPtr);
+            global::LightType* pObj = (global::LightType*)Module1.GetProxyLinkObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(pObj); // a sanity check
 
             // Keeps the handle alive until m_weakPtr has been used, so the finalizer cannot free

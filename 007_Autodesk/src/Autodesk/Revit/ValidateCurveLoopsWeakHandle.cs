@@ -32,7 +32,7 @@ namespace Autodesk.Revit {
             Module1.validateManagedInstance(m_weakPtr);
             // The weak pointer is resolved through its ProxyLink view to get the current options
             // object.
-            ValidateCurveLoopsOptions* ptr = (ValidateCurveLoopsOptions*)Module1.qtj((ProxyLink*)m_weakPtr);
+            ValidateCurveLoopsOptions* ptr = (ValidateCurveLoopsOptions*)Module1.GetProxyLinkObject((ProxyLink*)m_weakPtr);
             Module1.validateNativeInstance(ptr);
             // KeepAlive keeps the handle from being finalized during the lookup.
             GC.KeepAlive(this);

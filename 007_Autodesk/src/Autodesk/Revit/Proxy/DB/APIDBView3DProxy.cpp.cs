@@ -22,7 +22,7 @@ namespace Autodesk.Revit.Proxy.DB
         internal unsafe ViewOrientation3DProxy(XYZProxy eyePosition, XYZProxy upDirection,
             XYZProxy forwardDirection)
         {
-            m_pOwnedObject = Module1.myu(eyePosition, upDirection, forwardDirection);
+            m_pOwnedObject = Module1.ConstructViewOrientation3D(eyePosition, upDirection, forwardDirection);
             GC.KeepAlive(this);
         }
         

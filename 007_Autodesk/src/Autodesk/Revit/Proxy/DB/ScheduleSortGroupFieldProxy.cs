@@ -19,7 +19,7 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe ScheduleSortGroupFieldProxy(ScheduleFieldIdProxy fieldId, ScheduleSortOrderProxy sortOrder)
         {
-            m_pOwnedObject = global::Module1.nqu(fieldId, sortOrder);
+            m_pOwnedObject = global::Module1.ConstructScheduleSortGroupField(fieldId, sortOrder);
             // Keeps the proxy reachable until the pointer is stored, so the finalizer cannot
             // observe a half-built object.
             GC.KeepAlive(this);
@@ -30,13 +30,13 @@ namespace Autodesk.Revit.Proxy.DB
         /// </summary>
         internal unsafe ScheduleSortGroupFieldProxy(ScheduleFieldIdProxy fieldId)
         {
-            m_pOwnedObject = global::Module1.nqu(fieldId);
+            m_pOwnedObject = global::Module1.ConstructScheduleSortGroupField(fieldId);
             GC.KeepAlive(this);
         }
 
         internal unsafe ScheduleSortGroupFieldProxy()
         {
-            m_pOwnedObject = global::Module1.nqu();
+            m_pOwnedObject = global::Module1.ConstructScheduleSortGroupField();
             GC.KeepAlive(this);
         }
 
@@ -63,7 +63,7 @@ namespace Autodesk.Revit.Proxy.DB
                 if (disposing)
                 {
                     global::Module1.DestructScheduleSortGroupField(ptr2);
-                    global::Module1.res((void*)ptr2);
+                    global::Module1.ReleaseScheduleSortGroupField((void*)ptr2);
                 }
                 else if (global::Module1.get_mg_hospice() != null)
                 {
@@ -78,7 +78,7 @@ namespace Autodesk.Revit.Proxy.DB
                     if (ptr4 != null)
                     {
                         global::Module1.DestructScheduleSortGroupField(ptr4);
-                        global::Module1.res((void*)ptr4);
+                        global::Module1.ReleaseScheduleSortGroupField((void*)ptr4);
                     }
                 }
             }
