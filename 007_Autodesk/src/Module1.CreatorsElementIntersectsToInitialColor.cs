@@ -51,12 +51,12 @@ internal partial class Module1
         DestructPlane(h);
         if ((flags & 1u) != 0u)
         {
-            // Bit 4 chooses how the storage goes back: clear hands it to rfm, set releases it
+            // Bit 4 chooses how the storage goes back: clear frees it unsized, set releases it
             // directly as a 216-byte block. The size passed to @delete has to match the size of
             // the native object, or the release is wrong.
             if ((flags & 4u) == 0u)
             {
-                rfm(h);
+                @delete(h);
             }
             else
             {

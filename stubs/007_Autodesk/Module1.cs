@@ -742,11 +742,6 @@ internal unsafe partial class Module1
         // Destructor of a native object: it holds no member allocated here.
     }
 
-    internal static unsafe void rfm(Plane* p0)
-    {
-        // Destructor of a native object: it holds no member allocated here.
-    }
-
     internal static unsafe void DestructExternalDataManagerCommand(ExternalDataManagerCommand* p0)
     {
         // Destructor of a native object: it holds no member allocated here.
