@@ -39,8 +39,6 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
                 catch
                 {
                     // ignored
-                    if (ProgressBar.Progress.IsShown)
-                        ProgressBar.Progress.Hide(true);
                 }
             });
         }
@@ -67,8 +65,6 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
                         }
                         finally
                         {
-                            if (ProgressBar.Progress.IsShown)
-                                ProgressBar.Progress.Hide(true);
                             _window.Show();
                         }
                     });
@@ -92,24 +88,30 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
 	        var allFrameToUpdate = _framesToUpdate.Count;
 	        FramingUpdater.StartProgress(true, "", true);
 
-	        foreach (var frame in _framesToUpdate)
+	        try
 	        {
-				// The post-increment shows the current position: with three frames the status
-				// reads 1/3, then 2/3, then 3/3.
-				ProgressBar.Progress.SetStatus($"{frameNumber++}/{allFrameToUpdate}");
-				FrameDefaultUtilities.SetDefaultSettingsToFrame(_uiApp.ActiveUIDocument.Document, frame,
-			        frame.FramingHost.ParentHost, defFrameConfig, false);
+		        foreach (var frame in _framesToUpdate)
+		        {
+					// The post-increment shows the current position: with three frames the status
+					// reads 1/3, then 2/3, then 3/3.
+					ProgressBar.Progress.SetStatus($"{frameNumber++}/{allFrameToUpdate}");
+					FrameDefaultUtilities.SetDefaultSettingsToFrame(_uiApp.ActiveUIDocument.Document, frame,
+				        frame.FramingHost.ParentHost, defFrameConfig, false);
 
-				var fu = new FramingUpdater(frame.FramingHost, frame) { IsApplyManagerUpdater = true };
-	            fu.UpdateFrame(frame, false);
+					var fu = new FramingUpdater(frame.FramingHost, frame) { IsApplyManagerUpdater = true };
+		            fu.UpdateFrame(frame, false);
 
-				// Regenerate after each frame so the next frame is updated against the current
-				// model state.
-				_uiApp.ActiveUIDocument.Document.RegenerateDocument();
+					// Regenerate after each frame so the next frame is updated against the current
+					// model state.
+					_uiApp.ActiveUIDocument.Document.RegenerateDocument();
+		        }
 	        }
-
-	        if (ProgressBar.Progress.IsShown)
-		        ProgressBar.Progress.Hide(true);
+	        finally
+	        {
+		        // Hidden also when a frame update throws, so the bar never stays up.
+		        if (ProgressBar.Progress.IsShown)
+			        ProgressBar.Progress.Hide(true);
+	        }
         }
     }
 }
