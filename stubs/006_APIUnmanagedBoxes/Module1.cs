@@ -65,7 +65,6 @@ internal unsafe partial class Module1
     internal static void SpecialParameterValueDispose(SpecialParameterValue* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 32); }
     internal static void DoubleParameterValueDispose(DoubleParameterValue* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 32); }
     internal static void GRepHolderDispose(GRepHolder* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 48); }
-    internal static void UnitDimensionDispose(UnitDimension* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 16); }
 
     /// <summary>A polyloop keeps its points in a buffer at its start; clearing frees the buffer.</summary>
     internal static void PolyloopClear(Polyloop* p)
@@ -73,6 +72,9 @@ internal unsafe partial class Module1
         NativeHost.Heap.Delete(*(void**)p);
         System.Runtime.InteropServices.NativeMemory.Clear(p, 32);
     }
+
+    /// <summary>A new unit dimension holds nothing allocated: its storage starts cleared.</summary>
+    internal static void UnitDimensionConstruct(UnitDimension* p) { System.Runtime.InteropServices.NativeMemory.Clear(p, 16); }
 
     internal static SystemsAnalysisOptions* CreateSystemsAnalysisOptions() { return (SystemsAnalysisOptions*)NativeHost.Heap.New(24); }
     internal static EnergyAnalysisDetailModelOptions* CreateEnergyAnalysisDetailModelOptions() { return (EnergyAnalysisDetailModelOptions*)NativeHost.Heap.New(12); }

@@ -57,7 +57,7 @@ internal struct UnitDimension
 	[SpecialName]
 	public unsafe static void InitializeDimension(UnitDimension* dimension)
 	{
-		global::Module1.UnitDimensionDispose(dimension);
+		global::Module1.UnitDimensionConstruct(dimension);
 	}
 
 	private long data;

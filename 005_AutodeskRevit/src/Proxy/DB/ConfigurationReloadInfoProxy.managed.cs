@@ -12,7 +12,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// Owns a native ConfigurationReloadInfo or follows a weak link; the owned pointer is checked
   /// first.
   /// </summary>
-  internal class ConfigurationReloadInfoProxy : IDisposable
+  internal partial class ConfigurationReloadInfoProxy : IDisposable
   {
     internal unsafe ConfigurationReloadInfoProxy(global::ConfigurationReloadInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {

@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::ConnectionValidationInfo (native).
   /// </summary>
-  public class ConnectionValidationInfoProxy
+  partial class ConnectionValidationInfoProxy
   {
   }
 }

@@ -12,7 +12,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// Same ownership model as the warning proxy: owned pointer first, otherwise resolved through the
   /// weak link.
   /// </summary>
-  internal class ConnectionValidationInfoProxy : IDisposable
+  internal partial class ConnectionValidationInfoProxy : IDisposable
   {
     internal unsafe ConnectionValidationInfoProxy(global::ConnectionValidationInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {

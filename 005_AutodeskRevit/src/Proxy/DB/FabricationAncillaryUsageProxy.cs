@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::FabricationAncillaryUsage (native).
   /// </summary>
-  public class FabricationAncillaryUsageProxy
+  partial class FabricationAncillaryUsageProxy
   {
   }
 }

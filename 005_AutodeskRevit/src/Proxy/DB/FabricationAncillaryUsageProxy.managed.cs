@@ -9,7 +9,7 @@ namespace Autodesk.Revit.Proxy.DB {
   /// <summary>
   /// Sole owner of a native fabrication ancillary usage; after release, every access throws.
   /// </summary>
-  internal class FabricationAncillaryUsageProxy : System.IDisposable {
+  internal partial class FabricationAncillaryUsageProxy : System.IDisposable {
     protected unsafe global::FabricationAncillaryUsage* m_pOwnedObject;
     internal unsafe FabricationAncillaryUsageProxy(global::FabricationAncillaryUsage* @object) {
       // Stored before the null check, so a throwing constructor leaves the field null.

@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::FabricationConfigurationInfo (native).
   /// </summary>
-  public class FabricationConfigurationInfoProxy
+  partial class FabricationConfigurationInfoProxy
   {
   }
 }

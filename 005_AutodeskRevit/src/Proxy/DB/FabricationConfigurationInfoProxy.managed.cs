@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB {
   /// Holds either an owned configuration info or a weak link to one owned elsewhere; the owned
   /// pointer wins.
   /// </summary>
-  internal class FabricationConfigurationInfoProxy : System.IDisposable {
+  internal partial class FabricationConfigurationInfoProxy : System.IDisposable {
     internal unsafe FabricationConfigurationInfoProxy(global::FabricationConfigurationInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {
       m_wpRefObject = new Autodesk.Revit.FabricationConfigurationWeakRef();

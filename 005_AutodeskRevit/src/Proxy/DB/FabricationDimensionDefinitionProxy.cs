@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::FabricationDimensionDefinition (native).
   /// </summary>
-  public class FabricationDimensionDefinitionProxy
+  partial class FabricationDimensionDefinitionProxy
   {
   }
 }

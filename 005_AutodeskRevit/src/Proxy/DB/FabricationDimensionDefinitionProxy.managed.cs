@@ -14,7 +14,7 @@ namespace Autodesk.Revit.Proxy.DB
 /// Wraps a native FabricationDim that is either owned through m_pOwnedObject or borrowed through
 /// m_wpRefObject.
 /// </summary>
-class FabricationDimensionDefinitionProxy : global::System.IDisposable
+partial class FabricationDimensionDefinitionProxy : global::System.IDisposable
 {
     internal unsafe FabricationDimensionDefinitionProxy(global::FabricationDim* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {

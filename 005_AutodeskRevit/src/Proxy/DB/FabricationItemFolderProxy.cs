@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::FabricationItemFolder (native).
   /// </summary>
-  public class FabricationItemFolderProxy
+  partial class FabricationItemFolderProxy
   {
   }
 }

@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::Fabrication::FabricationPart (native).
   /// </summary>
-  public class FabricationPartProxy
+  partial class FabricationPartProxy
   {
   }
 }

@@ -4,7 +4,7 @@ namespace Autodesk.Revit.Proxy.DB
 	/// <summary>
 	/// No native state of its own; the release hook is an empty extension point.
 	/// </summary>
-	internal class FabricationPartProxy : ElementProxy
+	internal partial class FabricationPartProxy : ElementProxy
 	{
 		internal unsafe FabricationPartProxy(global::FabricationPart* @object, [RuntimeMarshal(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned) : base((global::Element*) @object, owned)
 		{

@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Proxy structure class for Autodesk::Revit::DB::FabricationVersionInfo
   /// </summary>
-  public class FabricationVersionInfoProxy
+  partial class FabricationVersionInfoProxy
   {
   }
 }

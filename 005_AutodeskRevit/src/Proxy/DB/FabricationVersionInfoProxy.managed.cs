@@ -12,7 +12,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// Owns a native FabricationVersionInfo or reaches it through a weak link; the owned pointer wins
   /// when set.
   /// </summary>
-  internal class FabricationVersionInfoProxy : IDisposable
+  internal partial class FabricationVersionInfoProxy : IDisposable
   {
     internal unsafe FabricationVersionInfoProxy(global::FabricationVersionInfo* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {

@@ -14,7 +14,7 @@ namespace Autodesk.Revit.Proxy.DB
 /// Always owns its native object. There is no weak handle, so validity only ends when the object is
 /// disposed.
 /// </summary>
-class MEPCalculationServerInfoProxy : global::System.IDisposable
+partial class MEPCalculationServerInfoProxy : global::System.IDisposable
 {
    #region Constructors and Destructors
 

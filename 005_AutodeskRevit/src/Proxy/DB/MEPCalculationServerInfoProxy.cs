@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::MEPCalculationServerInfo (native).
   /// </summary>
-  public class MEPCalculationServerInfoProxy
+  partial class MEPCalculationServerInfoProxy
   {
   }
 }

@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::Analysis::MEPNetworkSegmentData (native).
   /// </summary>
-  public class MEPNetworkSegmentDataProxy
+  partial class MEPNetworkSegmentDataProxy
   {
   }
 }

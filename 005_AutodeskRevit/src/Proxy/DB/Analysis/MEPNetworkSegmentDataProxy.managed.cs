@@ -9,7 +9,7 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
   /// Wraps NetworkSegmentData, either owned or referenced through NetworkSegmentWeakRef; owned data
   /// takes priority.
   /// </summary>
-  internal class MEPNetworkSegmentDataProxy : IDisposable
+  internal partial class MEPNetworkSegmentDataProxy : IDisposable
   {
     internal unsafe MEPNetworkSegmentDataProxy(global::NetworkSegmentData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {

@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
   /// <summary>
   ///     Proxy structure class for Autodesk::Revit::DB::Fabrication::FabricationPartRouteEnd
   /// </summary>
-  public class FabricationPartRouteEndProxy
+  partial class FabricationPartRouteEndProxy
   {
   }
 }

@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Fabrication
 	/// <summary>
 	/// Always owns its native route end; there is no weak-link fallback.
 	/// </summary>
-	internal class FabricationPartRouteEndProxy : IDisposable
+	internal partial class FabricationPartRouteEndProxy : IDisposable
 	{
 		protected unsafe global::FabricationPartRouteEnd* m_pOwnedObject;
 

@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
     /// Wraps a native DuctFittingAndAccessoryData, either owned through m_pOwnedObject or reached
     /// through a weak reference. An owned pointer, when set, takes precedence.
     /// </summary>
-    internal class DuctFittingAndAccessoryDataProxy : IDisposable
+    internal partial class DuctFittingAndAccessoryDataProxy : IDisposable
     {
     internal unsafe DuctFittingAndAccessoryDataProxy(global::DuctFittingAndAccessoryData* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {

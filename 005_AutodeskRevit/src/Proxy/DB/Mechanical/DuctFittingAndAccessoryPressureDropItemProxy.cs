@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
   /// <summary>
   ///     Proxy structure class for Autodesk::Revit::DB::DuctFittingAndAccessoryPressureDropItem
   /// </summary>
-  public class DuctFittingAndAccessoryPressureDropItemProxy
+  partial class DuctFittingAndAccessoryPressureDropItemProxy
   {
   }
 }

@@ -6,7 +6,7 @@ namespace Autodesk.Revit.Proxy.DB.Mechanical
     /// Wraps a native DuctFittingAndAccessoryPressureDropItem, either owned through m_pOwnedObject
     /// or reached through a weak reference. An owned pointer, when set, takes precedence.
     /// </summary>
-    internal class DuctFittingAndAccessoryPressureDropItemProxy : IDisposable
+    internal partial class DuctFittingAndAccessoryPressureDropItemProxy : IDisposable
     {
     internal unsafe DuctFittingAndAccessoryPressureDropItemProxy(global::DuctFittingAndAccessoryPressureDropItem* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {

@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::Plumbing::FluidTemperature (native).
   /// </summary>
-  public class FluidTemperatureProxy
+  partial class FluidTemperatureProxy
   {
   }
 }

@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
   /// Owns one native fluid temperature record, either adopted from a pointer or built from the
   /// three values.
   /// </summary>
-  internal class FluidTemperatureProxy : System.IDisposable {
+  internal partial class FluidTemperatureProxy : System.IDisposable {
     protected unsafe global::RbsFluidTemperature* m_pOwnedObject;
 
     internal unsafe FluidTemperatureProxy(global::RbsFluidTemperature* @object) {

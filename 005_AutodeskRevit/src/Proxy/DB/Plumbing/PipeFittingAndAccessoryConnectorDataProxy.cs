@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::PipeFittingAndAccessoryConnectorData (native).
   /// </summary>
-  public class PipeFittingAndAccessoryConnectorDataProxy
+  partial class PipeFittingAndAccessoryConnectorDataProxy
   {
   }
 }

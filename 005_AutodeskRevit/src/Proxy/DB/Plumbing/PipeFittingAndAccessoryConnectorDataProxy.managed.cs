@@ -10,7 +10,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// Holds either an owned native object or a weak reference to one held elsewhere. Only the owned
   /// pointer is freed here.
   /// </summary>
-  internal class PipeFittingAndAccessoryConnectorDataProxy: System.IDisposable
+  internal partial class PipeFittingAndAccessoryConnectorDataProxy: System.IDisposable
   {
     internal unsafe PipeFittingAndAccessoryConnectorDataProxy(global::PipeFittingAndAccessoryConnectorData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {

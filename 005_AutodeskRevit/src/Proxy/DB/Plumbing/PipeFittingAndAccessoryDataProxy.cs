@@ -3,7 +3,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// <summary>
   ///     Managed proxy class for Autodesk::Revit::DB::PipeFittingAndAccessoryData (native).
   /// </summary>
-  public class PipeFittingAndAccessoryDataProxy
+  partial class PipeFittingAndAccessoryDataProxy
   {
   }
 }

@@ -9,7 +9,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// <summary>
   /// Holds an owned native object or a weak reference to one; release frees only the owned object.
   /// </summary>
-  internal class PipeFittingAndAccessoryDataProxy: System.IDisposable
+  internal partial class PipeFittingAndAccessoryDataProxy: System.IDisposable
   {
     internal unsafe PipeFittingAndAccessoryDataProxy(global::PipeFittingAndAccessoryData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
     {

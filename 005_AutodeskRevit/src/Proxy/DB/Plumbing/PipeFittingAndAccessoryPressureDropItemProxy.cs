@@ -5,7 +5,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing
   /// <summary>
   ///     Proxy structure class for Autodesk::Revit::DB::PipeFittingAndAccessoryPressureDropItem
   /// </summary>
-  public class PipeFittingAndAccessoryPressureDropItemProxy
+  partial class PipeFittingAndAccessoryPressureDropItemProxy
   {
   }
 }

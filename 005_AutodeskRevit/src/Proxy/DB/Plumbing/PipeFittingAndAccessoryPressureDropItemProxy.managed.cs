@@ -2,7 +2,7 @@ namespace Autodesk.Revit.Proxy.DB.Plumbing {
   /// <summary>
   /// Either owns the native item or reaches it weakly through the link, never both as its source.
   /// </summary>
-  internal class PipeFittingAndAccessoryPressureDropItemProxy : System.IDisposable {
+  internal partial class PipeFittingAndAccessoryPressureDropItemProxy : System.IDisposable {
     internal unsafe PipeFittingAndAccessoryPressureDropItemProxy(global::PipeFittingAndAccessoryPressureDropItem* @object, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool owned)
     {
       m_wpRefObject = new Autodesk.Revit.PipeFittingAndAccessoryPressureDropItemWeakRef();

@@ -84,11 +84,13 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
                         }
                         catch
                         {
-                            // ignored
+                            // A framing error rolls back what was framed so far and goes on to the
+                            // host, which reports it; the window is shown again either way.
+                            GlobalTransaction.RollBackTransaction();
+                            _window?.Show();
+                            throw;
                         }
 
-                        // This runs even when framing throws, because the catch above swallows the
-                        // error, and the window is shown again either way.
                         GlobalTransaction.CommitTransactionWallPlus();
 
                         _window?.Show();
