@@ -84,9 +84,9 @@ namespace CallaRix.Revit.FramingExtensions4D.Classes.Framing.FramingServices.App
                         }
                         catch
                         {
-                            // A framing error rolls back what was framed so far and goes on to the
-                            // host, which reports it; the window is shown again either way.
-                            GlobalTransaction.RollBackTransaction();
+                            // A framing error goes on to the executor, which rolls back what was
+                            // framed so far, and to the host, which reports it; the window is shown
+                            // again either way.
                             _window?.Show();
                             throw;
                         }
